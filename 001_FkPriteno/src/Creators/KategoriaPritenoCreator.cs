@@ -1,0 +1,53 @@
+using Fk.Core.Creators;
+using Fk.Core.Interfaces;
+using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
+using Meltalix.DB;
+using Priteno;
+using OP_KALBLib;
+
+namespace Fk.Priteno.Creators
+{
+    /// <summary>
+    /// Category creator. Every ICreatorItem member forwards to the base class.
+    /// </summary>
+    public class KategoriaPritenoCreator : KategoriaFkCreatorCore<PritenoClass>
+        , ICreatorItem
+    {
+        public KategoriaPritenoCreator(IProgramFKClass program, IContextApp context)
+            : base(program,context)
+        {
+
+        }
+
+        string ICreatorItem.Error
+        {
+            get { return base.Error; }
+        }
+
+        string ICreatorItem.ErrorSource
+        {
+            get { return base.ErrorSource; }
+        }
+
+        string ICreatorItem.IdFk
+        {
+            get { return base.IdFk; }
+        }
+
+        object ICreatorItem.ReturnObject
+        {
+            get { return base.ReturnObject; }
+        }
+
+        bool ICreatorItem.CreateAsync(IAddedObject add_object)
+        {
+            return base.CreateAsync(add_object);
+        }
+
+        IProgramFKClass ICreatorItem.Program
+        {
+            get { return base.Program; }
+        }
+    }
+}

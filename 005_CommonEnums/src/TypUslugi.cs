@@ -1,0 +1,14 @@
+using System.ComponentModel;
+
+namespace Common.Enums
+{
+    /// <summary>
+    /// Platna is zero, so an unset value reads as paid.
+    /// </summary>
+    public enum TypUslugi
+    {
+        [Description("Płatna")]
+        Platna,
+        Darmowa,
+    }
+}

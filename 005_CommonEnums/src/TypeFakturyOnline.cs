@@ -1,0 +1,14 @@
+namespace Common.Enums
+{
+    /// <summary>
+    /// FakturaVat is implicitly zero; others step by ten, leaving gaps for new kinds.
+    /// </summary>
+    public enum TypeFakturyOnline
+    {
+        FakturaVat,
+        VatMarza = 10,
+        FakturaOO = 20,
+        FakturaVatMetodaKasowa = 30,
+        FakturaBezVat = 40,
+    }
+}

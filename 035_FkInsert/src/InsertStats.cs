@@ -1,0 +1,54 @@
+using System;
+using System.Linq;
+using Common.Enums;
+using Fk.Insert.DB.V180;
+using Meltalix.Data;
+using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
+using System.Data.SqlClient;
+using System.Data;
+using Common.Functions;
+
+namespace Fk.Insert
+{
+    /// <summary>
+    /// Provides document statistics read directly from the accounting database.
+    /// </summary>
+    public class InsertStats :StatsFkCore, IStatsFk
+    {
+        public InsertStats(IProgramFKClass program) : base(program)
+        {
+
+        }
+
+        /// <summary>
+        /// Counts the VAT register documents in database baza whose ev_DataSZ falls between start
+        /// and stop, both as dates. Zakup counts ev_Rodzaj 1 and every other type counts 0.
+        /// </summary>
+        public int GetFkDocCount(string baza, DateTime start, DateTime stop, TypRejestru typ)
+        {
+            int rodzaj = (typ == TypRejestru.Zakup) ? 1 : 0;
+            using (var insert = ((InsertClass)program).InitEntities())
+            {
+                SqlConnection connection = insert.Database.Connection as SqlConnection;
+                // The database name cannot be passed as a parameter, so it is bracket-quoted with
+                // "]" doubled; for example a]b becomes [a]]b].
+                SqlCommand sqlCommand = new SqlCommand(string.Format("select count(*) from [{0}].dbo.vat__EwidVAT where ev_DataSZ between @start and @stop and ev_Rodzaj=@rodzaj", (baza ?? string.Empty).Replace("]", "]]")), connection);
+                // Because stop is cut to midnight, entries on the stop day that carry a time after
+                // 00:00 are not counted.
+                sqlCommand.Parameters.Add("@start", SqlDbType.DateTime).Value = start.Date;
+                sqlCommand.Parameters.Add("@stop", SqlDbType.DateTime).Value = stop.Date;
+                sqlCommand.Parameters.Add("@rodzaj", SqlDbType.Int).Value = rodzaj;
+                var ds = new SqlDataAdapter(sqlCommand);
+                var dt = new DataTable();
+                ds.Fill(dt);
+                if (dt.Rows.Count > 0)
+                {
+                    int val = Convert.ToInt32(dt.Rows[0][0].ToString());
+                    return val;
+                }
+                return 0;
+            }
+        }
+    }
+}

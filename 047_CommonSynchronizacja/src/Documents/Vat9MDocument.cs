@@ -1,0 +1,62 @@
+using System;
+using Common.Functions.Enums;
+using Common.Synchronizacja.Attributes;
+using Common.Synchronizacja.Classes;
+using Common.Synchronizacja.Interfaces;
+using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
+using Common.Core.Sign;
+using Common.Core.View;
+using Common.Enums;
+
+using Meltalix.Business.ExternalApi;
+
+namespace Common.Synchronizacja.Documents
+{
+    /// <summary>
+    /// This class has no Document attribute, unlike the other document classes here.
+    /// </summary>
+    public class Vat9MDocument : BaseDocument, IDocument
+    {
+        public Vat9MDocument(Signer signer, IProgramFKClass program, SynchronizationClass synch, Podatek podatek, string data_dir, SOAPMeltalix soap) : base(signer, program, synch, podatek, data_dir, soap) { }
+
+        public SendResult Send(bool sign)
+        {
+           
+            SendResult res = new SendResult();
+            try
+            {
+                // The unsigned XML always goes as Base64; the signed copy is added only when sign
+                // is true.
+                string edekxml = GetBase64String(podatek.EdekXml);
+                string podpisedekxml = string.Empty;
+                if (sign)
+                {
+                    podpisedekxml = GetSignedXml(podatek.EdekXml);
+                    podpisedekxml = GetBase64String(podpisedekxml);
+                }
+                string info = string.Empty;
+                // Year and month are passed as strings here, while the other send calls take them
+                // as they are.
+                status = synch.SendVat9M(podatek.NIP, podatek.Rok.ToString(), podatek.Miesiac.ToString(), podatek.DeklaracjaItem, podatek.KwotaDeklaracji, podatek.DataZaplaty, podatek.Zaplacono, podatek.Notatka, edekxml, podpisedekxml, out info);
+                // Status 0 and 1 count as success; any other status throws with the service's info
+                // text.
+                if (status == 0 || status == 1)
+                {
+                    res.Msg ="Wysłano deklaracje VAT 9M";
+                }
+                else
+                {
+                    throw new Exception(info);
+                }
+                res.IsError = false;
+            }
+            catch (Exception ex)
+            {
+                res.IsError = true;
+                res.Msg = ex.Message;
+            }
+            return res;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using Common.Enums;
+using Common.Functions;
+using Common.JpkProgram;
+
+using Meltalix.Business;
+using Meltalix.Data.Interfaces;
+using Meltalix.Logic.Core;
+
+namespace Common.FK.Core
+{
+    public static class DeklaracjeLoader
+    {
+        /// <summary>
+        /// Chooses the loader from the global ContextApp.PROGRAM_TYP, not from the program
+        /// argument, so both must describe the same system.
+        /// </summary>
+        public static DeklLoaderCore GetDeklaracjeLoader(this IProgramFKClass program, ContextApp contextApp)
+        {
+            switch (ContextApp.PROGRAM_TYP)
+            {
+                case ProgramFKTyp.ASTERIA_FK:
+                    return new Fk.Priteno.Deklaracje.PritenoDeklLoader(program, contextApp);
+                case ProgramFKTyp.INSERT_FK:
+                    return new Fk.Insert.Deklaracje.InsertDeklLoader(program, contextApp);
+                case ProgramFKTyp.ENOVA_FK:
+                    return new Fk.Enova.EnovaDeklLoader(program, contextApp);
+               
+                case ProgramFKTyp.INSERT_NEXO:
+                    return new Fk.InsertNexo.Deklaracje.InsertNexoDeklLoader(program, contextApp);
+                // Any other system, including MOJE_BIURO_FK and JPK_PROGRAM, gets null rather than
+                // an exception; callers must check for it.
+                default:
+                    return null;
+            }
+
+        }
+    }
+}

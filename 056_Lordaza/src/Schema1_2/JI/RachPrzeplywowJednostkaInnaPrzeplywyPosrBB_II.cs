@@ -1,0 +1,165 @@
+namespace Lordaza.Schema1_2.JI
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jednost" +
+        "kaInnaStruktury")]
+    public class RachPrzeplywowJednostkaInnaPrzeplywyPosrBB_II : TKwotyPozycji
+    {
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania b_II_1Field;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+
+        private TPozycjaSprawozdania b_II_2Field;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+
+        private RachPrzeplywowJednostkaInnaPrzeplywyPosrBB_IIB_II_3 b_II_3Field;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_4Field;
+
+        private TPozycjaSprawozdania b_II_4Field;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_5Field;
+
+        public RachPrzeplywowJednostkaInnaPrzeplywyPosrBB_II()
+        {
+            this.pozycjaUszczegolawiajaca_5Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_II_4Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_4Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_II_3Field = new RachPrzeplywowJednostkaInnaPrzeplywyPosrBB_IIB_II_3();
+            this.pozycjaUszczegolawiajaca_3Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_II_2Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_2Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this.b_II_1Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_1Field = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania B_II_1
+        {
+            get
+            {
+                return this.b_II_1Field;
+            }
+            set
+            {
+                this.b_II_1Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania B_II_2
+        {
+            get
+            {
+                return this.b_II_2Field;
+            }
+            set
+            {
+                this.b_II_2Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public RachPrzeplywowJednostkaInnaPrzeplywyPosrBB_IIB_II_3 B_II_3
+        {
+            get
+            {
+                return this.b_II_3Field;
+            }
+            set
+            {
+                this.b_II_3Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania B_II_4
+        {
+            get
+            {
+                return this.b_II_4Field;
+            }
+            set
+            {
+                this.b_II_4Field = value;
+            }
+        }
+
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+    }
+}

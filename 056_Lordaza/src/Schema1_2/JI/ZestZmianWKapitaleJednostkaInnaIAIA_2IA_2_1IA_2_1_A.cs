@@ -1,0 +1,105 @@
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace Lordaza.Schema1_2.JI
+{
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaI" +
+        "nnaStruktury")]
+    public class ZestZmianWKapitaleJednostkaInnaIAIA_2IA_2_1IA_2_1_A : TKwotyPozycji {
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        
+        private TPozycjaSprawozdania iA_2_1_A_1Field;
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        
+        private TPozycjaSprawozdania iA_2_1_A_2Field;
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        
+        private TPozycjaSprawozdania iA_2_1_A_3Field;
+        
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_4Field;
+
+        public ZestZmianWKapitaleJednostkaInnaIAIA_2IA_2_1IA_2_1_A() {
+            pozycjaUszczegolawiajaca_4Field = new List<TKwotyPozycjiSprawozdania>();
+            iA_2_1_A_3Field = new TPozycjaSprawozdania();
+            pozycjaUszczegolawiajaca_3Field = new List<TKwotyPozycjiSprawozdania>();
+            iA_2_1_A_2Field = new TPozycjaSprawozdania();
+            pozycjaUszczegolawiajaca_2Field = new List<TKwotyPozycjiSprawozdania>();
+            iA_2_1_A_1Field = new TPozycjaSprawozdania();
+            pozycjaUszczegolawiajaca_1Field = new List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        [XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania IA_2_1_A_1 {
+            get {
+                return this.iA_2_1_A_1Field;
+            }
+            set {
+                this.iA_2_1_A_1Field = value;
+            }
+        }
+        
+        [XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania IA_2_1_A_2 {
+            get {
+                return this.iA_2_1_A_2Field;
+            }
+            set {
+                this.iA_2_1_A_2Field = value;
+            }
+        }
+        
+        [XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+        
+        public TPozycjaSprawozdania IA_2_1_A_3 {
+            get {
+                return this.iA_2_1_A_3Field;
+            }
+            set {
+                this.iA_2_1_A_3Field = value;
+            }
+        }
+        
+        [XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,268 @@
+namespace Lordaza.Schema1_2.JIT
+{
+  using System.Xml.Serialization;
+
+  /// <remarks/>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+  [System.SerializableAttribute()]
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  [XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF" +
+      "/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury")]
+  public partial class BilansJednostkaInnaWTysPasywaPasywa_A : TKwotyPozycjiTys
+  {
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_1;
+
+    private TPozycjaSprawozdaniaTys _pasywa_A_I;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_2;
+
+    private BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_II _pasywa_A_II;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_3;
+
+    private BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_III _pasywa_A_III;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_4;
+
+    private BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_IV _pasywa_A_IV;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_5;
+
+    private TPozycjaSprawozdaniaTys _pasywa_A_V;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_6;
+
+    private TPozycjaSprawozdaniaTys _pasywa_A_VI;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_7;
+
+    private TPozycjaSprawozdaniaTys _pasywa_A_VII;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_8;
+
+    /// <remarks/>
+    public BilansJednostkaInnaWTysPasywaPasywa_A()
+    {
+      this._pozycjaUszczegolawiajaca_8 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_A_VII = new TPozycjaSprawozdaniaTys();
+      this._pozycjaUszczegolawiajaca_7 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_A_VI = new TPozycjaSprawozdaniaTys();
+      this._pozycjaUszczegolawiajaca_6 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_A_V = new TPozycjaSprawozdaniaTys();
+      this._pozycjaUszczegolawiajaca_5 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_A_IV = new BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_IV();
+      this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_A_III = new BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_III();
+      this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_A_II = new BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_II();
+      this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_A_I = new TPozycjaSprawozdaniaTys();
+      this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_1
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_1;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_1 = value;
+      }
+    }
+
+    /// <remarks/>
+    public TPozycjaSprawozdaniaTys Pasywa_A_I
+    {
+      get
+      {
+        return this._pasywa_A_I;
+      }
+      set
+      {
+        this._pasywa_A_I = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_2
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_2;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_2 = value;
+      }
+    }
+
+    /// <remarks/>
+    public BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_II Pasywa_A_II
+    {
+      get
+      {
+        return this._pasywa_A_II;
+      }
+      set
+      {
+        this._pasywa_A_II = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_3
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_3;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_3 = value;
+      }
+    }
+
+    /// <remarks/>
+    public BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_III Pasywa_A_III
+    {
+      get
+      {
+        return this._pasywa_A_III;
+      }
+      set
+      {
+        this._pasywa_A_III = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_4
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_4;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_4 = value;
+      }
+    }
+
+    /// <remarks/>
+    public BilansJednostkaInnaWTysPasywaPasywa_APasywa_A_IV Pasywa_A_IV
+    {
+      get
+      {
+        return this._pasywa_A_IV;
+      }
+      set
+      {
+        this._pasywa_A_IV = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_5
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_5;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_5 = value;
+      }
+    }
+
+    /// <remarks/>
+    public TPozycjaSprawozdaniaTys Pasywa_A_V
+    {
+      get
+      {
+        return this._pasywa_A_V;
+      }
+      set
+      {
+        this._pasywa_A_V = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_6
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_6;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_6 = value;
+      }
+    }
+
+    /// <remarks/>
+    public TPozycjaSprawozdaniaTys Pasywa_A_VI
+    {
+      get
+      {
+        return this._pasywa_A_VI;
+      }
+      set
+      {
+        this._pasywa_A_VI = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_7")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_7
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_7;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_7 = value;
+      }
+    }
+
+    /// <remarks/>
+    public TPozycjaSprawozdaniaTys Pasywa_A_VII
+    {
+      get
+      {
+        return this._pasywa_A_VII;
+      }
+      set
+      {
+        this._pasywa_A_VII = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_8")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_8
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_8;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_8 = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,136 @@
+namespace Lordaza.Schema1_2.JIT
+{
+  using System.Xml.Serialization;
+
+  /// <remarks/>
+  [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+  [System.SerializableAttribute()]
+  [System.Diagnostics.DebuggerStepThroughAttribute()]
+  [System.ComponentModel.DesignerCategoryAttribute("code")]
+  [XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF" +
+      "/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury")]
+  public partial class BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_I : TKwotyPozycjiTys
+  {
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_1;
+
+    private TPozycjaSprawozdaniaTys _pasywa_B_I_1;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_2;
+
+    private BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_2 _pasywa_B_I_2;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_3;
+
+    private BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_3 _pasywa_B_I_3;
+
+    private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_4;
+
+    /// <remarks/>
+    public BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_I()
+    {
+      this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_B_I_3 = new BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_3();
+      this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_B_I_2 = new BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_2();
+      this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+      this._pasywa_B_I_1 = new TPozycjaSprawozdaniaTys();
+      this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_1
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_1;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_1 = value;
+      }
+    }
+
+    /// <remarks/>
+    public TPozycjaSprawozdaniaTys Pasywa_B_I_1
+    {
+      get
+      {
+        return this._pasywa_B_I_1;
+      }
+      set
+      {
+        this._pasywa_B_I_1 = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_2
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_2;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_2 = value;
+      }
+    }
+
+    /// <remarks/>
+    public BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_2 Pasywa_B_I_2
+    {
+      get
+      {
+        return this._pasywa_B_I_2;
+      }
+      set
+      {
+        this._pasywa_B_I_2 = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_3
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_3;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_3 = value;
+      }
+    }
+
+    /// <remarks/>
+    public BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_3 Pasywa_B_I_3
+    {
+      get
+      {
+        return this._pasywa_B_I_3;
+      }
+      set
+      {
+        this._pasywa_B_I_3 = value;
+      }
+    }
+
+    /// <remarks/>
+    [XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+    public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_4
+    {
+      get
+      {
+        return this._pozycjaUszczegolawiajaca_4;
+      }
+      set
+      {
+        this._pozycjaUszczegolawiajaca_4 = value;
+      }
+    }
+  }
+}

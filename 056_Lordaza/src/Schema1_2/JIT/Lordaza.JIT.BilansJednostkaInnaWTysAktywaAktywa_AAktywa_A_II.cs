@@ -1,0 +1,127 @@
+namespace Lordaza.Schema1_2.JIT
+{
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/J" +
+        "ednostkaInnaStruktury")]
+    public class BilansJednostkaInnaWTysAktywaAktywa_AAktywa_A_II : TKwotyPozycjiTys
+    {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_1;
+        
+        private BilansJednostkaInnaWTysAktywaAktywa_AAktywa_A_IIAktywa_A_II_1 _aktywa_A_II_1;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_2;
+        
+        private TPozycjaSprawozdaniaTys _aktywa_A_II_2;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_3;
+        
+        private TPozycjaSprawozdaniaTys _aktywa_A_II_3;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_4;
+        
+        public BilansJednostkaInnaWTysAktywaAktywa_AAktywa_A_II()
+        {
+            this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            this._aktywa_A_II_3 = new TPozycjaSprawozdaniaTys();
+            this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            this._aktywa_A_II_2 = new TPozycjaSprawozdaniaTys();
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            this._aktywa_A_II_1 = new BilansJednostkaInnaWTysAktywaAktywa_AAktywa_A_IIAktywa_A_II_1();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        
+        public BilansJednostkaInnaWTysAktywaAktywa_AAktywa_A_IIAktywa_A_II_1 Aktywa_A_II_1
+        {
+            get
+            {
+                return this._aktywa_A_II_1;
+            }
+            set
+            {
+                this._aktywa_A_II_1 = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys Aktywa_A_II_2
+        {
+            get
+            {
+                return this._aktywa_A_II_2;
+            }
+            set
+            {
+                this._aktywa_A_II_2 = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys Aktywa_A_II_3
+        {
+            get
+            {
+                return this._aktywa_A_II_3;
+            }
+            set
+            {
+                this._aktywa_A_II_3 = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_4;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_4 = value;
+            }
+        }
+    }
+}

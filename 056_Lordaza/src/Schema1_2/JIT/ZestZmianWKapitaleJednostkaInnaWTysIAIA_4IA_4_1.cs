@@ -1,0 +1,64 @@
+namespace Lordaza.Schema1_2.JIT
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedno" +
+        "stkaInnaStruktury")]
+    public partial class ZestZmianWKapitaleJednostkaInnaWTysIAIA_4IA_4_1 : TKwotyPozycjiTys {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_1;
+        
+        private TPozycjaSprawozdaniaTys _iA_4_1_A;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_2;
+        
+        private TPozycjaSprawozdaniaTys _iA_4_1_B;
+        
+        public ZestZmianWKapitaleJednostkaInnaWTysIAIA_4IA_4_1() {
+            this._iA_4_1_B = new TPozycjaSprawozdaniaTys();
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            this._iA_4_1_A = new TPozycjaSprawozdaniaTys();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys IA_4_1_A {
+            get {
+                return this._iA_4_1_A;
+            }
+            set {
+                this._iA_4_1_A = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        
+        public TPozycjaSprawozdaniaTys IA_4_1_B {
+            get {
+                return this._iA_4_1_B;
+            }
+            set {
+                this._iA_4_1_B = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Lordaza.Schema1_2.JM
+{
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [Serializable()]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury")]
+    public class ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_4 : TKwotyPozycji
+    {
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+        private TPozycjaSprawozdania iA_5_4_1Field;
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+        private TPozycjaSprawozdania iA_5_4_2Field;
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+        public ZestZmianWKapitaleJednostkaInnaIAIA_5IA_5_4()
+        {
+            this.pozycjaUszczegolawiajaca_3Field = new List<TKwotyPozycjiSprawozdania>();
+            this.iA_5_4_2Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_2Field = new List<TKwotyPozycjiSprawozdania>();
+            this.iA_5_4_1Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_1Field = new List<TKwotyPozycjiSprawozdania>();
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_1")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania IA_5_4_1
+        {
+            get
+            {
+                return this.iA_5_4_1Field;
+            }
+            set
+            {
+                this.iA_5_4_1Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_2")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania IA_5_4_2
+        {
+            get
+            {
+                return this.iA_5_4_2Field;
+            }
+            set
+            {
+                this.iA_5_4_2Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_3")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,85 @@
+namespace Lordaza.Schema1_2.JOP {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Jedn" +
+        "ostkaInnaStruktury")]
+    public partial class RZiSJednostkaInnaRZiSPorGG_I : TKwotyPozycji {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
+        
+        private RZiSJednostkaInnaRZiSPorGG_IG_I_A _g_I_A;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
+        
+        private RZiSJednostkaInnaRZiSPorGG_IG_I_B _g_I_B;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_3;
+        
+        /// <remarks/>
+        public RZiSJednostkaInnaRZiSPorGG_I() {
+            this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._g_I_B = new RZiSJednostkaInnaRZiSPorGG_IG_I_B();
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._g_I_A = new RZiSJednostkaInnaRZiSPorGG_IG_I_A();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public RZiSJednostkaInnaRZiSPorGG_IG_I_A G_I_A {
+            get {
+                return this._g_I_A;
+            }
+            set {
+                this._g_I_A = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public RZiSJednostkaInnaRZiSPorGG_IG_I_B G_I_B {
+            get {
+                return this._g_I_B;
+            }
+            set {
+                this._g_I_B = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+    }
+}

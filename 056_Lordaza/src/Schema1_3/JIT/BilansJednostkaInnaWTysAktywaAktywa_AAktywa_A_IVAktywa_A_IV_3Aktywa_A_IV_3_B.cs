@@ -1,0 +1,141 @@
+namespace Lordaza.Schema1_3.JIT
+{
+    using System;
+    using System.Xml.Serialization;
+    using System.Collections.Generic;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/0" +
+        "1/JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaWTysAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3Aktywa_A_IV_3_B : TKwotyPozycjiTys {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_1;
+        
+        private TPozycjaSprawozdaniaTys _aktywa_A_IV_3_B_1;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_2;
+        
+        private TPozycjaSprawozdaniaTys _aktywa_A_IV_3_B_2;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_3;
+        
+        private TPozycjaSprawozdaniaTys _aktywa_A_IV_3_B_3;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_4;
+        
+        private TPozycjaSprawozdaniaTys _aktywa_A_IV_3_B_4;
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_5;
+        
+        public BilansJednostkaInnaWTysAktywaAktywa_AAktywa_A_IVAktywa_A_IV_3Aktywa_A_IV_3_B() {
+            _pozycjaUszczegolawiajaca_5 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            _aktywa_A_IV_3_B_4 = new TPozycjaSprawozdaniaTys();
+            _pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            _aktywa_A_IV_3_B_3 = new TPozycjaSprawozdaniaTys();
+            _pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            _aktywa_A_IV_3_B_2 = new TPozycjaSprawozdaniaTys();
+            _pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+            _aktywa_A_IV_3_B_1 = new TPozycjaSprawozdaniaTys();
+            _pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdaniaTys Aktywa_A_IV_3_B_1 {
+            get {
+                return this._aktywa_A_IV_3_B_1;
+            }
+            set {
+                this._aktywa_A_IV_3_B_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdaniaTys Aktywa_A_IV_3_B_2 {
+            get {
+                return this._aktywa_A_IV_3_B_2;
+            }
+            set {
+                this._aktywa_A_IV_3_B_2 = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdaniaTys Aktywa_A_IV_3_B_3 {
+            get {
+                return this._aktywa_A_IV_3_B_3;
+            }
+            set {
+                this._aktywa_A_IV_3_B_3 = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this._pozycjaUszczegolawiajaca_4;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_4 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdaniaTys Aktywa_A_IV_3_B_4 {
+            get {
+                return this._aktywa_A_IV_3_B_4;
+            }
+            set {
+                this._aktywa_A_IV_3_B_4 = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_5 {
+            get {
+                return this._pozycjaUszczegolawiajaca_5;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_5 = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml;
+using System.Xml.Serialization;
+#pragma warning disable
+
+namespace Lordaza.Schema1_3.JIT
+{
+    [GeneratedCode("System.Xml", "4.8.9032.0")]
+    [Serializable]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_I : TKwotyPozycjiTys
+    {
+        private List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_1;
+
+        private TPozycjaSprawozdaniaTys _pasywa_B_I_1;
+
+        private List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_2;
+
+        private BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_2 _pasywa_B_I_2;
+
+        private List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_3;
+
+        private BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_3 _pasywa_B_I_3;
+
+        private List<TKwotyPozycjiSprawozdaniaTys> _pozycjaUszczegolawiajaca_4;
+
+        public BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_I()
+        {
+            _pozycjaUszczegolawiajaca_4 = []; _pasywa_B_I_3 = new BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_3();
+            _pozycjaUszczegolawiajaca_3 = []; _pasywa_B_I_2 = new BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_2();
+            _pozycjaUszczegolawiajaca_2 = []; _pasywa_B_I_1 = new TPozycjaSprawozdaniaTys();
+            _pozycjaUszczegolawiajaca_1 = [];
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_1")]
+        public List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_1
+        { get => _pozycjaUszczegolawiajaca_1; set => _pozycjaUszczegolawiajaca_1 = value; }
+
+        public TPozycjaSprawozdaniaTys Pasywa_B_I_1
+        { get => _pasywa_B_I_1; set => _pasywa_B_I_1 = value; }
+
+        [XmlElement("PozycjaUszczegolawiajaca_2")]
+        public List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_2
+        { get => _pozycjaUszczegolawiajaca_2; set => _pozycjaUszczegolawiajaca_2 = value; }
+
+        public BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_2 Pasywa_B_I_2
+        { get => _pasywa_B_I_2; set => _pasywa_B_I_2 = value; }
+
+        [XmlElement("PozycjaUszczegolawiajaca_3")]
+        public List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_3
+        { get => _pozycjaUszczegolawiajaca_3; set => _pozycjaUszczegolawiajaca_3 = value; }
+
+        public BilansJednostkaInnaWTysPasywaPasywa_BPasywa_B_IPasywa_B_I_3 Pasywa_B_I_3
+        { get => _pasywa_B_I_3; set => _pasywa_B_I_3 = value; }
+
+        [XmlElement("PozycjaUszczegolawiajaca_4")]
+        public List<TKwotyPozycjiSprawozdaniaTys> PozycjaUszczegolawiajaca_4
+        { get => _pozycjaUszczegolawiajaca_4; set => _pozycjaUszczegolawiajaca_4 = value; }
+    }
+}

@@ -1,0 +1,104 @@
+namespace Lordaza.Schema1_3.JM {
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaI" +
+        "nnaStruktury")]
+    public partial class RZiSJednostkaInnaRZiSKalkH : TKwotyPozycji {
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
+        private TPozycjaSprawozdania _h_I;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
+        private TPozycjaSprawozdania _h_II;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_3;
+        private TPozycjaSprawozdania _h_III;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_4;
+        
+        public RZiSJednostkaInnaRZiSKalkH() {
+            this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._h_III = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._h_II = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._h_I = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania H_I {
+            get {
+                return this._h_I;
+            }
+            set {
+                this._h_I = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania H_II {
+            get {
+                return this._h_II;
+            }
+            set {
+                this._h_II = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania H_III {
+            get {
+                return this._h_III;
+            }
+            set {
+                this._h_III = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this._pozycjaUszczegolawiajaca_4;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_4 = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,117 @@
+namespace Lordaza.Schema1_3.JM {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
+        "JednostkaMalaStruktury")]
+    public partial class RZiSJednostkaMalaRZiSKalkH : TKwotyPozycji {
+        public RZiSJednostkaMalaRZiSKalkH() {
+            _pozycjaUszczegolawiajaca_5 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            _h_IV = new TPozycjaSprawozdania();
+            _pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            _h_III = new RZiSJednostkaMalaRZiSKalkHH_III();
+            _pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            _h_II = new RZiSJednostkaMalaRZiSKalkHH_II();
+            _pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            _h_I = new RZiSJednostkaMalaRZiSKalkHH_I();
+            _pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
+        private RZiSJednostkaMalaRZiSKalkHH_I _h_I;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
+        private RZiSJednostkaMalaRZiSKalkHH_II _h_II;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_3;
+        private RZiSJednostkaMalaRZiSKalkHH_III _h_III;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_4;
+        private TPozycjaSprawozdania _h_IV;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_5;
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        /// <remarks/>
+        public RZiSJednostkaMalaRZiSKalkHH_I H_I {
+            get {
+                return this._h_I;
+            }
+            set {
+                this._h_I = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        /// <remarks/>
+        public RZiSJednostkaMalaRZiSKalkHH_II H_II {
+            get {
+                return this._h_II;
+            }
+            set {
+                this._h_II = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+        /// <remarks/>
+        public RZiSJednostkaMalaRZiSKalkHH_III H_III {
+            get {
+                return this._h_III;
+            }
+            set {
+                this._h_III = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this._pozycjaUszczegolawiajaca_4;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_4 = value;
+            }
+        }
+        /// <remarks/>
+        public TPozycjaSprawozdania H_IV {
+            get {
+                return this._h_IV;
+            }
+            set {
+                this._h_IV = value;
+            }
+        }
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElement("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5 {
+            get {
+                return this._pozycjaUszczegolawiajaca_5;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_5 = value;
+            }
+        }
+    }
+}

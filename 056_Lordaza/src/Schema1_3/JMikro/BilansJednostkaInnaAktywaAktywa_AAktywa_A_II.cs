@@ -1,0 +1,125 @@
+using System.Xml.Serialization;
+
+namespace Lordaza.Schema1_3.JMikro
+{
+    [System.Serializable()]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.8.9032.0")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaInnaStruktury")]
+    [System.Diagnostics.DebuggerStepThrough()]
+    [System.ComponentModel.DesignerCategory("code")]
+    public class BilansJednostkaInnaAktywaAktywa_AAktywa_A_II : TKwotyPozycji
+    {
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
+
+        private BilansJednostkaInnaAktywaAktywa_AAktywa_A_IIAktywa_A_II_1 _aktywa_A_II_1;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
+
+        private TPozycjaSprawozdania _aktywa_A_II_2;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_3;
+
+        private TPozycjaSprawozdania _aktywa_A_II_3;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_4;
+
+        public BilansJednostkaInnaAktywaAktywa_AAktywa_A_II()
+        {
+            this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._aktywa_A_II_3 = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._aktywa_A_II_2 = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._aktywa_A_II_1 = new BilansJednostkaInnaAktywaAktywa_AAktywa_A_IIAktywa_A_II_1();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List <TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+
+        public BilansJednostkaInnaAktywaAktywa_AAktywa_A_IIAktywa_A_II_1 Aktywa_A_II_1
+        {
+            get
+            {
+                return this._aktywa_A_II_1;
+            }
+            set
+            {
+                this._aktywa_A_II_1 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List <TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_A_II_2
+        {
+            get
+            {
+                return this._aktywa_A_II_2;
+            }
+            set
+            {
+                this._aktywa_A_II_2 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List <TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_A_II_3
+        {
+            get
+            {
+                return this._aktywa_A_II_3;
+            }
+            set
+            {
+                this._aktywa_A_II_3 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List <TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_4;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_4 = value;
+            }
+        }
+    }
+}

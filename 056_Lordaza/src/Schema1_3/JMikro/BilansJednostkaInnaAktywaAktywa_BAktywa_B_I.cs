@@ -1,0 +1,144 @@
+using System.Xml.Serialization;
+
+namespace Lordaza.Schema1_3.JMikro
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe" +
+        "/2025/01/01/JednostkaInnaStruktury")]
+    public class BilansJednostkaInnaAktywaAktywa_BAktywa_B_I : TKwotyPozycji {
+        
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
+        private TPozycjaSprawozdania _aktywa_B_I_1;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
+        private TPozycjaSprawozdania _aktywa_B_I_2;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_3;
+        private TPozycjaSprawozdania _aktywa_B_I_3;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_4;
+        private TPozycjaSprawozdania _aktywa_B_I_4;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_5;
+        private TPozycjaSprawozdania _aktywa_B_I_5;
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_6;
+        
+        public BilansJednostkaInnaAktywaAktywa_BAktywa_B_I() {
+            this._pozycjaUszczegolawiajaca_6 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._aktywa_B_I_5 = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_5 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._aktywa_B_I_4 = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._aktywa_B_I_3 = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._aktywa_B_I_2 = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._aktywa_B_I_1 = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_B_I_1 {
+            get {
+                return this._aktywa_B_I_1;
+            }
+            set {
+                this._aktywa_B_I_1 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_B_I_2 {
+            get {
+                return this._aktywa_B_I_2;
+            }
+            set {
+                this._aktywa_B_I_2 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_B_I_3 {
+            get {
+                return this._aktywa_B_I_3;
+            }
+            set {
+                this._aktywa_B_I_3 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4 {
+            get {
+                return this._pozycjaUszczegolawiajaca_4;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_4 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_B_I_4 {
+            get {
+                return this._aktywa_B_I_4;
+            }
+            set {
+                this._aktywa_B_I_4 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5 {
+            get {
+                return this._pozycjaUszczegolawiajaca_5;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_5 = value;
+            }
+        }
+
+        public TPozycjaSprawozdania Aktywa_B_I_5 {
+            get {
+                return this._aktywa_B_I_5;
+            }
+            set {
+                this._aktywa_B_I_5 = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_6")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_6 {
+            get {
+                return this._pozycjaUszczegolawiajaca_6;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_6 = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,52 @@
+namespace Lordaza.Schema1_3.JMikro {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/Definicj" +
+        "eTypySprawozdaniaFinansowe/")]
+    public class TPozycjaInformacjiDodatkowej {
+
+        private TKwotaOkresInformacjiDodatkowej _kwota;
+
+        private System.Collections.Generic.List<TPozycjaUzytkownikaInformacjiDodatkowej> _pozycjaUzytkownika;
+
+        private TKwotaOkresInformacjiDodatkowej _pozostale;
+
+        public TPozycjaInformacjiDodatkowej() {
+            this._pozostale = new TKwotaOkresInformacjiDodatkowej();
+            this._pozycjaUzytkownika = new System.Collections.Generic.List<TPozycjaUzytkownikaInformacjiDodatkowej>();
+            this._kwota = new TKwotaOkresInformacjiDodatkowej();
+        }
+
+        public TKwotaOkresInformacjiDodatkowej Kwota {
+            get {
+                return this._kwota;
+            }
+            set {
+                this._kwota = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUzytkownika")]
+        public System.Collections.Generic.List<TPozycjaUzytkownikaInformacjiDodatkowej> PozycjaUzytkownika {
+            get {
+                return this._pozycjaUzytkownika;
+            }
+            set {
+                this._pozycjaUzytkownika = value;
+            }
+        }
+        
+        public TKwotaOkresInformacjiDodatkowej Pozostale {
+            get {
+                return this._pozostale;
+            }
+            set {
+                this._pozostale = value;
+            }
+        }
+    }
+}

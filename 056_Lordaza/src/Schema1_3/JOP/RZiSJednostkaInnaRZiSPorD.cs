@@ -1,0 +1,171 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Xml.Serialization;
+
+namespace Lordaza.Schema1_3.JOP
+{
+    /// <remarks/>
+    [Serializable]
+    [XmlType(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaInnaStruktury")]
+    [DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    public class RZiSJednostkaInnaRZiSPorD : TKwotyPozycji
+    {
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
+
+        private TPozycjaSprawozdania _d_I;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
+
+        private TPozycjaSprawozdania _d_II;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_3;
+
+        private TPozycjaSprawozdania _d_III;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_4;
+
+        private TPozycjaSprawozdania _d_IV;
+
+        private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_5;
+
+        public RZiSJednostkaInnaRZiSPorD()
+        {
+            this._pozycjaUszczegolawiajaca_5 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._d_IV = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_4 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._d_III = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_3 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._d_II = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_2 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+            this._d_I = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_1 = new System.Collections.Generic.List<TKwotyPozycjiSprawozdania>();
+        }
+
+        /// <remarks/>
+        [XmlElement("PozycjaUszczegolawiajaca_1")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania D_I
+        {
+            get
+            {
+                return this._d_I;
+            }
+            set
+            {
+                this._d_I = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("PozycjaUszczegolawiajaca_2")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania D_II
+        {
+            get
+            {
+                return this._d_II;
+            }
+            set
+            {
+                this._d_II = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("PozycjaUszczegolawiajaca_3")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania D_III
+        {
+            get
+            {
+                return this._d_III;
+            }
+            set
+            {
+                this._d_III = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("PozycjaUszczegolawiajaca_4")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_4;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_4 = value;
+            }
+        }
+
+        /// <remarks/>
+        public TPozycjaSprawozdania D_IV
+        {
+            get
+            {
+                return this._d_IV;
+            }
+            set
+            {
+                this._d_IV = value;
+            }
+        }
+
+        /// <remarks/>
+        [XmlElement("PozycjaUszczegolawiajaca_5")]
+        public System.Collections.Generic.List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return this._pozycjaUszczegolawiajaca_5;
+            }
+            set
+            {
+                this._pozycjaUszczegolawiajaca_5 = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,153 @@
+using System;
+using System.Xml.Serialization;
+using System.Collections.Generic;
+
+namespace Lordaza.Schema1_3.JOP
+{
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaInnaStruktury")]
+    public partial class ZestZmianWKapitaleJednostkaInnaIAIA_4 : TKwotyPozycji {
+        
+        private List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
+        
+        private ZestZmianWKapitaleJednostkaInnaIAIA_4IA_4_1 _iA_4_1;
+        
+        private List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
+        
+        private TPozycjaSprawozdania _iA_4_2;
+        
+        private List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_3;
+        
+        public ZestZmianWKapitaleJednostkaInnaIAIA_4() {
+            this._pozycjaUszczegolawiajaca_3 = new List<TKwotyPozycjiSprawozdania>();
+            this._iA_4_2 = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_2 = new List<TKwotyPozycjiSprawozdania>();
+            this._iA_4_1 = new ZestZmianWKapitaleJednostkaInnaIAIA_4IA_4_1();
+            this._pozycjaUszczegolawiajaca_1 = new List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ZestZmianWKapitaleJednostkaInnaIAIA_4IA_4_1 IA_4_1 {
+            get {
+                return this._iA_4_1;
+            }
+            set {
+                this._iA_4_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania IA_4_2 {
+            get {
+                return this._iA_4_2;
+            }
+            set {
+                this._iA_4_2 = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_3")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3 {
+            get {
+                return this._pozycjaUszczegolawiajaca_3;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_3 = value;
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaInnaStruktury")]
+    public partial class ZestZmianWKapitaleJednostkaInnaIAIA_4IA_4_1 : TKwotyPozycji {
+        
+        private List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
+        
+        private TPozycjaSprawozdania _iA_4_1_A;
+        
+        private List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_2;
+        
+        private TPozycjaSprawozdania _iA_4_1_B;
+        
+        public ZestZmianWKapitaleJednostkaInnaIAIA_4IA_4_1() {
+            this._iA_4_1_B = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_2 = new List<TKwotyPozycjiSprawozdania>();
+            this._iA_4_1_A = new TPozycjaSprawozdania();
+            this._pozycjaUszczegolawiajaca_1 = new List<TKwotyPozycjiSprawozdania>();
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_1")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1 {
+            get {
+                return this._pozycjaUszczegolawiajaca_1;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_1 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania IA_4_1_A {
+            get {
+                return this._iA_4_1_A;
+            }
+            set {
+                this._iA_4_1_A = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("PozycjaUszczegolawiajaca_2")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2 {
+            get {
+                return this._pozycjaUszczegolawiajaca_2;
+            }
+            set {
+                this._pozycjaUszczegolawiajaca_2 = value;
+            }
+        }
+        
+        /// <remarks/>
+        public TPozycjaSprawozdania IA_4_1_B {
+            get {
+                return this._iA_4_1_B;
+            }
+            set {
+                this._iA_4_1_B = value;
+            }
+        }
+    }
+}

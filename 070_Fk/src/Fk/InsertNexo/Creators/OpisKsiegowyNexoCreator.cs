@@ -1,0 +1,46 @@
+using Fk.Core.Creators;
+using Fk.Core.Interfaces;
+using Fk.InsertNexo.AddedItems;
+using InsERT.Moria.Sfera;
+using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
+using System;
+
+namespace Fk.InsertNexo.Creators
+{
+    public class OpisKsiegowyNexoCreator : FkCreatorCore<InsertNexoClass, DaneIdKodClass>, ICreatorItem
+    {
+        public OpisKsiegowyNexoCreator(IProgramFKClass program, IContextApp context) : base(program, context)
+        {
+        }
+
+        /// <summary>
+        /// Creates a business operation description with Kod as its text and Nazwa as its remarks.
+        /// </summary>
+        public override bool Create(IAddedObject add_object)
+        {
+            try
+            {
+                var item = (DaneIdKodClass)add_object;
+                
+                using (var point = ProgramFK.Sfera.OpisyOperacjiGospodarczych().Utworz())
+                {
+                    point.Dane.Tekst = item.Kod;
+                    point.Dane.Uwagi = item.Nazwa;
+                    // The result of Zapisz is not checked, so a rejected save still sets IdFk and
+                    // returns true.
+                    point.Zapisz();
+
+                    IdFk = point.Dane.Id.ToString();
+                }
+
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Error = ex.Message;
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Lordaza.Logic.CRBR_V4
+{
+	/// <remarks/>
+	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+	[System.SerializableAttribute()]
+	[System.Diagnostics.DebuggerStepThroughAttribute()]
+	[System.ComponentModel.DesignerCategoryAttribute("code")]
+	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.mf.gov.pl/schematy/AP/ApiPrzegladoweCRBR/2022/12/01")]
+	public class TKraj : object, System.ComponentModel.INotifyPropertyChanged
+	{
+
+		private string kodField;
+
+		private string nazwaField;
+
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Order = 0)]
+		public string Kod
+		{
+			get
+			{
+				return this.kodField;
+			}
+			set
+			{
+				this.kodField = value;
+				this.RaisePropertyChanged("Kod");
+			}
+		}
+
+		/// <remarks/>
+		[System.Xml.Serialization.XmlElementAttribute(Order = 1)]
+		public string Nazwa
+		{
+			get
+			{
+				return this.nazwaField;
+			}
+			set
+			{
+				this.nazwaField = value;
+				this.RaisePropertyChanged("Nazwa");
+			}
+		}
+
+		/// <remarks/>
+		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+
+		/// <remarks/>
+		protected void RaisePropertyChanged(string propertyName)
+		{
+			System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+			if ((propertyChanged != null))
+			{
+				propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+			}
+		}
+	}
+}

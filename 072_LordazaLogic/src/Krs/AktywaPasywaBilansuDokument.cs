@@ -1,0 +1,72 @@
+using Lordaza.Logic.CRBR_V4;
+using System;
+using System.Collections.Generic;
+
+namespace Lordaza.Logic.Krs
+{
+    public class AktywaPasywaBilansuDokument : KrsFileCore
+    {
+        public override String Nazwa => "Aktywa i pasywa bilansu";
+
+        public AktywaPasywaBilansuDokument() : base("Aktywa i pasywa bilansu.docx", TypPodmiotu.Spolka)
+        {
+
+        }
+
+        /// <summary>
+        /// The udzialowiec1–4 keys are always added, each starting as an empty string, so the
+        /// template placeholders get cleared.
+        /// </summary>
+        protected override void InitParams( Dictionary<string, object> vars, ref DateTime dataKrs)
+        {
+            base.InitParams( vars, ref dataKrs);
+            // This list is empty when the loop below runs, so all four slots stay empty.
+            var list = new List<SpolkaIBeneficjenciApiZapytaniaTyp>();
+            SchemaHelper.GenerateAktywaPasywaBilansu(this, vars,ref dataKrs);
+
+
+            for(int i = 1; i <= 4; i++)
+            {
+                // Add throws if the shared dictionary already has these keys.
+                vars.Add($"udzialowiec{i}", "");
+            }
+
+            int pos = 0;
+            foreach (var item in list)
+            {
+                foreach (var k in item.ListaBeneficjentowRzeczywistych)
+                {
+                    // At most four owners are listed. Breaking here leaves only the inner loop.
+                    if (pos >= 4)
+                        break;
+                    vars[$"udzialowiec{pos + 1}"]= GetImieNazwisko(k);
+
+                    pos++;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Joins the first name and the surname with a space. A missing part leaves only the space.
+        /// </summary>
+        private string GetImieNazwisko(BeneficjentRzeczywistyTyp b)
+        {
+            string imie = string.Empty;
+            string nazw = string.Empty;
+
+            for (int i = 0; i < b.Items.Length; i++)
+            {
+                if (b.ItemsElementName[i]== ItemsChoiceType1.PierwszeImie)
+                {
+                    imie = b.Items[i].ToString();
+                }
+                else if (b.ItemsElementName[i] == ItemsChoiceType1.Nazwisko)
+                {
+                    nazw = b.Items[i].ToString();
+                }
+            }
+
+            return $"{imie} {nazw}";
+        }
+    }
+}
