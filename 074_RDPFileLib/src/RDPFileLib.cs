@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using DVCCommunicationServer;
 using System.Security.Cryptography.X509Certificates;
 using System.IO;
 
