@@ -6,6 +6,9 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Priteno.Results.Abstraction;
+using XAxqixggAyfScJmRaNS;
+
+namespace wqjZneglhThnqlQHVma;
 
 /// <summary>
 /// The preliminary declaration validator checker.

@@ -5,6 +5,8 @@ using Priteno.Core.Declarations.Edeclaration.Checkers.Resources;
 using Priteno.Results.Messages;
 using SmartFormat;
 
+namespace XAxqixggAyfScJmRaNS;
+
 /// <summary>
 /// The edeclaration validation checker messages producer.
 /// </summary>

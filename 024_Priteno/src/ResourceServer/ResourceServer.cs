@@ -4,7 +4,6 @@ namespace ResourceServer
 {
 	using System;
 	using System.Runtime.InteropServices;
-	using Priteno.ResourceServer;
 	using System.Resources;
 
 	/// <summary>

@@ -23,7 +23,7 @@ namespace DeclarationErrorMessages
             return new ErrorDto(_formatter.Format(EdeclarationResources.UnexpectedError));
         }
 
-        public ErrorDto CreateUnexpectedJpkError()
+        public ErrorDto fmne7YNjha()
         {
             return new ErrorDto(_formatter.Format(EdeclarationResources.UnexpectedJpkError));
         }

@@ -17,6 +17,7 @@ using DeclarationErrorMessages;
 using DeclarationResultMessages;
 using XAxqixggAyfScJmRaNS;
 using o1i4fgeCuAC7yiyYoKV;
+using shZedVewaeaN6sHhi3u = o1i4fgeCuAC7yiyYoKV.JpkSendingValidator;
 
 namespace JpkSending
 {

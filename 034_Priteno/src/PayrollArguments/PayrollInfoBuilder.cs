@@ -51,7 +51,7 @@ namespace PayrollArguments
 			return this;
 		}
 
-		public PayrollInfoBuilder WithYearMonth(YearMonth yearMonth)
+		public PayrollInfoBuilder WithPeriod(YearMonth yearMonth)
 		{
 			_info.YearMonth = yearMonth;
 			return this;

@@ -5,7 +5,6 @@ using Priteno.Results.Messages;
 using CDNDeklaracje;
 using Priteno.Core.Declarations.Edeclaration.Resources;
 using Priteno.Core.Declarations;
-using ICDNHeal;
 using Priteno.Core.Abstractions;
 
 namespace ReceiveUpoMessages
@@ -34,12 +33,12 @@ namespace ReceiveUpoMessages
             return new InformationDto(_formatter.Format(EdeclarationResources.ReceiveUpoSuccessDefaultInfo, declarationType.GetDeclarationGroupName(), details));
         }
 
-        public WarningDto CreateReceiveUpoWarning(IDeklaracja2 declaration)
+        public WarningDto CreateReceiveUpoFailure(IDeklaracja2 declaration)
         {
             return _messages.BuildWarning(declaration, EdeclarationResources.ReceiveUpoFailDefaultWarn, EdeclarationResources.ReceiveUpoFailEmployeeWarn, EdeclarationResources.ReceiveUpoFailOwnerWarn);
         }
 
-        public WarningDto CreateReceiveUpoWarningMessage(TypDeklarEnum declarationType, string details)
+        public WarningDto CreateUpoNotReceivedMessage(TypDeklarEnum declarationType, string details)
         {
             return new WarningDto(_formatter.Format(EdeclarationResources.ReceiveUpoFailDefaultWarn, declarationType.GetDeclarationGroupName(), details));
         }

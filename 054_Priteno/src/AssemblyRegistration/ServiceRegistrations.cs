@@ -7,6 +7,7 @@ using AssemblyUpdates;
 using DbAssemblyStorage;
 using LibraryUpdates;
 using Microsoft.Extensions.DependencyInjection;
+using IAssemblyUpdater = AssemblyPolicyContracts.IAssemblyPolicy;
 
 namespace AssemblyRegistration;
 

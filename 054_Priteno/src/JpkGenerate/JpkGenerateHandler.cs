@@ -4,6 +4,8 @@ using HandlerInfrastructure;
 using Priteno.Core.Abstractions;
 using Priteno.Core.AssemblyHandlers.Handlers.JPK;
 using Priteno.Core.AssemblyHandlers.Handlers.JPK.Logger;
+using Priteno.Results;
+using System.Linq;
 
 namespace JpkGenerate;
 
@@ -41,5 +43,13 @@ internal class JpkGenerateHandler : AssemblyHandlerBase, IJpkGenerateAssemblyHan
     protected override HandlerLoadOptions GetLoadOptions()
     {
         return HandlerLoadOptions.CreateDefault();
+    }
+
+    public PritenoResult GenerateJpkV7(int year, int month)
+    {
+        // The library reports its warnings and errors through the logger; a false answer fails the result.
+        var generated = base.InvokeMethod<bool>("GenerateJpkV7", year, month);
+        var result = this._logger.GetResult();
+        return generated ? result : PritenoResult.Fail(result.Messages.ToArray());
     }
 }

@@ -42,4 +42,14 @@ internal class JpkSendingHandler : AssemblyHandlerBase, IJpkSendingAssemblyHandl
         // Throws if the loaded type lacks this property, since the getter is looked up by name.
         return base.GetProperty<object>("StorageOperationResult");
     }
+
+    public byte[] CreateMetadata(int jpkId)
+    {
+        return base.InvokeMethod<byte[]>("CreateMetadata", jpkId);
+    }
+
+    public bool UploadSigned(int jpkId, byte[] signedJpkMetadata)
+    {
+        return base.InvokeMethod<bool>("UploadSigned", jpkId, signedJpkMetadata);
+    }
 }

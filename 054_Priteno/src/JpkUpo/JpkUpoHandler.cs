@@ -36,4 +36,9 @@ internal class JpkUpoHandler : AssemblyHandlerBase, IJpkUpoAssemblyHandler
     {
         return HandlerLoadOptions.CreateDefault();
     }
+
+    public bool Receive(int jpkId)
+    {
+        return base.InvokeMethod<bool>("Receive", jpkId);
+    }
 }

@@ -5,6 +5,7 @@ using Microsoft.Extensions.Logging;
 using Priteno.Core.Abstractions;
 using Priteno.Results;
 using OP_DBIMPLib;
+using IAssemblyUpdater = AssemblyPolicyContracts.IAssemblyPolicy;
 
 namespace LibraryUpdates;
 

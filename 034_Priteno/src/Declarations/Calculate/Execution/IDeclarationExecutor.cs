@@ -15,6 +15,6 @@ namespace Declarations.Calculate.Execution
         /// Returns the steps for the declaration as delegates, so callers can decide when each one
         /// runs.
         /// </summary>
-        Func<PritenoResult>[] GetSteps(IDeklaracja2 declaration);
+        Func<PritenoResult>[] GetChecks(IDeklaracja2 declaration);
     }
 }

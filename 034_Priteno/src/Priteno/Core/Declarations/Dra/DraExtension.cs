@@ -2,6 +2,7 @@ namespace Priteno.Core.Declarations.Dra
 {
     using Microsoft.Extensions.DependencyInjection;
     using Priteno.Core.Declarations.Dra.Subservices;
+    using DraZusSubmission;
 
     /// <summary>
     /// The dra extension.

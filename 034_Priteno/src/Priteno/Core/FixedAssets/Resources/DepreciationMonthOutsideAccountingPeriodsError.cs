@@ -9,6 +9,10 @@ namespace Priteno.Core.FixedAssets.Resources
     /// </summary>
     public class DepreciationMonthOutsideAccountingPeriodsError : ErrorDto
     {
+        public DepreciationMonthOutsideAccountingPeriodsError(YearMonth d) : base(GetMessage(d))
+        {
+        }
+
         /// <summary>
         /// Month is zero-padded, so March 2024 yields Month "03" and Year 2024.
         /// </summary>

@@ -1,5 +1,4 @@
 using Priteno.Core.Declarations.Lock.Resources;
-using Priteno.Core.Resources;
 
 namespace Priteno.Core.Declarations.Lock.Resources
 {

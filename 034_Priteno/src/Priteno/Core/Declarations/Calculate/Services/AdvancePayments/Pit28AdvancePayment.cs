@@ -1,7 +1,6 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Logging;
 using Priteno.Core.Abstractions;
-using Priteno.Core.Declarations.Abstractions;
 using Priteno.Core.Declarations.Calculate.Resources;
 using Priteno.Core.Declarations.Calculate.Services.Common;
 using Priteno.Core.Declarations.Pit.Dto;

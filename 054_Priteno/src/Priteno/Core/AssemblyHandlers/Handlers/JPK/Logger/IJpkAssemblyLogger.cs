@@ -4,7 +4,7 @@ namespace Priteno.Core.AssemblyHandlers.Handlers.JPK.Logger
 {
     public interface IJpkAssemblyLogger
     {
-        void Append(JpkAssemblyLoggerEventType eventType, string message);
+        void Append(int eventType, string message);
 
         PritenoResult GetResult();
 

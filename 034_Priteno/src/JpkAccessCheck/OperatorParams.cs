@@ -1,0 +1,12 @@
+namespace JpkAccessCheck
+{
+    internal class OperatorParams<TOperatorId>
+    {
+        public OperatorParams(TOperatorId operatorId)
+        {
+            OperatorId = operatorId;
+        }
+
+        public TOperatorId OperatorId { get; }
+    }
+}

@@ -1,0 +1,8 @@
+using Priteno.Core.Declarations.Calculate.Services.Common;
+
+namespace Priteno.Core.Declarations.Calculate.Services.AdvancePayments
+{
+    public interface IPit36AdvancePayment : IDeclaration
+    {
+    }
+}

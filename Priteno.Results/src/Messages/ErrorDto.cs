@@ -1,0 +1,9 @@
+namespace Priteno.Results.Messages
+{
+    public class ErrorDto : PritenoResultMessageBase
+    {
+        public ErrorDto(string message) : base(message)
+        {
+        }
+    }
+}

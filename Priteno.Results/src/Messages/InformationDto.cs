@@ -1,0 +1,9 @@
+namespace Priteno.Results.Messages
+{
+    public class InformationDto : PritenoResultMessageBase
+    {
+        public InformationDto(string message) : base(message)
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace Priteno.Results.Messages
+{
+    public class WarningDto : PritenoResultMessageBase
+    {
+        public WarningDto(string message) : base(message)
+        {
+        }
+    }
+}
