@@ -1,0 +1,9 @@
+namespace Common.Functions
+{
+    public class KeyValueItem
+    {
+        public int Id { get; set; }
+
+        public string Value { get; set; }
+    }
+}
