@@ -21,7 +21,10 @@ namespace DalreFen.Core
     {
         Null,
         Blok,
-        CalyTekst
+        CalyTekst,
+        IsOutScan,
+        IsClearScan,
+        GorotnyKatImg
     }
 
     /// <summary>

@@ -30,7 +30,7 @@ namespace DalreFen.Core
         /// Copies the file beside itself with _COPY appended after the full name, extension
         /// included; CopyTo throws if that copy already exists.
         /// </summary>
-        public static string JpgToTiff(string file)
+        public static string JpgToTiff(this string file)
         {
             var fileInfo = new FileInfo(file);
             var destFile = Path.Combine(fileInfo.FullName.Replace(fileInfo.Name, fileInfo.Name + "_COPY"));
@@ -56,7 +56,7 @@ namespace DalreFen.Core
         /// <summary>
         /// Missing files are skipped, and a failure on one file does not stop the rest.
         /// </summary>
-        public static void DeleteFiles(params string[] files)
+        public static void DeleteFiles(this string[] files)
         {
             foreach (var file in files)
             {

@@ -227,7 +227,7 @@ namespace DalreFen.WyciagBnk
                         break;
                     }
                     var bnk = (BankEnum)NumerKonta.GetNrBanku(nrKonta);
-                    if (bnk == BankEnum.Bank_Brak)
+                    if (bnk == BankEnum.none)
                     {
                         break;
                     }

@@ -26,7 +26,7 @@ namespace DalreFen.Core.DocItems
         /// Swaps look-alike letters for digits, e.g. "S0O" becomes "500".
         /// </summary>
         public string TextRepear => text.Replace("O", "0").Replace("Q", "0").Replace("S", "5").Replace(" l ", "/");
-        public string ClearText => Common.Functions.GetClearText(text).Replace("  ", " ");
+        public string ClearText => Functions.GetClearText(text).Replace("  ", " ");
         public int LineNumer { get; set; }
         public int BlockNumber { get; }
         public int PageNumber { get; set; }

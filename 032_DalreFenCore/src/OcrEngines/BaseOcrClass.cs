@@ -105,7 +105,7 @@ namespace DalreFen.Core.OcrEngines
             return res;
         }
         //Do obsługi plików wielostronicowych PDF
-        public ResultsItem RecognizeImage(List<InvoiceItem> items, OcrParamFlag p)
+        public ResultsItem RecognizeImage(List<InvoiceItem> items, OcrParamFlag p = OcrParamFlag.Null)
         {
             var rr = new ResultsItem() { OcrEngine = VersionOCR };
             var disctResultOcr = new ConcurrentDictionary<string, OcrOutputItem>();

@@ -79,7 +79,7 @@ namespace DalreFen.Core.OcrEngines
                                     .GetBlocks(words);
 
                         IReadOnlyList<TextBlock> orderedBlocks =
-                                RenderingReadingOrderDetector.Instance.Get(blocks);
+                                RenderingReadingOrderDetector.Instance.Get(blocks).ToList();
 
                         foreach (var block in orderedBlocks)
                         {

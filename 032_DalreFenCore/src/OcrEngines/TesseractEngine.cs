@@ -34,9 +34,16 @@ namespace DalreFen.Core.OcrEngines
         private readonly string tesseractPath = string.Empty;
         private readonly string tmpDir = string.Empty;
 
+        /// <summary>
+        /// The tesseract program: the TesseractPath application setting, else the copy beside the program on
+        /// Windows, else tesseract on PATH (Debian's tesseract-ocr).
+        /// </summary>
+        public static string TesseractExe { get; set; } = System.Configuration.ConfigurationManager.AppSettings["TesseractPath"]
+            ?? (Path.DirectorySeparatorChar == '\\' ? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tesseract", "tesseract.exe") : "tesseract");
+
         public TesseractEngine()
         {
-            tesseractPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Tesseract");
+            tesseractPath = Path.GetDirectoryName(TesseractExe);
             tmpDir = Path.Combine(Path.GetTempPath(), "TMP");
             Directory.CreateDirectory(tmpDir);
         }
@@ -118,7 +125,7 @@ namespace DalreFen.Core.OcrEngines
                     UseShellExecute = false,
                     RedirectStandardOutput = true,
                     CreateNoWindow = true,
-                    FileName = Path.Combine(tesseractPath, "tesseract.exe"),
+                    FileName = TesseractExe,
                     Arguments = args
 
                 });

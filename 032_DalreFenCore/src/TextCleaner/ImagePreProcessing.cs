@@ -13,7 +13,7 @@ namespace DalreFen.Core.TextCleaner
         {
             using (var image = new MagickImage(item.ClearImagePath))
             {
-                var s = new TextCleanerScript<float>(new MagickFactory())
+                var s = new TextCleanerScript<byte>(new MagickFactory())
                 {
                     BackgroundColor = MagickColor.FromRgb(255, 255, 255),
                     SmoothingThreshold = new Percentage(50),

@@ -1,7 +1,6 @@
 using DalreFen.WyciagBnk.Attributes;
 using DalreFen.WyciagBnk.Classes;
 using DalreFen.WyciagBnk.ElementsFinders;
-using DalreFen.WyciagBnk.Helpers.Abstracts;
 
 namespace DalreFen.WyciagBnk.PositionReader
 {

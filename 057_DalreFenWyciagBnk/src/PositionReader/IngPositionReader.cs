@@ -6,8 +6,6 @@ using DalreFen.WyciagBnk.Attributes;
 using DalreFen.WyciagBnk.Classes;
 using DalreFen.WyciagBnk.Consts;
 using DalreFen.WyciagBnk.Helpers;
-using DalreFen.WyciagBnk.Helpers.Abstracts;
-using DalreFen.WyciagBnk.Helpers.Interfaces;
 using DalreFen.WyciagBnk.Items;
 
 namespace DalreFen.WyciagBnk.PositionReader
