@@ -88,7 +88,7 @@ namespace DalreFen
                 // Created before the text-layer attempt but only initialised if that attempt
                 // fails; it is disposed after the using block, so an exception thrown earlier
                 // skips DeleteImages and Dispose.
-                var pdfConv = new PdfConverter(file, 300, main.OcrEngines[OcrEngine.TesseractEngine])
+                var pdfConv = new PdfConverter(file, 300, main.OcrEngines[OcrEngine.Tesseract])
                 {
                     RodzajFiltrowania = settings.RodzajFiltrowania,
                     PsmType = settings.PsmType,
@@ -102,7 +102,7 @@ namespace DalreFen
                     s = DoAnalize(anal, new List<InvoiceItem>
                         {
                             new InvoiceItem("",file, new[]{settings.Language})
-                                            }, settings.IsSale, nip, OcrEngine.PdfToText);
+                                            }, settings.IsSale, nip, OcrEngine.PdfLayerText);
                     if (!s)
                     {
                         pdfConv.Init(main.TmpDir, new[] { settings.Language });
@@ -117,7 +117,7 @@ namespace DalreFen
                             // (out-scan) before Tesseract reads them.
                             pdfConv.PdfConvertResult.SetOctSource(true);
                             s = DoAnalize(anal, pdfConv.PdfConvertResult.InvoiceItems, settings.IsSale, nip,
-                                                                        OcrEngine.TesseractEngine, OcrParamFlag.IsOutScan);
+                                                                        OcrEngine.Tesseract, OcrParamFlag.IsOutScan);
                         }
                         // The second pass converts the pages again and throws on a recognition
                         // error (throwError true), so its failure surfaces in Error instead of
@@ -130,7 +130,7 @@ namespace DalreFen
                                 throw new Exception(pdfConv.Error.ToErrorMsg());
                             }
                             pdfConv.PdfConvertResult.SetOctSource(false);
-                            DoAnalize(anal, pdfConv.PdfConvertResult.InvoiceItems, settings.IsSale, nip, OcrEngine.TesseractEngine,
+                            DoAnalize(anal, pdfConv.PdfConvertResult.InvoiceItems, settings.IsSale, nip, OcrEngine.Tesseract,
                                 OcrParamFlag.IsClearScan, true);
                         }
                     }
@@ -165,14 +165,14 @@ namespace DalreFen
       
             ResultsItem r = null;
             infos.Add($"{ocrType}");
-            var pdfLayer = ocrType == OcrEngine.PdfToText;
+            var pdfLayer = ocrType == OcrEngine.PdfLayerText;
             switch (ocrType)
             {
-                case OcrEngine.PdfToText:
-                    r = main.OcrEngines[OcrEngine.PdfToText].RecognizeImage(pages, p);
+                case OcrEngine.PdfLayerText:
+                    r = main.OcrEngines[OcrEngine.PdfLayerText].RecognizeImage(pages, p);
                     break;
-                case OcrEngine.TesseractEngine:
-                    r = main.OcrEngines[OcrEngine.TesseractEngine].RecognizeImage(pages, p);
+                case OcrEngine.Tesseract:
+                    r = main.OcrEngines[OcrEngine.Tesseract].RecognizeImage(pages, p);
                     break;
             }
             if (r == null)

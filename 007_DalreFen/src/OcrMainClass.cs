@@ -46,8 +46,8 @@ namespace DalreFen
             CreateTmpPath();
             OcrEngines = new Dictionary<OcrEngine, IOcr>
             {
-                {OcrEngine.TesseractEngine, new TesseractEngine() },
-                {OcrEngine.PdfToText, new PdfLayerTextEngine() }
+                {OcrEngine.Tesseract, new TesseractEngine() },
+                {OcrEngine.PdfLayerText, new PdfLayerTextEngine() }
             };
             // Each engine takes the thread count and the temp path as they are at construction
             // time. Later changes to ThreadCounts, or calls to SetTmpPath, do not reach the
@@ -106,12 +106,12 @@ namespace DalreFen
 
         public string LoadImg(System.Drawing.Image img)
         {
-            return OcrEngines[OcrEngine.TesseractEngine].GetTextResult(img);
+            return OcrEngines[OcrEngine.Tesseract].GetTextResult(img);
         }
 
         public string LoadImg(string imgFile)
         {
-            return OcrEngines[OcrEngine.TesseractEngine].GetTextResult(imgFile);
+            return OcrEngines[OcrEngine.Tesseract].GetTextResult(imgFile);
         }
 
         /// <summary>  

@@ -18,7 +18,7 @@ namespace DalreFen
         {
             var pdfConv = new PdfConverter(pdfFile, 300);
             var img = (sd.Bitmap)sd.Image.FromFile(pdfConv.GetFirstPage(tmpDir));
-            var reader = new ZXing.Windows.Compatibility.BarcodeReader
+            var reader = new BarcodeReader
             {
                 Options = {
                     PossibleFormats = new List<BarcodeFormat>()
@@ -31,7 +31,7 @@ namespace DalreFen
                     AssumeGS1 = true
                 }
             };
-            TypStrony ts = TypStrony.Unknown;
+            TypStrony ts = TypStrony.NULL;
             try
             {
                 ts = FindTypStrony(reader.DecodeMultiple(img));
@@ -54,7 +54,7 @@ namespace DalreFen
         {
             if (result == null)
             {
-                return TypStrony.Unknown;
+                return TypStrony.NULL;
             }
             TypStrony ts;
             foreach (var r in result)
@@ -62,20 +62,20 @@ namespace DalreFen
                 switch (r.Text.ToUpper())
                 {
                     case "SKANSTART":
-                        ts = TypStrony.StartStop;
+                        ts = TypStrony.SKANSTART;
                         break;
                     case "SKANSTOP":
-                        ts = TypStrony.SkanStartStop;
+                        ts = TypStrony.SKANSTOP;
                         break;
                     case "SKANSTART-2":
-                        ts = TypStrony.Strony;
+                        ts = TypStrony.SKANSTART_2;
                         break;
                     default:
                         continue;
                 }
                 return ts;
             }
-            return TypStrony.Unknown;
+            return TypStrony.NULL;
         }
 
     }

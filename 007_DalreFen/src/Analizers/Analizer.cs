@@ -1,10 +1,8 @@
-using Common.Functions.OcrFunctions;
 using DalreFen.ApiItems;
 using DalreFen.Core;
 using DalreFen.Core.DocItems;
 using DalreFen.DaneFaktury;
 using DalreFen.DaneFaktury.Attributes;
-using DalreFen.Enums;
 using DalreFen.ExtApi;
 using DalreFen.Helpers;
 using DalreFen.Interfaces;

@@ -10,11 +10,14 @@ namespace DalreFen.ExtApi
     /// </summary>
     public class RejestrWLApi : RestApiCore
     {
-        private readonly string url = "https://wl-api.mf.gov.pl";
+        /// <summary>
+        /// The register's address: the RejestrWLUrl application setting, else the public service.
+        /// </summary>
+        public static string Url { get; set; } = System.Configuration.ConfigurationManager.AppSettings["RejestrWLUrl"] ?? "https://wl-api.mf.gov.pl";
 
         public RejestrWLApi()
         {
-            client = new RestClient(url);
+            client = new RestClient(Url);
         }
 
         public bool CheckAccount(string nip, string bank_account)

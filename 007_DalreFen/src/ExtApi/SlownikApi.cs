@@ -15,12 +15,15 @@ namespace DalreFen.ExtApi
     public class SlownikApi
     {
         private readonly RestClient client;
-        private readonly string apiUrl = "https://dictionary.example/";
+        /// <summary>
+        /// The dictionary service's address: the SlownikApiUrl application setting, else the default one.
+        /// </summary>
+        public static string ApiUrl { get; set; } = System.Configuration.ConfigurationManager.AppSettings["SlownikApiUrl"] ?? "https://dictionary.example/";
         private readonly string apiToken = "YOUR_API_TOKEN";
 
         public SlownikApi()
         {
-            client = new RestClient(apiUrl);
+            client = new RestClient(ApiUrl);
         }
 
         public List<WzorzecNrFvat> GetWzorceFvat(string nip)

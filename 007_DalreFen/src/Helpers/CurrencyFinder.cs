@@ -70,7 +70,7 @@ namespace DalreFen.Helpers
         private bool CanAdd(string nr, ref decimal k)
         {
             // Rejects empty input, a leading comma and anything from 99,000,000 up.
-            return nr.Length > 0 && nr[0] != ',' && Converters.DecimalTryParse(nr, ref k) && k < 99000000;
+            return nr.Length > 0 && nr[0] != ',' && Converters.DecimalTryParse(nr, out k) && k < 99000000;
         }
 
         public void SearchAmounts(string text)

@@ -8,8 +8,8 @@ namespace DalreFen.Helpers
     {
         readonly Dictionary<Languages, List<string>> langs = new Dictionary<Languages, List<string>>()
         {
-            { Languages.pl, new List<string>() {"faktura", "data", "dokument", "kwota", "razem", "strona", "netto" } },
-            { Languages.en, new List<string>() { "invoice", "date", "document", "amount", "total" } }
+            { Languages.POLSKI, new List<string>() {"faktura", "data", "dokument", "kwota", "razem", "strona", "netto" } },
+            { Languages.ANGIELSKI, new List<string>() { "invoice", "date", "document", "amount", "total" } }
         };
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace DalreFen.Helpers
             }
 
             // Polish is the default when no key word occurs at all.
-            return Languages.pl;
+            return Languages.POLSKI;
         }
     }
 }

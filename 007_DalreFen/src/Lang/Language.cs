@@ -13,16 +13,16 @@ namespace DalreFen.Lang
             {
                 switch (lang)
                 {
-                    case Core.Languages.Pl:
+                    case Core.Languages.POLSKI:
                         Transalte = new PolishLang();
                         break;
-                    case Core.Languages.De:
+                    case Core.Languages.NIEMIECKI:
                         Transalte = new De();
                         break;
-                    case Core.Languages.En:
+                    case Core.Languages.ANGIELSKI:
                         Transalte = new En();
                         break;
-                    case Core.Languages.Cs:
+                    case Core.Languages.CZESKI:
                         Transalte = new Cs();
                         break;
                     default:

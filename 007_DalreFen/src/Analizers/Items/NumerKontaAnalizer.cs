@@ -1,6 +1,5 @@
 using DalreFen.AnalizeItems;
 using DalreFen.Core.DocItems;
-using DalreFen.Core.Helpers;
 using DalreFen.DaneFaktury;
 using DalreFen.DaneFaktury.Attributes;
 using DalreFen.Helpers;

@@ -192,7 +192,7 @@ namespace DalreFen.Analizers.Items
             defaultCurrency = lang.Transalte.DefaultCurrency;
             // Order matters: PLN is checked before EURO, and the first hit in any line decides.
             currencies = new Dictionary<WalutaEnum, List<string>>() { { WalutaEnum.PLN, new List<string>() { "PLN", "zł" } }, { WalutaEnum.EURO, new List<string>() { "EURO", "EUR" } } };
-            if (analizerParams.Lang == Languages.de)
+            if (analizerParams.Lang == Languages.NIEMIECKI)
             {
                 currencies[WalutaEnum.EURO].Add("€");
                 // The plain entries are used as regex patterns, so the second symbol entry holds a
@@ -213,7 +213,7 @@ namespace DalreFen.Analizers.Items
                         Regex r = new Regex(wal, RegexOptions.IgnoreCase);
                         if (r.Matches(line.Text).Count > 0)
                         {
-                            Faktura.Currency = Tools.DescriptionAttr(c.Key);
+                            Faktura.Currency = Common.Functions.Tools.DescriptionAttr(c.Key);
                             return;
                         }
                     }
@@ -231,8 +231,8 @@ namespace DalreFen.Analizers.Items
 
             // More than two amounts with a symbol are needed, so one or two stray symbols don't
             // change the currency; euro is checked before dollar.
-            if (euroLength > 2) { Faktura.Currency = Tools.DescriptionAttr(WalutaEnum.EURO); return; }
-            if (dolarLength > 2) { Faktura.Currency = Tools.DescriptionAttr(WalutaEnum.Dolar); return; }
+            if (euroLength > 2) { Faktura.Currency = Common.Functions.Tools.DescriptionAttr(WalutaEnum.EURO); return; }
+            if (dolarLength > 2) { Faktura.Currency = Common.Functions.Tools.DescriptionAttr(WalutaEnum.Dolar); return; }
 
             Faktura.Currency = defaultCurrency;
         }

@@ -1,0 +1,8 @@
+namespace Common.FK.Items.AudytItems
+{
+    public enum PlatnikVatStatus
+    {
+        No,
+        Yes
+    }
+}

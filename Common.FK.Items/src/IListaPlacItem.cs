@@ -1,0 +1,9 @@
+namespace Common.FK.Items
+{
+    /// <summary>
+    /// A payroll list of the accounting program.
+    /// </summary>
+    public interface IListaPlacItem
+    {
+    }
+}

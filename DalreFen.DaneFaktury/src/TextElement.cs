@@ -1,0 +1,11 @@
+using System;
+using DalreFen.DaneFaktury.HelperItems;
+
+namespace DalreFen.DaneFaktury
+{
+    [Serializable]
+    public class TextElement : PositionElement
+    {
+        public string Text { get; set; } = string.Empty;
+    }
+}
