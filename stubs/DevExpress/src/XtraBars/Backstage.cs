@@ -25,11 +25,9 @@ namespace DevExpress.XtraBars.Ribbon
 
     public class BackstageViewItemBase : Component
     {
-        private bool visible = true, enabled = true;
+        private bool visible = true;
 
         public string Name { get; set; }
-        public object Tag { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BackstageViewControl Control { get; internal set; }
 
         public bool Visible
@@ -38,11 +36,6 @@ namespace DevExpress.XtraBars.Ribbon
             set { visible = value; Control?.UpdateMenu(); }
         }
 
-        public bool Enabled
-        {
-            get { return enabled; }
-            set { enabled = value; Control?.UpdateMenu(); }
-        }
     }
 
     public class BackstageViewItem : BackstageViewItemBase
@@ -55,8 +48,6 @@ namespace DevExpress.XtraBars.Ribbon
             set { caption = value; Control?.UpdateMenu(); }
         }
 
-        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
-        public SuperToolTip SuperTip { get; set; }
     }
 
     public class BackstageViewTabItem : BackstageViewItem
@@ -82,20 +73,6 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         internal bool selectedBeforeOwner;
-    }
-
-    public class BackstageViewButtonItem : BackstageViewItem
-    {
-        public event BackstageViewItemEventHandler ItemClick;
-
-        internal void RaiseItemClick()
-        {
-            ItemClick?.Invoke(this, new BackstageViewItemEventArgs(this));
-        }
-    }
-
-    public class BackstageViewItemSeparator : BackstageViewItemBase
-    {
     }
 
     public class BackstageViewItemCollection : Collection<BackstageViewItemBase>
@@ -145,6 +122,7 @@ namespace DevExpress.XtraBars.Ribbon
         public BackstageViewControl()
         {
             Items = new BackstageViewItemCollection(this);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             menu = new ToolStrip
             {
                 Dock = DockStyle.None,
@@ -160,16 +138,11 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         public event BackstageViewItemEventHandler SelectedTabChanged;
-        public event BackstageViewItemEventHandler ItemClick;
-        public event EventHandler Shown;
-        public event EventHandler Hidden;
 
         public BackstageViewItemCollection Items { get; private set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public Control OwnerControl { get; set; }
         public bool VisibleInDesignTime { get; set; }
-        public BackstageViewStyle Style { get; set; }
-        public ColorScheme ColorScheme { get; set; }
 
         public BackstageViewTabItem SelectedTab
         {
@@ -207,18 +180,6 @@ namespace DevExpress.XtraBars.Ribbon
             UpdateMenu();
         }
 
-        public void Show()
-        {
-            Visible = true;
-            Shown?.Invoke(this, EventArgs.Empty);
-        }
-
-        public void Close()
-        {
-            Visible = false;
-            Hidden?.Invoke(this, EventArgs.Empty);
-        }
-
         internal void UpdateMenu()
         {
             if (initCount > 0)
@@ -228,22 +189,14 @@ namespace DevExpress.XtraBars.Ribbon
             menu.Items.Clear();
             foreach (var item in Items.Where(i => i.Visible))
             {
-                if (item is BackstageViewItemSeparator)
-                {
-                    menu.Items.Add(new ToolStripSeparator());
-                    continue;
-                }
                 var it = item as BackstageViewItem;
-                var button = new ToolStripButton(it?.Caption) { Enabled = item.Enabled, Checked = item == selected, TextAlign = ContentAlignment.MiddleLeft, Image = it?.ImageOptions.Image, AutoSize = false, Width = MenuWidth - 4, Height = 36 };
+                var button = new ToolStripButton(it?.Caption) { Checked = item == selected, TextAlign = ContentAlignment.MiddleLeft, AutoSize = false, Width = MenuWidth - 4, Height = 36 };
                 if (Appearance.Font != null)
                     button.Font = Appearance.Font;
                 button.Click += (s, e) =>
                 {
                     if (item is BackstageViewTabItem tab)
                         SelectedTab = tab;
-                    else if (item is BackstageViewButtonItem b)
-                        b.RaiseItemClick();
-                    ItemClick?.Invoke(this, new BackstageViewItemEventArgs(item));
                 };
                 menu.Items.Add(button);
             }
@@ -269,23 +222,5 @@ namespace DevExpress.XtraBars.Ribbon
             if (selected?.ContentControl != null)
                 selected.ContentControl.Bounds = new Rectangle(MenuWidth, 0, Math.Max(0, Width - MenuWidth), Height);
         }
-    }
-
-    public enum BackstageViewStyle
-    {
-        Default,
-        Classic,
-        Office2013
-    }
-
-    public enum ColorScheme
-    {
-        Default,
-        Blue,
-        Orange,
-        Green,
-        Purple,
-        Yellow,
-        Red
     }
 }

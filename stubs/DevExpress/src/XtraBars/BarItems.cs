@@ -37,37 +37,6 @@ namespace DevExpress.XtraBars
         CheckDropDown
     }
 
-    public enum BarItemPaintStyle
-    {
-        Standard,
-        Caption,
-        CaptionInMenu,
-        CaptionGlyph
-    }
-
-    public enum BarStaticItemSize
-    {
-        None,
-        Content,
-        Spring
-    }
-
-    public enum BarItemBorderStyle
-    {
-        Default,
-        None,
-        Single,
-        Lowered,
-        Raised
-    }
-
-    public enum CheckBoxVisibility
-    {
-        None,
-        BeforeText,
-        AfterText
-    }
-
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     public class ItemClickEventArgs : EventArgs
@@ -143,7 +112,6 @@ namespace DevExpress.XtraBars
         private bool enabled = true;
         private BarItemVisibility visibility;
         private SuperToolTip superTip;
-        private string hint;
         private readonly List<KeyValuePair<ToolStripItem, BarItemLink>> views = new List<KeyValuePair<ToolStripItem, BarItemLink>>();
         internal readonly List<BarItemLink> links = new List<BarItemLink>();
 
@@ -159,8 +127,6 @@ namespace DevExpress.XtraBars
         }
 
         public event ItemClickEventHandler ItemClick;
-        public event ItemClickEventHandler ItemDoubleClick;
-        public event ItemClickEventHandler ItemPress;
 
         public string Name { get; set; }
         public int Id { get; set; } = -1;
@@ -168,23 +134,8 @@ namespace DevExpress.XtraBars
         public BarManager Manager { get; internal set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public BarItemAppearances ItemAppearance { get; } = new BarItemAppearances();
-        public BarItemAppearances ItemInMenuAppearance { get; } = new BarItemAppearances();
-        public BarItemAppearances Appearance => ItemAppearance;
-        public BarItemPaintStyle PaintStyle { get; set; }
-        public Ribbon.RibbonItemStyles RibbonStyle { get; set; } = Ribbon.RibbonItemStyles.All;
         public BarItemLinkAlignment Alignment { get; set; }
-        public BarItemBorderStyle Border { get; set; }
         public int LargeWidth { get; set; }
-        public int Width { get; set; }
-        public int SmallWithTextWidth { get; set; }
-        public int SmallWithoutTextWidth { get; set; }
-        public string Description { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
-        public bool CausesValidation { get; set; }
-        public bool AllowHtmlText { get; set; }
-
-        /// <summary>The links to this item, wherever they stand.</summary>
-        public IReadOnlyList<BarItemLink> Links => links;
 
         public string Caption
         {
@@ -208,24 +159,6 @@ namespace DevExpress.XtraBars
         {
             get { return superTip; }
             set { superTip = value; UpdateViews(); }
-        }
-
-        public string Hint
-        {
-            get { return hint; }
-            set { hint = value; UpdateViews(); }
-        }
-
-        public Image Glyph
-        {
-            get { return ImageOptions.Image; }
-            set { ImageOptions.Image = value; }
-        }
-
-        public Image LargeGlyph
-        {
-            get { return ImageOptions.LargeImage; }
-            set { ImageOptions.LargeImage = value; }
         }
 
         public int ImageIndex
@@ -260,22 +193,6 @@ namespace DevExpress.XtraBars
             var args = new ItemClickEventArgs(this, link);
             object sender = (object)Manager ?? this;
             ItemClick?.Invoke(sender, args);
-            Manager?.RaiseItemClick(args);
-        }
-
-        internal void RaiseItemPress(BarItemLink link)
-        {
-            ItemPress?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, link));
-        }
-
-        public void Refresh()
-        {
-            UpdateViews();
-        }
-
-        public void ResetSuperTip()
-        {
-            SuperTip = null;
         }
 
         internal Image SmallImage
@@ -285,7 +202,7 @@ namespace DevExpress.XtraBars
                 if (ImageOptions.Image != null)
                     return ImageOptions.Image;
                 if (ImageOptions.ImageIndex >= 0)
-                    return ImageFrom(Manager?.Images, ImageOptions.ImageIndex);
+                    return ImageFrom(ImageOptions.Images ?? Manager?.Images, ImageOptions.ImageIndex);
                 return null;
             }
         }
@@ -298,7 +215,7 @@ namespace DevExpress.XtraBars
                     return ImageOptions.LargeImage;
                 if (ImageOptions.LargeImageIndex >= 0)
                 {
-                    var image = ImageFrom(Manager?.LargeImages, ImageOptions.LargeImageIndex);
+                    var image = ImageFrom(ImageOptions.LargeImages ?? Manager?.LargeImages, ImageOptions.LargeImageIndex);
                     if (image != null)
                         return image;
                 }
@@ -345,6 +262,13 @@ namespace DevExpress.XtraBars
             return button;
         }
 
+        /// <summary>Shows the links again where a change needs another kind of tool strip item.</summary>
+        internal void RebuildLinks()
+        {
+            foreach (var link in links.ToList())
+                link.Links?.OnChanged();
+        }
+
         internal void UpdateViews()
         {
             foreach (var v in views.ToList())
@@ -361,8 +285,8 @@ namespace DevExpress.XtraBars
             view.Tag = kind;
             view.Text = link?.Caption ?? caption;
             view.Enabled = enabled;
-            view.Visible = IsVisible && (link == null || link.Visible);
-            view.ToolTipText = !string.IsNullOrEmpty(hint) ? hint : superTip?.ToString();
+            view.Visible = IsVisible;
+            view.ToolTipText = superTip?.ToString();
             var font = ItemAppearance.Normal.Font;
             if (font != null)
                 view.Font = font;
@@ -390,20 +314,8 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarShortcut
-    {
-        public BarShortcut(Keys key)
-        {
-            Key = key;
-        }
-
-        public Keys Key { get; private set; }
-    }
-
     public class BarButtonItem : BarItem
     {
-        private bool down;
-
         public BarButtonItem()
         {
         }
@@ -413,43 +325,30 @@ namespace DevExpress.XtraBars
             Caption = caption;
         }
 
-        public BarButtonItem(BarManager manager, string caption, int imageIndex) : this(manager, caption)
+        private BarButtonStyle buttonStyle;
+        private PopupControl dropDownControl;
+        private bool actAsDropDown;
+
+        public BarButtonStyle ButtonStyle
         {
-            ImageIndex = imageIndex;
+            get { return buttonStyle; }
+            set { buttonStyle = value; RebuildLinks(); }
         }
 
-        public BarButtonItem(BarManager manager, string caption, int imageIndex, BarShortcut shortcut) : this(manager, caption, imageIndex)
+        public PopupControl DropDownControl
         {
-            ItemShortcut = shortcut;
+            get { return dropDownControl; }
+            set { dropDownControl = value; RebuildLinks(); }
         }
 
-        public event ItemClickEventHandler DownChanged;
-
-        public BarButtonStyle ButtonStyle { get; set; }
-        public PopupControl DropDownControl { get; set; }
-        public bool ActAsDropDown { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
-        public int GroupIndex { get; set; }
-        public bool AllowAllUp { get; set; }
-        public bool RememberLastCommand { get; set; }
-
-        public bool Down
+        public bool ActAsDropDown
         {
-            get { return down; }
-            set
-            {
-                if (down == value)
-                    return;
-                down = value;
-                UpdateViews();
-                DownChanged?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, null));
-            }
+            get { return actAsDropDown; }
+            set { actAsDropDown = value; RebuildLinks(); }
         }
 
         protected override void OnClick(BarItemLink link)
         {
-            if (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown)
-                Down = !Down || (GroupIndex != 0 && !AllowAllUp);
             if (ActAsDropDown && DropDownControl != null)
                 return;
             base.OnClick(link);
@@ -463,7 +362,7 @@ namespace DevExpress.XtraBars
         internal override ToolStripItem CreateViewCore(BarItemLink link, LinkView kind)
         {
             var popup = DropDownControl as PopupMenu;
-            bool dropDown = popup != null && (ButtonStyle == BarButtonStyle.DropDown || ButtonStyle == BarButtonStyle.CheckDropDown || ActAsDropDown);
+            bool dropDown = popup != null && (ButtonStyle == BarButtonStyle.DropDown || ActAsDropDown);
             if (kind == LinkView.Menu)
             {
                 var menuItem = new ToolStripMenuItem();
@@ -488,15 +387,6 @@ namespace DevExpress.XtraBars
             split.DropDownItems.Add(new ToolStripMenuItem());
             return split;
         }
-
-        internal override void UpdateView(ToolStripItem view, BarItemLink link, LinkView kind)
-        {
-            base.UpdateView(view, link, kind);
-            if (view is ToolStripButton b)
-                b.Checked = down;
-            else if (view is ToolStripMenuItem m && (ButtonStyle == BarButtonStyle.Check || ButtonStyle == BarButtonStyle.CheckDropDown))
-                m.Checked = down;
-        }
     }
 
     public class BarButtonItemLink : BarItemLink
@@ -506,70 +396,6 @@ namespace DevExpress.XtraBars
         }
 
         public new BarButtonItem Item => (BarButtonItem)base.Item;
-    }
-
-    public class BarLargeButtonItem : BarButtonItem
-    {
-    }
-
-    public class BarCheckItem : BarItem
-    {
-        private bool isChecked;
-
-        public BarCheckItem()
-        {
-        }
-
-        public BarCheckItem(BarManager manager) : base(manager)
-        {
-        }
-
-        public BarCheckItem(BarManager manager, bool check) : base(manager)
-        {
-            isChecked = check;
-        }
-
-        public event ItemClickEventHandler CheckedChanged;
-
-        public CheckBoxVisibility CheckBoxVisibility { get; set; }
-        public int GroupIndex { get; set; }
-        public bool BindableChecked
-        {
-            get { return Checked; }
-            set { Checked = value; }
-        }
-
-        public bool Checked
-        {
-            get { return isChecked; }
-            set
-            {
-                if (isChecked == value)
-                    return;
-                isChecked = value;
-                UpdateViews();
-                CheckedChanged?.Invoke((object)Manager ?? this, new ItemClickEventArgs(this, null));
-            }
-        }
-
-        protected override void OnClick(BarItemLink link)
-        {
-            Checked = !Checked;
-            base.OnClick(link);
-        }
-
-        internal override void UpdateView(ToolStripItem view, BarItemLink link, LinkView kind)
-        {
-            base.UpdateView(view, link, kind);
-            if (view is ToolStripButton b)
-                b.Checked = isChecked;
-            else if (view is ToolStripMenuItem m)
-                m.Checked = isChecked;
-        }
-    }
-
-    public class BarToggleSwitchItem : BarCheckItem
-    {
     }
 
     /// <summary>A text (or image) that shows; a click on it still raises ItemClick.</summary>
@@ -582,13 +408,6 @@ namespace DevExpress.XtraBars
         public BarStaticItem(BarManager manager) : base(manager)
         {
         }
-
-        public StringAlignment TextAlignment { get; set; }
-        public BarStaticItemSize AutoSize { get; set; } = BarStaticItemSize.Content;
-        public bool ShowImageInToolbar { get; set; } = true;
-        public bool AllowRightClickInMenu { get; set; }
-        public int LeftIndent { get; set; }
-        public int RightIndent { get; set; }
 
         internal override ToolStripItem CreateViewCore(BarItemLink link, LinkView kind)
         {
@@ -604,13 +423,7 @@ namespace DevExpress.XtraBars
             base.UpdateView(view, link, kind);
             if (kind == LinkView.Ribbon)
                 view.TextImageRelation = TextImageRelation.ImageBeforeText;
-            if (kind == LinkView.Status && AutoSize == BarStaticItemSize.Spring && view is ToolStripStatusLabel s)
-                s.Spring = true;
         }
-    }
-
-    public class BarHeaderItem : BarStaticItem
-    {
     }
 
     /// <summary>An editor in a bar: the repository item's editor is hosted in the tool strip beside the caption.</summary>
@@ -629,20 +442,11 @@ namespace DevExpress.XtraBars
         {
         }
 
-        public BarEditItem(BarManager manager, RepositoryItem edit) : base(manager)
-        {
-            Edit = edit;
-        }
-
         public event EventHandler EditValueChanged;
-        public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
 
         public int EditWidth { get; set; } = 100;
         public int EditHeight { get; set; }
         public int CaptionToEditorIndent { get; set; } = -1;
-        public bool AutoFillWidth { get; set; }
-        public bool AutoFillWidthInMenu { get; set; }
 
         public RepositoryItem Edit
         {
@@ -677,7 +481,7 @@ namespace DevExpress.XtraBars
 
         internal override ToolStripItem CreateViewCore(BarItemLink link, LinkView kind)
         {
-            var panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, BackColor = Color.Transparent, Margin = new Padding(0), Padding = new Padding(0) };
+            var panel = new FlowLayoutPanel { AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false, Margin = new Padding(0), Padding = new Padding(0) };
             var label = new Label { AutoSize = true, Anchor = AnchorStyles.Left, Margin = new Padding(0, 6, Math.Max(CaptionToEditorIndent, 3), 0) };
             panel.Controls.Add(label);
             var editor = (edit ?? new RepositoryItemTextEdit()).CreateEditor();
@@ -723,37 +527,6 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A menu of links under one caption.</summary>
-    public class BarSubItem : BarLinkContainerItem
-    {
-        public BarSubItem()
-        {
-        }
-
-        public BarSubItem(BarManager manager, string caption) : base(manager)
-        {
-            Caption = caption;
-        }
-
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
-
-        public BarMenuAppearance MenuAppearance { get; } = new BarMenuAppearance();
-
-        internal override ToolStripItem CreateViewCore(BarItemLink link, LinkView kind)
-        {
-            ToolStripDropDownItem drop = kind == LinkView.Menu ? (ToolStripDropDownItem)new ToolStripMenuItem() : new ToolStripDropDownButton();
-            drop.DropDownItems.Add(new ToolStripMenuItem());
-            drop.DropDownOpening += (s, e) =>
-            {
-                Popup?.Invoke(this, EventArgs.Empty);
-                ItemLinks.FillMenu(drop.DropDownItems);
-            };
-            drop.DropDownClosed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
-            return drop;
-        }
-    }
-
     public class BarMenuAppearance
     {
         public BarItemAppearances AppearanceMenu { get; } = new BarItemAppearances();
@@ -761,51 +534,11 @@ namespace DevExpress.XtraBars
         public AppearanceObject Menu { get; } = new AppearanceObject();
     }
 
-    public class BarLinkContainerItem : BarItem
-    {
-        public BarLinkContainerItem()
-        {
-            ItemLinks = new BarItemLinkCollection(null);
-        }
-
-        public BarLinkContainerItem(BarManager manager) : base(manager)
-        {
-            ItemLinks = new BarItemLinkCollection(null);
-        }
-
-        public BarItemLinkCollection ItemLinks { get; private set; }
-
-        public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
-
-        public BarItemLink AddItem(BarItem item)
-        {
-            return ItemLinks.Add(item);
-        }
-
-        public void AddItems(BarItem[] items)
-        {
-            foreach (var item in items)
-                ItemLinks.Add(item);
-        }
-
-        internal override ToolStripItem CreateViewCore(BarItemLink link, LinkView kind)
-        {
-            var drop = new ToolStripDropDownButton();
-            drop.DropDownItems.Add(new ToolStripMenuItem());
-            drop.DropDownOpening += (s, e) => ItemLinks.FillMenu(drop.DropDownItems);
-            return drop;
-        }
-    }
-
-    public class BarButtonGroup : BarLinkContainerItem
-    {
-    }
-
     /// <summary>One place where an item shows.</summary>
     public class BarItemLink
     {
         private string caption;
-        private bool beginGroup, visible = true;
+        private bool beginGroup;
 
         internal BarItemLink(BarItem item, BarItemLinkCollection owner)
         {
@@ -815,11 +548,6 @@ namespace DevExpress.XtraBars
 
         public BarItem Item { get; private set; }
         public BarItemLinkCollection Links { get; internal set; }
-        public object Data { get; set; }
-        public BarItemPaintStyle UserPaintStyle { get; set; }
-        public Ribbon.RibbonItemStyles UserRibbonStyle { get; set; }
-        public bool ActAsButtonGroup { get; set; }
-        public string KeyTip { get; set; }
 
         public string Caption
         {
@@ -833,28 +561,27 @@ namespace DevExpress.XtraBars
             set { beginGroup = value; Links?.OnChanged(); }
         }
 
-        public bool Visible
+        /// <summary>The item's images as this link shows them (the collections of its manager where the item has none).</summary>
+        public BarItemLinkImageOptions ImageOptions => new BarItemLinkImageOptions(Item);
+
+        internal bool IsLarge => !(Item is BarEditItem || Item is BarStaticItem);
+    }
+
+    public class BarItemLinkImageOptions
+    {
+        private readonly BarItem item;
+
+        internal BarItemLinkImageOptions(BarItem item)
         {
-            get { return visible; }
-            set { visible = value; Item.UpdateViews(); }
+            this.item = item;
         }
 
-        public int Width { get; set; }
-
-        internal bool IsLarge
-        {
-            get
-            {
-                var style = UserRibbonStyle != Ribbon.RibbonItemStyles.Default ? UserRibbonStyle : Item.RibbonStyle;
-                if (Item is BarEditItem || Item is BarStaticItem)
-                    return false;
-                return style == Ribbon.RibbonItemStyles.All || (style & Ribbon.RibbonItemStyles.Large) != 0;
-            }
-        }
-
-        public void Focus()
-        {
-        }
+        public Image Image => item.ImageOptions.Image;
+        public Image LargeImage => item.ImageOptions.LargeImage;
+        public int ImageIndex => item.ImageOptions.ImageIndex;
+        public int LargeImageIndex => item.ImageOptions.LargeImageIndex;
+        public object Images => item.ImageOptions.Images ?? item.Manager?.Images;
+        public object LargeImages => item.ImageOptions.LargeImages ?? item.Manager?.LargeImages;
     }
 
     public class BarItemLinkCollection : IEnumerable<BarItemLink>
@@ -892,12 +619,6 @@ namespace DevExpress.XtraBars
             return link;
         }
 
-        public BarItemLink Insert(BarItemLink before, BarItem item)
-        {
-            int i = list.IndexOf(before);
-            return Insert(i < 0 ? list.Count : i, item);
-        }
-
         public void AddRange(BarItem[] items)
         {
             foreach (var item in items)
@@ -918,11 +639,6 @@ namespace DevExpress.XtraBars
             Remove(list.FirstOrDefault(l => l.Item == item));
         }
 
-        public void RemoveAt(int index)
-        {
-            Remove(list[index]);
-        }
-
         public void Clear()
         {
             foreach (var link in list)
@@ -933,10 +649,6 @@ namespace DevExpress.XtraBars
             list.Clear();
             OnChanged();
         }
-
-        public bool Contains(BarItem item) => list.Any(l => l.Item == item);
-
-        public int IndexOf(BarItemLink link) => list.IndexOf(link);
 
         internal void OnChanged()
         {
@@ -951,7 +663,7 @@ namespace DevExpress.XtraBars
             target.Clear();
             foreach (var link in list)
             {
-                if (!link.Item.IsVisible || !link.Visible)
+                if (!link.Item.IsVisible)
                     continue;
                 if (link.BeginGroup && target.Count > 0)
                     target.Add(new ToolStripSeparator());
@@ -988,22 +700,8 @@ namespace DevExpress.XtraBars
             BeginGroup = beginGroup;
         }
 
-        public LinkPersistInfo(BarLinkUserDefines userDefines, BarItem item, string caption, bool beginGroup, bool visible, bool userCaption, int imageIndex, Image image, BarItemPaintStyle paintStyle)
-            : this(item, beginGroup)
-        {
-        }
-
         public BarItem Item { get; private set; }
         public bool BeginGroup { get; private set; }
-    }
-
-    [Flags]
-    public enum BarLinkUserDefines
-    {
-        None = 0,
-        Caption = 1,
-        PaintStyle = 2,
-        Width = 4
     }
 
     public class LinksInfo
@@ -1019,11 +717,6 @@ namespace DevExpress.XtraBars
         {
             foreach (var info in infos)
                 links.Add(info.Item, info.BeginGroup);
-        }
-
-        public void Add(LinkPersistInfo info)
-        {
-            links.Add(info.Item, info.BeginGroup);
         }
     }
 }

@@ -41,10 +41,6 @@ namespace DevExpress.XtraBars
             }
         }
 
-        public BarItem this[string name] => this.FirstOrDefault(i => i.Name == name);
-
-        public BarItem FindById(int id) => this.FirstOrDefault(i => i.Id == id);
-
         protected override void InsertItem(int index, BarItem item)
         {
             item.Manager = manager;
@@ -85,24 +81,12 @@ namespace DevExpress.XtraBars
             container?.Add(this);
         }
 
-        public event ItemClickEventHandler ItemClick;
-
         public BarItems Items { get; private set; }
         public BarDockControls DockControls { get; private set; }
         public Bars Bars { get; private set; }
         public object Images { get; set; }
         public object LargeImages { get; set; }
         public int MaxItemId { get; set; }
-        public Bar MainMenu { get; set; }
-        public Bar StatusBar { get; set; }
-        public bool AllowCustomization { get; set; } = true;
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
-        public bool ShowFullMenus { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public BarAndDockingController Controller { get; set; }
-        public ToolTipController ToolTipController { get; set; }
-        public bool UseAltKeyForMenu { get; set; } = true;
 
         /// <summary>The form (or user control) whose bar dock controls show the bars.</summary>
         public Control Form
@@ -123,26 +107,6 @@ namespace DevExpress.XtraBars
             UpdateBars();
         }
 
-        public void BeginUpdate()
-        {
-            initCount++;
-        }
-
-        public void EndUpdate()
-        {
-            EndInit();
-        }
-
-        public void ForceInitialize()
-        {
-            UpdateBars();
-        }
-
-        internal void RaiseItemClick(ItemClickEventArgs e)
-        {
-            ItemClick?.Invoke(this, e);
-        }
-
         /// <summary>Opens the popup menu on a right-click of the control.</summary>
         public void SetPopupContextMenu(Control control, PopupMenu menu)
         {
@@ -156,11 +120,6 @@ namespace DevExpress.XtraBars
             if (menu.Manager == null)
                 menu.Manager = this;
             control.ContextMenuStrip = menu.CreateContextMenu();
-        }
-
-        public PopupMenu GetPopupContextMenu(Control control)
-        {
-            return control?.ContextMenuStrip?.Tag as PopupMenu;
         }
 
         /// <summary>Puts each bar's tool strip into the dock control on its side.</summary>
@@ -199,23 +158,12 @@ namespace DevExpress.XtraBars
                 Add(bar);
         }
 
-        public Bar this[string name] => this.FirstOrDefault(b => b.BarName == name);
-
         protected override void InsertItem(int index, Bar item)
         {
             item.Manager = manager;
             base.InsertItem(index, item);
             manager.UpdateBars();
         }
-    }
-
-    public class BarOptions
-    {
-        public bool UseWholeRow { get; set; }
-        public bool DrawDragBorder { get; set; } = true;
-        public bool MultiLine { get; set; }
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool DrawBorder { get; set; } = true;
     }
 
     /// <summary>A tool bar: its links show on a tool strip.</summary>
@@ -233,34 +181,10 @@ namespace DevExpress.XtraBars
             manager?.Bars.Add(this);
         }
 
-        public Bar(BarManager manager, string name) : this(manager)
-        {
-            BarName = name;
-            Text = name;
-        }
-
         public BarManager Manager { get; internal set; }
-        public string BarName { get; set; }
-        public string Text { get; set; }
-        public int DockCol { get; set; }
-        public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
-        public Point FloatLocation { get; set; }
-        public BarOptions OptionsBar { get; } = new BarOptions();
         public BarItemLinkCollection ItemLinks { get; private set; }
         public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
-        public bool Visible { get; set; } = true;
-
-        public BarItemLink AddItem(BarItem item)
-        {
-            return ItemLinks.Add(item);
-        }
-
-        public void AddItems(BarItem[] items)
-        {
-            foreach (var item in items)
-                ItemLinks.Add(item);
-        }
 
         internal ToolStrip Strip
         {
@@ -283,7 +207,6 @@ namespace DevExpress.XtraBars
                 old.Dispose();
             strip.Items.Clear();
             ItemLinks.FillStrip(strip.Items, DockStyle == BarDockStyle.Bottom ? LinkView.Status : LinkView.Bar);
-            strip.Visible = Visible;
         }
     }
 
@@ -347,52 +270,14 @@ namespace DevExpress.XtraBars
     {
     }
 
-    public class PopupMenuBase : PopupControl, ISupportInitialize
-    {
-        public PopupMenuBase()
-        {
-            ItemLinks = new BarItemLinkCollection(null);
-        }
-
-        public BarManager Manager { get; set; }
-        public string Name { get; set; }
-        public BarItemLinkCollection ItemLinks { get; private set; }
-        public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
-        public Ribbon.RibbonControl Ribbon { get; set; }
-        public BarMenuAppearance MenuAppearance { get; } = new BarMenuAppearance();
-
-        public BarItemLink AddItem(BarItem item)
-        {
-            return ItemLinks.Add(item);
-        }
-
-        public void AddItems(BarItem[] items)
-        {
-            foreach (var item in items)
-                ItemLinks.Add(item);
-        }
-
-        public void ClearLinks()
-        {
-            ItemLinks.Clear();
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
-    }
-
     /// <summary>A menu of links, shown as a context menu strip.</summary>
-    public class PopupMenu : PopupMenuBase, IDXDropDownControl
+    public class PopupMenu : PopupControl, IDXDropDownControl, ISupportInitialize
     {
         private ContextMenuStrip shown;
 
         public PopupMenu()
         {
+            ItemLinks = new BarItemLinkCollection(null);
         }
 
         public PopupMenu(IContainer container) : this()
@@ -405,22 +290,27 @@ namespace DevExpress.XtraBars
             Manager = manager;
         }
 
-        public event CancelEventHandler BeforePopup;
-        public event EventHandler Popup;
-        public event EventHandler CloseUp;
-
-        public bool ShowCaption { get; set; }
-        public string MenuCaption { get; set; }
-        public bool ShowNavigationHeader { get; set; }
-        public object Activator { get; private set; }
+        public BarManager Manager { get; set; }
+        public string Name { get; set; }
+        public BarItemLinkCollection ItemLinks { get; private set; }
+        public LinksInfo LinksPersistInfo => new LinksInfo(ItemLinks);
+        public Ribbon.RibbonControl Ribbon { get; set; }
+        public BarMenuAppearance MenuAppearance { get; } = new BarMenuAppearance();
 
         public bool Visible => shown != null && shown.Visible;
 
         /// <summary>Fills a drop-down list with the menu's links.</summary>
         internal void Fill(ToolStripItemCollection target)
         {
-            Popup?.Invoke(this, EventArgs.Empty);
             ItemLinks.FillMenu(target);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         /// <summary>A context menu strip that shows the menu's links each time it opens.</summary>
@@ -430,87 +320,25 @@ namespace DevExpress.XtraBars
             menu.Items.Add(new ToolStripMenuItem());
             menu.Opening += (s, e) =>
             {
-                var args = new CancelEventArgs();
-                BeforePopup?.Invoke(this, args);
-                if (args.Cancel)
-                {
-                    e.Cancel = true;
-                    return;
-                }
                 Fill(menu.Items);
                 e.Cancel = menu.Items.Count == 0;
             };
-            menu.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
             return menu;
         }
 
         /// <summary>Opens the menu at a point of the screen.</summary>
         public void ShowPopup(Point point)
         {
-            ShowPopup(point, null);
-        }
-
-        public void ShowPopup(Point point, object activator)
-        {
-            Activator = activator;
             HidePopup();
-            var args = new CancelEventArgs();
-            BeforePopup?.Invoke(this, args);
-            if (args.Cancel)
-                return;
             shown = new ContextMenuStrip { Tag = this };
             Fill(shown.Items);
-            shown.Closed += (s, e) => CloseUp?.Invoke(this, EventArgs.Empty);
             shown.Show(point);
-        }
-
-        public void ShowPopup(BarManager manager, Point point)
-        {
-            if (Manager == null)
-                Manager = manager;
-            ShowPopup(point);
         }
 
         public void HidePopup()
         {
             if (shown != null && shown.Visible)
                 shown.Close();
-        }
-
-        void IDXDropDownControl.Show(IDXMenuManager manager, Control control, Point pos)
-        {
-            ShowPopup(control.PointToScreen(pos), control);
-        }
-
-        void IDXDropDownControl.Hide()
-        {
-            HidePopup();
-        }
-    }
-
-    /// <summary>A control that drops down under a bar button.</summary>
-    public class PopupControlContainer : Panel, IDXDropDownControl
-    {
-        private ToolStripDropDown drop;
-
-        public BarManager Manager { get; set; }
-        public Ribbon.RibbonControl Ribbon { get; set; }
-        public bool ShowCloseButton { get; set; }
-        public bool ShowSizeGrip { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-
-        public void ShowPopup(Point point)
-        {
-            HidePopup();
-            drop = new ToolStripDropDown();
-            drop.Items.Add(new ToolStripControlHost(this));
-            Visible = true;
-            drop.Show(point);
-        }
-
-        public void HidePopup()
-        {
-            drop?.Close();
         }
 
         void IDXDropDownControl.Show(IDXMenuManager manager, Control control, Point pos)
@@ -529,22 +357,11 @@ namespace DevExpress.XtraBars
         public AppearanceObject ActiveTab { get; } = new AppearanceObject();
         public AppearanceObject FloatFormCaption { get; } = new AppearanceObject();
         public AppearanceObject FloatFormCaptionActive { get; } = new AppearanceObject();
-        public AppearanceObject PanelCaption { get; } = new AppearanceObject();
-        public AppearanceObject PanelCaptionActive { get; } = new AppearanceObject();
-        public AppearanceObject Tabs { get; } = new AppearanceObject();
     }
 
     public class AppearancesDocumentManager
     {
         public AppearanceObject View { get; } = new AppearanceObject();
-        public AppearanceObject Tab { get; } = new AppearanceObject();
-    }
-
-    public class AppearancesBar
-    {
-        public AppearanceObject ItemsFont { get; } = new AppearanceObject();
-        public AppearanceObject MainMenu { get; } = new AppearanceObject();
-        public AppearanceObject StatusBar { get; } = new AppearanceObject();
     }
 
     /// <summary>Appearance settings shared by bars and docking; kept, the tool strips use the system look.</summary>
@@ -561,8 +378,6 @@ namespace DevExpress.XtraBars
 
         public AppearancesDocking AppearancesDocking { get; } = new AppearancesDocking();
         public AppearancesDocumentManager AppearancesDocumentManager { get; } = new AppearancesDocumentManager();
-        public AppearancesBar AppearancesBar { get; } = new AppearancesBar();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel(null);
 
         public void BeginInit()
         {
@@ -591,8 +406,9 @@ namespace DevExpress.XtraBars
 namespace DevExpress.XtraBars.Controls
 {
     /// <summary>The inner controls of bars; none are made public by this stand-in.</summary>
-    public class CustomControl : Control
+    public enum CustomControlKind
     {
+        None
     }
 }
 
@@ -601,12 +417,5 @@ namespace DevExpress.XtraBars.Helpers
     /// <summary>Fills a bar item with the skins to choose from; this stand-in has the system look alone.</summary>
     public static class SkinHelper
     {
-        public static void InitSkinPopupMenu(PopupMenu menu)
-        {
-        }
-
-        public static void InitSkinGallery(object gallery)
-        {
-        }
     }
 }

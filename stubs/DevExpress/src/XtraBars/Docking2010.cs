@@ -41,8 +41,6 @@ namespace DevExpress.XtraBars.Docking2010
         }
 
         public ViewCollection ViewCollection { get; } = new ViewCollection();
-        public Form MdiParent { get; set; }
-        public BarManager MenuManager { get; set; }
 
         public BaseView View
         {
@@ -108,40 +106,23 @@ namespace DevExpress.XtraBars.Docking2010.Views
 
     public delegate void QueryControlEventHandler(object sender, QueryControlEventArgs e);
 
-    public class DocumentEventArgs : EventArgs
-    {
-        public DocumentEventArgs(BaseDocument document)
-        {
-            Document = document;
-        }
-
-        public BaseDocument Document { get; private set; }
-    }
-
-    public delegate void DocumentEventHandler(object sender, DocumentEventArgs e);
-
     public class BaseDocumentProperties
     {
         public DefaultBoolean AllowMaximize { get; set; }
         public DefaultBoolean AllowDragging { get; set; }
         public DefaultBoolean AllowFloat { get; set; }
-        public DefaultBoolean AllowClose { get; set; }
-        public DefaultBoolean AllowActivate { get; set; }
-        public DefaultBoolean AllowResize { get; set; }
     }
 
     public class BaseDocument : Component, ISupportInitialize
     {
         private string caption;
 
-        public event EventHandler CaptionChanged;
+        internal event EventHandler CaptionChanged;
 
         public string ControlName { get; set; }
         public string ControlTypeName { get; set; }
         public Control Control { get; internal set; }
-        public object Tag { get; set; }
         public BaseDocumentProperties Properties { get; } = new BaseDocumentProperties();
-        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public BaseView Manager { get; internal set; }
 
         public string Caption
@@ -171,12 +152,9 @@ namespace DevExpress.XtraBars.Docking2010.Views
     public class BaseView : Component, ISupportInitialize
     {
         public event QueryControlEventHandler QueryControl;
-        public event DocumentEventHandler DocumentAdded;
-        public event DocumentEventHandler DocumentRemoved;
 
         public DocumentCollection Documents { get; } = new DocumentCollection();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public DevExpress.XtraBars.Docking2010.DocumentManager Manager { get; internal set; }
         public Orientation Orientation { get; set; }
 
@@ -216,19 +194,8 @@ namespace DevExpress.XtraBars.Docking2010.Views
             document.Manager = this;
             Documents.Add(document);
             OnDocumentAdded(document);
-            DocumentAdded?.Invoke(this, new DocumentEventArgs(document));
             Arrange();
             return document;
-        }
-
-        public void RemoveDocument(Control control)
-        {
-            var document = Documents.FirstOrDefault(d => d.Control == control);
-            if (document == null)
-                return;
-            Documents.Remove(document);
-            DocumentRemoved?.Invoke(this, new DocumentEventArgs(document));
-            Arrange();
         }
 
         protected virtual BaseDocument CreateDocument()
@@ -350,9 +317,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         }
     }
 
-    public class BaseViewCollection : ViewCollection
-    {
-    }
 }
 
 namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
@@ -385,17 +349,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public DockingContainerSize Size { get; } = new DockingContainerSize();
     }
 
-    public class Document : BaseDocument
-    {
-    }
-
-    public class TabbedView : BaseView
-    {
-        protected override BaseDocument CreateDocument()
-        {
-            return new Document();
-        }
-    }
 }
 
 namespace DevExpress.XtraBars.Docking2010.Views.Widget
@@ -424,11 +377,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
     {
         public Length FreeLayoutWidth { get; } = new Length();
         public Length FreeLayoutHeight { get; } = new Length();
-        public int RowIndex { get; set; }
-        public int ColumnIndex { get; set; }
-        public int RowSpan { get; set; } = 1;
-        public int ColumnSpan { get; set; } = 1;
-        public int MaximizedControlHeight { get; set; }
     }
 
     public class DefinitionLength
@@ -461,7 +409,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
     {
         public DocumentList Items { get; } = new DocumentList();
         public DefinitionLength Length { get; } = new DefinitionLength();
-        public string Caption { get; set; }
 
         public void BeginInit()
         {
@@ -595,29 +542,27 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
 
 namespace DevExpress.XtraBars.Docking2010.Views.WindowsUI
 {
-    public class WindowsUIView : BaseView
+    /// <summary>This stand-in shows documents in the widget view alone.</summary>
+    public enum WindowsUIViewKind
     {
+        None
     }
 }
 
 namespace DevExpress.XtraBars.Docking2010.Customization
 {
-    public class FlyoutAction
+    /// <summary>Flyout dialogs are not offered by this stand-in.</summary>
+    public enum FlyoutKind
     {
-        public string Caption { get; set; }
-        public string Description { get; set; }
+        None
     }
 }
 
 namespace DevExpress.XtraBars.Docking
 {
+    /// <summary>Dock panels are not offered by this stand-in.</summary>
     public enum DockingStyle
     {
-        Float,
-        Top,
-        Bottom,
-        Left,
-        Right,
         Fill
     }
 }
@@ -638,6 +583,5 @@ namespace DevExpress.XtraBars.Alerter
 
         public Utils.Html.HtmlTemplate HtmlTemplate { get; } = new Utils.Html.HtmlTemplate();
         public List<Utils.Html.HtmlTemplate> HtmlTemplates { get; } = new List<Utils.Html.HtmlTemplate>();
-        public int AutoFormDelay { get; set; } = 7000;
     }
 }

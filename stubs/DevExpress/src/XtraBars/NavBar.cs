@@ -40,10 +40,7 @@ namespace DevExpress.XtraNavBar
         public object Tag { get; set; }
         public int SmallImageIndex { get; set; } = -1;
         public int LargeImageIndex { get; set; } = -1;
-        public Image SmallImage { get; set; }
-        public Image LargeImage { get; set; }
-        public string Hint { get; set; }
-        public NavBarControl NavBar { get; internal set; }
+        internal NavBarControl NavBar { get; set; }
 
         public string Caption
         {
@@ -56,33 +53,12 @@ namespace DevExpress.XtraNavBar
 
     public class NavBarItem : NavElement
     {
-        private bool visible = true, enabled = true;
-
         public NavBarItem()
         {
         }
 
         public NavBarItem(string caption) : base(caption)
         {
-        }
-
-        public event NavBarLinkEventHandler LinkClicked;
-
-        public bool Visible
-        {
-            get { return visible; }
-            set { visible = value; NavBar?.Rebuild(); }
-        }
-
-        public bool Enabled
-        {
-            get { return enabled; }
-            set { enabled = value; NavBar?.Rebuild(); }
-        }
-
-        internal void RaiseLinkClicked(NavBarItemLink link)
-        {
-            LinkClicked?.Invoke(this, new NavBarLinkEventArgs(link));
         }
     }
 
@@ -97,7 +73,6 @@ namespace DevExpress.XtraNavBar
         public NavBarItem Item { get; private set; }
         public NavBarGroup Group { get; private set; }
         public string Caption => Item.Caption;
-        public NavBarControl NavBar => Group?.NavBar;
     }
 
     public class NavLinkCollection : Collection<NavBarItemLink>
@@ -114,12 +89,6 @@ namespace DevExpress.XtraNavBar
             var link = new NavBarItemLink(item, group);
             Add(link);
             return link;
-        }
-
-        public void AddRange(NavBarItemLink[] links)
-        {
-            foreach (var link in links)
-                Add(link);
         }
 
         protected override void InsertItem(int index, NavBarItemLink item)
@@ -144,7 +113,7 @@ namespace DevExpress.XtraNavBar
 
     public class NavBarGroup : NavElement
     {
-        private bool expanded, visible = true;
+        private bool expanded;
 
         public NavBarGroup()
         {
@@ -157,7 +126,6 @@ namespace DevExpress.XtraNavBar
         }
 
         public NavLinkCollection ItemLinks { get; private set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         public bool Expanded
         {
@@ -165,16 +133,6 @@ namespace DevExpress.XtraNavBar
             set { expanded = value; NavBar?.Rebuild(); }
         }
 
-        public bool Visible
-        {
-            get { return visible; }
-            set { visible = value; NavBar?.Rebuild(); }
-        }
-
-        public NavBarItemLink AddItem()
-        {
-            return ItemLinks.Add(new NavBarItem());
-        }
     }
 
     public class NavGroupCollection : Collection<NavBarGroup>
@@ -191,19 +149,6 @@ namespace DevExpress.XtraNavBar
             base.Add(group);
             return group;
         }
-
-        public NavBarGroup Add()
-        {
-            return Add(new NavBarGroup());
-        }
-
-        public void AddRange(NavBarGroup[] groups)
-        {
-            foreach (var group in groups)
-                Add(group);
-        }
-
-        public NavBarGroup this[string caption] => this.FirstOrDefault(g => g.Caption == caption);
 
         protected override void InsertItem(int index, NavBarGroup item)
         {
@@ -234,15 +179,6 @@ namespace DevExpress.XtraNavBar
         }
     }
 
-    public class NavItemCollection : Collection<NavBarItem>
-    {
-        public void AddRange(NavBarItem[] items)
-        {
-            foreach (var item in items)
-                Add(item);
-        }
-    }
-
     public class NavBarControl : Control, ISupportInitialize
     {
         private readonly FlowLayoutPanel list;
@@ -251,21 +187,17 @@ namespace DevExpress.XtraNavBar
         public NavBarControl()
         {
             Groups = new NavGroupCollection(this);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             list = new FlowLayoutPanel { Dock = DockStyle.Fill, FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true, Name = "navList" };
             Controls.Add(list);
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 
         public event NavBarLinkEventHandler LinkClicked;
-        public event NavBarLinkEventHandler LinkPressed;
 
         public NavGroupCollection Groups { get; private set; }
-        public NavItemCollection Items { get; } = new NavItemCollection();
+        internal List<NavBarItem> Items { get; } = new List<NavBarItem>();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public object SmallImages { get; set; }
-        public object LargeImages { get; set; }
-        public NavBarGroup ActiveGroup { get; set; }
-        public NavBarItemLink SelectedLink { get; set; }
 
         public void BeginInit()
         {
@@ -279,16 +211,6 @@ namespace DevExpress.XtraNavBar
             Rebuild();
         }
 
-        public void BeginUpdate()
-        {
-            initCount++;
-        }
-
-        public void EndUpdate()
-        {
-            EndInit();
-        }
-
         internal void Rebuild()
         {
             if (initCount > 0)
@@ -298,7 +220,7 @@ namespace DevExpress.XtraNavBar
                 old.Dispose();
             list.Controls.Clear();
             int width = Math.Max(50, list.ClientSize.Width - SystemInformation.VerticalScrollBarWidth - 4);
-            foreach (var group in Groups.Where(g => g.Visible))
+            foreach (var group in Groups)
             {
                 var g = group;
                 var header = new Button { Text = g.Caption, Width = width, Height = 30, TextAlign = ContentAlignment.MiddleLeft, FlatStyle = FlatStyle.Flat, UseMnemonic = false, Font = new Font(Font, FontStyle.Bold) };
@@ -306,15 +228,12 @@ namespace DevExpress.XtraNavBar
                 list.Controls.Add(header);
                 if (!g.Expanded)
                     continue;
-                foreach (var link in g.ItemLinks.Where(l => l.Item.Visible))
+                foreach (var link in g.ItemLinks)
                 {
                     var l = link;
-                    var label = new LinkLabel { Text = l.Caption, AutoSize = false, Width = width - 16, Height = 24, Margin = new System.Windows.Forms.Padding(16, 0, 0, 0), TextAlign = ContentAlignment.MiddleLeft, Enabled = l.Item.Enabled, UseMnemonic = false };
+                    var label = new LinkLabel { Text = l.Caption, AutoSize = false, Width = width - 16, Height = 24, Margin = new System.Windows.Forms.Padding(16, 0, 0, 0), TextAlign = ContentAlignment.MiddleLeft, UseMnemonic = false };
                     label.LinkClicked += (s, e) =>
                     {
-                        SelectedLink = l;
-                        LinkPressed?.Invoke(this, new NavBarLinkEventArgs(l));
-                        l.Item.RaiseLinkClicked(l);
                         LinkClicked?.Invoke(this, new NavBarLinkEventArgs(l));
                     };
                     list.Controls.Add(label);

@@ -15,56 +15,11 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    [Flags]
-    public enum RibbonItemStyles
-    {
-        Default = 0,
-        Large = 1,
-        SmallWithText = 2,
-        SmallWithoutText = 4,
-        All = 7
-    }
-
     public enum RibbonVisibility
     {
         Auto,
         Visible,
         Hidden
-    }
-
-    public enum ShowPageHeadersMode
-    {
-        Default,
-        Show,
-        Hide,
-        ShowOnMultiplePages
-    }
-
-    public enum RibbonControlStyle
-    {
-        Default,
-        Office2007,
-        Office2010,
-        Office2013,
-        TabletOffice,
-        OfficeUniversal,
-        Office2019,
-        MacOffice
-    }
-
-    public enum RibbonMdiMergeStyle
-    {
-        Default,
-        OnlyWhenMaximized,
-        Always,
-        Never
-    }
-
-    public enum RibbonPageGroupState
-    {
-        Auto,
-        Expanded,
-        Collapsed
     }
 
     public delegate void RibbonMergeEventHandler(object sender, RibbonMergeEventArgs e);
@@ -79,18 +34,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonControl MergeOwner { get; private set; }
         public RibbonControl MergedChild { get; private set; }
-    }
-
-    public delegate void RibbonPageChangingEventHandler(object sender, RibbonPageChangingEventArgs e);
-
-    public class RibbonPageChangingEventArgs : CancelEventArgs
-    {
-        public RibbonPageChangingEventArgs(RibbonPage page)
-        {
-            Page = page;
-        }
-
-        public RibbonPage Page { get; private set; }
     }
 
     public class RibbonPageCollection : Collection<RibbonPage>
@@ -110,8 +53,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         /// <summary>The page with the caption (or else the name); none when there is none.</summary>
         public RibbonPage this[string text] => this.FirstOrDefault(p => p.Text == text) ?? this.FirstOrDefault(p => p.Name == text);
-
-        public RibbonPage GetPageByText(string text) => this.FirstOrDefault(p => p.Text == text);
 
         protected override void InsertItem(int index, RibbonPage item)
         {
@@ -153,12 +94,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonPageGroupCollection Groups { get; private set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
-        public int MergeOrder { get; set; } = -1;
-        public Image Image { get; set; }
-        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public string KeyTip { get; set; }
         public RibbonControl Ribbon { get; internal set; }
 
         public string Text
@@ -192,8 +127,6 @@ namespace DevExpress.XtraBars.Ribbon
         }
 
         public RibbonPageGroup this[string text] => this.FirstOrDefault(g => g.Text == text) ?? this.FirstOrDefault(g => g.Name == text);
-
-        public RibbonPageGroup GetGroupByName(string name) => this.FirstOrDefault(g => g.Name == name);
 
         protected override void InsertItem(int index, RibbonPageGroup item)
         {
@@ -233,18 +166,10 @@ namespace DevExpress.XtraBars.Ribbon
             this.text = text;
         }
 
-        public event EventHandler CaptionButtonClick;
-
         public BarItemLinkCollection ItemLinks { get; private set; }
         public string Name { get; set; }
-        public object Tag { get; set; }
         public bool ShowCaptionButton { get; set; } = true;
         public DefaultBoolean CaptionButtonVisible { get; set; }
-        public bool AllowTextClipping { get; set; } = true;
-        public RibbonPageGroupState State { get; set; }
-        public int MergeOrder { get; set; } = -1;
-        public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
-        public string KeyTip { get; set; }
         public RibbonPage Page { get; internal set; }
         public RibbonControl Ribbon => Page?.Ribbon;
 
@@ -258,16 +183,6 @@ namespace DevExpress.XtraBars.Ribbon
         {
             get { return visible; }
             set { visible = value; Ribbon?.Rebuild(); }
-        }
-
-        public BarItemLink AddItem(BarItem item)
-        {
-            return ItemLinks.Add(item);
-        }
-
-        internal void RaiseCaptionButtonClick()
-        {
-            CaptionButtonClick?.Invoke(this, EventArgs.Empty);
         }
 
         public override string ToString() => text;
@@ -287,7 +202,6 @@ namespace DevExpress.XtraBars.Ribbon
     public class RibbonOptionsPageCategories
     {
         public bool ShowCaptions { get; set; } = true;
-        public DefaultBoolean AutoCorrectForeColor { get; set; }
     }
 
     public class RibbonOptionsExpandCollapseMenu
@@ -304,19 +218,12 @@ namespace DevExpress.XtraBars.Ribbon
         public System.Windows.Forms.Padding ImagePadding { get; set; }
     }
 
-    public class RibbonOptionsTouch
-    {
-        public DefaultBoolean ShowTouchUISelectorInQAT { get; set; }
-        public DefaultBoolean ShowTouchUISelectorVisibilityItemInQATMenu { get; set; }
-    }
-
     /// <summary>The ribbon's own bar manager: ribbon items raise their clicks through it.</summary>
     public class RibbonBarManager : BarManager
     {
         internal RibbonBarManager(RibbonControl ribbon)
         {
             Ribbon = ribbon;
-            ItemClick += (s, e) => ribbon.RaiseItemClick(e);
         }
 
         public RibbonControl Ribbon { get; private set; }
@@ -365,11 +272,8 @@ namespace DevExpress.XtraBars.Ribbon
             Height = 0;
         }
 
-        public event ItemClickEventHandler ItemClick;
         public event RibbonMergeEventHandler Merge;
         public event RibbonMergeEventHandler UnMerge;
-        public event EventHandler SelectedPageChanged;
-        public event RibbonPageChangingEventHandler SelectedPageChanging;
 
         public RibbonBarManager Manager { get; private set; }
         public RibbonPageCollection Pages { get; private set; }
@@ -378,31 +282,13 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonSearchEditItem SearchEditItem { get; private set; }
         public RibbonOptionsPageCategories OptionsPageCategories { get; } = new RibbonOptionsPageCategories();
         public RibbonOptionsExpandCollapseMenu OptionsExpandCollapseMenu { get; } = new RibbonOptionsExpandCollapseMenu();
-        public RibbonOptionsTouch OptionsTouch { get; } = new RibbonOptionsTouch();
         public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
         public int OptionsMenuMinWidth { get; set; }
         public bool AllowMdiChildButtons { get; set; } = true;
-        public bool AllowMinimizeRibbon { get; set; } = true;
-        public bool AllowKeyTips { get; set; } = true;
-        public bool AllowTrimPageText { get; set; } = true;
         public DefaultBoolean ShowApplicationButton { get; set; }
         public DefaultBoolean ShowExpandCollapseButton { get; set; }
         public bool ShowToolbarCustomizeItem { get; set; } = true;
-        public bool ShowPageHeadersInFormCaption { get; set; }
-        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
-        public DefaultBoolean ShowMoreCommandsButton { get; set; }
-        public bool ShowSearchItem { get; set; }
-        public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
-        public RibbonControlStyle RibbonStyle { get; set; }
-        public RibbonMdiMergeStyle MdiMergeStyle { get; set; }
-        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-        public object ApplicationButtonDropDownControl { get; set; }
-        public string ApplicationButtonText { get; set; }
-        public string ApplicationCaption { get; set; }
-        public string ApplicationDocumentCaption { get; set; }
         public ToolTipController ToolTipController { get; set; }
-        public bool Minimized { get; set; }
-        public bool AutoSizeItems { get; set; }
 
         public int MaxItemId
         {
@@ -435,8 +321,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonControl MergedRibbon => mergedChild;
 
-        public List<RibbonPage> MergedPages => mergedChild?.Pages.ToList() ?? new List<RibbonPage>();
-
         public RibbonPage SelectedPage
         {
             get
@@ -450,13 +334,8 @@ namespace DevExpress.XtraBars.Ribbon
             {
                 if (value == selectedPage)
                     return;
-                var args = new RibbonPageChangingEventArgs(value);
-                SelectedPageChanging?.Invoke(this, args);
-                if (args.Cancel)
-                    return;
                 selectedPage = value;
                 Rebuild();
-                SelectedPageChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 
@@ -470,26 +349,6 @@ namespace DevExpress.XtraBars.Ribbon
             if (initCount > 0)
                 initCount--;
             Rebuild();
-        }
-
-        public void BeginUpdate()
-        {
-            initCount++;
-        }
-
-        public void EndUpdate()
-        {
-            EndInit();
-        }
-
-        public void ForceInitialize()
-        {
-            Rebuild();
-        }
-
-        internal void RaiseItemClick(ItemClickEventArgs e)
-        {
-            ItemClick?.Invoke(Manager, e);
         }
 
         /// <summary>Shows the child ribbon's pages in this one (a page of the same caption gets its groups).</summary>
@@ -604,7 +463,7 @@ namespace DevExpress.XtraBars.Ribbon
                 tab.Click += (s, e) => SelectedPage = p;
                 pageStrip.Items.Add(tab);
             }
-            pageStrip.Visible = pages.Count > 0 && ShowPageHeadersMode != ShowPageHeadersMode.Hide;
+            pageStrip.Visible = pages.Count > 0;
 
             foreach (Control old in groupsHost.Controls.Cast<Control>().ToList())
                 old.Dispose();
@@ -697,7 +556,7 @@ namespace DevExpress.XtraBars.Ribbon
                     Dock = DockStyle.Fill,
                     CanOverflow = false,
                     RenderMode = ToolStripRenderMode.System,
-                    BackColor = Color.Transparent,
+                    BackColor = SystemColors.ControlLightLight,
                     AutoSize = false,
                     Name = "items:" + group.Text
                 };
@@ -722,14 +581,6 @@ namespace DevExpress.XtraBars.Ribbon
         }
     }
 
-    public enum RibbonQuickAccessToolbarLocation
-    {
-        Default,
-        Above,
-        Below,
-        Hidden
-    }
-
     /// <summary>The status bar at the bottom of a ribbon form; its links show on a status strip.</summary>
     public class RibbonStatusBar : Control
     {
@@ -748,7 +599,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         public BarItemLinkCollection ItemLinks { get; private set; }
         public RibbonControl Ribbon { get; set; }
-        public bool ShowSizeGrip { get; set; }
 
         protected override void OnBackColorChanged(EventArgs e)
         {
@@ -819,9 +669,6 @@ namespace DevExpress.XtraBars.Ribbon
             set { ribbonVisibility = value; ApplyRibbonVisibility(); }
         }
 
-        public bool AllowMdiBar { get; set; }
-        public bool AllowDisplayRibbon { get; set; } = true;
-
         private void ApplyRibbonVisibility()
         {
             if (ribbon != null && ribbon.MergeOwner == null)
@@ -831,7 +678,7 @@ namespace DevExpress.XtraBars.Ribbon
         protected override void OnMdiChildActivate(EventArgs e)
         {
             base.OnMdiChildActivate(e);
-            if (ribbon == null || ribbon.MdiMergeStyle == RibbonMdiMergeStyle.Never)
+            if (ribbon == null)
                 return;
             var child = ActiveMdiChild as RibbonForm;
             if (child?.Ribbon == ribbon.MergedRibbon && child != null)
@@ -847,24 +694,15 @@ namespace DevExpress.XtraBars.Ribbon.Internal
 {
     public class RepositoryItemRibbonSearchEdit : RepositoryItemTextEdit
     {
-        public bool AllowFocused2 { get; set; }
     }
 }
 
 namespace DevExpress.XtraBars.Ribbon.Gallery
 {
+    /// <summary>Galleries are not shown by this stand-in; their items keep what they are given.</summary>
     public class GalleryItem
     {
         public string Caption { get; set; }
-        public string Description { get; set; }
         public Image Image { get; set; }
-        public object Tag { get; set; }
-        public bool Checked { get; set; }
-    }
-
-    public class GalleryItemGroup
-    {
-        public string Caption { get; set; }
-        public List<GalleryItem> Items { get; } = new List<GalleryItem>();
     }
 }

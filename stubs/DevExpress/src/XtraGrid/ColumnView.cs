@@ -36,25 +36,15 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event EventHandler GotFocus;
         public event EventHandler LostFocus;
-        public event EventHandler Click;
-        public event EventHandler DoubleClick;
         public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
-        public event KeyPressEventHandler KeyPress;
-        public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
 
         public string Name { get; set; } = "";
         public string ViewCaption { get; set; } = "";
         public object Tag { get; set; }
 
         /// <summary>The master view when this view shows the detail rows of a master row.</summary>
-        public BaseView ParentView { get; internal set; }
-
-        public bool IsDetailView
-        {
-            get { return ParentView != null; }
-        }
+        internal BaseView ParentView { get; set; }
 
         public virtual object DataSource
         {
@@ -77,11 +67,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public bool IsInitializing
         {
             get { return initCount > 0 || (gridControl != null && gridControl.IsInitializing); }
-        }
-
-        public bool IsFocusedView
-        {
-            get { return gridControl != null && gridControl.FocusedView == this; }
         }
 
         protected bool IsUpdating
@@ -111,17 +96,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 LayoutChanged();
         }
 
-        public void BeginDataUpdate()
-        {
-            BeginUpdate();
-        }
-
-        public void EndDataUpdate()
-        {
-            EndUpdate();
-            RefreshData();
-        }
-
         public virtual void RefreshData()
         {
         }
@@ -138,20 +112,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
-        public virtual bool PostEditor()
-        {
-            return true;
-        }
-
         public virtual void CloseEditor()
-        {
-        }
-
-        public virtual void HideEditor()
-        {
-        }
-
-        public virtual void ShowEditor()
         {
         }
 
@@ -167,11 +128,11 @@ namespace DevExpress.XtraGrid.Views.Base
                 RestoreLayoutFromStream(s);
         }
 
-        public virtual void SaveLayoutToStream(Stream stream)
+        internal virtual void SaveLayoutToStream(Stream stream)
         {
         }
 
-        public virtual void RestoreLayoutFromStream(Stream stream)
+        internal virtual void RestoreLayoutFromStream(Stream stream)
         {
         }
 
@@ -191,10 +152,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
         }
 
-        public virtual void Print()
-        {
-        }
-
         /// <summary>The Windows Forms control that shows the view (null for a view that shows nothing itself).</summary>
         internal virtual Control ViewControl
         {
@@ -211,51 +168,26 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void RaiseGotFocus() => GotFocus?.Invoke(this, EventArgs.Empty);
         internal void RaiseLostFocus() => LostFocus?.Invoke(this, EventArgs.Empty);
-        internal void RaiseClick() => Click?.Invoke(this, EventArgs.Empty);
-        internal void RaiseDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
         internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
         internal void RaiseKeyUp(KeyEventArgs e) => KeyUp?.Invoke(this, e);
-        internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
-        internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
-        internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
     }
 
     public class ColumnViewOptionsBehavior
     {
         public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
         public bool FocusLeaveOnTab { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
-        public bool AutoPopulateColumns { get; set; } = true;
-        public bool ImmediateUpdateRowPosition { get; set; } = true;
     }
 
     public class ColumnViewOptionsSelection
     {
         public bool MultiSelect { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
     }
 
+    /// <summary>The find panel: shown above the rows when AlwaysVisible.</summary>
     public class ColumnViewOptionsFind
     {
         public bool AlwaysVisible { get; set; }
-        public bool AllowFindPanel { get; set; } = true;
-        public bool ShowCloseButton { get; set; } = true;
-        public bool ShowClearButton { get; set; } = true;
-        public bool ShowFindButton { get; set; } = true;
-        public bool HighlightFindResults { get; set; } = true;
-        public string FindNullPrompt { get; set; } = "";
-        public string FindFilterColumns { get; set; } = "*";
-        public int FindDelay { get; set; } = 1000;
-    }
-
-    public class ColumnViewOptionsFilter
-    {
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowColumnMRUFilterList { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
     }
 
     public class ColumnView : BaseView
@@ -273,7 +205,6 @@ namespace DevExpress.XtraGrid.Views.Base
         private int focusedRowHandle = GridControl.InvalidRowHandle;
         private GridColumn focusedColumn;
         private CriteriaOperator activeFilter;
-        private bool activeFilterEnabled = true;
         private string findText = "";
         private bool rowsDirty = true, summariesDirty = true, syncingSource;
 
@@ -284,23 +215,17 @@ namespace DevExpress.XtraGrid.Views.Base
             OptionsBehavior = new ColumnViewOptionsBehavior();
             OptionsSelectionCore = CreateOptionsSelection();
             OptionsFind = new ColumnViewOptionsFind();
-            OptionsFilter = new ColumnViewOptionsFilter();
         }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
-        public event EventHandler ColumnFilterChanged;
 
         public GridColumnCollection Columns { get; private set; }
         public GridFormatRuleCollection FormatRules { get; private set; }
         public ColumnViewOptionsBehavior OptionsBehavior { get; private set; }
         public ColumnViewOptionsFind OptionsFind { get; private set; }
-        public ColumnViewOptionsFilter OptionsFilter { get; private set; }
         internal ColumnViewOptionsSelection OptionsSelectionCore { get; private set; }
 
         public ColumnViewOptionsSelection OptionsSelection
@@ -314,11 +239,6 @@ namespace DevExpress.XtraGrid.Views.Base
             get { return null; }
         }
 
-        public bool IsEditing
-        {
-            get { return ActiveEditor != null; }
-        }
-
         public override object DataSource
         {
             get
@@ -329,7 +249,7 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public IEnumerable<GridColumn> VisibleColumns
+        internal IEnumerable<GridColumn> VisibleColumns
         {
             get { return Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList(); }
         }
@@ -346,11 +266,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int DataRowCount
         {
             get { return RowCount; }
-        }
-
-        public int GroupCount
-        {
-            get { return Columns.Count(c => c.GroupIndex >= 0); }
         }
 
         public int FocusedRowHandle
@@ -381,16 +296,9 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (focusedColumn == value)
                     return;
-                var old = focusedColumn;
                 focusedColumn = value;
                 OnFocusedColumnMoved();
-                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(old, value));
             }
-        }
-
-        public object FocusedValue
-        {
-            get { return GetFocusedRowCellValue(FocusedColumn); }
         }
 
         public CriteriaOperator ActiveFilterCriteria
@@ -409,18 +317,8 @@ namespace DevExpress.XtraGrid.Views.Base
             set { ActiveFilterCriteria = CriteriaOperator.Parse(value); }
         }
 
-        public bool ActiveFilterEnabled
-        {
-            get { return activeFilterEnabled; }
-            set
-            {
-                activeFilterEnabled = value;
-                OnFilterChanged();
-            }
-        }
-
         /// <summary>The text of the find panel: the rows shown hold every word of it in one of their visible cells.</summary>
-        public string FindFilterText
+        internal string FindFilterText
         {
             get { return findText; }
             set
@@ -498,11 +396,10 @@ namespace DevExpress.XtraGrid.Views.Base
             var source = DataSource;
             if (source != null)
             {
-                var member = detailSource != null ? "" : GridControl?.DataMember ?? "";
-                list = ListBindingHelper.GetList(source, member) as IList;
-                if (list == null && ListBindingHelper.GetList(source, member) is IEnumerable e)
+                list = ListBindingHelper.GetList(source) as IList;
+                if (list == null && ListBindingHelper.GetList(source) is IEnumerable e)
                     list = e.Cast<object>().ToList();
-                listProps = ListBindingHelper.GetListItemProperties(source, member, null);
+                listProps = ListBindingHelper.GetListItemProperties(list);
                 boundList = list as IBindingList;
                 if (boundList != null)
                     boundList.ListChanged += OnListChanged;
@@ -611,7 +508,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private bool Fits(object row, int listIndex)
         {
-            if (activeFilterEnabled && !ReferenceEquals(activeFilter, null) && !activeFilter.Fit(row))
+            if (!ReferenceEquals(activeFilter, null) && !activeFilter.Fit(row))
                 return false;
             foreach (var c in Columns)
             {
@@ -685,7 +582,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Adds a column for every field of the rows (what a grid shows when it was given no columns).</summary>
-        public void PopulateColumns()
+        internal void PopulateColumns()
         {
             EnsureRows();
             if (listProps == null)
@@ -723,7 +620,6 @@ namespace DevExpress.XtraGrid.Views.Base
         private void OnFilterChanged()
         {
             InvalidateRows();
-            ColumnFilterChanged?.Invoke(this, EventArgs.Empty);
         }
 
         internal string GetAutoFilterText(GridColumn column)
@@ -738,20 +634,6 @@ namespace DevExpress.XtraGrid.Views.Base
             else
                 autoFilters[column] = text;
             OnFilterChanged();
-        }
-
-        public void ClearColumnsFilter()
-        {
-            autoFilters.Clear();
-            foreach (var c in Columns)
-                c.FilterInfo = ColumnFilterInfo.Empty;
-            OnFilterChanged();
-        }
-
-        public void ClearSorting()
-        {
-            foreach (var c in Columns)
-                c.SortOrder = ColumnSortOrder.None;
         }
 
         protected override void OnEndInit()
@@ -769,20 +651,10 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region Rows and values
 
-        public bool IsValidRowHandle(int rowHandle)
+        internal bool IsValidRowHandle(int rowHandle)
         {
             EnsureRows();
             return rowHandle >= 0 && rowHandle < rows.Count;
-        }
-
-        public bool IsDataRow(int rowHandle)
-        {
-            return IsValidRowHandle(rowHandle);
-        }
-
-        public bool IsGroupRow(int rowHandle)
-        {
-            return false;
         }
 
         public object GetRow(int rowHandle)
@@ -795,22 +667,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return GetRow(FocusedRowHandle);
         }
 
-        public System.Data.DataRow GetDataRow(int rowHandle)
-        {
-            return (GetRow(rowHandle) as System.Data.DataRowView)?.Row;
-        }
-
-        public System.Data.DataRow GetFocusedDataRow()
-        {
-            return GetDataRow(FocusedRowHandle);
-        }
-
-        public int GetDataSourceRowIndex(int rowHandle)
+        internal int GetDataSourceRowIndex(int rowHandle)
         {
             return IsValidRowHandle(rowHandle) ? rowIndices[rowHandle] : GridControl.InvalidRowHandle;
         }
 
-        public int GetRowHandle(int dataSourceIndex)
+        internal int GetRowHandle(int dataSourceIndex)
         {
             EnsureRows();
             int handle = rowIndices.IndexOf(dataSourceIndex);
@@ -828,32 +690,12 @@ namespace DevExpress.XtraGrid.Views.Base
             return column != null ? GetRowCellValue(rowHandle, column) : GetFieldValue(GetRow(rowHandle), fieldName);
         }
 
-        public object GetFocusedRowCellValue(GridColumn column)
-        {
-            return GetRowCellValue(FocusedRowHandle, column);
-        }
-
-        public object GetFocusedRowCellValue(string fieldName)
-        {
-            return GetRowCellValue(FocusedRowHandle, fieldName);
-        }
-
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column)
+        internal string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {
             return column == null ? "" : FormatCell(column, GetRowCellValue(rowHandle, column), GetDataSourceRowIndex(rowHandle));
         }
 
-        public string GetRowCellDisplayText(int rowHandle, string fieldName)
-        {
-            return GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
-        }
-
-        public string GetFocusedRowCellDisplayText(GridColumn column)
-        {
-            return GetRowCellDisplayText(FocusedRowHandle, column);
-        }
-
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        internal void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var row = GetRow(rowHandle);
             if (row == null || column == null)
@@ -864,31 +706,9 @@ namespace DevExpress.XtraGrid.Views.Base
             OnRowsChanged();
         }
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            var column = Columns.ColumnByFieldName(fieldName);
-            if (column != null)
-                SetRowCellValue(rowHandle, column, value);
-            else if (GetRow(rowHandle) is object row)
-            {
-                SetFieldValue(row, fieldName, value);
-                OnRowsChanged();
-            }
-        }
-
-        public void SetFocusedRowCellValue(GridColumn column, object value)
-        {
-            SetRowCellValue(FocusedRowHandle, column, value);
-        }
-
-        public void SetFocusedRowCellValue(string fieldName, object value)
-        {
-            SetRowCellValue(FocusedRowHandle, fieldName, value);
-        }
-
         internal object GetValue(object row, GridColumn column)
         {
-            if (row == null || column.IsUnbound && string.IsNullOrEmpty(column.FieldName))
+            if (row == null)
                 return null;
             return GetFieldValue(row, column.FieldName);
         }
@@ -1094,7 +914,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 OnSelectionChanged();
         }
 
-        public void SelectRange(int startRowHandle, int endRowHandle)
+        internal void SelectRange(int startRowHandle, int endRowHandle)
         {
             if (!OptionsSelectionCore.MultiSelect)
                 return;
@@ -1117,7 +937,7 @@ namespace DevExpress.XtraGrid.Views.Base
             OnSelectionChanged();
         }
 
-        public void ClearSelection()
+        internal void ClearSelection()
         {
             selected.Clear();
             OnSelectionChanged();
@@ -1153,11 +973,6 @@ namespace DevExpress.XtraGrid.Views.Base
             Invalidate();
         }
 
-        public string GetColumnError(GridColumn column)
-        {
-            return column != null && columnErrors.TryGetValue(column, out var text) ? text : "";
-        }
-
         public void ClearColumnErrors()
         {
             columnErrors.Clear();
@@ -1165,22 +980,11 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal void RaiseShownEditor() => ShownEditor?.Invoke(this, EventArgs.Empty);
-        internal void RaiseHiddenEditor() => HiddenEditor?.Invoke(this, EventArgs.Empty);
-
-        internal bool RaiseCellValueChanging(int rowHandle, GridColumn column, object value)
-        {
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
-            return true;
-        }
 
         /// <summary>True when the user may change the column's cells.</summary>
         internal bool CanEdit(GridColumn column)
         {
-            return OptionsBehavior.Editable && !OptionsBehavior.ReadOnly && column != null && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly;
-        }
-
-        internal virtual void BestFitColumn(GridColumn column)
-        {
+            return OptionsBehavior.Editable && column != null && column.OptionsColumn.AllowEdit && !column.OptionsColumn.ReadOnly;
         }
 
         #endregion
@@ -1273,7 +1077,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region Layout, export and printing
 
-        public override void SaveLayoutToStream(Stream stream)
+        internal override void SaveLayoutToStream(Stream stream)
         {
             var xml = new XElement("GridLayout", new XAttribute("View", Name ?? ""),
                 Columns.Select(c => new XElement("Column",
@@ -1288,7 +1092,7 @@ namespace DevExpress.XtraGrid.Views.Base
             xml.Save(stream);
         }
 
-        public override void RestoreLayoutFromStream(Stream stream)
+        internal override void RestoreLayoutFromStream(Stream stream)
         {
             var xml = XElement.Load(stream);
             var saved = new List<Tuple<GridColumn, XElement>>();
@@ -1338,10 +1142,6 @@ namespace DevExpress.XtraGrid.Views.Base
             GridExport.Print(this, true);
         }
 
-        public override void Print()
-        {
-            GridExport.Print(this, false);
-        }
 
         #endregion
 
@@ -1376,20 +1176,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prevFocusedColumn, GridColumn focusedColumn)
-        {
-            PrevFocusedColumn = prevFocusedColumn;
-            FocusedColumn = focusedColumn;
-        }
-
-        public GridColumn PrevFocusedColumn { get; private set; }
-        public GridColumn FocusedColumn { get; private set; }
-    }
-
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
-
     public class CellValueChangedEventArgs : EventArgs
     {
         public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value)
@@ -1420,7 +1206,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; private set; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; private set; }
-        public bool IsForGroupRow => false;
     }
 
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);

@@ -22,7 +22,7 @@ namespace DevExpress.XtraGrid
     {
         private static List<GridColumn> Columns(ColumnView view)
         {
-            return view.VisibleColumns.Where(c => c.OptionsColumn.Printable).ToList();
+            return view.VisibleColumns.ToList();
         }
 
         /// <summary>The caption line and a line of display texts for each row, separated by the culture's list separator.</summary>

@@ -13,13 +13,6 @@ using DevExpress.XtraGrid.Views.Base;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle
-    {
-        None,
-        Left,
-        Right
-    }
-
     public enum AutoFilterCondition
     {
         Default,
@@ -36,16 +29,9 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
         public bool AllowSize { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool ShowCaption { get; set; } = true;
         public bool ShowInCustomizationForm { get; set; } = true;
-        public bool TabStop { get; set; } = true;
-        public bool Printable { get; set; } = true;
-        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
     }
 
     public class OptionsColumnFilter
@@ -53,14 +39,11 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowFilter { get; set; } = true;
         public bool AllowAutoFilter { get; set; } = true;
         public AutoFilterCondition AutoFilterCondition { get; set; }
-        public bool ImmediateUpdateAutoFilter { get; set; } = true;
     }
 
     /// <summary>The filter of one column; it narrows the view's rows together with the view's own filter.</summary>
     public class ColumnFilterInfo
     {
-        public static readonly ColumnFilterInfo Empty = new ColumnFilterInfo();
-
         public ColumnFilterInfo()
         {
         }
@@ -76,11 +59,6 @@ namespace DevExpress.XtraGrid.Columns
 
         public CriteriaOperator FilterCriteria { get; private set; }
 
-        public string FilterString
-        {
-            get { return CriteriaOperator.ToString(FilterCriteria); }
-        }
-
         public bool IsEmpty
         {
             get { return ReferenceEquals(FilterCriteria, null); }
@@ -94,7 +72,7 @@ namespace DevExpress.XtraGrid.Columns
         private int visibleIndex = -1, width = 75, sortIndex = -1, groupIndex = -1;
         private ColumnSortOrder sortOrder;
         private RepositoryItem columnEdit;
-        private ColumnFilterInfo filterInfo = ColumnFilterInfo.Empty;
+        private ColumnFilterInfo filterInfo = new ColumnFilterInfo();
 
         public GridColumn()
         {
@@ -111,12 +89,8 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; } = "";
         public object Tag { get; set; }
         public string ToolTip { get; set; }
-        public string CustomizationCaption { get; set; }
         public int MinWidth { get; set; } = 20;
         public int MaxWidth { get; set; }
-        public FixedStyle Fixed { get; set; }
-        public UnboundColumnType UnboundType { get; set; }
-        public string UnboundExpression { get; set; }
         public FormatInfo DisplayFormat { get; private set; }
         public AppearanceObjectEx AppearanceCell { get; private set; }
         public AppearanceObjectEx AppearanceHeader { get; private set; }
@@ -216,7 +190,7 @@ namespace DevExpress.XtraGrid.Columns
         public ColumnFilterInfo FilterInfo
         {
             get { return filterInfo; }
-            set { filterInfo = value ?? ColumnFilterInfo.Empty; View?.OnColumnDataChanged(); }
+            set { filterInfo = value ?? new ColumnFilterInfo(); View?.OnColumnDataChanged(); }
         }
 
         /// <summary>The first summary of the column's footer (made when the column has none).</summary>
@@ -234,33 +208,13 @@ namespace DevExpress.XtraGrid.Columns
             }
         }
 
-        public int AbsoluteIndex
-        {
-            get { return View == null ? -1 : View.Columns.IndexOf(this); }
-        }
-
-        public bool IsUnbound
-        {
-            get { return UnboundType != UnboundColumnType.Bound; }
-        }
-
         /// <summary>The header text: the caption, or the field name split into words.</summary>
-        public string GetCaption()
+        internal string GetCaption()
         {
             if (!string.IsNullOrEmpty(caption))
                 return caption;
             var field = fieldName.Contains('.') ? fieldName.Substring(fieldName.LastIndexOf('.') + 1) : fieldName;
             return Regex.Replace(field, "(?<=[a-z0-9])(?=[A-Z])", " ");
-        }
-
-        public string GetTextCaption()
-        {
-            return GetCaption();
-        }
-
-        public void BestFit()
-        {
-            View?.BestFitColumn(this);
         }
 
         public override string ToString()
@@ -288,45 +242,19 @@ namespace DevExpress.XtraGrid.Columns
             get { return ColumnByFieldName(fieldName); }
         }
 
-        public ColumnView View
-        {
-            get { return view; }
-        }
-
         public void AddRange(GridColumn[] columns)
         {
             foreach (var c in columns)
                 Add(c);
         }
 
-        public GridColumn AddField(string fieldName)
-        {
-            var c = new GridColumn { FieldName = fieldName, Name = "col" + fieldName };
-            Add(c);
-            return c;
-        }
-
-        public GridColumn AddVisible(string fieldName)
-        {
-            var c = AddField(fieldName);
-            c.Visible = true;
-            return c;
-        }
-
-        public GridColumn AddVisible(string fieldName, string caption)
-        {
-            var c = AddVisible(fieldName);
-            c.Caption = caption;
-            return c;
-        }
-
-        public GridColumn ColumnByFieldName(string fieldName)
+        internal GridColumn ColumnByFieldName(string fieldName)
         {
             return this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.Ordinal))
                 ?? this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
         }
 
-        public GridColumn ColumnByName(string name)
+        internal GridColumn ColumnByName(string name)
         {
             return this.FirstOrDefault(c => c.Name == name);
         }
@@ -419,7 +347,7 @@ namespace DevExpress.XtraGrid
             SummaryType = summaryType;
         }
 
-        public string GetDisplayText(object value)
+        internal string GetDisplayText(object value)
         {
             if (summaryType == SummaryItemType.None)
                 return "";
@@ -501,13 +429,6 @@ namespace DevExpress.XtraGrid
         {
             foreach (var i in items)
                 Add(i);
-        }
-
-        public GridSummaryItem Add(SummaryItemType summaryType, string fieldName, string displayFormat)
-        {
-            var item = column != null ? new GridColumnSummaryItem(summaryType, fieldName, displayFormat) : (GridSummaryItem)new GridGroupSummaryItem(summaryType, fieldName, null, displayFormat);
-            Add(item);
-            return item;
         }
 
         protected override void InsertItem(int index, GridSummaryItem item)

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
@@ -24,9 +23,8 @@ namespace DevExpress.XtraGrid
         public const int AutoFilterRowHandle = -2147483646;
 
         private object dataSource;
-        private string dataMember = "";
         private BaseView mainView, focusedView;
-        private int initCount, updateCount;
+        private int initCount;
         private readonly Panel detailPanel;
         private readonly Splitter detailSplitter;
 
@@ -35,7 +33,6 @@ namespace DevExpress.XtraGrid
             ViewCollection = new ViewRepositoryCollection(this);
             LevelTree = new GridLevelNode();
             RepositoryItems = new RepositoryItemCollection();
-            LookAndFeel = new UserLookAndFeel(this);
             detailPanel = new Panel { Dock = DockStyle.Bottom, Height = 150, Visible = false };
             detailSplitter = new Splitter { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(detailSplitter);
@@ -49,16 +46,7 @@ namespace DevExpress.XtraGrid
         public ViewRepositoryCollection ViewCollection { get; private set; }
         public GridLevelNode LevelTree { get; private set; }
         public RepositoryItemCollection RepositoryItems { get; private set; }
-        public UserLookAndFeel LookAndFeel { get; private set; }
         public IDXMenuManager MenuManager { get; set; }
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
-
-        public ViewRepositoryCollection Views
-        {
-            get { return ViewCollection; }
-        }
 
         public bool IsInitializing
         {
@@ -73,16 +61,6 @@ namespace DevExpress.XtraGrid
                 if (ReferenceEquals(dataSource, value))
                     return;
                 dataSource = value;
-                (mainView as ColumnView)?.OnDataSourceChanged();
-            }
-        }
-
-        public string DataMember
-        {
-            get { return dataMember; }
-            set
-            {
-                dataMember = value ?? "";
                 (mainView as ColumnView)?.OnDataSourceChanged();
             }
         }
@@ -118,11 +96,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView
-        {
-            get { return MainView; }
-        }
-
         public BaseView FocusedView
         {
             get { return focusedView ?? mainView; }
@@ -150,22 +123,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public void BeginUpdate()
-        {
-            updateCount++;
-            foreach (var view in ViewCollection)
-                view.BeginUpdate();
-        }
-
-        public void EndUpdate()
-        {
-            if (updateCount == 0)
-                return;
-            updateCount--;
-            foreach (var view in ViewCollection)
-                view.EndUpdate();
-        }
-
         /// <summary>Reads the rows of the data source again.</summary>
         public void RefreshDataSource()
         {
@@ -178,29 +135,9 @@ namespace DevExpress.XtraGrid
             MainView.LayoutChanged();
         }
 
-        public void ExportToCsv(string filePath)
-        {
-            MainView.ExportToCsv(filePath);
-        }
-
-        public void ExportToXls(string filePath)
-        {
-            MainView.ExportToXls(filePath);
-        }
-
-        public void ExportToXlsx(string filePath)
-        {
-            MainView.ExportToXlsx(filePath);
-        }
-
         public void PrintDialog()
         {
             MainView.PrintDialog();
-        }
-
-        public void Print()
-        {
-            MainView.Print();
         }
 
         internal void RegisterView(BaseView view)
@@ -260,14 +197,6 @@ namespace DevExpress.XtraGrid
                 OnMouseDoubleClick(args);
         }
 
-        internal void RaiseClickEvent(bool doubleClick)
-        {
-            if (doubleClick)
-                OnDoubleClick(EventArgs.Empty);
-            else
-                OnClick(EventArgs.Empty);
-        }
-
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
@@ -318,16 +247,6 @@ namespace DevExpress.XtraGrid
         public BaseView LevelTemplate { get; set; }
         public GridLevelNodeCollection Nodes { get; private set; }
         public GridLevelNode Parent { get; internal set; }
-
-        public bool IsRootLevel
-        {
-            get { return Parent == null; }
-        }
-
-        public bool HasChildren
-        {
-            get { return Nodes.Count > 0; }
-        }
     }
 
     public class GridLevelNodeCollection : Collection<GridLevelNode>
@@ -339,22 +258,10 @@ namespace DevExpress.XtraGrid
             this.owner = owner;
         }
 
-        public GridLevelNode this[string relationName]
-        {
-            get { return this.FirstOrDefault(n => n.RelationName == relationName); }
-        }
-
         public void AddRange(GridLevelNode[] nodes)
         {
             foreach (var n in nodes)
                 Add(n);
-        }
-
-        public GridLevelNode Add(string relationName, BaseView template)
-        {
-            var node = new GridLevelNode { RelationName = relationName, LevelTemplate = template };
-            Add(node);
-            return node;
         }
 
         protected override void InsertItem(int index, GridLevelNode item)
@@ -373,8 +280,6 @@ namespace DevExpress.XtraGrid
         public FormatConditionRuleBase Rule { get; set; }
         public bool ApplyToRow { get; set; }
         public bool Enabled { get; set; } = true;
-        public bool StopIfTrue { get; set; }
-        public object Tag { get; set; }
     }
 
     public class GridFormatRuleCollection : Collection<GridFormatRule>
@@ -384,12 +289,6 @@ namespace DevExpress.XtraGrid
         public GridFormatRuleCollection(ColumnView view)
         {
             this.view = view;
-        }
-
-        public void AddRange(GridFormatRule[] rules)
-        {
-            foreach (var r in rules)
-                Add(r);
         }
 
         protected override void InsertItem(int index, GridFormatRule item)

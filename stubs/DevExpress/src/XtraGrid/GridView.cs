@@ -51,24 +51,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         AutoFilter
     }
 
+    /// <summary>What the view shows; a group panel and a filter panel are not shown (the rows are not grouped on screen).</summary>
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public bool ShowFooter { get; set; }
-        public bool ShowIndicator { get; set; } = true;
-        public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowViewCaption { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public bool ColumnAutoWidth { get; set; } = true;
         public bool RowAutoHeight { get; set; }
-        public bool ColumnHeaderAutoHeight { get; set; }
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool ShowGroupedColumns { get; set; }
+        public DefaultBoolean ColumnHeaderAutoHeight { get; set; } = DefaultBoolean.Default;
         public WaitAnimationOptions WaitAnimationOptions { get; set; }
     }
 
@@ -76,26 +68,14 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public int CheckBoxSelectorColumnWidth { get; set; }
-        public bool ShowCheckBoxSelectorInColumnHeader { get; set; } = true;
-        public bool InvertSelection { get; set; }
     }
 
+    /// <summary>Details: the first level of the grid's level tree, shown for the focused master row under the rows.</summary>
     public class GridOptionsDetail
     {
         public bool EnableMasterViewMode { get; set; } = true;
         public DetailMode DetailMode { get; set; }
         public bool ShowDetailTabs { get; set; } = true;
-        public bool AllowZoomDetail { get; set; } = true;
-        public bool SmartDetailExpand { get; set; } = true;
-    }
-
-    public class GridOptionsCustomization
-    {
-        public bool AllowSort { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
     }
 
     public class GridViewAppearances
@@ -104,37 +84,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject FooterPanel { get; } = new AppearanceObject();
         public AppearanceObject FocusedRow { get; } = new AppearanceObject();
-        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
-        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
-        public AppearanceObject HideSelectionRow { get; } = new AppearanceObject();
-        public AppearanceObject EvenRow { get; } = new AppearanceObject();
-        public AppearanceObject OddRow { get; } = new AppearanceObject();
         public AppearanceObject GroupFooter { get; } = new AppearanceObject();
         public AppearanceObject GroupPanel { get; } = new AppearanceObject();
         public AppearanceObject GroupRow { get; } = new AppearanceObject();
         public AppearanceObject ViewCaption { get; } = new AppearanceObject();
-        public AppearanceObject Empty { get; } = new AppearanceObject();
-        public AppearanceObject Preview { get; } = new AppearanceObject();
     }
 
     public class GridView : ColumnView
     {
         private GridViewPanel panel;
         private readonly HashSet<int> expandedRows = new HashSet<int>();
-        private bool findPanelShown;
 
         public GridView()
         {
             OptionsView = new GridOptionsView();
             OptionsDetail = new GridOptionsDetail();
-            OptionsCustomization = new GridOptionsCustomization();
             Appearance = new GridViewAppearances();
             GroupSummary = new GridGroupSummaryItemCollection(this);
-        }
-
-        public GridView(GridControl ownerGrid) : this()
-        {
-            GridControl = ownerGrid;
         }
 
         public event RowClickEventHandler RowClick;
@@ -142,7 +108,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowStyleEventHandler RowStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event RowIndicatorCustomDrawEventHandler CustomDrawRowIndicator;
-        public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
         public event FooterCellCustomDrawEventHandler CustomDrawRowFooterCell;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event CustomSummaryEventHandler CustomSummaryCalculate;
@@ -153,7 +118,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; private set; }
         public GridOptionsDetail OptionsDetail { get; private set; }
-        public GridOptionsCustomization OptionsCustomization { get; private set; }
         public GridViewAppearances Appearance { get; private set; }
         public GridGroupSummaryItemCollection GroupSummary { get; private set; }
         public int IndicatorWidth { get; set; } = -1;
@@ -161,8 +125,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int LevelIndent { get; set; } = -1;
         public int DetailHeight { get; set; } = 350;
         public int FooterPanelHeight { get; set; } = -1;
-        public int RowHeight { get; set; } = -1;
-        public string GroupPanelText { get; set; } = "";
 
         public new GridOptionsSelection OptionsSelection
         {
@@ -192,11 +154,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override bool SelectsFocusedRow
         {
             get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode != GridMultiSelectMode.CheckBoxRowSelect; }
-        }
-
-        internal bool FindPanelVisible
-        {
-            get { return OptionsFind.AlwaysVisible || findPanelShown; }
         }
 
         protected override ColumnViewOptionsSelection CreateOptionsSelection()
@@ -244,14 +201,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             panel?.FocusRows();
         }
 
-        public override void ShowEditor()
+        internal void ShowEditor()
         {
             panel?.ShowEditor(FocusedRowHandle, FocusedColumn);
-        }
-
-        public override void HideEditor()
-        {
-            panel?.CloseEditor(false);
         }
 
         public override void CloseEditor()
@@ -259,26 +211,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             panel?.CloseEditor(true);
         }
 
-        public override bool PostEditor()
+        public void RefreshEditor(bool updateEditorValue)
         {
-            return panel == null || panel.PostEditor();
-        }
-
-        public void ShowFindPanel()
-        {
-            findPanelShown = true;
-            LayoutChanged();
-        }
-
-        public void HideFindPanel()
-        {
-            findPanelShown = false;
-            FindFilterText = "";
-            LayoutChanged();
-        }
-
-        public void RefreshRow(int rowHandle)
-        {
+            panel?.RefreshEditor(updateEditorValue);
             panel?.InvalidateRows();
         }
 
@@ -287,45 +222,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             panel?.InvalidateRows();
         }
 
-        public void InvalidateRow(int rowHandle)
-        {
-            panel?.InvalidateRows();
-        }
-
-        public void MakeRowVisible(int rowHandle)
-        {
-            panel?.MakeRowVisible(rowHandle);
-        }
-
         /// <summary>The rows are kept in their groups' order; group rows are not shown, so there is nothing to expand.</summary>
         public void ExpandAllGroups()
         {
             EnsureRows();
         }
 
-        public void CollapseAllGroups()
-        {
-        }
-
-        public void BestFitColumns()
-        {
-            foreach (var c in VisibleColumns)
-                BestFitColumn(c);
-        }
-
-        internal override void BestFitColumn(GridColumn column)
-        {
-            panel?.BestFit(column);
-        }
-
+        /// <summary>What lies at a point of the grid control.</summary>
         public GridHitInfo CalcHitInfo(Point pt)
         {
             return panel == null ? new GridHitInfo(this, pt) : panel.CalcHitInfo(pt);
-        }
-
-        public GridHitInfo CalcHitInfo(int x, int y)
-        {
-            return CalcHitInfo(new Point(x, y));
         }
 
         #region Master-detail
@@ -336,21 +242,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 expandedRows.Add(rowHandle);
             else
                 expandedRows.Remove(rowHandle);
-        }
-
-        public bool GetMasterRowExpanded(int rowHandle)
-        {
-            return expandedRows.Contains(rowHandle);
-        }
-
-        public void ExpandMasterRow(int rowHandle)
-        {
-            SetMasterRowExpanded(rowHandle, true);
-        }
-
-        public void CollapseMasterRow(int rowHandle)
-        {
-            SetMasterRowExpanded(rowHandle, false);
         }
 
         /// <summary>The child rows of a master row for its first relation (null when it has none to show).</summary>
@@ -389,9 +280,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>The footer of the view; group footers are not shown, so their handlers draw the total footer.</summary>
         internal void RaiseCustomDrawFooterCell(FooterCellCustomDrawEventArgs e)
         {
-            CustomDrawFooterCell?.Invoke(this, e);
-            if (!e.Handled)
-                CustomDrawRowFooterCell?.Invoke(this, e);
+            CustomDrawRowFooterCell?.Invoke(this, e);
         }
 
         internal override void RaiseCustomSummary(CustomSummaryEventArgs e)

@@ -1,7 +1,7 @@
 // Stand-in for the DevExpress grid (DevExpress.XtraGrid), built on Windows Forms: what shows a grid view on screen.
 // A DataGridView in virtual mode asks the view for each cell; clicks and keys move the view's focus and selection and
 // raise its events; cells are edited by the column's editor (its repository item) placed over the cell. Above the
-// rows stand the view caption and the find panel, under them the footer with the column summaries.
+// rows stands the find panel, under them the footer with the column summaries.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -24,7 +24,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         private static readonly Color SelectedBack = Color.FromArgb(222, 234, 250);
         private readonly GridView view;
         private readonly RowsGrid grid;
-        private readonly Label caption;
         private readonly Panel findPanel;
         private readonly TextBox findBox;
         private readonly FooterPanel footer;
@@ -46,6 +45,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
                 AllowUserToResizeRows = false,
+                AllowUserToOrderColumns = true,
+                AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect,
                 MultiSelect = false,
                 EditMode = DataGridViewEditMode.EditProgrammatically,
@@ -54,7 +55,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 RowHeadersWidthSizeMode = DataGridViewRowHeadersWidthSizeMode.DisableResizing,
                 ShowCellToolTips = true
             };
-            caption = new Label { Dock = DockStyle.Top, Height = 24, TextAlign = ContentAlignment.MiddleCenter, Visible = false };
             findBox = new TextBox { Dock = DockStyle.Fill };
             findPanel = new Panel { Dock = DockStyle.Top, Height = findBox.PreferredHeight + 8, Padding = new Padding(4), Visible = false };
             findPanel.Controls.Add(findBox);
@@ -62,7 +62,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             footer = new FooterPanel(this) { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(grid);
             Controls.Add(findPanel);
-            Controls.Add(caption);
             Controls.Add(footer);
             Dock = DockStyle.Fill;
 
@@ -79,15 +78,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.ColumnWidthChanged += Grid_ColumnWidthChanged;
             grid.ColumnDisplayIndexChanged += Grid_ColumnDisplayIndexChanged;
             grid.Scroll += (s, e) => { CloseEditor(true); footer.Invalidate(); };
-            grid.MouseDown += (s, e) => { view.RaiseMouseDown(e); view.GridControl?.RaiseMouse(grid, e, 0); };
+            grid.MouseDown += (s, e) => view.GridControl?.RaiseMouse(grid, e, 0);
             grid.MouseUp += Grid_MouseUp;
             grid.MouseClick += (s, e) => view.GridControl?.RaiseMouse(grid, e, 1);
             grid.MouseDoubleClick += (s, e) => view.GridControl?.RaiseMouse(grid, e, 2);
-            grid.Click += (s, e) => { view.RaiseClick(); view.GridControl?.RaiseClickEvent(false); };
-            grid.DoubleClick += (s, e) => { view.RaiseDoubleClick(); view.GridControl?.RaiseClickEvent(true); };
             grid.KeyDown += Grid_KeyDown;
             grid.KeyUp += (s, e) => { view.RaiseKeyUp(e); view.GridControl?.RaiseKey(e, false); };
-            grid.KeyPress += (s, e) => view.RaiseKeyPress(e);
             grid.CellBeginEdit += (s, e) => { if (e.RowIndex >= offset) e.Cancel = true; };
         }
 
@@ -96,20 +92,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return editor; }
         }
 
-        internal DataGridView Rows
-        {
-            get { return grid; }
-        }
-
-        internal GridView View
-        {
-            get { return view; }
-        }
-
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
-            view.EnsureRows();
             BuildColumns();
         }
 
@@ -141,7 +126,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 CloseEditor(true);
                 view.EnsureRows();
-                if (view.Columns.Count == 0 && view.ListProperties != null && view.OptionsBehavior.AutoPopulateColumns)
+                if (view.Columns.Count == 0 && view.ListProperties != null)
                     view.PopulateColumns();
                 var options = view.OptionsView;
                 var selection = view.OptionsSelection;
@@ -149,7 +134,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.Columns.Clear();
                 hasSelector = selection.MultiSelect && selection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
                 offset = options.ShowAutoFilterRow ? 1 : 0;
-                grid.AutoSizeColumnsMode = options.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 if (hasSelector)
                 {
                     grid.Columns.Add(new DataGridViewCheckBoxColumn
@@ -164,27 +148,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 foreach (var column in view.VisibleColumns)
                     grid.Columns.Add(CreateColumn(column));
-                grid.AllowUserToOrderColumns = view.OptionsCustomization.AllowColumnMoving;
-                grid.AllowUserToResizeColumns = view.OptionsCustomization.AllowColumnResizing;
                 grid.StandardTab = view.OptionsBehavior.FocusLeaveOnTab;
-                grid.ColumnHeadersVisible = options.ShowColumnHeaders;
-                grid.RowHeadersVisible = options.ShowIndicator;
                 grid.RowHeadersWidth = view.IndicatorWidth > 3 ? view.IndicatorWidth : 24;
-                grid.CellBorderStyle = options.ShowHorizontalLines ? (options.ShowVerticalLines ? DataGridViewCellBorderStyle.Single : DataGridViewCellBorderStyle.SingleHorizontal)
-                    : options.ShowVerticalLines ? DataGridViewCellBorderStyle.SingleVertical : DataGridViewCellBorderStyle.None;
-                grid.ColumnHeadersHeightSizeMode = options.ColumnHeaderAutoHeight ? DataGridViewColumnHeadersHeightSizeMode.AutoSize : DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
+                grid.ColumnHeadersHeightSizeMode = options.ColumnHeaderAutoHeight == DefaultBoolean.True ? DataGridViewColumnHeadersHeightSizeMode.AutoSize : DataGridViewColumnHeadersHeightSizeMode.EnableResizing;
                 grid.AutoSizeRowsMode = options.RowAutoHeight ? DataGridViewAutoSizeRowsMode.DisplayedCells : DataGridViewAutoSizeRowsMode.None;
                 var appearance = view.Appearance;
                 grid.DefaultCellStyle.Font = appearance.Row.Options.UseFont ? appearance.Row.Font : Control.DefaultFont;
                 grid.ColumnHeadersDefaultCellStyle.Font = appearance.HeaderPanel.Options.UseFont ? appearance.HeaderPanel.Font : Control.DefaultFont;
-                if (view.RowHeight > 0)
-                    grid.RowTemplate.Height = view.RowHeight;
-                else
-                    grid.RowTemplate.Height = Math.Max(22, grid.DefaultCellStyle.Font.Height + 8);
-                caption.Visible = options.ShowViewCaption;
-                caption.Text = view.ViewCaption;
-                appearance.ViewCaption.ApplyTo(caption);
-                findPanel.Visible = view.FindPanelVisible;
+                grid.RowTemplate.Height = Math.Max(22, grid.DefaultCellStyle.Font.Height + 8);
+                findPanel.Visible = view.OptionsFind.AlwaysVisible;
                 if (findBox.Text != view.FindFilterText)
                     findBox.Text = view.FindFilterText;
                 footer.Visible = options.ShowFooter;
@@ -212,13 +184,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 result = new DataGridViewTextBoxColumn();
             result.Tag = column;
             result.Name = column.Name;
-            result.HeaderText = column.OptionsColumn.ShowCaption ? column.GetCaption() : "";
+            result.HeaderText = column.GetCaption();
             result.ToolTipText = column.ToolTip ?? "";
             result.SortMode = DataGridViewColumnSortMode.Programmatic;
             result.MinimumWidth = Math.Max(2, Math.Min(column.MinWidth, column.Width));
             result.Width = Math.Max(result.MinimumWidth, column.Width);
             result.FillWeight = Math.Max(1, column.Width);
-            result.Frozen = column.Fixed == FixedStyle.Left;
             if (!column.OptionsColumn.AllowSize || column.OptionsColumn.FixedWidth)
             {
                 result.Resizable = DataGridViewTriState.False;
@@ -293,7 +264,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!IsHandleCreated || building)
                 return;
-            int count = view.RowCount + offset;
+            if (grid.Columns.Count == 0 && view.Columns.Count == 0 && view.ListProperties != null)
+            {
+                BuildColumns();
+                return;
+            }
+            int count = grid.Columns.Count == 0 ? 0 : view.RowCount + offset;
             if (grid.RowCount != count)
             {
                 CloseEditor(true);
@@ -371,16 +347,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.Focus();
         }
 
-        internal void BestFit(GridColumn column)
-        {
-            int index = IndexOf(column);
-            if (index >= 0 && grid.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill)
-            {
-                grid.AutoResizeColumn(index, DataGridViewAutoSizeColumnMode.AllCells);
-                column.Width = grid.Columns[index].Width;
-            }
-        }
-
         #endregion
 
         #region Cells
@@ -429,10 +395,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             bool selected = !focused && view.OptionsSelection.MultiSelect && view.IsRowSelected(handle);
             var state = focused ? ObjectState.Selected | ObjectState.Hot : selected ? ObjectState.Selected : ObjectState.Normal;
             var appearance = (AppearanceObject)view.Appearance.Row.Clone();
-            if (view.OptionsView.EnableAppearanceEvenRow && handle % 2 == 0)
-                Merge(appearance, view.Appearance.EvenRow);
-            if (view.OptionsView.EnableAppearanceOddRow && handle % 2 == 1)
-                Merge(appearance, view.Appearance.OddRow);
             if (column != null)
             {
                 Merge(appearance, column.AppearanceCell);
@@ -447,11 +409,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             view.RaiseRowStyle(rowArgs);
             if (column != null)
                 view.RaiseRowCellStyle(new RowCellStyleEventArgs(handle, column, view.GetRowCellValue(handle, column), appearance, state));
-            if ((focused || selected) && !rowArgs.HighPriority)
+            if (selected && !rowArgs.HighPriority)
+                appearance.BackColor = SelectedBack;
+            if (focused && !rowArgs.HighPriority)
             {
-                var focus = focused ? view.Appearance.FocusedRow : view.Appearance.SelectedRow;
-                appearance.BackColor = focus.Options.UseBackColor ? focus.BackColor : focused ? SystemColors.Highlight : SelectedBack;
-                appearance.ForeColor = focus.Options.UseForeColor ? focus.ForeColor : focused ? SystemColors.HighlightText : SystemColors.ControlText;
+                var focus = view.Appearance.FocusedRow;
+                appearance.BackColor = focus.Options.UseBackColor ? focus.BackColor : SystemColors.Highlight;
+                appearance.ForeColor = focus.Options.UseForeColor ? focus.ForeColor : SystemColors.HighlightText;
                 if (focus.Options.UseFont)
                     appearance.Font = focus.Font;
             }
@@ -638,7 +602,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var check = column.ColumnEdit as RepositoryItemCheckEdit;
                 var state = check != null ? check.GetCheckState(view.GetRowCellValue(handle, column)) : view.GetRowCellValue(handle, column) is bool b && b ? CheckState.Checked : CheckState.Unchecked;
                 var value = check != null ? check.GetValue(state == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked) : (object)(state != CheckState.Checked);
-                view.RaiseCellValueChanging(handle, column, value);
                 view.SetRowCellValue(handle, column, value);
             }
             else
@@ -708,8 +671,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 return;
             }
-            if (!view.OptionsCustomization.AllowSort || column.OptionsColumn.AllowSort == DefaultBoolean.False)
-                return;
             if ((ModifierKeys & Keys.Control) != 0)
             {
                 column.SortOrder = Data.ColumnSortOrder.None;
@@ -727,7 +688,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Grid_ColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
             footer.Invalidate();
-            if (!syncing && !building && grid.AutoSizeColumnsMode != DataGridViewAutoSizeColumnsMode.Fill && e.Column.Tag is GridColumn column)
+            if (!syncing && !building && e.Column.Tag is GridColumn column)
             {
                 building = true;
                 column.Width = e.Column.Width;
@@ -738,7 +699,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private void Grid_ColumnDisplayIndexChanged(object sender, DataGridViewColumnEventArgs e)
         {
             footer.Invalidate();
-            if (syncing || building || !grid.AllowUserToOrderColumns)
+            if (syncing || building)
                 return;
             building = true;
             try
@@ -755,7 +716,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void Grid_MouseUp(object sender, MouseEventArgs e)
         {
-            view.RaiseMouseUp(e);
             view.GridControl?.RaiseMouse(grid, e, -1);
             if (e.Button != MouseButtons.Right)
                 return;
@@ -786,12 +746,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if (e.KeyCode == Keys.A && e.Control && view.OptionsSelection.MultiSelect)
             {
                 view.SelectAll();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.F && e.Control && view.OptionsFind.AllowFindPanel)
-            {
-                view.ShowFindPanel();
-                findBox.Focus();
                 e.Handled = true;
             }
             else if (e.KeyCode == Keys.F2 && handle >= 0)
@@ -930,26 +884,40 @@ namespace DevExpress.XtraGrid.Views.Grid
             var value = editor.EditValue;
             if (!Equals(value, editorOldValue))
             {
+                try
+                {
+                    view.SetRowCellValue(editorRow, editorColumn, value);
+                }
+                catch (Exception ex) when (ex is FormatException || ex is ArgumentException || ex is InvalidCastException || ex is OverflowException)
+                {
+                    editor.ErrorText = ex.Message;
+                    return false;
+                }
                 editorOldValue = value;
-                view.RaiseCellValueChanging(editorRow, editorColumn, value);
-                view.SetRowCellValue(editorRow, editorColumn, value);
             }
             return true;
         }
 
+        /// <summary>Shows the cell's value again in the open editor.</summary>
+        internal void RefreshEditor(bool updateEditorValue)
+        {
+            if (editor != null && updateEditorValue)
+            {
+                editorOldValue = view.GetRowCellValue(editorRow, editorColumn);
+                editor.EditValue = editorOldValue;
+            }
+        }
+
         internal void CloseEditor(bool post)
         {
-            if (editor == null)
+            if (editor == null || post && !PostEditor())
                 return;
-            if (post)
-                PostEditor();
             var closed = editor;
             editor = null;
             closed.KeyDown -= Editor_KeyDown;
             closed.Leave -= Editor_Leave;
             grid.Controls.Remove(closed);
             closed.Dispose();
-            view.RaiseHiddenEditor();
         }
 
         #endregion

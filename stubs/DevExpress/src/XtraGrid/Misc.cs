@@ -23,22 +23,6 @@ namespace DevExpress.XtraGrid.Drawing
         {
             Graphics.DrawImage(image, new Rectangle(point, image.Size));
         }
-
-        public void DrawImage(Image image, Rectangle bounds)
-        {
-            Graphics.DrawImage(image, bounds);
-        }
-
-        public void FillRectangle(Color color, Rectangle bounds)
-        {
-            using (var brush = new SolidBrush(color))
-                Graphics.FillRectangle(brush, bounds);
-        }
-
-        public void DrawString(string text, Font font, Color color, Rectangle bounds)
-        {
-            System.Windows.Forms.TextRenderer.DrawText(Graphics, text, font, bounds, color, System.Windows.Forms.TextFormatFlags.VerticalCenter);
-        }
     }
 
     /// <summary>The row indicator cell (the row header) being painted.</summary>
@@ -53,7 +37,6 @@ namespace DevExpress.XtraGrid.Drawing
         public Rectangle Bounds { get; private set; }
         public bool IsRowIndicator { get; private set; }
         public string DisplayText { get; set; } = "";
-        public int ImageIndex { get; set; } = -1;
     }
 
     /// <summary>A footer cell being painted: its column, summary and text.</summary>
@@ -71,11 +54,6 @@ namespace DevExpress.XtraGrid.Drawing
         public GridColumn Column { get; private set; }
         public GridSummaryItem SummaryItem { get; private set; }
         public string DisplayText { get; set; }
-
-        public object Value
-        {
-            get { return SummaryItem?.SummaryValue; }
-        }
     }
 }
 
@@ -102,8 +80,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         ColumnPanel,
         RowIndicator,
         RowCell,
-        Footer,
-        GroupPanel
+        Footer
     }
 
     /// <summary>What lies at a point of a grid view: a row, a cell, a column header or the footer.</summary>
@@ -120,44 +97,14 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridHitTest HitTest { get; internal set; }
         internal bool InRowCore { get; set; }
 
-        public bool IsValid
-        {
-            get { return HitTest != GridHitTest.None; }
-        }
-
         public bool InRow
         {
             get { return InRowCore; }
         }
 
-        public bool InRowCell
-        {
-            get { return InRowCore && HitTest == GridHitTest.RowCell; }
-        }
-
-        public bool InDataRow
-        {
-            get { return InRowCore && RowHandle >= 0; }
-        }
-
-        public bool InColumn
-        {
-            get { return HitTest == GridHitTest.Column; }
-        }
-
         public bool InColumnPanel
         {
             get { return HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnPanel; }
-        }
-
-        public bool InFooter
-        {
-            get { return HitTest == GridHitTest.Footer; }
-        }
-
-        public bool InGroupPanel
-        {
-            get { return HitTest == GridHitTest.GroupPanel; }
         }
     }
 }

@@ -15,31 +15,16 @@ namespace DevExpress.XtraLayout
     public class OptionsCustomizationForm
     {
         public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; }
-        public bool ShowLayoutTreeView { get; set; } = true;
-        public bool ShowPropertyGrid { get; set; }
     }
 
     public class OptionsFocus
     {
         public bool EnableAutoTabOrder { get; set; } = true;
-        public bool AllowFocusGroups { get; set; } = true;
-        public bool AllowFocusControlOnLabelClick { get; set; }
     }
 
     public class OptionsView
     {
         public bool AllowLockSizeIndicators { get; set; } = true;
-        public bool UseDefaultDragAndDropRendering { get; set; } = true;
-        public bool AlwaysScrollActiveControlIntoView { get; set; } = true;
-        public bool ShareLookAndFeelWithChildren { get; set; } = true;
-        public bool HighlightFocusedItem { get; set; }
-        public bool EnableIndentsInGroupsWithoutBorders { get; set; }
-        public bool AutoSizeInLayoutControl { get; set; }
-    }
-
-    public class ReadOnlyItemCollection : List<BaseLayoutItem>
-    {
-        public BaseLayoutItem FindByName(string name) => Find(i => i.Name == name);
     }
 
     public class HiddenItemsCollection : List<BaseLayoutItem>
@@ -72,12 +57,9 @@ namespace DevExpress.XtraLayout
         public LayoutControl()
         {
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint, true);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             AutoScroll = true;
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
-        }
-
-        public LayoutControl(bool createDefaultRoot) : this()
-        {
         }
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -88,7 +70,6 @@ namespace DevExpress.XtraLayout
         public HiddenItemsCollection HiddenItems { get; } = new HiddenItemsCollection();
         public bool AllowCustomization { get; set; } = true;
         public AutoSizeMode AutoSizeMode { get; set; }
-        public bool AllowCustomizationMenu { get; set; } = true;
         public IStyleController StyleController { get; set; }
         public DevExpress.Utils.Menu.IDXMenuManager MenuManager { get; set; }
 
@@ -115,11 +96,11 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>Every item of the layout, groups included.</summary>
-        public ReadOnlyItemCollection Items
+        internal List<BaseLayoutItem> Items
         {
             get
             {
-                var list = new ReadOnlyItemCollection();
+                var list = new List<BaseLayoutItem>();
                 Collect(Root, list);
                 return list;
             }
@@ -138,21 +119,6 @@ namespace DevExpress.XtraLayout
                 foreach (var child in group.Items)
                     Collect(child, list);
             }
-        }
-
-        public LayoutControlItem GetItemByControl(Control control)
-        {
-            return Items.OfType<LayoutControlItem>().FirstOrDefault(i => i.Control == control);
-        }
-
-        public LayoutControlGroup AddGroup(string text)
-        {
-            return Root.AddGroup(text);
-        }
-
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            return Root.AddItem(text, control);
         }
 
         public void BeginInit()
@@ -179,35 +145,16 @@ namespace DevExpress.XtraLayout
             RequestLayout();
         }
 
-        public void BestFit()
+        /// <summary>How much the form's scaling (to its font) has grown or shrunk the designer's coordinates.</summary>
+        internal SizeF ScaleFactor { get; private set; } = new SizeF(1f, 1f);
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
+            ScaleFactor = new SizeF(ScaleFactor.Width * factor.Width, ScaleFactor.Height * factor.Height);
+            foreach (var item in Items.OfType<LayoutControlItem>())
+                item.ScaleDesignHeight(factor.Height);
+            base.ScaleControl(factor, specified);
             RequestLayout();
-        }
-
-        public void Refresh(bool layout)
-        {
-            RequestLayout();
-            Refresh();
-        }
-
-        public void ShowCustomizationForm()
-        {
-        }
-
-        public void HideCustomizationForm()
-        {
-        }
-
-        public void RestoreDefaultLayout()
-        {
-        }
-
-        public void SaveLayoutToXml(string xmlFile)
-        {
-        }
-
-        public void RestoreLayoutFromXml(string xmlFile)
-        {
         }
 
         /// <summary>Lays the items out again (once the designer's code has set them all).</summary>
@@ -282,17 +229,18 @@ namespace DevExpress.XtraLayout
 namespace DevExpress.XtraLayout.Customization
 {
     /// <summary>Customization (the user rearranging items) is not offered by this stand-in.</summary>
-    public class CustomizationModes
+    public enum CustomizationModes
     {
+        Default
     }
 }
 
 namespace DevExpress.XtraLayout.Resizing
 {
+    /// <summary>Items are resized by the layout control alone here.</summary>
     public enum ResizingType
     {
-        Horizontal,
-        Vertical
+        Default
     }
 }
 
@@ -302,6 +250,5 @@ namespace DevExpress.XtraDataLayout
     public class DataLayoutControl : XtraLayout.LayoutControl
     {
         public object DataSource { get; set; }
-        public bool AllowGeneratingNestedGroups { get; set; }
     }
 }

@@ -72,10 +72,6 @@ namespace DevExpress.XtraLayout
         public LayoutGroupItemCollection Items { get; private set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
-        public bool ExpandButtonVisible { get; set; }
-        public bool AllowDrawBackground { get; set; } = true;
-        public LayoutMode LayoutMode { get; set; }
-        public Size DefaultLayoutType { get; set; }
 
         public bool GroupBordersVisible
         {
@@ -89,8 +85,6 @@ namespace DevExpress.XtraLayout
             set { expanded = value; OnChanged(); }
         }
 
-        public int Count => Items.Count;
-
         /// <summary>The font of the captions of the items in the group.</summary>
         internal Font CaptionFont
         {
@@ -100,76 +94,6 @@ namespace DevExpress.XtraLayout
                     return AppearanceItemCaption.Font;
                 return Parent?.CaptionFont ?? AppearanceItemCaption.Font;
             }
-        }
-
-        public LayoutControlItem AddItem()
-        {
-            return AddItem(new LayoutControlItem()) as LayoutControlItem;
-        }
-
-        public LayoutControlItem AddItem(string text)
-        {
-            var item = new LayoutControlItem { Text = text };
-            AddItem(item);
-            return item;
-        }
-
-        public LayoutControlItem AddItem(string text, Control control)
-        {
-            var item = new LayoutControlItem { Text = text, Control = control };
-            AddItem(item);
-            return item;
-        }
-
-        public BaseLayoutItem AddItem(BaseLayoutItem item)
-        {
-            Items.Add(item);
-            return item;
-        }
-
-        public BaseLayoutItem AddItem(BaseLayoutItem item, BaseLayoutItem baseItem, InsertType insertType)
-        {
-            Items.Add(item);
-            return item;
-        }
-
-        public LayoutControlGroup AddGroup()
-        {
-            return AddGroup(string.Empty);
-        }
-
-        public LayoutControlGroup AddGroup(string text)
-        {
-            var group = new LayoutControlGroup { Text = text };
-            Items.Add(group);
-            return group;
-        }
-
-        public TabbedControlGroup AddTabbedGroup()
-        {
-            var group = new TabbedControlGroup();
-            Items.Add(group);
-            return group;
-        }
-
-        public void Remove(BaseLayoutItem item)
-        {
-            Items.Remove(item);
-        }
-
-        public void Clear()
-        {
-            Items.Clear();
-        }
-
-        public void BeginUpdate()
-        {
-            Owner?.BeginUpdate();
-        }
-
-        public void EndUpdate()
-        {
-            Owner?.EndUpdate();
         }
 
         internal override bool CanStretchWidth
@@ -270,12 +194,50 @@ namespace DevExpress.XtraLayout
                     rects.Add(new Rectangle(item.Location, item.Size));
                 }
             }
+            for (int i = 0; i < items.Count; i++)
+            {
+                if (items[i] is SplitterItem splitter && splitter.Offset != 0)
+                    MoveSplitter(rects, rects[i], splitter.IsVertical, splitter.Offset);
+            }
             return rects;
+        }
+
+        private static Rectangle Scale(Rectangle r, SizeF f)
+        {
+            if (f.Width == 1f && f.Height == 1f)
+                return r;
+            int x1 = (int)Math.Round(r.Left * f.Width), x2 = (int)Math.Round(r.Right * f.Width);
+            int y1 = (int)Math.Round(r.Top * f.Height), y2 = (int)Math.Round(r.Bottom * f.Height);
+            return Rectangle.FromLTRB(x1, y1, x2, y2);
+        }
+
+        /// <summary>Moves the splitter's edges: what ends at it grows (or shrinks), what starts after it shrinks (or grows).</summary>
+        private static void MoveSplitter(List<Rectangle> rects, Rectangle at, bool vertical, int offset)
+        {
+            int from = vertical ? at.Left : at.Top, to = vertical ? at.Right : at.Bottom;
+            int min = int.MinValue, max = int.MaxValue;
+            foreach (var r in rects)
+            {
+                int a = vertical ? r.Left : r.Top, b = vertical ? r.Right : r.Bottom;
+                if (b == from && a < from)
+                    min = Math.Max(min, a + 20 - from);
+                if (a == to && b > to)
+                    max = Math.Min(max, b - 20 - to);
+            }
+            offset = Math.Max(min, Math.Min(max, offset));
+            for (int i = 0; i < rects.Count; i++)
+            {
+                var r = rects[i];
+                int a = vertical ? r.Left : r.Top, b = vertical ? r.Right : r.Bottom;
+                int na = a == from || a == to ? a + offset : a;
+                int nb = b == from || b == to ? b + offset : b;
+                rects[i] = vertical ? Rectangle.FromLTRB(na, r.Top, nb, r.Bottom) : Rectangle.FromLTRB(r.Left, na, r.Right, nb);
+            }
         }
 
         internal static void ArrangeItems(LayoutControl owner, Rectangle content, List<BaseLayoutItem> items)
         {
-            var rects = PlaceItems(items);
+            var rects = PlaceItems(items).Select(r => Scale(r, owner.ScaleFactor)).ToList();
             var visible = items.Select(i => i.Visible).ToArray();
             var mapX = BuildMap(rects.Select((r, i) => new Span(r.Left, r.Right, visible[i], items[i].CanStretchWidth)).ToList(), content.Width);
             var mapY = BuildMap(rects.Select((r, i) => new Span(r.Top, r.Bottom, visible[i], items[i].CanStretchHeight)).ToList(), content.Height);
@@ -309,7 +271,7 @@ namespace DevExpress.XtraLayout
         /// <summary>
         /// Maps the designer's coordinates along one axis to the room there is: the cuts between items make bands;
         /// a band that no shown item covers closes, and the difference goes to the bands that only growing items
-        /// cover (or else to any band a growing item covers).
+        /// cover (or else, when growing, to any band a growing item covers); what does not fit scrolls.
         /// </summary>
         private static Func<int, int> BuildMap(List<Span> spans, int target)
         {
@@ -336,8 +298,8 @@ namespace DevExpress.XtraLayout
                 grow[i] = covered && stretchCover;
                 growOnly[i] = grow[i] && !fixedCover;
             }
-            var chosen = growOnly.Any(g => g) ? growOnly : grow;
             double delta = target - len.Sum();
+            var chosen = growOnly.Any(g => g) || delta < 0 ? growOnly : grow;
             double chosenLen = Enumerable.Range(0, n).Where(i => chosen[i]).Sum(i => len[i]);
             int chosenCount = chosen.Count(g => g);
             if (chosenCount > 0 && delta != 0)
@@ -348,7 +310,7 @@ namespace DevExpress.XtraLayout
                         continue;
                     double share = chosenLen > 0 ? len[i] / chosenLen : 1.0 / chosenCount;
                     double l = len[i] + delta * share;
-                    len[i] = delta < 0 ? Math.Max(l, Math.Min(len[i], 20)) : l;
+                    len[i] = delta < 0 ? Math.Max(l, Math.Min(len[i], Math.Max(30, len[i] * 0.3))) : l;
                 }
             }
             var pos = new Dictionary<int, int>();
@@ -368,31 +330,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup()
         {
         }
-
-        public LayoutControlGroup(LayoutControl owner) : this()
-        {
-            Owner = owner;
-        }
-
-        public bool AllowCustomizeChildren { get; set; } = true;
-        public Utils.Padding OptionsItemTextPadding { get; set; }
-        public TextAlignModeGroup TextAlignMode2 { get; set; }
-        public int CaptionImageIndex { get; set; } = -1;
-        public Image CaptionImage { get; set; }
-    }
-
-    public delegate void LayoutTabPageChangedEventHandler(object sender, LayoutTabPageChangedEventArgs e);
-
-    public class LayoutTabPageChangedEventArgs : EventArgs
-    {
-        public LayoutTabPageChangedEventArgs(LayoutGroup prevPage, LayoutGroup page)
-        {
-            PrevPage = prevPage;
-            Page = page;
-        }
-
-        public LayoutGroup PrevPage { get; private set; }
-        public LayoutGroup Page { get; private set; }
     }
 
     public class TabbedGroupPageCollection : Collection<LayoutGroup>
@@ -437,13 +374,8 @@ namespace DevExpress.XtraLayout
             TabPages = new TabbedGroupPageCollection(this);
         }
 
-        public event LayoutTabPageChangedEventHandler SelectedPageChanged;
-        public event LayoutTabPageChangingEventHandler SelectedPageChanging;
-
         public TabbedGroupPageCollection TabPages { get; private set; }
-        public AppearanceObject AppearanceTabPage { get; } = new AppearanceObject();
         public bool ShowTabHeader { get; set; } = true;
-        public Locations HeaderLocation { get; set; }
 
         public int SelectedTabPageIndex
         {
@@ -452,14 +384,8 @@ namespace DevExpress.XtraLayout
             {
                 if (value == selectedIndex || value < 0 || value >= TabPages.Count)
                     return;
-                var prev = SelectedTabPage;
-                var changing = new LayoutTabPageChangingEventArgs(prev, TabPages[value]);
-                SelectedPageChanging?.Invoke(this, changing);
-                if (changing.Cancel)
-                    return;
                 selectedIndex = value;
                 OnChanged();
-                SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, TabPages[value]));
             }
         }
 
@@ -467,18 +393,6 @@ namespace DevExpress.XtraLayout
         {
             get { int i = SelectedTabPageIndex; return i < 0 ? null : TabPages[i]; }
             set { int i = TabPages.IndexOf(value); if (i >= 0) SelectedTabPageIndex = i; }
-        }
-
-        public LayoutControlGroup AddTabPage()
-        {
-            return AddTabPage(string.Empty);
-        }
-
-        public LayoutControlGroup AddTabPage(string text)
-        {
-            var page = new LayoutControlGroup { Text = text };
-            TabPages.Add(page);
-            return page;
         }
 
         internal override bool CanStretchWidth
@@ -515,8 +429,6 @@ namespace DevExpress.XtraLayout
             {
                 var p = page;
                 var button = new ToolStripButton(p.Text) { Checked = p == SelectedTabPage, CheckOnClick = false };
-                if (AppearanceTabPage.Font != null)
-                    button.Font = AppearanceTabPage.Font;
                 button.Click += (s, e) => SelectedTabPage = p;
                 strip.Items.Add(button);
             }
@@ -545,28 +457,8 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public delegate void LayoutTabPageChangingEventHandler(object sender, LayoutTabPageChangingEventArgs e);
-
-    public class LayoutTabPageChangingEventArgs : LayoutTabPageChangedEventArgs
-    {
-        public LayoutTabPageChangingEventArgs(LayoutGroup prevPage, LayoutGroup page) : base(prevPage, page)
-        {
-        }
-
-        public bool Cancel { get; set; }
-    }
-
     public class TabbedControlGroup : TabbedGroup
     {
-        public TabbedControlGroup()
-        {
-        }
-
-        public TabbedControlGroup(LayoutControl owner) : this()
-        {
-            Owner = owner;
-        }
-
         public new LayoutControlGroup SelectedTabPage
         {
             get { return base.SelectedTabPage as LayoutControlGroup; }

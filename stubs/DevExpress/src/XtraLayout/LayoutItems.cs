@@ -71,14 +71,6 @@ namespace DevExpress.XtraLayout
         CustomSize
     }
 
-    public enum TextAlignModeGroup
-    {
-        UseParentOptions,
-        AlignLocal,
-        AutoSize,
-        CustomSize
-    }
-
     public class BaseLayoutItem : Component, ISupportInitialize
     {
         private string text;
@@ -96,17 +88,12 @@ namespace DevExpress.XtraLayout
         }
 
         public string Name { get; set; }
-        public object Tag { get; set; }
         public string CustomizationFormText { get; set; }
         public bool AllowHotTrack { get; set; } = true;
-        public bool AllowHtmlStringInCaption { get; set; }
-        public string OptionsToolTipText { get; set; }
         public AppearanceObject AppearanceItemCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceItemCaptionDisabled { get; } = new AppearanceObject();
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public Size MinSize { get; set; }
         public Size MaxSize { get; set; }
-        public Utils.Padding Spacing { get; set; }
         public Locations TextLocation { get; set; }
         public TextAlignModeItem TextAlignMode { get; set; }
 
@@ -164,27 +151,6 @@ namespace DevExpress.XtraLayout
             set { size = value; OnChanged(); }
         }
 
-        public Point Position
-        {
-            get { return Location; }
-            set { Location = value; }
-        }
-
-        public int Width
-        {
-            get { return size.Width; }
-            set { Size = new Size(value, size.Height); }
-        }
-
-        public int Height
-        {
-            get { return size.Height; }
-            set { Size = new Size(size.Width, value); }
-        }
-
-        public int X => location.X;
-        public int Y => location.Y;
-
         /// <summary>Where the item stands in its layout control, after the last arrangement.</summary>
         public Rectangle Bounds { get; internal set; }
 
@@ -213,8 +179,6 @@ namespace DevExpress.XtraLayout
 
         public bool IsHidden { get; private set; }
 
-        public bool IsGroup => this is LayoutGroup;
-
         public bool Enabled
         {
             get { return enabled; }
@@ -231,17 +195,6 @@ namespace DevExpress.XtraLayout
         {
             IsHidden = true;
             OnChanged();
-        }
-
-        public void RestoreFromCustomization()
-        {
-            IsHidden = false;
-            OnChanged();
-        }
-
-        public void RestoreFromCustomization(BaseLayoutItem baseItem, InsertType insertType)
-        {
-            RestoreFromCustomization();
         }
 
         public virtual void BeginInit()
@@ -289,14 +242,6 @@ namespace DevExpress.XtraLayout
         }
     }
 
-    public enum InsertType
-    {
-        Left,
-        Right,
-        Top,
-        Bottom
-    }
-
     /// <summary>An item with a caption that the layout control shows as a label.</summary>
     public class LayoutItem : BaseLayoutItem
     {
@@ -331,7 +276,9 @@ namespace DevExpress.XtraLayout
             if (AppearanceItemCaption.ForeColor != Color.Empty)
                 label.ForeColor = AppearanceItemCaption.ForeColor;
             var measured = TextRenderer.MeasureText(Text, label.Font);
-            int tw = TextSize.Width > 0 && TextAlignMode != TextAlignModeItem.AutoSize ? TextSize.Width : measured.Width + 2;
+            int tw = TextSize.Width > 0 && TextAlignMode != TextAlignModeItem.AutoSize
+                ? Math.Max((int)Math.Round(TextSize.Width * control.ScaleFactor.Width), Math.Min(measured.Width + 2, TextSize.Width))
+                : measured.Width + 2;
             int th = Math.Max(TextSize.Height, measured.Height + 2);
             Rectangle textRect, rest;
             int gap = TextToControlDistance;
@@ -384,12 +331,6 @@ namespace DevExpress.XtraLayout
         {
         }
 
-        public LayoutControlItem(LayoutControl layoutControl, Control control)
-        {
-            layoutControl?.Root?.AddItem(this);
-            Control = control;
-        }
-
         public Control Control
         {
             get { return control; }
@@ -408,9 +349,6 @@ namespace DevExpress.XtraLayout
         public HorzAlignment ContentHorzAlignment { get; set; }
         public bool TrimClientAreaToControl { get; set; } = true;
         public bool FillControlToClientArea { get; set; } = true;
-        public bool ContentVisible { get; set; } = true;
-        public Size ControlMaxSize { get; set; }
-        public Size ControlMinSize { get; set; }
         public int BestFitWeight { get; set; } = 100;
 
         internal override bool CanStretchHeight
@@ -456,13 +394,11 @@ namespace DevExpress.XtraLayout
                     : area.Y + (area.Height - h) / 2;
                 r = new Rectangle(area.X, y, area.Width, h);
             }
-            if (SizeConstraintsType == SizeConstraintsType.Custom && ControlMaxSize.Width > 0 && ControlMaxSize.Width < r.Width)
-                r.Width = ControlMaxSize.Width;
             control.Bounds = r;
-            if (hiddenByLayout || !ContentVisible)
+            if (hiddenByLayout)
             {
-                control.Visible = ContentVisible;
-                hiddenByLayout = !ContentVisible;
+                control.Visible = true;
+                hiddenByLayout = false;
             }
         }
 
@@ -472,6 +408,12 @@ namespace DevExpress.XtraLayout
                 control.Enabled = Enabled;
             if (CaptionLabel != null)
                 CaptionLabel.Enabled = Enabled;
+        }
+
+        /// <summary>The control's own height grows or shrinks with the layout control's scaling.</summary>
+        internal void ScaleDesignHeight(float factor)
+        {
+            designHeight = (int)Math.Round(designHeight * factor);
         }
 
         internal override void HideContent()
@@ -492,23 +434,75 @@ namespace DevExpress.XtraLayout
             TextVisible = false;
         }
 
-        public EmptySpaceItem(LayoutControlGroup parent) : this()
-        {
-            parent?.AddItem(this);
-        }
-
         internal override Size PreferredSize => new Size(10, 10);
     }
 
+    /// <summary>A bar between items that the mouse drags: the items before it grow and those after it shrink.</summary>
     public class SplitterItem : EmptySpaceItem
     {
-        public event MouseEventHandler MouseUp;
-        public event EventHandler PositionChanged;
+        private Control bar;
+        private int dragFrom = -1;
 
-        public bool IsVertical { get; set; }
-        public bool ShowSplitGlyph { get; set; }
-        internal override bool CanStretchWidth => false;
-        internal override bool CanStretchHeight => false;
+        public event MouseEventHandler MouseUp;
+
+        /// <summary>How far the user has moved the splitter from where the designer put it.</summary>
+        internal int Offset { get; private set; }
+
+        internal bool IsVertical => Size.Height >= Size.Width;
+
+        /// <summary>Where the splitter stands in the layout control (from its left edge, or its top when it lies flat).</summary>
+        public int Position
+        {
+            get
+            {
+                if (Bounds.IsEmpty)
+                    return (IsVertical ? Location.X : Location.Y) + Offset;
+                return IsVertical ? Bounds.X : Bounds.Y;
+            }
+            set
+            {
+                var scale = Owner?.ScaleFactor ?? new SizeF(1f, 1f);
+                Offset += (int)Math.Round((value - Position) / (IsVertical ? scale.Width : scale.Height));
+                OnChanged();
+            }
+        }
+
+        internal override bool CanStretchWidth => !IsVertical;
+        internal override bool CanStretchHeight => IsVertical;
+
+        internal override void Arrange(LayoutControl owner, Rectangle bounds)
+        {
+            base.Arrange(owner, bounds);
+            if (bar == null)
+            {
+                bar = new Panel { Cursor = IsVertical ? Cursors.VSplit : Cursors.HSplit, BackColor = SystemColors.ControlDark };
+                bar.MouseDown += (s, e) => dragFrom = IsVertical ? e.X : e.Y;
+                bar.MouseMove += (s, e) =>
+                {
+                    if (dragFrom < 0)
+                        return;
+                    int delta = (IsVertical ? e.X : e.Y) - dragFrom;
+                    if (delta != 0)
+                        Position += delta;
+                };
+                bar.MouseUp += (s, e) =>
+                {
+                    dragFrom = -1;
+                    MouseUp?.Invoke(this, e);
+                };
+                owner.Controls.Add(bar);
+            }
+            bar.Bounds = IsVertical
+                ? new Rectangle(bounds.X + bounds.Width / 2 - 2, bounds.Y, 4, bounds.Height)
+                : new Rectangle(bounds.X, bounds.Y + bounds.Height / 2 - 2, bounds.Width, 4);
+            bar.Visible = true;
+        }
+
+        internal override void HideContent()
+        {
+            if (bar != null)
+                bar.Visible = false;
+        }
     }
 
     /// <summary>A caption alone in its item, shown as a label.</summary>

@@ -32,14 +32,6 @@ namespace DevExpress.XtraTab
         InTabControlHeader
     }
 
-    public enum TabHeaderLocation
-    {
-        Top,
-        Bottom,
-        Left,
-        Right
-    }
-
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
 
     public class TabPageChangedEventArgs : EventArgs
@@ -52,17 +44,6 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage PrevPage { get; private set; }
         public XtraTabPage Page { get; private set; }
-    }
-
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
-
-    public class TabPageChangingEventArgs : TabPageChangedEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) : base(prevPage, page)
-        {
-        }
-
-        public bool Cancel { get; set; }
     }
 
     public class PageAppearance
@@ -89,13 +70,6 @@ namespace DevExpress.XtraTab
                 Add(page);
         }
 
-        public XtraTabPage Add(string text)
-        {
-            var page = new XtraTabPage { Text = text };
-            Add(page);
-            return page;
-        }
-
         protected override void InsertItem(int index, XtraTabPage item)
         {
             base.InsertItem(index, item);
@@ -120,8 +94,7 @@ namespace DevExpress.XtraTab
 
     public class XtraTabPage : Panel
     {
-        private bool pageVisible = true, pageEnabled = true;
-        private string tooltip;
+        private bool pageVisible = true;
         private SuperToolTip superTip;
 
         public XtraTabPage()
@@ -133,14 +106,6 @@ namespace DevExpress.XtraTab
         public XtraTabControl TabControl => Parent as XtraTabControl;
         public PageAppearance Appearance { get; } = new PageAppearance();
         public XtraEditors.ImageOptions ImageOptions { get; } = new XtraEditors.ImageOptions();
-        public bool ShowCloseButton { get; set; }
-        public DefaultBoolean AllowTouchScroll { get; set; }
-
-        public Image Image
-        {
-            get { return ImageOptions.Image; }
-            set { ImageOptions.Image = value; }
-        }
 
         public override string Text
         {
@@ -154,17 +119,6 @@ namespace DevExpress.XtraTab
             set { pageVisible = value; TabControl?.OnPageVisibleChanged(this); }
         }
 
-        public bool PageEnabled
-        {
-            get { return pageEnabled; }
-            set { pageEnabled = value; Enabled = value; TabControl?.UpdateHeader(); }
-        }
-
-        public string Tooltip
-        {
-            get { return tooltip; }
-            set { tooltip = value; TabControl?.UpdateHeader(); }
-        }
 
         public SuperToolTip SuperTip
         {
@@ -172,7 +126,7 @@ namespace DevExpress.XtraTab
             set { superTip = value; TabControl?.UpdateHeader(); }
         }
 
-        internal string HeaderToolTip => !string.IsNullOrEmpty(tooltip) ? tooltip : superTip?.ToString();
+        internal string HeaderToolTip => superTip?.ToString();
     }
 
     public class XtraTabControl : Control, ISupportInitialize
@@ -185,27 +139,19 @@ namespace DevExpress.XtraTab
         public XtraTabControl()
         {
             TabPages = new XtraTabPageCollection(this);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             header = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.None, AutoSize = false, CanOverflow = false, RenderMode = ToolStripRenderMode.System, TabStop = false };
             Controls.Add(header);
             Appearance.Changed += (s, e) => Appearance.ApplyTo(this);
         }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
-        public event TabPageChangingEventHandler SelectedPageChanging;
-        public event EventHandler CloseButtonClick;
 
         public XtraTabPageCollection TabPages { get; private set; }
         public PageAppearance AppearancePage { get; } = new PageAppearance();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel(null);
         public TabButtons HeaderButtons { get; set; } = TabButtons.Default;
-        public TabButtons HeaderButtonsShowMode { get; set; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public DefaultBoolean MultiLine { get; set; }
-        public BorderStyles BorderStyle { get; set; }
-        public BorderStyles BorderStylePage { get; set; }
-        public object Images { get; set; }
 
         public DefaultBoolean ShowTabHeader
         {
@@ -243,10 +189,6 @@ namespace DevExpress.XtraTab
             if (page == selected || (page != null && !TabPages.Contains(page)))
                 return;
             var prev = selected;
-            var changing = new TabPageChangingEventArgs(prev, page);
-            SelectedPageChanging?.Invoke(this, changing);
-            if (changing.Cancel)
-                return;
             selected = page;
             ShowSelected();
             SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
@@ -310,7 +252,7 @@ namespace DevExpress.XtraTab
             {
                 var p = page;
                 var active = p == selected;
-                var tab = new ToolStripButton(p.Text) { Checked = active, Enabled = p.PageEnabled, Image = p.ImageOptions.Image, ToolTipText = p.HeaderToolTip, Tag = p };
+                var tab = new ToolStripButton(p.Text) { Checked = active, Image = p.ImageOptions.Image, ToolTipText = p.HeaderToolTip, Tag = p };
                 var font = (active ? AppearancePage.HeaderActive.Font : null) ?? AppearancePage.Header.Font;
                 if (font != null)
                     tab.Font = font;
