@@ -52,8 +52,8 @@ namespace ResourceServer.ResForSql
             // This truncates and refills the table before the wrappers run, so the wrappers see it
             // already refilled.
             MoveResourcesToDataBase(connection);
-            new ResourceServer.constFormatyDanychBankowych.ObjectWrapper().MoveResToDatabase(connection);
-            new ResourceServer.constBnkFormatyRodzajeElementow.ObjectWrapper().MoveResToDatabase(connection);
+            new global::ResourceServer.constFormatyDanychBankowych.ObjectWrapper().MoveResToDatabase(connection);
+            new global::ResourceServer.constBnkFormatyRodzajeElementow.ObjectWrapper().MoveResToDatabase(connection);
         }
 
         /// <summary>
@@ -62,8 +62,8 @@ namespace ResourceServer.ResForSql
         /// </summary>
         public void MoveResToConfigDatabase(Connection connection)
         {
-            new ResourceServer.constFormatyDanychBankowych.ObjectWrapper().MoveResToDatabase(connection);
-            new ResourceServer.constBnkFormatyRodzajeElementow.ObjectWrapper().MoveResToDatabase(connection);
+            new global::ResourceServer.constFormatyDanychBankowych.ObjectWrapper().MoveResToDatabase(connection);
+            new global::ResourceServer.constBnkFormatyRodzajeElementow.ObjectWrapper().MoveResToDatabase(connection);
         }
 
         /// <summary>
