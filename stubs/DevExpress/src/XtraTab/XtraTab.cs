@@ -46,6 +46,16 @@ namespace DevExpress.XtraTab
         public XtraTabPage Page { get; private set; }
     }
 
+    public class ClosePageButtonEventArgs : EventArgs
+    {
+        public ClosePageButtonEventArgs(XtraTabPage page)
+        {
+            Page = page;
+        }
+
+        public XtraTabPage Page { get; private set; }
+    }
+
     public class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
@@ -103,7 +113,15 @@ namespace DevExpress.XtraTab
             Appearance.PageClient.Changed += (s, e) => Appearance.PageClient.ApplyTo(this);
         }
 
+        private DefaultBoolean showCloseButton;
+
         public XtraTabControl TabControl => Parent as XtraTabControl;
+
+        public DefaultBoolean ShowCloseButton
+        {
+            get { return showCloseButton; }
+            set { showCloseButton = value; TabControl?.UpdateHeader(); }
+        }
         public PageAppearance Appearance { get; } = new PageAppearance();
         public XtraEditors.ImageOptions ImageOptions { get; } = new XtraEditors.ImageOptions();
 
@@ -146,6 +164,7 @@ namespace DevExpress.XtraTab
         }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
+        public event EventHandler CloseButtonClick;
 
         public XtraTabPageCollection TabPages { get; private set; }
         public PageAppearance AppearancePage { get; } = new PageAppearance();
@@ -258,7 +277,25 @@ namespace DevExpress.XtraTab
                     tab.Font = font;
                 tab.Click += (s, e) => Select(p);
                 header.Items.Add(tab);
+                if (ShowsCloseButton(p))
+                {
+                    var close = new ToolStripButton("×") { ToolTipText = p.Text, Margin = new System.Windows.Forms.Padding(0, 1, 6, 2) };
+                    close.Click += (s, e) =>
+                    {
+                        Select(p);
+                        CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(p));
+                    };
+                    header.Items.Add(close);
+                }
             }
+        }
+
+        private bool ShowsCloseButton(XtraTabPage page)
+        {
+            if (page.ShowCloseButton != DefaultBoolean.Default)
+                return page.ShowCloseButton == DefaultBoolean.True;
+            return ClosePageButtonShowMode == ClosePageButtonShowMode.InAllTabPageHeaders
+                || (ClosePageButtonShowMode == ClosePageButtonShowMode.InActiveTabPageHeader && page == selected);
         }
 
         private bool HeaderShown => showTabHeader != DefaultBoolean.False && TabPages.Any(p => p.PageVisible);
