@@ -9,6 +9,12 @@ namespace Common.Enums
     {
         [Description("Księgowość")]
         Ksiegowosc,
-        Kadry
+        Kadry,
+        TypUsers = Ksiegowosc,
+        Ksiegowy = Ksiegowosc,
+        TypKadry = Kadry,
+        Kadrowy = Kadry,
+        [Description("Opiekun karteczki")]
+        OpiekunKarteczki = 2
     }
 }

@@ -10,6 +10,12 @@ namespace Common.Enums
         [Description("Osoba fizyczna")]
         OsobaFizyczna,
         Firma,
-        Pracownik
+        Pracownik,
+        OSOBA = OsobaFizyczna,
+        Osoba = OsobaFizyczna,
+        FIRMA = Firma,
+        Odbiorca = 3,
+        ODBIORCAOSOBOWY = 4,
+        Cecha = 5
     }
 }

@@ -6,6 +6,12 @@ namespace Common.Enums
     public enum TypPodmiotuDB
     {
         KontrahentMob,
-        PodmiotAml
+        PodmiotAml,
+        J = KontrahentMob,
+        Firma = KontrahentMob,
+        Kontrahenci = PodmiotAml,
+        Uzytkownik = 2,
+        Wszystkie = 10,
+        Wszystkierodzaje = Wszystkie
     }
 }

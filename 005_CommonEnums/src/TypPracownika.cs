@@ -10,5 +10,8 @@ namespace Common.Enums
         Pracownik,
         [Description("Właściciel")]
         Wlasciciel,
+        wlasciciel = Wlasciciel,
+        Wspolnik = 2,
+        Współpracownik = 3
     }
 }

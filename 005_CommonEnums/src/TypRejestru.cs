@@ -10,5 +10,22 @@ namespace Common.Enums
         Zakup = 1,
         [Description("Sprzedaż")]
         Sprzedaz = 2,
+        ZAKUP = Zakup,
+        ZAKUPU = Zakup,
+        Zakupu = Zakup,
+        zakupu = Zakup,
+        Zakupy = Zakup,
+        Zakupowy = Zakup,
+        rejestrZakupow = Zakup,
+        SPRZEDAZ = Sprzedaz,
+        Sprzedazy = Sprzedaz,
+        sprzedazy = Sprzedaz,
+        Sprzedaży = Sprzedaz,
+        Sprzedaż = Sprzedaz,
+        Sprzedazowy = Sprzedaz,
+        Sprzedażowy = Sprzedaz,
+        rejestrSprzedazy = Sprzedaz,
+        [Description("Koszty")]
+        Koszt = 3
     }
 }

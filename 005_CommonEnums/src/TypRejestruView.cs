@@ -12,5 +12,8 @@ namespace Common.Enums
 
         [Description("Sprzedaż")]
         Sprzedaz = 1,
+        Zakupowa = Zakup,
+        Faktura = Zakup,
+        Przychodowa = Sprzedaz
     }
 }

@@ -10,5 +10,6 @@ namespace Common.Enums
         Faktura = 0,
         [Description("Nota odsetkowa")]
         NotaOdsetkowa = 10,
+        NotyOdsetkoweSystemowe = NotaOdsetkowa
     }
 }

@@ -7,6 +7,8 @@ namespace Common.Enums
     {
         WidokScan,
         WidokAudyt,
-        WidokScanEva
+        WidokScanEva,
+        scan = WidokScan,
+        Eva = WidokScanEva
     }
 }

@@ -7,6 +7,7 @@ namespace Common.Enums
     {
         Sprzedaz,
         Zakup,
-        FakturyRR
+        FakturyRR,
+        SPRZEDAZ = Sprzedaz
     }
 }

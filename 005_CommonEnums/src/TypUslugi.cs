@@ -10,5 +10,7 @@ namespace Common.Enums
         [Description("Płatna")]
         Platna,
         Darmowa,
+        PLATNA = Platna,
+        NIEPLATNA = Darmowa
     }
 }

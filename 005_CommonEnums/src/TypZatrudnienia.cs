@@ -12,5 +12,8 @@ namespace Common.Enums
         Umowa,
         [Description("Etat/Umowa")]
         EtatUmowa,
+        PracEtatu = Etat,
+        Zatrudnienie = Etat,
+        ZatrudnienieZlecenie = EtatUmowa
     }
 }

@@ -10,5 +10,8 @@ namespace Common.Enums
         FakturaOO = 20,
         FakturaVatMetodaKasowa = 30,
         FakturaBezVat = 40,
+        Wewnetrzny = 50,
+        Korefakturuj = 60,
+        FP_WNTT = 70
     }
 }

@@ -29,5 +29,24 @@ namespace Common.Enums
         /// </summary>
         CzasOczekiwaniaOknoNr3Wysylka = 100,
         CzasOczekiwaniaOknoNr6Import = 101,
+        CertPin = PodpisPlatnikKod,
+        PlatnikPin = PodpisPlatnikKod,
+        BazaBiuraPlatnika = ZeusBazaBiura,
+        PlatnikMainFirma = ZeusBazaBiura,
+        BazaBiuraUserPass = ZeusHasloPlatnik,
+        ZespolPlatnikHaslo = ZeusHasloPlatnik,
+        BazaBiuraUserName = ZeusLoginPlatnik,
+        ZespolPlatnikZUW = ZeusLoginPlatnik,
+        DodatkoweOkno = PlatnikCertDodatkoweOkno,
+        PlatnikCertDodForm = PlatnikCertDodatkoweOkno,
+        TytulCertOknoPopup = PlatnikCertOknoTytul,
+        PlatnikCertDodFormTxt = PlatnikCertOknoTytul,
+        AdminRaport = AdminEmailRaport,
+        CenCert = CertyfikatCenCertNowy,
+        PlatnikCenCertNowy = CertyfikatCenCertNowy,
+        OknoNr3CzasOczekiwaniaNaReakcjeSystemu = CzasOczekiwaniaOknoNr3Wysylka,
+        CzasOczekiwaniaNaOkno3Wysylki = CzasOczekiwaniaOknoNr3Wysylka,
+        OknoNr6ImportCzasOczekiwaniaNaReakcjeSystemu = CzasOczekiwaniaOknoNr6Import,
+        CzasOczekiwaniaNaOkno6Import = CzasOczekiwaniaOknoNr6Import
     }
 }

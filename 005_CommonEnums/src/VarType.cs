@@ -7,5 +7,8 @@ namespace Common.Enums
     {
         Integer,
         Text,
+        Int = Integer,
+        Numeric = Integer,
+        String = Text
     }
 }

@@ -13,6 +13,9 @@ namespace Common.Enums
         [Description("Lista pracowników")]
         ListaPracowników = 21,
         [Description("PIT-11")]
-        Pit11 = 22
+        Pit11 = 22,
+        nota_odsetkowa = 30,
+        Pracownik = ListaPracowników,
+        UmowaZlecenie = 23
     }
 }

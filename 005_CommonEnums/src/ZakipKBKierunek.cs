@@ -7,5 +7,7 @@ namespace Common.Enums
     {
         Przychod,
         Rozchod,
+        Wplata = Przychod,
+        Wyplata = Rozchod
     }
 }

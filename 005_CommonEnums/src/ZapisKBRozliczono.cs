@@ -11,5 +11,7 @@ namespace Common.Enums
         [Description("Częsciowo")]
         Czesciowo,
         Nie,
+        NieRozliczony = Nie,
+        CzesciowoRozliczony = Czesciowo
     }
 }

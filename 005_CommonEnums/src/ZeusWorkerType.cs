@@ -9,5 +9,7 @@ namespace Common.Enums
         ImportKEDU = 10,
         WyslijZestaw = 20,
         AktualizujPlatnikow = 30,
+        Import = ImportKEDU,
+        Aktualizacja = AktualizujPlatnikow
     }
 }

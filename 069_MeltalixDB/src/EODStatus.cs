@@ -11,7 +11,12 @@ namespace Meltalix.DB
         [System.ComponentModel.Description("W obiegu")]
         Wobiegu = 10,
         [System.ComponentModel.Description("Zaakceptowany")]
-        Zaakceptowany = 200
+        Zaakceptowany = 200,
+        None = -1,
+        Przyjete = Zaakceptowany,
+        AcceptLocal = 210,
+        RejectLocal = 220,
+        Poprawiona = 230
 
     }
 
@@ -58,7 +63,8 @@ namespace Meltalix.DB
         [System.ComponentModel.Description("Odsetki ustawowe od zaległości ")]
         Ustawowe = 0,
         [System.ComponentModel.Description("Odsetki od zaległości w transakcjach handl.")]
-        ZalegloscWTransHandl = 10
+        ZalegloscWTransHandl = 10,
+        Handlowe = ZalegloscWTransHandl
     }
 
     public enum FaktobotZliczajFakturyZ
@@ -66,13 +72,16 @@ namespace Meltalix.DB
         [System.ComponentModel.Description("Bieżący okres")]
         BiezacyOkres = 0,
         [System.ComponentModel.Description("Poprzedni okres")]
-        PoprzedniOkres = 10
+        PoprzedniOkres = 10,
+        PoprzedniMiesiac = PoprzedniOkres
     }
 
     public enum ZusZwolnieniaStatus
     {
         Nowy = 0,
-        Zaimportowany = 10
+        Zaimportowany = 10,
+        none = Nowy,
+        importZakonczony = Zaimportowany
     }
 
     public enum LoginType
@@ -88,7 +97,9 @@ namespace Meltalix.DB
         [System.ComponentModel.Description("Uznanie")]
         Uznanie = 0,
         [System.ComponentModel.Description("Obciążenie")]
-        Obciazenie = 1
+        Obciazenie = 1,
+        uznanie = Uznanie,
+        Wplata = Uznanie
     }
 
     /// <summary>
@@ -98,7 +109,9 @@ namespace Meltalix.DB
     {
         Nowy = 0,
         [System.ComponentModel.Description("Zaimportowany")]
-        Zaimportowany = 100
+        Zaimportowany = 100,
+        IMPORTED = Zaimportowany,
+        DONT_IMPORT = 200
     }
 
     public enum StatusRozliczeniaKB
@@ -108,7 +121,11 @@ namespace Meltalix.DB
         [System.ComponentModel.Description("Częsciowo rozliczono")]
         CzescRozl = 50,
         [System.ComponentModel.Description("Rozliczono")]
-        CalkowiteRozl = 100
+        CalkowiteRozl = 100,
+        NieRozliczony = Nierozliczono,
+        NIEROZLICZONY = Nierozliczono,
+        CzesciowoRozliczone = CzescRozl,
+        Rozliczone = CalkowiteRozl
     }
 
     public enum TypHarmonogramu
@@ -116,7 +133,9 @@ namespace Meltalix.DB
         [System.ComponentModel.Description("E-Zwolnienia")]
         Ezla = 0,
         [System.ComponentModel.Description("MT940")]
-        Mt940 = 10
+        Mt940 = 10,
+        Ezwolnienia = Ezla,
+        OpiekunEZLA = Ezla
     }
 
 }

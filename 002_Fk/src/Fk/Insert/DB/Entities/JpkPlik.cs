@@ -1,5 +1,6 @@
 using NHibernate.Mapping.Attributes;
 using System;
+using Valretra.Insert.DB.Entities;
 
 namespace Fk.Insert.DB.Entities
 {

@@ -3,7 +3,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Runtime.CompilerServices;
 using Fk.Insert.DB.Entities;
 using NHibernate.Mapping.Attributes;
-using Generator = NHibernate.Mapping.Attributes.GeneratorAttribute;
+using Key = NHibernate.Mapping.Attributes.KeyAttribute;
 
 namespace Fk.Insert.DB.Entities
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using NHibernate.Mapping.Attributes;
+using Valretra.Insert.DB.Entities;
 
 namespace Fk.Insert.DB.Entities
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using NHibernate.Mapping.Attributes;
+using Valretra.Insert.DB.Entities;
 
 namespace Fk.Insert.DB.Entities
 {

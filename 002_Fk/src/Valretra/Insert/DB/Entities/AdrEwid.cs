@@ -1,6 +1,7 @@
 using NHibernate.Mapping.Attributes;
 using System;
 using System.Collections.Generic;
+using Fk.Insert.DB.Entities;
 
 namespace Valretra.Insert.DB.Entities
 {

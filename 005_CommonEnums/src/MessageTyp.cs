@@ -1,0 +1,8 @@
+namespace Common.Enums
+{
+    public enum MessageTyp
+    {
+        MAIL = 0,
+        SMS = 1
+    }
+}

@@ -1,0 +1,14 @@
+using NHibernate.Mapping.Attributes;
+
+namespace Meltalix.DB.Model
+{
+    /// <summary>
+    /// A PKD code from the client's GUS data.
+    /// </summary>
+    [Class(Table = "KlientPKD")]
+    public class KlientPKD : EntityCore
+    {
+        [ManyToOne(ClassType = typeof(KlientGus), Column = "KlientGusId")]
+        public virtual KlientGus KlientGus { get; set; }
+    }
+}

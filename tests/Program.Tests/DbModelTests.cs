@@ -1,0 +1,161 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using Meltalix.DB.Model;
+using NHibernate;
+using NHibernate.Cfg;
+using NHibernate.Mapping.Attributes;
+using NHibernate.Tool.hbm2ddl;
+using Npgsql;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// The program's own entity model (069) and the InsERT GT entities (002): their attributes are serialized into
+    /// NHibernate mappings, which NHibernate must accept and turn into tables on PostgreSQL.
+    /// </summary>
+    public class DbModelTests
+    {
+        private static string ConnectionString =>
+            System.Environment.GetEnvironmentVariable("MELTALIX_TEST_DB")
+            ?? "Host=127.0.0.1;Port=5432;Database=meltalix_test;Username=meltalix;Password=meltalix";
+
+        private static Configuration MakeConfiguration(Assembly assembly, string schema)
+        {
+            var cfg = new Configuration();
+            cfg.SetProperty(NHibernate.Cfg.Environment.Dialect, typeof(NHibernate.Dialect.PostgreSQL83Dialect).AssemblyQualifiedName);
+            cfg.SetProperty(NHibernate.Cfg.Environment.ConnectionDriver, typeof(NHibernate.Driver.NpgsqlDriver).AssemblyQualifiedName);
+            cfg.SetProperty(NHibernate.Cfg.Environment.ConnectionString, ConnectionString);
+            // Columns such as "User" are reserved words on PostgreSQL; NHibernate quotes them.
+            cfg.SetProperty(NHibernate.Cfg.Environment.Hbm2ddlKeyWords, "auto-quote");
+            if (schema != null)
+                cfg.SetProperty(NHibernate.Cfg.Environment.DefaultSchema, schema);
+            using (var stream = HbmSerializer.Default.Serialize(assembly))
+                cfg.AddInputStream(stream);
+            return cfg;
+        }
+
+        private static void Execute(string sql)
+        {
+            using (var connection = new NpgsqlConnection(ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(sql, connection))
+                    command.ExecuteNonQuery();
+            }
+        }
+
+        private static List<string> TablesOf(string schema)
+        {
+            var result = new List<string>();
+            using (var connection = new NpgsqlConnection(ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand("select table_name from information_schema.tables where table_schema = @s", connection))
+                {
+                    command.Parameters.AddWithValue("s", schema);
+                    using (var reader = command.ExecuteReader())
+                        while (reader.Read())
+                            result.Add(reader.GetString(0));
+                }
+            }
+            return result;
+        }
+
+        private static void InOwnSchema(Action<string> test)
+        {
+            // Each run gets its own schema, so parallel runs on one database do not meet.
+            var schema = "dbmodel_" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            Execute($"create schema {schema}");
+            try
+            {
+                test(schema);
+            }
+            finally
+            {
+                Execute($"drop schema {schema} cascade");
+            }
+        }
+
+        [Fact]
+        public void SerializerWritesEveryMappedClassOfTheModel()
+        {
+            var assembly = typeof(EntityCore).Assembly;
+            var mapped = assembly.GetTypes().Where(t => t.IsDefined(typeof(ClassAttribute), false)).ToList();
+            XDocument doc;
+            using (var stream = HbmSerializer.Default.Serialize(assembly))
+                doc = XDocument.Load(stream);
+            XNamespace ns = HbmSerializer.MappingNamespace;
+
+            var classes = doc.Root.Elements(ns + "class").ToList();
+            Assert.Equal(mapped.Count, classes.Count);
+            var message = classes.Single(c => c.Attribute("table").Value == "WindykacjaMessages");
+            Assert.Equal("ID", message.Element(ns + "id").Attribute("name").Value);
+            var bag = message.Element(ns + "bag");
+            Assert.Equal("WindykacjaLog", bag.Attribute("name").Value);
+            Assert.Equal("all-delete-orphan", bag.Attribute("cascade").Value);
+            Assert.Equal("false", bag.Attribute("lazy").Value);
+            Assert.Equal("MessageId", bag.Element(ns + "key").Attribute("column").Value);
+        }
+
+        [Fact]
+        public void ModelTablesAreCreatedAndRowsSavedOnPostgreSql()
+        {
+            InOwnSchema(schema =>
+            {
+                var cfg = MakeConfiguration(typeof(EntityCore).Assembly, schema);
+                new SchemaExport(cfg).Create(false, true);
+
+                var expected = cfg.ClassMappings.Select(c => c.Table.Name.Trim('"', '`').ToLowerInvariant()).Distinct().ToList();
+                var tables = TablesOf(schema).Select(t => t.ToLowerInvariant()).ToList();
+                Assert.NotEmpty(expected);
+                Assert.Empty(expected.Except(tables));
+
+                using (var factory = cfg.BuildSessionFactory())
+                {
+                    int messageId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var message = new WindykacjaMessage
+                        {
+                            DataWysylki = new DateTime(2024, 5, 6),
+                            TrescWiadomosci = "Przypomnienie o płatności",
+                            Temat = "Płatność",
+                            Odbiorcy = new List<string> { "a@b.pl" }
+                        };
+                        var log = new WindykacjaLog { Data = new DateTime(2024, 5, 6), NumerDok = "FV 1/2024", Message = message };
+                        message.WindykacjaLog.Add(log);
+                        session.Save(message);
+                        tx.Commit();
+                        messageId = message.ID;
+                    }
+                    using (var session = factory.OpenSession())
+                    {
+                        var message = session.Get<WindykacjaMessage>(messageId);
+                        Assert.Equal("Płatność", message.Temat);
+                        Assert.Equal(new[] { "a@b.pl" }, message.Odbiorcy);
+                        Assert.Equal("FV 1/2024", message.WindykacjaLog.Single().NumerDok);
+                    }
+                }
+            });
+        }
+
+        [Fact]
+        public void InsertGtTablesAreCreatedOnPostgreSql()
+        {
+            InOwnSchema(schema =>
+            {
+                var cfg = MakeConfiguration(typeof(Fk.Insert.DB.Entities.KhKontrahent).Assembly, schema);
+                new SchemaExport(cfg).Create(false, true);
+                var tables = TablesOf(schema).Select(t => t.ToLowerInvariant()).ToList();
+                Assert.Contains("kh__kontrahent", tables);
+                Assert.Contains("dkr__dokument", tables);
+            });
+        }
+    }
+}
