@@ -42,7 +42,7 @@ namespace Common.PDF
             // is ignored.
             file = Path.Combine(dest_dir, file);
 
-            MagickReadSettings readSettings = new MagickReadSettings(new Formats.JpegReadDefines());
+            MagickReadSettings readSettings = new MagickReadSettings(new ImageMagick.Formats.JpegReadDefines());
 
             using (MemoryStream ms = new MemoryStream())
             {

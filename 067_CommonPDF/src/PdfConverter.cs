@@ -18,7 +18,7 @@ namespace Common.PDF
         {
             try
             {
-                MagickReadSettings readSettings = new MagickReadSettings(new Formats.JpegReadDefines());
+                MagickReadSettings readSettings = new MagickReadSettings(new ImageMagick.Formats.JpegReadDefines());
 
 
                 using (MemoryStream ms = new MemoryStream())

@@ -2,7 +2,6 @@ using Common.Enums;
 using Common.FK.Items;
 using Common.FK.Items.Interfaces;
 using Telrivan.API.Items;
-using Meltalix.Data.ImportExport.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB.Model;
@@ -71,7 +70,7 @@ namespace Meltalix.Data.Interfaces
         bool ZmienFirme(ZmienFirmeParam p);
         bool Zaloguj(string user, string pass, IModuleClass modules);
         void Wyloguj();
-        FirmaDane GetFirmaDane(bool dodatkowe);
+        FirmaDane GetFirmaDane(bool firmy_kontrahenci);
         List<Wspolnik> GetWlasciciele();
         ProgramFKTyp TypProgramu { get; }
         void GetKontrahenci();

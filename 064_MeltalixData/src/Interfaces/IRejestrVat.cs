@@ -1,5 +1,4 @@
 using Common.Enums;
-using Common.FK.DBModels.Items;
 using Meltalix.Data.Items;
 using Meltalix.DB.Model;
 using System;

@@ -17,7 +17,7 @@ namespace Meltalix.Data.Items
 
 		public object Wartosc { get; set; }
 
-		public DaneIdKodClass(object id, string kod, string nazwa, object wartosc)
+		public DaneIdKodClass(object id, string kod, string nazwa, object wartosc = null)
 		{
 			ID = id;
 			Kod = kod;

@@ -336,6 +336,11 @@ namespace Meltalix.Data.Items
             return false;
         }
 
+        public virtual bool FakturaSprzExist(DateTime dataDok, string nip, decimal nettoRazem)
+        {
+            return false;
+        }
+
         public virtual bool AddKategoriaToKnt(IKontrahentItem knt, KategoriaKodOpisClass kat, TypRejestru typ)
         {
             return false;

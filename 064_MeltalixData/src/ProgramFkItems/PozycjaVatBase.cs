@@ -12,7 +12,7 @@ namespace Meltalix.Data.ProgramFkItems
 	/// <summary>
 	/// VAT line holding net, tax and gross that recompute one another as values or the rate change.
 	/// </summary>
-	public class PozycjaVatBase : IPozycjaRvatItem, ICloneable
+	public class PozycjaVatBase : IPozycjaRvatItem, IPozycjaVat, ICloneable
 	{
 		private decimal netto;
 
@@ -143,6 +143,14 @@ namespace Meltalix.Data.ProgramFkItems
 				ChangeValue(vat, ChangeValueType.StawkaVat);
 			}
 		}
+
+		public decimal KwotaNetto { get => Netto; set => Netto = value; }
+
+		public decimal KwotaVat { get => VAT; set => VAT = value; }
+
+		public decimal KwotaBrutto { get => Brutto; set => Brutto = value; }
+
+		public object IdStawka { get => IDStawkaVat; set => IDStawkaVat = value; }
 
 		public TypRejestru TypRejestru { get; set; } = TypRejestru.Sprzedaz;
 

@@ -10,7 +10,7 @@ namespace Meltalix.Data.ProgramFkItems
 	/// Base VAT-register entry passed to a creator's Create as the added object; collections and
 	/// text start non-null so callers can append without checks.
 	/// </summary>
-	public class RejestrVatBase : IRejestrVat, IAddedObject
+	public class RejestrVatBase : IAddedObject
 	{
 		public int Id { get; set; }
 		public TypRejestru Typ { get; set; }

@@ -22,6 +22,8 @@ namespace Meltalix.Data.ProgramFkItems
 
 		public TypRejestru TypRejestru { get; set; } = TypRejestru.Sprzedaz;
 
+		public TypRejestru Typ { get => TypRejestru; set => TypRejestru = value; }
+
 
 		public string NumerDokumentu { get; set; } = string.Empty;
 

@@ -2,14 +2,13 @@ using Common.SimpleLogger;
 using Meltalix.App;
 using Meltalix.Data.Events;
 using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
 using System;
 using System.IO;
 using System.Threading.Tasks;
 
 namespace Fk.Core.Creators
 {
-    public delegate void CreatorEventHandler(object sender, CreatorEvent e);
-
     /// <summary>
     /// Base for all creators: T is the accounting program type, V is the kind of item the subclass
     /// sends.
@@ -105,15 +104,5 @@ namespace Fk.Core.Creators
         }
 
 
-    }
-
-    public class CreatorEvent : EventArgs
-    {
-        public string Message { get; } = string.Empty;
-
-        public CreatorEvent(string message)
-        {
-            Message = message;
-        }
     }
 }

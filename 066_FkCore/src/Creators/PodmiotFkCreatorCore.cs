@@ -1,4 +1,4 @@
-using Common.ApiServices;
+using DalreFen.ExtApi;
 using Common.Functions.Web;
 using Meltalix.App;
 using Meltalix.Data;

@@ -1,5 +1,6 @@
 using Fk.Core.Creators;
 using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
 
 
 namespace Fk.Core.Interfaces

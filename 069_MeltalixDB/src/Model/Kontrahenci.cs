@@ -46,6 +46,12 @@ namespace Meltalix.DB.Model
         [Property(Length = 10)]
         public virtual string TypPodmiotuAml { get; set; }
 
+        /// <summary>
+        /// Domyślne ustawienia kontrahentów programu FK (KntDefaultConfigItem jako JSON).
+        /// </summary>
+        [Property(Type = "StringClob")]
+        public virtual string KntSettingJSON { get; set; }
+
         [Property]
         public virtual bool Aktywny { get; set; }
 
