@@ -3,6 +3,7 @@ using Common.FK.Items;
 using Common.FK.Items.Interfaces;
 using Common.Functions;
 using Common.MojeBiuro.Class;
+using Fk.MojeBiuro;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;

@@ -1,9 +1,8 @@
-using Fk.MojeBiuro.Class;
+using Common.MojeBiuro.Class;
 using Meltalix.Lang;
 using Newtonsoft.Json;
 using RestSharp;
 using RestSharp.Authenticators;
-using RestSharp.Serializers.SystemTextJson;
 using RestSharp.Serializers.Xml;
 using System;
 using System.Collections;
@@ -34,11 +33,11 @@ namespace Fk.MojeBiuro
         private readonly JsonSerializerSettings jsonSettings;
 
 
-        public MBRestApi(string user, string pass)
+        public MBRestApi(string url, string apiKey)
         {
-            var options = new RestClientOptions("https://api2.wfirma.pl")
+            var options = new RestClientOptions(url)
             {
-                Authenticator = new HttpBasicAuthenticator(user, pass)
+                Authenticator = new HttpBasicAuthenticator(apiKey, string.Empty)
             };
             apiMb = new RestClient(options);
 

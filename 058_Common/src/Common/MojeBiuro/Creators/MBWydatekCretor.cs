@@ -2,7 +2,8 @@ using Common.FK.Items;
 using Fk.Core.Creators;
 using Fk.Core.Interfaces;
 using Fk.MojeBiuro;
-using Fk.MojeBiuro.Class;
+using Common.MojeBiuro.Class;
+using Meltalix.Data.Items;
 using Meltalix.Data.Interfaces;
 using System;
 

@@ -1,4 +1,3 @@
-using Fk.Creators;
 using Fk.Core.Creators;
 using Fk.Core.Interfaces;
 using Meltalix.Data.Interfaces;
