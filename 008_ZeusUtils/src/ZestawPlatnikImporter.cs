@@ -2,7 +2,6 @@ using Meltalix.DB;
 using Meltalix.DB.Model;
 using NHibernate;
 using Platnik.DB.Entities;
-using Common.Utils;
 using Zeus.Logic;
 using System;
 using System.Collections.Generic;

@@ -93,12 +93,12 @@ namespace Zeus.Logic
             if (i % 2 == 0)
             {
                 SendKeys.SendWait("%");
-                SendKeys.SendWait("{N}");
+                SendKeys.SendWait("N");
                 SendKeys.SendWait("i");
             }
             else
             {
-                SendKeys.SendWait("%{n}i");
+                SendKeys.SendWait("%ni");
             }
             Thread.Sleep(1000);
         }

@@ -135,12 +135,12 @@ namespace Zeus.Logic
             if (i % 2 == 0)
             {
                 SendKeys.SendWait("%");
-                SendKeys.SendWait("{N}");
+                SendKeys.SendWait("N");
                 SendKeys.SendWait("k");
             }
             else
             {
-                SendKeys.SendWait("%{n}k");
+                SendKeys.SendWait("%nk");
             }
             Wait1Sec();
         }

@@ -19,7 +19,7 @@ namespace Zeus.Logic
         /// 20th of the month of okres. For example, code "3" with 2024-03 gives 15 March. Any other
         /// code throws.
         /// </summary>
-        public static DateTime DataWysylkiDo(string terminKod, DateTime okres)
+        public static DateTime DataWysylkiDo(this string terminKod, DateTime okres)
         {
             switch (terminKod)
             {

@@ -31,6 +31,7 @@ namespace Lordaza.Schema.Core
         /// <summary>
         /// Brak is the first member and therefore the default value of an unset field.
         /// </summary>
-        Brak, Mala, Inna, Mikro, InnaWTys, OpZlote
+        Brak, Mala, Inna, Mikro, InnaWTys, OpZlote,
+        JednostkaMala = Mala, JednostkaInna = Inna, JednostkaMikro = Mikro, JednostkaInnaWTys = InnaWTys, JednostkaOP = OpZlote
     }
 }

@@ -2,7 +2,7 @@ using Common.Enums;
 using Common.FK.Items;
 using Common.FK.Items.Interfaces;
 using Fk.Enova.Classes;
-using Kaspar.API.Items;
+using Telrivan.API.Items;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
@@ -16,6 +16,7 @@ using Soneta.EwidencjaVat;
 using Soneta.Kadry;
 using Soneta.Kasa;
 using Soneta.Types;
+using TypPracownika = Soneta.Kadry.TypPracownika;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -247,7 +248,7 @@ namespace Fk.Enova
                 var kntL = crmModule.Kontrahenci;
                 foreach (Kontrahent knt in kntL)
                 {
-                    var item = GetKontrahentItem(knt);
+                    var item = GetKontrahentEnovaItem(knt);
                     KontrahenciList.Add(item);
                 }
             }
@@ -285,8 +286,8 @@ namespace Fk.Enova
                 PESEL = knt.PESEL,
                 Ulica = knt.Adres.Ulica,
                 Miejscowosc = knt.Adres.Miejscowosc,
-                RodzajPodmiotu = knt.RodzajPodmiotu,
-                RodzajPodmiotuZakup = knt.RodzajPodmiotuZakup
+                RodzajPodmiotu = (RodzajPodmiotuEnov)knt.RodzajPodmiotu,
+                RodzajPodmiotuZakup = (RodzajPodmiotuEnov)knt.RodzajPodmiotuZakup
             };
             item.UstawNazwe(knt.Nazwa);
             return item;
@@ -1207,6 +1208,11 @@ namespace Fk.Enova
                 }
                 return item as T;
             }
+        }
+
+        IRejestrVat IProgramFKClass.GetRVatByID(string id)
+        {
+            return GetRVatByID<RejestrVatEnovaItem>(id);
         }
 
         public ClientDataModel LoadSynchroData(string klient_id)

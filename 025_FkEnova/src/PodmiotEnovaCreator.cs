@@ -1,5 +1,6 @@
 using System;
 using Meltalix.Data.Interfaces;
+using Fk.Core.Interfaces;
 using Meltalix.Data.Items;
 using CRMModule = Soneta.CRM.CRMModule;
 using Meltalix.Data.DeklItems;

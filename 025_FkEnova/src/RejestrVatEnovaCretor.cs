@@ -4,6 +4,7 @@ using System.Linq;
 using Meltalix.Data.Items;
 using Fk.Enova.Classes;
 using Meltalix.Data.Interfaces;
+using Fk.Core.Interfaces;
 using Soneta.Business;
 using Soneta.EwidencjaVat;
 using Soneta.Core;

@@ -1,5 +1,5 @@
 using Common.SimpleLogger;
-using PdfTools;
+using Common.PDF;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -49,7 +49,7 @@ namespace DalreFen.Logic
                         // runs below.
                         Image img = Image.FromFile(fileNew.FullName);
                         string err = String.Empty;
-                        if (!PdfConverter.DoConvert(img, fileNewName, ref err))
+                        if (!PdfConverter.DoConvert(img, fileNewName, out err))
                             throw new Exception($"Błąd konwersji pliku graficznego {fileNew.FullName} na PDF");
                         break;
                     default:

@@ -1,4 +1,4 @@
-using PdfTools;
+using Common.PDF;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -130,7 +130,7 @@ namespace SpyService
             {
                 // With no client being read there is nothing to unlock, so no database session is
                 // opened.
-                if (Wrapper.Functions.actualReadKlients.Count == 0)
+                if (DalreFen.Logic.Functions.ActualReadKlients.Count == 0)
                     return;
 
                 using (ISession session = DbCore.GetCurrentSession())
@@ -139,7 +139,7 @@ namespace SpyService
                     {
                         // Clears the Zczytuje flag for every client still listed, in one
                         // transaction; any error is swallowed so stopping always completes.
-                        foreach (int klientId in Wrapper.Functions.actualReadKlients)
+                        foreach (int klientId in DalreFen.Logic.Functions.ActualReadKlients)
                         {
                             Kontrahenci k = session.Get<Kontrahenci>(klientId);
                             k.Zczytuje = false;

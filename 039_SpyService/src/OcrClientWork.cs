@@ -6,8 +6,8 @@ using DalreFen;
 using DalreFen.Core;
 using DalreFen.Core.Events;
 using NHibernate;
-using SpyService.Wrapper.Items;
-using SpyService.Wrapper.Readers;
+using DalreFen.Logic.Items;
+using DalreFen.Logic.Readers;
 using System;
 using System.IO;
 

@@ -33,6 +33,14 @@ namespace SpyService
                 }
             }
 
+            // Not started by the service control manager (a console, or Mono, which has none): the jobs run in
+            // this process until it is ended.
+            if (Environment.UserInteractive || Type.GetType("Mono.Runtime") != null)
+            {
+                new MainService().OnDebug();
+                System.Threading.Thread.Sleep(System.Threading.Timeout.Infinite);
+            }
+
             ServiceBase.Run(new MainService());
         }
     }

@@ -19,7 +19,7 @@ using StawkaVatMob = DalreFen.DaneFaktury.StawkaVatMob;
 
 namespace Common.JpkProgram
 {
-    public class JpkProgramClass : ProgramFkBase, IDisposable, IProgramFKClass
+    public partial class JpkProgramClass : ProgramFkBase, IDisposable, IProgramFKClass
     {
         public static MasterJpkProgram ProgamFk { get; set; }
         public string NazwaFirmy { get; private set; } = string.Empty;
@@ -120,6 +120,7 @@ namespace Common.JpkProgram
             KontrahenciList = new List<IKontrahentItem>();
             KontrahenciList.AddRange(ContextApp.DbSession.Query<KontrahentKlienta>().Select(x => new KontrahentItem(x.Nazwa)
             {
+                ID = x.ID,
                 Akronim = x.Kod,
                 NIP = x.NIP,
                 Ulica = x.Ulica,

@@ -7,13 +7,7 @@ namespace Mt940.Api
         /// <summary>
         /// adres url serwisu
         /// </summary>
-        public static string URL
-        {
-            get
-            {
-                return "https://service.example/api"; // adres serwisu
-            }
-        }
+        public static string URL { get; set; } = "http://127.0.0.1:8789/api"; // adres serwisu
         /// <summary>
         /// Token autoryzujący dowolne żądanie do API
         /// </summary>

@@ -201,7 +201,7 @@ namespace Common.Functions
             }
         }
 
-        public static string Decrypt(string text)
+        public static string Decrypt(this string text)
         {
             if (string.IsNullOrEmpty(text)) return string.Empty;
             using (var aes = Aes.Create())

@@ -1,12 +1,10 @@
 using Common.Enums;
-using Common.Interfaces;
 using Meltalix.Business.Helpers;
 using Meltalix.Data.Helpers;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using NHibernate;
 using Platnik.DB.Entities;
-using Common.Utils;
 using Zeus.Logic;
 using Zeus.Logic.Items;
 using System;

@@ -1,7 +1,4 @@
 using Common.Enums;
-using Common.Interfaces;
-using Common.Settings.Helpers;
-using Common.Utils;
 using Common.Functions;
 using Meltalix.Business;
 using Meltalix.Business.Kedu;
@@ -10,7 +7,6 @@ using Meltalix.DB.Model;
 using Zeus.Utils.UI.EmailPattern;
 using NHibernate;
 using Platnik.DB.Entities;
-using Platnik.DB.Entities.Kod;
 using Zeus.Logic;
 using Zeus.Logic.Items;
 using System;
@@ -20,7 +16,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using Common.Core.ObjectPage;
 
 namespace Zeus.Utils.Workers
 {

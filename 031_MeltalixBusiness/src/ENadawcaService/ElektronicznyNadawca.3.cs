@@ -1,42 +1,5 @@
 namespace Meltalix.Business.ENadawcaService {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="ENBinding", Namespace="http://e-nadawca.poczta-polska.pl")]
     public partial class ElektronicznyNadawca : System.Web.Services.Protocols.SoapHttpClientProtocol {
-        
-        private System.Threading.SendOrPostCallback isMiejscowaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getBlankietPobraniaByGuidsOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getAccountListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback createAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback updateAccountOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getProfilListOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback createProfilOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback updateProfilOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback addReklamacjeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback addZalacznikDoReklamacjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getReklamacjeOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback addOdwolanieDoReklamacjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback cancelReklamacjaOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getListaPowodowReklamacjiOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback getZapowiedziFakturOperationCompleted;
-        
-        private System.Threading.SendOrPostCallback addRozbieznoscDoZapowiedziFakturOperationCompleted;
-        
         public void isMiejscowaAsync(trasaRequestType[] trasaRequest, object userState) {
             if ((this.isMiejscowaOperationCompleted == null)) {
                 this.isMiejscowaOperationCompleted = new System.Threading.SendOrPostCallback(this.OnisMiejscowaOperationCompleted);

@@ -679,6 +679,19 @@ namespace Meltalix.Business.ENadawcaService {
         public void clearEnvelopeByGuidsAsync(string[] guid, int idBufor, bool idBuforSpecified) {
             this.clearEnvelopeByGuidsAsync(guid, idBufor, idBuforSpecified, null);
         }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
 

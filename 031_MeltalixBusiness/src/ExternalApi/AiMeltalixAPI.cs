@@ -19,7 +19,7 @@ namespace Meltalix.Business.ExternalApi
     {
         private RestClient client;
 
-        private readonly string url = "https://ai-service.example/";
+        private readonly string url = Properties.Settings.Default.AiMeltalixApiUrl;
 
         public AiMeltalixAPI()
         {

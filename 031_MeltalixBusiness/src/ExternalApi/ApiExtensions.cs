@@ -1,4 +1,4 @@
-using Common.ApiServices;
+using DalreFen.ExtApi;
 using Common.SimpleLogger;
 using Meltalix.DB.Model;
 using NHibernate;

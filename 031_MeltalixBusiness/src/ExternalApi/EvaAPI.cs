@@ -1,5 +1,5 @@
-using Kaspar.API;
-using Kaspar.API.Items;
+using Telrivan.API;
+using Telrivan.API.Items;
 using Meltalix.Business.ExternalApiResults;
 using Meltalix.DB.Model;
 using RestSharp;
@@ -124,7 +124,7 @@ namespace Meltalix.Business.ExternalApi
             if (result.Errors != null)
             {
                 var errs = string.Empty;
-                foreach (Kaspar.API.Error err in result.Errors)
+                foreach (Telrivan.API.Error err in result.Errors)
                 {
                     errs = errs + err.Desc + "\n";
                 }
@@ -394,7 +394,7 @@ namespace Meltalix.Business.ExternalApi
             if (result.Errors?.Count > 0)
             {
                 var errs = string.Empty;
-                foreach (Kaspar.API.Error err in result.Errors)
+                foreach (Telrivan.API.Error err in result.Errors)
                 {
                     errs = errs + err.Desc + "\n";
                 }

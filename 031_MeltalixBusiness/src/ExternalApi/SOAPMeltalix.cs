@@ -30,7 +30,7 @@ namespace Meltalix.Business.ExternalApi
         /// </summary>
         public string GetSessionKey()
         {
-            return service.getMeltalixSessionKey(Meltalix.DB.KonfiguracjaTableHelper.KluczMeltalix, App.ContextApp.API_KEY, out this.time);
+            return service.getMeltalixSessionKey(Meltalix.DB.KonfiguracjaTableHelper.KluczMeltalix, ContextApp.API_KEY, out this.time);
         }
 
         /// <summary>
@@ -38,7 +38,7 @@ namespace Meltalix.Business.ExternalApi
         /// </summary>
         public string GetSessionKeyTest(string k)
         {
-            return service.getMeltalixSessionKey(k, App.ContextApp.API_KEY, out this.time);
+            return service.getMeltalixSessionKey(k, ContextApp.API_KEY, out this.time);
         }
 
         public void Dispose()

@@ -10,7 +10,7 @@ namespace Meltalix.Business.ExternalApi
     public class SlownikApi
     {
         private readonly RestClient client;
-        private readonly string apiUrl = "https://dictionary.example/";
+        private readonly string apiUrl = Properties.Settings.Default.SlownikApiUrl;
         private readonly string apiToken = "YOUR_API_TOKEN";
         public SlownikApi()
         {

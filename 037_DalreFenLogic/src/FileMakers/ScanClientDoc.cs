@@ -11,7 +11,7 @@ using Common.Functions;
 using DalreFen.Logic.Items;
 using DalreFen.Logic.Events;
 using System;
-using PdfTools;
+using Common.PDF;
 using DalreFen.Logic.Property;
 
 namespace DalreFen.Logic.FileMakers
@@ -211,13 +211,13 @@ namespace DalreFen.Logic.FileMakers
         {
             try
             {
-                var osoba = PdfExt.GetAuthor(file.FullName);
+                var osoba = PdfTools.GetAuthor(file.FullName);
                 Users osoba_user = GetOsobaSkanujaca(osoba);
-                DalreFen.Core.TypStrony typ = pageSeparator ? Tools.IsSkanStartStop(file.FullName, this.tmpDir) : DalreFen.Core.TypStrony.Zwykla;
+                DalreFen.Core.TypStrony typ = pageSeparator ? Tools.IsSkanStartStop(file.FullName, this.tmpDir) : DalreFen.Core.TypStrony.NULL;
 
                 // A start marker opens a group; the marker file is added but not queued on its
                 // own.
-                if (typ == DalreFen.Core.TypStrony.Start || typ == DalreFen.Core.TypStrony.Zwykla_Start)
+                if (typ == DalreFen.Core.TypStrony.SKANSTART || typ == DalreFen.Core.TypStrony.SKANSTART_2)
                 {
                     is_multi = true;
                     fileToMerge.Add(file.FullName, false);
@@ -227,11 +227,11 @@ namespace DalreFen.Logic.FileMakers
                 {
                     // Example: Start, A, B, Stop gives {Start:false, A:true, B:true, Stop:false}.
                     // Without a Stop, the group also closes once two true pages are collected.
-                    fileToMerge.Add(file.FullName, typ != DalreFen.Core.TypStrony.Stop);
+                    fileToMerge.Add(file.FullName, typ != DalreFen.Core.TypStrony.SKANSTOP);
                 }
                 if (is_multi)
                 {
-                    if (typ == DalreFen.Core.TypStrony.Stop)
+                    if (typ == DalreFen.Core.TypStrony.SKANSTOP)
                         is_multi = false;
                     else if (fileToMerge.Count(x => x.Value) == 2) is_multi = false;
                 }

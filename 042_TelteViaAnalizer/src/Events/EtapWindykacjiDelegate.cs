@@ -1,4 +1,3 @@
-using Meltalix.Business.Pricing;
 namespace TelteVia.Analizer.Events
 {
     #region Delegates

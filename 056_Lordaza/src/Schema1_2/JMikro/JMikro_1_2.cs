@@ -61,7 +61,7 @@ namespace Lordaza.Schema1_2.JMikro
 			}
 		}
 
-		[System.Xml.Serialization.XmlElementAttribute("BilansJednostkaInna", typeof(BilansJednostkaInna))]
+		[System.Xml.Serialization.XmlElementAttribute("BilansJednostkaInna", typeof(JM.BilansJednostkaInna))]
 		[System.Xml.Serialization.XmlElementAttribute("BilansJednostkaMala", typeof(BilansJednostkaMala))]
 		[System.Xml.Serialization.XmlElementAttribute("BilansJednostkaMikro", typeof(BilansJednostkaMikro))]
 		public object Item1
@@ -76,8 +76,8 @@ namespace Lordaza.Schema1_2.JMikro
 			}
 		}
 
-		[System.Xml.Serialization.XmlElementAttribute("RZiSJednostkaInna", typeof(RZiSJednostkaInna))]
-		[System.Xml.Serialization.XmlElementAttribute("RZiSJednostkaMala", typeof(RZiSJednostkaMala))]
+		[System.Xml.Serialization.XmlElementAttribute("RZiSJednostkaInna", typeof(Schema1_3.JMikro.RZiSJednostkaInna))]
+		[System.Xml.Serialization.XmlElementAttribute("RZiSJednostkaMala", typeof(Schema1_3.JMikro.RZiSJednostkaMala))]
 		[System.Xml.Serialization.XmlElementAttribute("RZiSJednostkaMikro", typeof(RZiSJednostkaMikro))]
 		public object Item2
 		{

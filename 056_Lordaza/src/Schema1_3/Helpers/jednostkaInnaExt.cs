@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using Common.Functions;
 using Lordaza.Schema.Core;
 using Lordaza.Schema1_3.JI;
+using Lordaza.Schema1_3.JM;
 
 namespace Lordaza.Schema1_3.Helpers
 {

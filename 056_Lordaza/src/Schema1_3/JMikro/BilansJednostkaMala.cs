@@ -8,7 +8,7 @@ namespace Lordaza.Schema1_3.JMikro {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
         "JednostkaMalaStruktury")]
-    public class BilansJednostkaMalaPasywaPasywa_A : Lordaza.Schema.Core.TKwotyPozycji {
+    public class BilansJednostkaMalaPasywaPasywa_A : TKwotyPozycji {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
 
@@ -224,7 +224,7 @@ namespace Lordaza.Schema1_3.JMikro {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
         "JednostkaMalaStruktury")]
-    public class BilansJednostkaMalaPasywaPasywa_APasywa_A_II : Lordaza.Schema.Core.TKwotyPozycji {
+    public class BilansJednostkaMalaPasywaPasywa_APasywa_A_II : TKwotyPozycji {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
 
@@ -278,7 +278,7 @@ namespace Lordaza.Schema1_3.JMikro {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
         "JednostkaMalaStruktury")]
-    public class BilansJednostkaMalaPasywaPasywa_APasywa_A_III : Lordaza.Schema.Core.TKwotyPozycji {
+    public class BilansJednostkaMalaPasywaPasywa_APasywa_A_III : TKwotyPozycji {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
 
@@ -332,7 +332,7 @@ namespace Lordaza.Schema1_3.JMikro {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
         "JednostkaMalaStruktury")]
-    public class BilansJednostkaMalaPasywaPasywa_B : Lordaza.Schema.Core.TKwotyPozycji {
+    public class BilansJednostkaMalaPasywaPasywa_B : TKwotyPozycji {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
 
@@ -467,7 +467,7 @@ namespace Lordaza.Schema1_3.JMikro {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
         "JednostkaMalaStruktury")]
-    public class BilansJednostkaMalaPasywaPasywa_BPasywa_B_I : Lordaza.Schema.Core.TKwotyPozycji {
+    public class BilansJednostkaMalaPasywaPasywa_BPasywa_B_I : TKwotyPozycji {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
 
@@ -521,7 +521,7 @@ namespace Lordaza.Schema1_3.JMikro {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
         "JednostkaMalaStruktury")]
-    public class BilansJednostkaMalaPasywaPasywa_BPasywa_B_II : Lordaza.Schema.Core.TKwotyPozycji {
+    public class BilansJednostkaMalaPasywaPasywa_BPasywa_B_II : TKwotyPozycji {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
 
@@ -575,7 +575,7 @@ namespace Lordaza.Schema1_3.JMikro {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
         "JednostkaMalaStruktury")]
-    public class BilansJednostkaMalaPasywaPasywa_BPasywa_B_III : Lordaza.Schema.Core.TKwotyPozycji {
+    public class BilansJednostkaMalaPasywaPasywa_BPasywa_B_III : TKwotyPozycji {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
 
@@ -683,7 +683,7 @@ namespace Lordaza.Schema1_3.JMikro {
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/" +
         "JednostkaMalaStruktury")]
-    public class BilansJednostkaMalaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_B : Lordaza.Schema.Core.TKwotyPozycji {
+    public class BilansJednostkaMalaPasywaPasywa_BPasywa_B_IIIPasywa_B_III_B : TKwotyPozycji {
         
         private System.Collections.Generic.List<TKwotyPozycjiSprawozdania> _pozycjaUszczegolawiajaca_1;
 

@@ -1,4 +1,3 @@
-using Lordaza.Schema.Core.JMikro;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

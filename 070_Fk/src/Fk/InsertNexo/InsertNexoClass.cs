@@ -27,8 +27,9 @@ using KontrahentInsertNexoItem = Fk.InsertNexo.Classes.KontrahentInsertNexoItem;
 using KsiegowoscNexoItem = Fk.InsertNexo.Classes.KsiegowoscNexoItem;
 using NWKategoriaKsiegowa = InsERT.Moria.ModelDanych.KategoriaKsiegowa;
 using PozycjaVatInsertNexo = Fk.InsertNexo.Classes.PozycjaVatInsertNexo;
-using PozycjaVatNStawkiItem = Common.InsertNexo.Items.PozycjaVatNStawkiItem;
+using Kontakt = InsERT.Moria.ModelDanych.Kontakt;
 using RejestrVatInsertNexoItem = Fk.InsertNexo.Classes.RejestrVatInsertNexoItem;
+using StawkaVat = Meltalix.Data.Items.StawkaVat;
 
 namespace Fk.InsertNexo
 {
@@ -1380,6 +1381,48 @@ namespace Fk.InsertNexo
             obiekt.Dane.KwotaKosztuEksploatacjiPojazdu = 80;
             obiekt.Dane.PelneOdliczenieVATPojazdow = false;
             obiekt.Zapisz();
+        }
+
+        public List<string> RejestryZakup => RejestryVatZakupu.Select(a => a.Kod).ToList();
+
+        public List<string> RejestrySprzedazy => RejestryVatSprzedazy.Select(a => a.Kod).ToList();
+
+        /// <summary>
+        /// Signs the operator in to the Sfera already started for LOGIN_FIRM (UruchomSfere).
+        /// </summary>
+        public bool Zaloguj(string user, string pass, IModuleClass modules)
+        {
+            return Zaloguj(SERVER, LOGIN_FIRM, user, pass, WIN_AUTH, modules, out _);
+        }
+
+        public PreliminarzItem GetPrzeliminarzItemById(string id)
+        {
+            return GetRozrachunki(null).FirstOrDefault(a => a.DokumentId.ToString() == id);
+        }
+
+        public ClientDataModel LoadSynchroData(string klient_id)
+        {
+            return new ClientDataModel();
+        }
+
+        public FaktyraMainApiModel LoadSynchroInvoices(string klient_id)
+        {
+            return new FaktyraMainApiModel();
+        }
+
+        public string GetSqlNameByFirmName(string firma)
+        {
+            return GetDatabaseName(firma);
+        }
+
+        public List<ZapisKBItem> GetZapisyKBNierozl(string rachunek, TypRejestru typRejestru)
+        {
+            return new List<ZapisKBItem>();
+        }
+
+        public List<IListaPlacItem> GetListyPlac(int rok, int miesiac, string firma)
+        {
+            return new List<IListaPlacItem>();
         }
 
         /// <summary>

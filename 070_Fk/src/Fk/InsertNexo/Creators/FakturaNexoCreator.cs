@@ -1,7 +1,6 @@
 using Fk.Core.Creators;
 using Fk.Core.Interfaces;
 using Fk.InsertNexo.Creators;
-using Fk.InsertNexo.Helpers;
 using InsERT.Mox;
 using InsERT.Mox.DataAccess.EntityFramework;
 using InsERT.Mox.ObiektyBiznesowe;
@@ -12,7 +11,6 @@ using Meltalix.Data.Interfaces;
 using Meltalix.Data.ProgramFkItems;
 using System.Linq;
 using System;
-using Fk.InsertNexo.AddedItems;
 
 namespace Fk.InsertNexo.Creators
 {

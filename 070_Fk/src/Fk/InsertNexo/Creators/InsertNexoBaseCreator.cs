@@ -1,11 +1,6 @@
 using Meltalix.Data.Interfaces;
-using Meltalix.Data.Enums;
 using Meltalix.Data.Items;
 using Meltalix.DB;
-using Meltalix.Data.DefinicjeKartotek;
-using Meltalix.Data.DefinicjeKartotek.Towar;
-using Meltalix.Data.DefinicjeDataGrid.Items;
-using Meltalix.Data.DefinicjeInfo;
 
 namespace Fk.InsertNexo.Creators
 {

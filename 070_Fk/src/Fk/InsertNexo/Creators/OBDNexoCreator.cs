@@ -6,7 +6,6 @@ using InsERT.Moria.BibliotekaZalacznikow;
 using InsERT.Moria.Dokumenty.Logistyka;
 using InsERT.Moria.ModelDanych;
 using InsERT.Moria.Sfera;
-using Fk.InsertNexo.AddedItems;
 using Meltalix.Data.Interfaces;
 using System;
 using InsERT.Mox.Core;

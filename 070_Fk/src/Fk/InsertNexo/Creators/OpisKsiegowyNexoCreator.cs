@@ -1,6 +1,5 @@
 using Fk.Core.Creators;
 using Fk.Core.Interfaces;
-using Fk.InsertNexo.AddedItems;
 using InsERT.Moria.Sfera;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;

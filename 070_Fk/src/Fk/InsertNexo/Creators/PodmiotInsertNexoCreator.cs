@@ -1,3 +1,20 @@
+using System;
+using System.Reflection;
+using Common.Enums;
+using Fk.Core.Creators;
+using Fk.Core.Interfaces;
+using Fk.InsertNexo.Classes;
+using InsERT.Moria.DokumentyDoKsiegowania;
+using InsERT.Moria.EwidencjaVAT;
+using InsERT.Moria.Klienci;
+using InsERT.Moria.KsiegowoscUproszczona;
+using InsERT.Moria.ModelDanych;
+using InsERT.Moria.Sfera;
+using InsERT.Mox.ObiektyBiznesowe;
+using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
+using MoriaDGTPanstwo = InsERT.Moria.ModelDanych.Panstwo;
+
 namespace Fk.InsertNexo.Creators;
 
 public class PodmiotInsertNexoCreator(IProgramFKClass program, IContextApp context)

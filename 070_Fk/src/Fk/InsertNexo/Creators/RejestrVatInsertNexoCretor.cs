@@ -1,6 +1,5 @@
 using Common.Enums;
 using Fk.Core.Interfaces;
-using Fk.Core.Items;
 using InsERT.Moria.DokumentyDoKsiegowania;
 using InsERT.Moria.EwidencjaVAT;
 using InsERT.Moria.ModelDanych;

@@ -23,7 +23,7 @@ namespace Fk.InsertNexo.Deklaracje
         /// </summary>
         public override List<Podatek> LoadPodatnikData(DaneDeklaracji daneDekl, DateTime okres)
         {
-            var oLogin = new LoginNexoDialogBase(Program) { Context = ContextApp };
+            var oLogin = new LoginNexoDialogBase(Program) { Context = ContextApp as Meltalix.Business.ContextApp };
             oLogin.SetDefaultFirma(daneDekl.Firma.PritenoLogin);
             if (oLogin.ShowDialog() != DialogResult.OK)
             {

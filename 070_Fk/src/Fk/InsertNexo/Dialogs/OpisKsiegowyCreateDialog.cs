@@ -113,7 +113,6 @@ namespace Fk.InsertNexo.Dialogs
             // 
             mainPanel.Controls.Add(layoutControl2);
             mainPanel.Size = new System.Drawing.Size(473, 134);
-            mainPanel.Controls.SetChildIndex(ribbonControl1, 0);
             mainPanel.Controls.SetChildIndex(layoutControl2, 0);
             // 
             // ribbonControl1

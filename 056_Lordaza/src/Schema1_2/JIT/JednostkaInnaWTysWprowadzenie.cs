@@ -1,0 +1,37 @@
+// Części własne schemy JednostkaInnaWTysiacach w wersji 1_2, których nie wygenerowano.
+namespace Lordaza.Schema1_2.JIT
+{
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaWTysiacach")]
+    public class JednostkaInnaWTysWprowadzenieDoSprawozdaniaFinansowego
+    {
+        public JednostkaInnaWTysWprowadzenieDoSprawozdaniaFinansowegoP_1 P_1 { get; set; } = new JednostkaInnaWTysWprowadzenieDoSprawozdaniaFinansowegoP_1();
+        public TZakresDatOpcjonalnych P_2 { get; set; } = new TZakresDatOpcjonalnych();
+        public TZakresDatSF P_3 { get; set; } = new TZakresDatSF();
+        public bool P_4 { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("P_8")]
+        public System.Collections.Generic.List<TPozycjaUzytkownika> P_8 { get; set; } = new System.Collections.Generic.List<TPozycjaUzytkownika>();
+        public string P_9 { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaWTysiacach")]
+    public class JednostkaInnaWTysWprowadzenieDoSprawozdaniaFinansowegoP_1
+    {
+        public JOP.TNazwaSiedziba P_1A { get; set; } = new JOP.TNazwaSiedziba();
+        public JOP.TAdresZOpcZagranicznym P_1B { get; set; } = new JOP.TAdresZOpcZagranicznym();
+        [System.Xml.Serialization.XmlArrayItemAttribute("KodPKD", Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/DefinicjeTypySprawozdaniaFinansowe/", IsNullable = false)]
+        public System.Collections.Generic.List<PodklasyPKD_Type> P_1C { get; set; } = new System.Collections.Generic.List<PodklasyPKD_Type>();
+        public string P_1D { get; set; }
+        public string P_1E { get; set; }
+    }
+
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaWTysiacach")]
+    public class JednostkaInnaWTysDodatkoweInformacjeIObjasnieniaJednostkaInna
+    {
+        [System.Xml.Serialization.XmlElementAttribute("DodatkoweInformacjeIObjasnienia")]
+        public System.Collections.Generic.List<TInformacjaDodatkowa> DodatkoweInformacjeIObjasnienia { get; set; } = new System.Collections.Generic.List<TInformacjaDodatkowa>();
+        public TInformacjaDodatkowaDotyczacaPodatkuDochodowegoTys InformacjaDodatkowaDotyczacaPodatkuDochodowego { get; set; } = new TInformacjaDodatkowaDotyczacaPodatkuDochodowegoTys();
+    }
+}

@@ -1,0 +1,235 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using Common.Enums;
+using Common.Functions;
+using Common.Settings;
+using Mailer;
+using Meltalix.Business;
+using Meltalix.Business.ExternalApi;
+using Meltalix.Business.Worker;
+using Meltalix.DB;
+using Meltalix.DB.Model;
+using MeltalixServices;
+using Npgsql;
+using NHibernate.Linq;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// The program's running state (031 ContextApp) on the test database, the licence check against the stand-in of
+    /// the maker's service (stubs/MeltalixServices, which refuses every licence call), the worker framework, and
+    /// mail through the stand-in SMTP server.
+    /// </summary>
+    public class BusinessTests : IDisposable
+    {
+        private readonly string store = Path.Combine(Path.GetTempPath(), "business_" + Guid.NewGuid().ToString("N").Substring(0, 12));
+        private readonly ServicesHost host;
+
+        public BusinessTests()
+        {
+            // The service addresses (031 Properties.Settings) point at this prefix.
+            host = new ServicesHost(store, ServicesHost.DefaultPrefix);
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+            Directory.Delete(store, true);
+        }
+
+        private static string ConnectionString =>
+            System.Environment.GetEnvironmentVariable("MELTALIX_TEST_DB")
+            ?? "Host=127.0.0.1;Port=5432;Database=meltalix_test;Username=meltalix;Password=meltalix";
+
+        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
+
+        /// <summary>
+        /// A ContextApp connected as the program connects: a connection item of the settings, through DbCore.
+        /// </summary>
+        private static ContextApp NewContext()
+        {
+            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+            var context = new ContextApp(null);
+            context.InitDbSession(new ConnectionItem
+            {
+                Nazwa = "Test",
+                Server = cs.Host,
+                Database = cs.Database,
+                User = cs.Username,
+                Password = Converters.Encrypt(cs.Password)
+            });
+            Assert.Equal("Test", context.ConnectionName);
+            return context;
+        }
+
+        /// <summary>
+        /// A user with a role and a current salary of 36 per hour, read back through the context's session.
+        /// </summary>
+        private static Users NewUser(ContextApp context)
+        {
+            int id;
+            using (var session = DbCore.GetCurrentSession())
+            using (var tx = session.BeginTransaction())
+            {
+                var rules = new Rules { Name = "Administrator" };
+                session.Save(rules);
+                var user = new Users { Name = Unique("user_"), Email = "pracownik@biuro.example", Rules = rules };
+                session.Save(user);
+                session.Save(new WynagrodzeniePrac { User = user, DataOd = DateTime.Today.AddYears(-1), DataDo = DateTime.Today.AddMonths(-1), Kwota = 18 });
+                session.Save(new WynagrodzeniePrac { User = user, DataOd = DateTime.Today.AddMonths(-1), Kwota = 36 });
+                tx.Commit();
+                id = user.ID;
+            }
+            return context.DbSession.Get<Users>(id);
+        }
+
+        [Fact]
+        public void LoggedInUserGetsTheLicenceOfTheConfigurationTableAndTheRefusingServiceEndsTheCheck()
+        {
+            var context = NewContext();
+            try
+            {
+                var user = NewUser(context);
+                context.InitLoginUser(user);
+                Assert.Same(user, context.LoginUser);
+                Assert.True(context.IsAdmin);
+                Assert.Equal(0.01m, context.Vars.KosztPracowniczySek);
+
+                // The state a licence check leaves behind (LicenseValidator.CommitLicense): the licence ends in three
+                // days, for more than 50 clients.
+                var koniec = DateTime.Today.AddDays(3);
+                KonfiguracjaTableHelper.DataLicencji = koniec.DateToString();
+                KonfiguracjaTableHelper.LimitKlientow = 60;
+                context.LoadLicencja();
+
+                Assert.Equal(koniec, context.Licencja.KoniecLinecji);
+                Assert.Equal(60, context.Licencja.LimitKlientow);
+                Assert.Equal(LicenseType.ABO_FULL, context.Licencja.TypLicencji);
+                Assert.True(context.Vars.ZeusAccess);
+
+                // Within a week of the end the licence is checked on the service, which refuses.
+                var validator = new LicenseValidator(context);
+                var ex = Assert.ThrowsAny<Exception>(() => validator.LicenseValidate());
+                Assert.Contains("licencji", ex.Message);
+                Assert.False(validator.CloseApp);
+                Assert.Single(host.Stored("MeltalixService", "getMeltalixSessionKey"));
+                Assert.Equal(koniec, context.Licencja.KoniecLinecji);
+            }
+            finally
+            {
+                context.CloseDb();
+            }
+        }
+
+        /// <summary>
+        /// A job of the scheduler: reports one line for the client and records its run for it.
+        /// </summary>
+        public class TestWorker : WorkerCore, IWorker
+        {
+            public Kontrahenci Klient { get; set; }
+            public int DaysBefore { get; private set; }
+            public List<WorkerInfoReport> Report => reportInfo;
+
+            public override WorkerResult DoWork()
+            {
+                var result = new WorkerResult();
+                base.DoWork();
+                var harmonogram = new Harmonogram { Nazwa = "Codziennie", HarmonogramFreq = HarmonogramFreq.Daily };
+                if (CanExecute(harmonogram, Klient, out int daysBefore))
+                {
+                    DaysBefore = daysBefore;
+                    Log.Info("Klient " + Klient.PritenoLogin);
+                    AddReport(context.LoginUser, Klient, "Pobrano 1 dokument");
+                    AddLastWorkerExecute(Klient, true);
+                }
+                result.Success = true;
+                return result;
+            }
+        }
+
+        [Fact]
+        public void WorkerRunsThroughTheFrameworkAndRecordsItsRun()
+        {
+            var context = NewContext();
+            try
+            {
+                context.InitLoginUser(NewUser(context));
+                var name = Unique("worker_");
+                var workers = new WorkerMain(context);
+                workers.AddEditWorker(name, typeof(TestWorker).Assembly.GetName().Name, typeof(TestWorker).FullName, 1, new TimeSpan(2, 30, 0), true, false, "", "", FreqType.Daily, false);
+                var data = workers.GetWorker(name);
+
+                var klient = new Kontrahenci { Nazwa = "Klient", NIP = "1234567890", PritenoLogin = Unique("knt_"), Aktywny = true };
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    context.DbSession.Save(klient);
+                    tx.Commit();
+                }
+
+                // As the scheduler runs a job: created from its record, given the state, started.
+                var type = Type.GetType(data.ClassName + ", " + data.AssemblyName);
+                IWorker worker = (IWorker)Activator.CreateInstance(type);
+                ((TestWorker)worker).Klient = klient;
+                var events = new List<WorkerEventArgs>();
+                worker.WorkerEvent += (s, e) => events.Add(e);
+                worker.Init(context, context.DbSession, true, data.ID, name, "Test");
+
+                var result = worker.Start();
+
+                Assert.True(result.Success, worker.Error);
+                Assert.Null(worker.Error);
+                Assert.Equal(new[] { false, true }, events.Select(e => e.Finished));
+                Assert.Equal(1, ((TestWorker)worker).DaysBefore);
+                Assert.Equal("Pobrano 1 dokument", ((TestWorker)worker).Report.Single().Message);
+                Assert.Contains("Klient " + klient.PritenoLogin, File.ReadAllText(worker.Log.FilePath));
+
+                using (var session = DbCore.GetCurrentSession())
+                {
+                    var saved = session.Get<WorkerData>(data.ID);
+                    Assert.NotNull(saved.LastRun);
+                    Assert.False(saved.WorkerHistory.Single().IsError);
+                    Assert.True(session.Query<WorkerKlientHistory>().Single(q => q.WorkerData.ID == data.ID && q.Klient.ID == klient.ID).Success);
+                }
+
+                // Daily: once run for the client today, the second run leaves it out.
+                ((TestWorker)worker).Report.Clear();
+                Assert.True(worker.Start().Success);
+                Assert.Empty(((TestWorker)worker).Report);
+            }
+            finally
+            {
+                context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void MailServiceSendsThroughTheConfiguredSmtpServer()
+        {
+            using (var smtp = new SmtpStub(Path.Combine(store, "smtp"), 0))
+            {
+                var setting = new MailSetting { Host = "127.0.0.1", Port = smtp.Port, From = "biuro@biuro.example" };
+                new MailService(setting).Send("Raport", "<p>Zaimportowano 2 pozycje</p>", null, "klient@klient.example", "");
+
+                var mail = smtp.Messages().Single();
+                Assert.Contains("X-Envelope-To: <klient@klient.example>", mail);
+                Assert.Contains("Subject: Raport", mail);
+                Assert.Contains("biuro@biuro.example", mail);
+            }
+
+            Assert.Throws<Exception>(() => new MailService(new MailSetting()).Send("Raport", "x", null, "klient@klient.example"));
+        }
+
+        [Fact]
+        public void ENadawcaCallReachesTheLocalService()
+        {
+            var api = new ENadawcaApi("login", "haslo");
+            var errors = api.Api.clearEnvelopeByGuids(new[] { "guid-1" }, 0, false);
+
+            Assert.Null(errors);
+            Assert.Contains("guid-1", host.Stored("ENadawca", "clearEnvelopeByGuids").Single());
+        }
+    }
+}
