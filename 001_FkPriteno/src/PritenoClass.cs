@@ -6,18 +6,16 @@ using CDNHlmn;
 using CDNKONFIGLib;
 using CDNPrac;
 using CDNRVAT;
-using CDNTwrb1;
 using Common.Enums;
 using Common.FK.Items;
 using Common.Functions;
 using Common.Functions.Types;
 using Common.PritenoConst;
 using Common.UI;
-using Fk.Core.Controls.Buttons;
 using Fk.Priteno.Classes;
 using Fk.Priteno.Extensions;
-using Kaspar.API.Items;
-using MobOCRV3.DaneFaktury;
+using Telrivan.API.Items;
+using DalreFen.DaneFaktury;
 using Meltalix.Business;
 using Meltalix.Data;
 using Meltalix.Data.Interfaces;
@@ -291,8 +289,8 @@ namespace Fk.Priteno
                 this.PASS = pass;
                 this.LOGIN_FIRM = firma;
 
-                ContextApp.LastLoginUser = user;
-                ContextApp.LastLoginPassword = pass;
+                Meltalix.Business.ContextApp.LastLoginUser = user;
+                Meltalix.Business.ContextApp.LastLoginPassword = pass;
 
                 // This runs last, after the credentials are stored, so it can rely on a complete
                 // session and on the loaded parameters.
@@ -454,8 +452,8 @@ namespace Fk.Priteno
                 this.PASS = pass;
 
                 //zapewnienie poprawnosci
-                ContextApp.LastLoginUser = user;
-                ContextApp.LastLoginPassword = pass;
+                Meltalix.Business.ContextApp.LastLoginUser = user;
+                Meltalix.Business.ContextApp.LastLoginPassword = pass;
 
                 IsLogged = true;
 
@@ -942,7 +940,7 @@ namespace Fk.Priteno
                 // throws and stops the whole load, leaving the list partly filled.
                 if (item.KodKraju == "PL")
                 {
-                    if (!Converters.DecimalTryParse(item.Stawka, ref d))
+                    if (!Converters.DecimalTryParse(item.Stawka, out d))
                     {
                         throw new Exception(string.Format(Meltalix.Lang.MainLang.error_convert_to_decimal, item.Stawka));
                     }

@@ -1,9 +1,7 @@
 using CDNBase;
 using ADODB;
 using Common.Enums;
-using Common.Logic.Cache;
 using Common.PritenoConst;
-using Meltalix.Data.ExceptionsClass;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using System;

@@ -3,7 +3,6 @@ using CDNBase;
 using Common.Enums;
 using Common.Functions;
 using Common.PritenoConst;
-using Common.Programy;
 using Common.SimpleLogger;
 using Fk.Core;
 using DalreFen.DaneFaktury;
@@ -19,8 +18,6 @@ using System.Data.OleDb;
 using System.Linq;
 using System.Xml.Serialization;
 using OP_KALBLib;
-using OP_KALB2Lib;
-using OP_SEKLib;
 using OP_KASBOLib;
 
 namespace Fk.Priteno

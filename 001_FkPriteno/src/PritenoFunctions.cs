@@ -8,12 +8,9 @@ using ADODB;
 using CDNBase;
 using CDNDeklaracje;
 using CDNHeal;
-using CDNSlow;
-using Meltalix.Common.Constans;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Microsoft.Win32;
-using Fk.Core.Extensions;
 using OP_KASBOLib;
 using System.IO;
 using Priteno.Common.Logic.Services;
@@ -22,9 +19,7 @@ using Common.Enums;
 using Common.Functions;
 using Priteno.Common.Logic.Wydruki;
 using Priteno.Common.Logic;
-using Fk.Core.Functions;
 using Priteno.Common.Logic.DynamicParametersLanguage;
-using OP_SEKLib;
 using Common;
 
 namespace Fk.Priteno

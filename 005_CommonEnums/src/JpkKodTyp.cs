@@ -13,8 +13,8 @@ namespace Common.Enums
         Zakupu = Zakup,
         Du = 4,
         Dw = 5,
-        FK1 = 6,
-        VAT = 7,
+        FK1 = Zakup,
+        VAT = Sprzedaz,
         TowaryUsługi = 8
     }
 }

@@ -42,6 +42,7 @@ namespace Common.Enums
         Repository_WysylajRejestrySprzedazy = 29,
         keduPath = 30,
         wynik_dane_logowania_insert = 31,
-        zapamietaj_dane_logowania_insert = 32
+        zapamietaj_dane_logowania_insert = 32,
+        KanalyRss = 33
     }
 }

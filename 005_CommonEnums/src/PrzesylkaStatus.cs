@@ -12,6 +12,10 @@ namespace Common.Enums
         [Description("Wydrukowano")]
         Wydrukowano = 1,
         [Description("Anulowano")]
-        Anulowano = 2
+        Anulowano = 2,
+        [Description("Utworzono")]
+        Utworzono = 3,
+        [Description("Wysłano")]
+        Wyslano = 4
     }
 }

@@ -1,6 +1,5 @@
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.API.Native;
-using Meltalix.Data.Global;
 using SyraFen.Logic;
 using SyraFen.Logic.Attributes;
 using System;

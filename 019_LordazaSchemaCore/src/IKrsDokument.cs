@@ -31,6 +31,7 @@ namespace Lordaza.Schema.Core
 
     public enum ExportType
     {
-        Word, Pdf
+        Word, Pdf,
+        Docx = Word
     } 
 }

@@ -32,6 +32,7 @@ namespace Lordaza.Schema.Core
         /// Brak is the first member and therefore the default value of an unset field.
         /// </summary>
         Brak, Mala, Inna, Mikro, InnaWTys, OpZlote,
-        JednostkaMala = Mala, JednostkaInna = Inna, JednostkaMikro = Mikro, JednostkaInnaWTys = InnaWTys, JednostkaOP = OpZlote
+        JednostkaMala = Mala, JednostkaInna = Inna, JednostkaMikro = Mikro, JednostkaInnaWTys = InnaWTys, JednostkaOP = OpZlote,
+        Spolki_PrawaHandlowego_GrupyKapitałowe, Partnerstwa_Zagraniczne, Partnerstwa_Polskie, Konsorcja, Stowarzyszenia_inne_niz_zwykłe
     }
 }

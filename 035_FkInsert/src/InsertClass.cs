@@ -10,7 +10,6 @@ using System.Linq.Expressions;
 using System.Reflection;
 using System.Windows.Forms;
 using Common.Core;
-using Common.Core.Forms;
 using Common.Enums;
 using Common.FK.Items;
 using Common.FK.Items.Interfaces;
@@ -28,7 +27,6 @@ using Meltalix.Data;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
-using Meltalix.Data.Utils;
 using Meltalix.DB;
 using Meltalix.Lang;
 using StawkaVat = Meltalix.Data.Items.StawkaVat;
@@ -407,6 +405,22 @@ namespace Fk.Insert
         }
 
         /// <summary>
+        /// Loguje operatora do firmy ostatniego logowania (LOGIN)
+        /// </summary>
+        public bool Zaloguj(string user, string pass, IModuleClass modules)
+        {
+            return Zaloguj(SERVER, LOGIN, user, pass, WIN_AUTH, modules, out _);
+        }
+
+        /// <summary>
+        /// Listy płac nie są prowadzone w Insert GT
+        /// </summary>
+        public List<IListaPlacItem> GetListyPlac(int rok, int miesiac, string firma)
+        {
+            return new List<IListaPlacItem>();
+        }
+
+        /// <summary>
         /// Zmienia aktualna firme
         /// </summary>
         /// <param name="baza"></param>
@@ -552,8 +566,8 @@ namespace Fk.Insert
             // connection itself, so the table stays usable after disposal.
             using (RewizorGtDemoEntities context = this.InitEntities())
             {
-                SqlConnection connection = context.Database.Connection as SqlConnection;
-                SqlDataAdapter adp = new SqlDataAdapter(new SqlCommand(q, connection));
+                DbConnection connection = context.Database.Connection;
+                DbDataAdapter adp = DbExt.CreateDataAdapter(DbExt.CreateCommand(connection, q));
                 DataTable ret = new DataTable();
                 adp.Fill(ret);
                 return ret;
@@ -570,10 +584,10 @@ namespace Fk.Insert
         {
             using (RewizorGtDemoEntities context = this.InitEntities())
             {
-                SqlConnection connection = context.Database.Connection as SqlConnection;
-                SqlCommand command = new SqlCommand(q, connection);
+                DbConnection connection = context.Database.Connection;
+                DbCommand command = DbExt.CreateCommand(connection, q);
                 command.Parameters.AddRange(parameters);
-                SqlDataAdapter adp = new SqlDataAdapter(command);
+                DbDataAdapter adp = DbExt.CreateDataAdapter(command);
                 DataTable ret = new DataTable();
                 adp.Fill(ret);
                 return ret;

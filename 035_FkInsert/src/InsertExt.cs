@@ -11,6 +11,7 @@ using Meltalix.DB.Model;
 using Common.UI;
 using Fk.Insert.DB;
 using System.Data.SqlClient;
+using System.Data.Common;
 using System.Data;
 using Meltalix.Data.Interfaces;
 using Fk.Core;
@@ -142,15 +143,15 @@ namespace Fk.Insert
             {
                 using (RewizorGtDemoEntities rewizorGtDemoEntities = insert.InitEntities())
                 {
-                    SqlConnection connection = rewizorGtDemoEntities.Database.Connection as SqlConnection;
+                    DbConnection connection = rewizorGtDemoEntities.Database.Connection;
                     connection.Open();
-                    SqlCommand sqlCommand = new SqlCommand("spIdentyfikator", connection);
+                    DbCommand sqlCommand = DbExt.CreateCommand(connection, "spIdentyfikator");
                     sqlCommand.CommandType = CommandType.StoredProcedure;
                     sqlCommand.Parameters.Add(new SqlParameter("@nazwa", (object)table_name));
                     sqlCommand.Parameters.Add(new SqlParameter("@liczba", (object)"1"));
                     SqlParameter sqlParameter = new SqlParameter();
                     sqlParameter.ParameterName = "@wynik";
-                    sqlParameter.DbType = DbType.Int32;
+                    sqlParameter.DbType = System.Data.DbType.Int32;
                     sqlParameter.Direction = ParameterDirection.Output;
                     SqlParameter parameterValue = sqlParameter;
                     sqlCommand.Parameters.Add((object)parameterValue);

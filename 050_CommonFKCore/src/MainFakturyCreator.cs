@@ -5,6 +5,8 @@ using Fk.InsertNexo.Creators;
 using Fk.Priteno.Creators;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
+using Fk.Core.Interfaces;
+using Meltalix.Data.Items;
 
 namespace Common.FK.Core
 {
@@ -18,11 +20,11 @@ namespace Common.FK.Core
             switch (ContextApp.PROGRAM_TYP)
             {
                 case ProgramFKTyp.ASTERIA_FK:
-                    return new FakturaFkCreator(program);
+                    return new FakturaFkCreator(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.INSERT_NEXO:
-                    return new FakturaNexoCreator(program);
+                    return new FakturaNexoCreator(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.INSERT_FK:
-                    return new FakturaInsertGtCreator(program);
+                    return new FakturaInsertGtCreator(program, ((ProgramFkBase)program).ContextApp);
                 default:
                     throw new Exception("Nieobsługiwany typ programu");
             }

@@ -7,6 +7,8 @@ using Fk.Priteno.Creators;
 
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
+using Fk.Core.Interfaces;
+using Meltalix.Data.Items;
 
 namespace Common.FK.Core
 {
@@ -21,9 +23,9 @@ namespace Common.FK.Core
             switch (ContextApp.PROGRAM_TYP)
             {
                 case ProgramFKTyp.ASTERIA_FK:
-                    return new OBDPritenoCreator(program);
+                    return new OBDPritenoCreator(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.INSERT_NEXO:
-                    return new OBDNexoCreator(program);
+                    return new OBDNexoCreator(program, ((ProgramFkBase)program).ContextApp);
                 default:
                     throw new Exception($"Brak kreatora OBD dla {ContextApp.PROGRAM_TYP}");
             }

@@ -11,6 +11,8 @@ using Fk.Priteno.Creators;
 
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
+using Fk.Core.Interfaces;
+using Meltalix.Data.Items;
 using Common.MojeBiuro.Creators;
 using Common.JpkProgram.Creators;
 namespace Common.FK.Core
@@ -25,15 +27,15 @@ namespace Common.FK.Core
             switch (ContextApp.PROGRAM_TYP)
             {
                 case ProgramFKTyp.ASTERIA_FK:
-                    return new PodmiotPritenoCreator(program);
+                    return new PodmiotPritenoCreator(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.INSERT_FK:
-                    return new PodmiotInsertCreator(program);
+                    return new PodmiotInsertCreator(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.ENOVA_FK:
                     return new PodmiotEnovaCreator(program);
                 case ProgramFKTyp.MOJE_BIURO_FK:
-                    return new PodmiotMojeBiuroCreator(program);
+                    return new PodmiotMojeBiuroCreator(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.INSERT_NEXO:
-                    return new PodmiotInsertNexoCreator(program);
+                    return new PodmiotInsertNexoCreator(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.JPK_PROGRAM:
                     return new PodmiotJpkMeltalixCreator(program);
                 default:

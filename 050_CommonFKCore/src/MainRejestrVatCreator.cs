@@ -6,6 +6,8 @@ using Fk.InsertNexo.Creators;
 using Fk.Priteno.Creators;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
+using Fk.Core.Interfaces;
+using Meltalix.Data.Items;
 using Meltalix.Lang;
 using Common.JpkProgram.Creators;
 
@@ -21,15 +23,15 @@ namespace Common.FK.Core
             switch (ContextApp.PROGRAM_TYP)
             {
                 case ProgramFKTyp.ASTERIA_FK:
-                    return new RejestrVatCretor(program);
+                    return new RejestrVatCretor(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.INSERT_FK:
-                    return new RejestrVatInsertCretor(program);
+                    return new RejestrVatInsertCretor(program, ((ProgramFkBase)program).ContextApp);
                 case ProgramFKTyp.ENOVA_FK:
                     return new RejestrVatEnovaCretor(program);
                 case ProgramFKTyp.JPK_PROGRAM:
                     return new RejestrVatJpkMeltalixCretor(program);
                 case ProgramFKTyp.INSERT_NEXO:
-                    return new RejestrVatInsertNexoCretor(program);
+                    return new RejestrVatInsertNexoCretor(program, ((ProgramFkBase)program).ContextApp);
                 default:
                     throw new Exception(MainLang.program_unsupport_funct);
             }

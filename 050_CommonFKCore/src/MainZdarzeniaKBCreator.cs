@@ -6,6 +6,8 @@ using Fk.Priteno.Creators;
 
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
+using Fk.Core.Interfaces;
+using Meltalix.Data.Items;
 using Meltalix.Lang;
 
 namespace Common.FK.Core
@@ -21,7 +23,7 @@ namespace Common.FK.Core
             switch (ContextApp.PROGRAM_TYP)
             {
                 case ProgramFKTyp.ASTERIA_FK:
-                    return new ZdarzenieKBPritenoCreator(program);
+                    return new ZdarzenieKBPritenoCreator(program, ((ProgramFkBase)program).ContextApp);
             }
             throw new Exception(MainLang.program_unsupport_funct);
         }

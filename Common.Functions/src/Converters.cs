@@ -160,7 +160,7 @@ namespace Common.Functions
             return (long)Math.Round(value * 100, MidpointRounding.AwayFromZero);
         }
 
-        public static decimal LongToDecimal(long value)
+        public static decimal LongToDecimal(this long value)
         {
             return value / 100m;
         }

@@ -11,7 +11,7 @@ namespace Fk.Priteno.Creators
     /// <summary>
     /// Contractor creator that also adds bank accounts in the accounting program.
     /// </summary>
-    public class PodmiotPritenoCreator : PodmiotFkCreatorCore<PritenoClass>
+    public partial class PodmiotPritenoCreator : PodmiotFkCreatorCore<PritenoClass>
         , ICreatorItem
         , IPodmiotCreatorItem
     {

@@ -16,7 +16,7 @@ using System.Linq;
 
 namespace Fk.Priteno.Creators
 {
-    public class RejestrVatCretor : Fk.Core.Creators.RejestrFkCretorCore<PritenoClass, RejestrVatItem>, Fk.Core.Interfaces.ICreatorItem
+    public partial class RejestrVatCretor : Fk.Core.Creators.RejestrFkCretorCore<PritenoClass, RejestrVatItem>, Fk.Core.Interfaces.ICreatorItem
     {
         public RejestrVatCretor(Meltalix.Data.Interfaces.IProgramFKClass program, Meltalix.Data.Interfaces.IContextApp context) : base(program, context)
         {
@@ -286,7 +286,7 @@ namespace Fk.Priteno.Creators
             }
             try
             {
-                int id = 0;
+                object id = 0;
                 // NP and ZW are matched by name. Other symbols are matched by their integer value
                 // as a percentage, for example a symbol whose value is 23 matches the rate with
                 // Wartosc 23.

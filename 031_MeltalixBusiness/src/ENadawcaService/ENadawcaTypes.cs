@@ -52,10 +52,20 @@ namespace Meltalix.Business.ENadawcaService
 
     public class addShipmentResponseItemType
     {
+        public string guid { get; set; }
+        public string numerNadania { get; set; }
+        [System.Xml.Serialization.XmlElementAttribute("error")]
+        public errorType[] error { get; set; }
     }
 
     public class adresType
     {
+        public string nazwa { get; set; }
+        public string ulica { get; set; }
+        public string numerDomu { get; set; }
+        public string numerLokalu { get; set; }
+        public string miejscowosc { get; set; }
+        public string kodPocztowy { get; set; }
     }
 
     public class buforType
@@ -160,6 +170,10 @@ namespace Meltalix.Business.ENadawcaService
 
     public class przesylkaType
     {
+        public string guid { get; set; }
+        public string numerNadania { get; set; }
+        public adresType adres { get; set; }
+        public int masa { get; set; }
     }
 
     public class reklamacjaInfoType

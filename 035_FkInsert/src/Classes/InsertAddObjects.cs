@@ -12,7 +12,7 @@ namespace Fk.Insert.Classes
     /// <summary>
     /// Input for CreateEwidObject; RokVat and MiesiacVat form the VAT period and are checked there.
     /// </summary>
-    public class RejestrVatInsertItem : RejestrVatBase
+    public class RejestrVatInsertItem : RejestrVatBase, IRejestrVat
     {
         public bool Edit { get; set; }
 
@@ -59,7 +59,7 @@ namespace Fk.Insert.Classes
         public SposobOdliczenia SposobOdliczenia { get; set; }
 
         public PrzypadekSzczegolny PrzypadekSzczegolny { get; set; }
-        public PrzypadekSzczegolny PrzypadekSzczegolnyPit { get; set; }
+        public PrzypadekSzczegolnyPit PrzypadekSzczegolnyPit { get; set; }
         /// <summary>
         /// Parsed into the JPK marking enum; unknown text stores the default value.
         /// </summary>
@@ -134,27 +134,6 @@ namespace Fk.Insert.Classes
         /// Identyfikator
         /// </summary>
         public string uz_Identyfikator { get; set; }
-    }
-
-    /// <summary>
-    /// Stawka vat
-    /// </summary>
-    public class StawkaVat
-    {
-        /// <summary>
-        /// Id
-        /// </summary>
-        public object ID { get; set; }
-
-        /// <summary>
-        /// Nazwa
-        /// </summary>
-        public string Nazwa { get; set; }
-
-        /// <summary>
-        /// Stawka
-        /// </summary>
-        public decimal Wartosc { get; set; }
     }
 
     /// <summary>

@@ -27,7 +27,7 @@ namespace Fk.Insert.Classes
 
     public class KontoItem
     {
-        public string KontoKsiegowe { get; set; }
+        public string Konto { get; set; }
 
         /// <summary>
         /// Always 0 when built from a schema; Procent carries the share instead.
@@ -36,7 +36,11 @@ namespace Fk.Insert.Classes
 
         public decimal Procent { get; set; }
 
-        public StronaKonta StronaKonta { get; set; }
+        public decimal KwotaWaluta { get; set; }
+
+        public string Opis { get; set; }
+
+        public StronaKonta Strona { get; set; }
 
         /// <summary>
         /// Left at its default when the schema amount id is not recognised.
@@ -52,9 +56,9 @@ namespace Fk.Insert.Classes
 
         public KontoItem(string KontoKsiegowe, decimal Kwota, StronaKonta StronaKonta, decimal Procent)
         {
-            this.KontoKsiegowe = KontoKsiegowe;
+            this.Konto = KontoKsiegowe;
             this.Kwota = Kwota;
-            this.StronaKonta = StronaKonta;
+            this.Strona = StronaKonta;
             this.Procent = Procent;
         }
     }

@@ -1,11 +1,8 @@
 using Meltalix.Data;
 using Meltalix.Data.Items;
 using Meltalix.Data.Interfaces;
-using Meltalix.Lang.Category;
-using Fk.Insert.DB.Tables;
 using System;
 using Common.Enums;
-using Meltalix.DB.Domain;
 
 namespace Fk.Insert.Creators
 {

@@ -351,9 +351,9 @@ namespace Fk.Insert.Creators
 
                     // The program-wide cache of analytic numbers is filled only when the key is
                     // absent, so an existing entry keeps its old values.
-                    if (!Program.KontaAnalityczne.ContainsKey(k.kh_Id))
+                    if (!ProgramFK.KontaAnalityczne.ContainsKey(k.kh_Id))
                     {
-                        Program.KontaAnalityczne.Add(k.kh_Id, new Tuple<string, string>(k.kh_NrAnalitykaO, k.kh_NrAnalitykaD));
+                        ProgramFK.KontaAnalityczne.Add(k.kh_Id, new Tuple<string, string>(k.kh_NrAnalitykaO, k.kh_NrAnalitykaD));
                     }
 
                     return true;

@@ -38,7 +38,7 @@ namespace Fk.Insert.Creators
                 // symbol when the NIP is empty.
                 if (in_obj.Podmiot.ID == 0)
                 {
-                    adr__Ewid row = string.IsNullOrEmpty(in_obj.Podmiot.NIP) ? Program.GetKontrahentBySymbol(in_obj.Podmiot.Akronim) : Program.GetKontrahent(in_obj.Podmiot.NIP);
+                    adr__Ewid row = string.IsNullOrEmpty(in_obj.Podmiot.NIP) ? ProgramFK.GetKontrahentBySymbol(in_obj.Podmiot.Akronim) : ProgramFK.GetKontrahent(in_obj.Podmiot.NIP);
 
                     if (row == null)
                     {
@@ -82,7 +82,7 @@ namespace Fk.Insert.Creators
 
                 #endregion
 
-                vat__EwidVAT inVAT = Program.CreateEwidObject(in_obj, out string errMsg);
+                vat__EwidVAT inVAT = ProgramFK.CreateEwidObject(in_obj, out string errMsg);
 
                 // Error is always overwritten with the message from creation, even when creation
                 // succeeds.

@@ -1,11 +1,7 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.TileNavPane;
-using Meltalix.Common;
 using Meltalix.Data.Items;
-using Meltalix.Fk.Core.LoginFk;
-using Meltalix.Fk.View.Dialogs;
-using Meltalix.Fk.View.Resources;
 using Meltalix.Lang;
 using System;
 using System.ComponentModel;

@@ -2,7 +2,6 @@ using Common.Core.View.Dialogs;
 using Common.Enums;
 using Common.Types;
 using Common.Types.Events;
-using Common.UI.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;

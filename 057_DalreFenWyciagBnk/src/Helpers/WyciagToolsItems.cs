@@ -13,7 +13,7 @@ namespace DalreFen.WyciagBnk.Helpers
     /// Reads amounts, dates, balances, operation types and counterparties out of statement lines. The ref
     /// methods cut what they read out of the text.
     /// </summary>
-    public static class WyciagToolsItems
+    public static partial class WyciagToolsItems
     {
         /// <summary>
         /// An amount with two decimals, thousands grouped by space, dot or comma, e.g. -1 234,56 or 1,234.56;

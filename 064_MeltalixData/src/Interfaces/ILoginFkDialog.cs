@@ -8,6 +8,7 @@ namespace Meltalix.Data.Interfaces
     {
         string HelpUrl { get; set; }
         IProgramFKClass Program { get; }
+        Meltalix.Data.Items.LoginFkDialogResult DialogItemResult { get; }
         void SetDefaultFirma(string firma);
         IProgramFKClass ShowLoginDlg();
     }

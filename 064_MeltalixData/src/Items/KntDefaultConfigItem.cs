@@ -6,12 +6,12 @@ namespace Meltalix.Data.Items
     /// </summary>
     public class KntDefaultConfigItem
     {
-        public KntDefaultKontaItem KontoPL { get; set; } = new KntDefaultKontaItem();
+        public KntKontoDefaultItem KontoPL { get; set; } = new KntKontoDefaultItem();
 
-        public KntDefaultKontaItem KontoEU { get; set; } = new KntDefaultKontaItem();
+        public KntKontoDefaultItem KontoEU { get; set; } = new KntKontoDefaultItem();
     }
 
-    public class KntDefaultKontaItem
+    public class KntKontoDefaultItem
     {
         public string KontoPrzychod { get; set; } = string.Empty;
 

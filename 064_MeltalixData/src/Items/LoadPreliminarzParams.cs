@@ -12,8 +12,8 @@ namespace Meltalix.Data.Items
 
         public bool Rozliczone { get; set; }
 
-        public DateTime DataFrom { get; set; }
+        public DateTime? DataFrom { get; set; }
 
-        public DateTime DataTo { get; set; }
+        public DateTime? DataTo { get; set; }
     }
 }

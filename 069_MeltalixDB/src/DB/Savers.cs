@@ -35,5 +35,29 @@ namespace Meltalix.DB
             }
             return df;
         }
+
+        /// <summary>
+        /// Registers a file already stored in the client's folder; idWeb is its id on the service it came from.
+        /// </summary>
+        public static PlikiKontrahenta AddPlikKontrahenta(ISession session, Users user, string path, string nazwa, Kontrahenci kontrahent, RodzajPlikuKnt rodzaj, string notatka, string opis, string idWeb)
+        {
+            var plik = new PlikiKontrahenta
+            {
+                Kontrahent = kontrahent,
+                SciezkaPliku = path,
+                Nazwa = nazwa,
+                Rodzaj = rodzaj,
+                Notatka = notatka,
+                Opis = opis,
+                IdWeb = idWeb,
+                Dodal = user
+            };
+            using (var tx = session.BeginTransaction())
+            {
+                session.Save(plik);
+                tx.Commit();
+            }
+            return plik;
+        }
     }
 }

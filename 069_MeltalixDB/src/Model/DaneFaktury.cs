@@ -86,7 +86,7 @@ namespace Meltalix.DB.Model
         public virtual int? CzasWprowadzenia { get; set; }
 
         [Property]
-        public virtual int CzasPoprawiania { get; set; }
+        public virtual int? CzasPoprawiania { get; set; }
 
         [Property]
         public virtual long OcrTime { get; set; }

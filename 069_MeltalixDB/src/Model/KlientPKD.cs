@@ -10,5 +10,14 @@ namespace Meltalix.DB.Model
     {
         [ManyToOne(ClassType = typeof(KlientGus), Column = "KlientGusId")]
         public virtual KlientGus KlientGus { get; set; }
+
+        [Property(Length = 10)]
+        public virtual string Kod { get; set; }
+
+        [Property(Length = 300)]
+        public virtual string Nazwa { get; set; }
+
+        [Property]
+        public virtual bool Przewazajace { get; set; }
     }
 }

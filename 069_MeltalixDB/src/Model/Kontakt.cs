@@ -1,3 +1,4 @@
+using Common.Enums;
 using NHibernate.Mapping.Attributes;
 
 namespace Meltalix.DB.Model
@@ -8,6 +9,15 @@ namespace Meltalix.DB.Model
     [Class(Table = "Kontakt")]
     public class Kontakt : EntityCore
     {
+        [Property]
+        public virtual TypPodmiotu TypPodmiotu { get; set; }
+
+        [Property(Length = 100)]
+        public virtual string Imie { get; set; }
+
+        [Property(Length = 100)]
+        public virtual string Nazwisko { get; set; }
+
         [Property(Length = 500)]
         public virtual string Nazwa { get; set; }
 
@@ -26,7 +36,10 @@ namespace Meltalix.DB.Model
         [Property(Length = 100)]
         public virtual string Miejscowosc { get; set; }
 
-        public virtual string FriendlyName => Nazwa;
+        [Property(Length = 100)]
+        public virtual string Poczta { get; set; }
+
+        public virtual string FriendlyName => string.IsNullOrEmpty(Nazwa) ? (Imie + " " + Nazwisko).Trim() : Nazwa;
 
         /// <summary>
         /// The address on separate lines, preceded by the name when z_nazwa.
@@ -35,7 +48,7 @@ namespace Meltalix.DB.Model
         {
             var lokal = string.IsNullOrEmpty(NrLokalu) ? "" : "/" + NrLokalu;
             var adres = $"{Ulica} {NrDomu}{lokal}\n{KodPocztowy} {Miejscowosc}";
-            return z_nazwa ? Nazwa + "\n" + adres : adres;
+            return z_nazwa ? FriendlyName + "\n" + adres : adres;
         }
     }
 }

@@ -18,6 +18,6 @@ namespace Meltalix.DB.Model
         public virtual int ZakresDo { get; set; }
 
         [Property]
-        public virtual decimal Kwota { get; set; }
+        public virtual long Kwota { get; set; }
     }
 }

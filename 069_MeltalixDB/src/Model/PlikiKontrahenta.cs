@@ -1,3 +1,4 @@
+using Common.Enums;
 using NHibernate.Mapping.Attributes;
 
 namespace Meltalix.DB.Model
@@ -14,7 +15,22 @@ namespace Meltalix.DB.Model
         [Property(Length = 1000)]
         public virtual string SciezkaPliku { get; set; }
 
+        [Property(Length = 50)]
+        public virtual string IdWeb { get; set; }
+
+        [Property(Length = 500)]
+        public virtual string Nazwa { get; set; }
+
         [Property]
-        public virtual int IdWeb { get; set; }
+        public virtual RodzajPlikuKnt Rodzaj { get; set; }
+
+        [Property(Length = 1000)]
+        public virtual string Notatka { get; set; }
+
+        [Property(Length = 1000)]
+        public virtual string Opis { get; set; }
+
+        [ManyToOne(ClassType = typeof(Users), Column = "UserId")]
+        public virtual Users Dodal { get; set; }
     }
 }

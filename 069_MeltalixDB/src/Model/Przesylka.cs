@@ -36,5 +36,17 @@ namespace Meltalix.DB.Model
 
         [Property]
         public virtual DateTime? DataWysylki { get; set; }
+
+        [ManyToOne(ClassType = typeof(Kontakt), Column = "KontaktId")]
+        public virtual Kontakt Kontakt { get; set; }
+
+        /// <summary>
+        /// Weight in grams.
+        /// </summary>
+        [Property]
+        public virtual int Masa { get; set; }
+
+        [Property(Length = 1000)]
+        public virtual string ScanPath { get; set; }
     }
 }

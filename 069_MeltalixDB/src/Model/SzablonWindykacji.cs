@@ -13,7 +13,7 @@ namespace Meltalix.DB.Model
         public virtual string Nazwa { get; set; }
 
         [Property]
-        public virtual TypSchematuWindyk Typ { get; set; }
+        public virtual TypDzialania Typ { get; set; }
 
         [Property]
         public virtual bool Nieaktywny { get; set; }

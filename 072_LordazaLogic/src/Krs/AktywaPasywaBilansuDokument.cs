@@ -22,7 +22,7 @@ namespace Lordaza.Logic.Krs
             base.InitParams( vars, ref dataKrs);
             // This list is empty when the loop below runs, so all four slots stay empty.
             var list = new List<SpolkaIBeneficjenciApiZapytaniaTyp>();
-            SchemaHelper.GenerateAktywaPasywaBilansu(this, vars,ref dataKrs);
+            SchemaHelper.GenerateAktywaPasywaBilansu(this, vars,out dataKrs);
 
 
             for(int i = 1; i <= 4; i++)

@@ -19,7 +19,7 @@ namespace Lordaza.Logic.Krs
         {
             base.InitParams( vars, ref dataKrs);
             
-            SchemaHelper.GenerateInformacjeDodatkowe(this, vars, ref dataKrs);
+            SchemaHelper.GenerateInformacjeDodatkowe(this, vars, out dataKrs);
         }
     }
 }

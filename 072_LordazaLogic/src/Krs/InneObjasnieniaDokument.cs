@@ -20,7 +20,7 @@ namespace Lordaza.Logic.Krs
         {
             base.InitParams( vars, ref dataKrs);
 
-            SchemaHelper.GenerateInneObjasnienia(this, ref dataKrs);
+            SchemaHelper.GenerateInneObjasnienia(this, out dataKrs);
         }
     }
 }

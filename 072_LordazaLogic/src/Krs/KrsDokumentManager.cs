@@ -2,7 +2,6 @@ using BIRService;
 using BIRService.Models;
 using Common.ApiServices;
 using Common.ApiServices.CrbrItems;
-using Common.Functions.Swiadectwa;
 using Lordaza.Schema.Core;
 using Meltalix.Business;
 using System;

@@ -19,7 +19,7 @@ namespace Lordaza.Logic.Krs
             SchemaHelper.GenerateProtokol(
                      this,
                      vars,
-                      ref dataKrs);
+                      out dataKrs);
 
 
 

@@ -23,7 +23,7 @@ namespace Lordaza.Logic.Krs
 		protected override void InitParams(Dictionary<string, object> vars, ref DateTime dataKrs)
 		{
 			base.InitParams(vars, ref dataKrs);
-			SchemaHelper.GenerateProtokol(this, vars, ref dataKrs);
+			SchemaHelper.GenerateProtokol(this, vars, out dataKrs);
 			vars.AddVar("dzien", DataUchwal);
 			vars.AddVar("rokSpr", DataUchwal.Year);
 

@@ -22,7 +22,7 @@ namespace Lordaza.Logic.Krs
 			base.InitParams(vars, ref dataKrs);
 			DateTime odp1 = default;
 			// odp1 is filled by the generator and then used as the exchange-rate date.
-			SchemaHelper.GeneratePrzychodyKosztyWf(this, vars, ref dataKrs, ref odp1);
+			SchemaHelper.GeneratePrzychodyKosztyWf(this, vars, out dataKrs, out odp1);
 			GetKursy(odp1, vars);
 		}
 		/// <summary>

@@ -23,7 +23,7 @@ namespace Lordaza.Logic.Krs
 		protected override void InitParams(Dictionary<string, object> vars, ref DateTime dataKrs)
 		{
 			base.InitParams(vars, ref dataKrs);
-			SchemaHelper.GenerateSprawozdanieZDzialSpol(this, vars, ref dataKrs);
+			SchemaHelper.GenerateSprawozdanieZDzialSpol(this, vars, out dataKrs);
 			vars.Add("data", DataUchwal);
 			vars.Add("dzienWpisuKRS", podmiotDane.Dane.DataWpisuDoRejEwid);
 			vars.Add("formaPrawna", podmiotDane.Dane.FormaPrawna);

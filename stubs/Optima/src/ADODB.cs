@@ -1,7 +1,9 @@
 // Stand-in for ADODB (Microsoft ActiveX Data Objects), through which Optima's COM library and its
 // hosts hand out connections and recordsets. A recordset keeps the rows added to it; UpdateBatch
-// hands them to the connection, which keeps them by the source that was opened.
+// hands them to the connection, which keeps them by the source that was opened. The stand-in has no
+// SQL database: a query opened only to be read (adLockReadOnly) fails.
 using System.Collections.Generic;
+using System.Runtime.InteropServices;
 
 namespace ADODB
 {
@@ -13,11 +15,13 @@ namespace ADODB
 
     public enum CursorTypeEnum
     {
-        adOpenKeyset = 1
+        adOpenKeyset = 1,
+        adOpenStatic = 3
     }
 
     public enum LockTypeEnum
     {
+        adLockReadOnly = 1,
         adLockBatchOptimistic = 4
     }
 
@@ -55,19 +59,26 @@ namespace ADODB
 
     public class Fields
     {
-        private readonly Dictionary<string, Field> _fields = new Dictionary<string, Field>();
+        private readonly List<KeyValuePair<string, Field>> _fields = new List<KeyValuePair<string, Field>>();
 
-        public Field this[string name]
+        /// <summary>
+        /// A field by name, or by its position.
+        /// </summary>
+        public Field this[object index]
         {
             get
             {
-                if (!_fields.TryGetValue(name, out var field))
+                if (index is int i)
+                    return _fields[i].Value;
+                var name = index.ToString();
+                var found = _fields.Find(f => f.Key == name);
+                if (found.Value == null)
                 {
-                    field = new Field();
-                    _fields[name] = field;
+                    found = new KeyValuePair<string, Field>(name, new Field());
+                    _fields.Add(found);
                 }
 
-                return field;
+                return found.Value;
             }
         }
 
@@ -86,33 +97,46 @@ namespace ADODB
 
         Fields Fields { get; }
 
+        int RecordCount { get; }
+
         void Open(object source, object activeConnection, CursorTypeEnum cursorType, LockTypeEnum lockType, int options);
 
         void AddNew(object fieldList, object values);
 
         void UpdateBatch(AffectEnum affectRecords);
+
+        void MoveFirst();
+
+        void MoveNext();
     }
 
     public class RecordsetClass : Recordset
     {
         private readonly List<Fields> _rows = new List<Fields>();
+        private int _position;
         private string _source;
         private Connection _connection;
 
         public CursorLocationEnum CursorLocation { get; set; }
 
-        public Fields Fields => _rows.Count > 0 ? _rows[_rows.Count - 1] : null;
+        public Fields Fields => _position < _rows.Count ? _rows[_position] : null;
+
+        public int RecordCount => _rows.Count;
 
         public void Open(object source, object activeConnection, CursorTypeEnum cursorType, LockTypeEnum lockType, int options)
         {
+            if (lockType == LockTypeEnum.adLockReadOnly)
+                throw new COMException("Zastępstwo Optimy nie ma bazy SQL: " + source);
             _source = source?.ToString();
             _connection = activeConnection as Connection;
             _rows.Clear();
+            _position = 0;
         }
 
         public void AddNew(object fieldList, object values)
         {
             _rows.Add(new Fields());
+            _position = _rows.Count - 1;
         }
 
         public void UpdateBatch(AffectEnum affectRecords)
@@ -123,6 +147,18 @@ namespace ADODB
             foreach (var row in _rows)
                 saved.Add(row.Values());
             _connection.Zapisane[_source ?? string.Empty] = saved;
+        }
+
+        public void MoveFirst()
+        {
+            if (_rows.Count == 0)
+                throw new COMException("Brak wierszy.");
+            _position = 0;
+        }
+
+        public void MoveNext()
+        {
+            _position++;
         }
     }
 }

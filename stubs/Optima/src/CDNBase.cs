@@ -1,13 +1,37 @@
 // Stand-in for Optima's COM library CDNBase (application, login, sessions, ADO collections).
-// It keeps the company's objects in memory: what a session adds and saves can be read back by later sessions.
+// The installation (Instalacja) keeps its companies and operators in memory for the life of the process; what a
+// session adds and saves is kept by the company and read back by later sessions and logins.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.InteropServices;
 
 namespace CDNBase
 {
-    public interface Application
+    public interface IApplication
+    {
+        IConfiguration Configuration { get; }
+
+        IBaza this[string firma] { get; }
+
+        ILogin Login(string operatorName, string password, string companyName,
+            object kp, object kh, object khp, object ha, object fa, object hr, object kadry, object kadryPlus, object exe,
+            object crm, object fk, object fkPlus, object wyd, object rez, object kb, object kbp, object hap, object dek);
+
+        ILogin LoginOpe(string operatorName, string password,
+            object kp, object kh, object khp, object ha, object fa, object hr, object kadry, object kadryPlus, object exe,
+            object crm, object fk, object fkPlus, object wyd, object rez, object kb, object kbp, object hap, object dek);
+
+        ILogin LockApp(int mode, int timeout, object p1, object p2, object p3, object p4);
+
+        void UnlockApp();
+
+        int HASPGetLicenceStateInfo(int modul);
+    }
+
+    public interface Application : IApplication
     {
         int CIV { get; set; }
 
@@ -16,8 +40,6 @@ namespace CDNBase
             byte det, byte biu, byte srw, byte obd, byte kb, byte kbp, byte hap, byte crmp);
 
         void LoginOut();
-
-        void UnlockApp();
     }
 
     public class ApplicationClass : Application
@@ -34,9 +56,20 @@ namespace CDNBase
 
         public bool Locked { get; private set; }
 
+        public IConfiguration Configuration => Instalacja.Biezaca;
+
+        public IBaza this[string firma] => Instalacja.Biezaca.Firmy.FirstOrDefault(f => string.Equals(f.Name, firma, StringComparison.OrdinalIgnoreCase))
+            ?? throw Instalacja.Blad(Priteno.Common.PritenoMessageId.CompanyNotFound, "Brak firmy " + firma);
+
         public void LockApp(int mode, int timeout)
         {
             Locked = true;
+        }
+
+        public ILogin LockApp(int mode, int timeout, object p1, object p2, object p3, object p4)
+        {
+            Locked = true;
+            return _login;
         }
 
         public void UnlockApp()
@@ -44,19 +77,240 @@ namespace CDNBase
             Locked = false;
         }
 
+        /// <summary>
+        /// Every module of the stand-in is licensed (state 1).
+        /// </summary>
+        public int HASPGetLicenceStateInfo(int modul)
+        {
+            return 1;
+        }
+
         public ILogin Login(string operatorName, string password, string companyName,
             byte kp, byte kh, byte khp, byte st, byte fa, byte mag, byte pk, byte pkxl, byte crm, byte anl,
             byte det, byte biu, byte srw, byte obd, byte kb, byte kbp, byte hap, byte crmp)
         {
-            _login = new LoginClass(operatorName, companyName);
+            _login = new LoginClass(operatorName, Instalacja.Biezaca.Firma(companyName, true));
             _login.OperatorParam.ModulPK = pk;
             _login.OperatorParam.ModulPKXL = pkxl;
+            return _login;
+        }
+
+        /// <summary>
+        /// Logs into a company of the installation; a known operator must give its password.
+        /// </summary>
+        public ILogin Login(string operatorName, string password, string companyName,
+            object kp, object kh, object khp, object ha, object fa, object hr, object kadry, object kadryPlus, object exe,
+            object crm, object fk, object fkPlus, object wyd, object rez, object kb, object kbp, object hap, object dek)
+        {
+            Instalacja.Biezaca.SprawdzOperatora(operatorName, password);
+            var baza = Instalacja.Biezaca.Firma(companyName, false)
+                ?? throw Instalacja.Blad(Priteno.Common.PritenoMessageId.CompanyNotFound, "Brak firmy " + companyName);
+            _login = new LoginClass(operatorName, baza);
+            return _login;
+        }
+
+        /// <summary>
+        /// Logs the operator in without a company: the session sees an empty company.
+        /// </summary>
+        public ILogin LoginOpe(string operatorName, string password,
+            object kp, object kh, object khp, object ha, object fa, object hr, object kadry, object kadryPlus, object exe,
+            object crm, object fk, object fkPlus, object wyd, object rez, object kb, object kbp, object hap, object dek)
+        {
+            Instalacja.Biezaca.SprawdzOperatora(operatorName, password);
+            _login = new LoginClass(operatorName, new BazaFirmy(0, string.Empty, string.Empty));
             return _login;
         }
 
         public void LoginOut()
         {
             _login = null;
+        }
+    }
+
+    public interface IConfiguration
+    {
+        ADODB.Connection Connection { get; }
+    }
+
+    public interface IBaza
+    {
+        string Name { get; }
+
+        string Database { get; }
+    }
+
+    /// <summary>
+    /// The installation: its configuration database holds the companies and the operators.
+    /// </summary>
+    public class Instalacja : IConfiguration
+    {
+        public static Instalacja Biezaca { get; } = new Instalacja();
+
+        private readonly Dictionary<string, string> _operatorzy = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        public ADODB.Connection Connection { get; } = new ADODB.ConnectionClass();
+
+        public List<BazaFirmy> Firmy { get; } = new List<BazaFirmy>();
+
+        public IEnumerable<string> Operatorzy => _operatorzy.Keys;
+
+        public void DodajOperatora(string kod, string haslo)
+        {
+            _operatorzy[kod] = haslo ?? string.Empty;
+        }
+
+        /// <summary>
+        /// Adds a company with its own database (or returns the one of that name).
+        /// </summary>
+        public BazaFirmy DodajFirme(string nazwa, string baza)
+        {
+            lock (Firmy)
+            {
+                var firma = Firmy.FirstOrDefault(f => string.Equals(f.Name, nazwa, StringComparison.OrdinalIgnoreCase));
+                if (firma == null)
+                {
+                    firma = new BazaFirmy(Firmy.Count + 1, nazwa, baza);
+                    Firmy.Add(firma);
+                }
+
+                return firma;
+            }
+        }
+
+        /// <summary>
+        /// A company of the installation; with nowa, one it does not have opens as a new company of its own for
+        /// the login.
+        /// </summary>
+        internal BazaFirmy Firma(string nazwa, bool nowa)
+        {
+            lock (Firmy)
+            {
+                var firma = Firmy.FirstOrDefault(f => string.Equals(f.Name, nazwa, StringComparison.OrdinalIgnoreCase));
+                return firma ?? (nowa ? new BazaFirmy(1, nazwa, "CDN_" + nazwa) : null);
+            }
+        }
+
+        internal void SprawdzOperatora(string kod, string haslo)
+        {
+            if (!_operatorzy.TryGetValue(kod ?? string.Empty, out var wlasciwe))
+                throw Blad(Priteno.Common.PritenoMessageId.OperatorNotFound, "Brak operatora " + kod);
+            if (wlasciwe != (haslo ?? string.Empty))
+                throw Blad(Priteno.Common.PritenoMessageId.CompanyOpenInvalidPassword, "Błędne hasło operatora " + kod);
+        }
+
+        /// <summary>
+        /// A COM error whose HRESULT carries the message id (HRESULT = id - 2147155968).
+        /// </summary>
+        internal static COMException Blad(Priteno.Common.PritenoMessageId id, string komunikat)
+        {
+            return new COMException(komunikat, (int)((long)id - 2147155968L));
+        }
+    }
+
+    /// <summary>
+    /// One company: its configuration and the saved objects of its collections.
+    /// </summary>
+    public class BazaFirmy : IBaza, IFirma
+    {
+        public BazaFirmy(int id, string nazwa, string baza)
+        {
+            ID = id;
+            Name = nazwa;
+            Database = baza;
+            GUID = "{" + Guid.NewGuid().ToString().ToUpperInvariant() + "}";
+            ComRegistryDefaults.UstawFirme(this);
+        }
+
+        public int ID { get; }
+
+        public string Name { get; }
+
+        public string Database { get; }
+
+        public string GUID { get; }
+
+        public CDNKONFIGLib.Konfiguracja Konfiguracja { get; } = new CDNKONFIGLib.Konfiguracja();
+
+        /// <summary>
+        /// Saved objects of the company, by the ProgId of their collection.
+        /// </summary>
+        internal Dictionary<string, Magazyn> Dane { get; } = new Dictionary<string, Magazyn>(StringComparer.OrdinalIgnoreCase);
+
+        internal Magazyn Magazyn(string progId)
+        {
+            lock (Dane)
+            {
+                if (!Dane.TryGetValue(progId, out var magazyn))
+                {
+                    magazyn = new Magazyn();
+                    Dane[progId] = magazyn;
+                }
+
+                return magazyn;
+            }
+        }
+
+        /// <summary>
+        /// Saves an object into the company's collection at once (the company's own dictionaries).
+        /// </summary>
+        public T Dodaj<T>(string progId, Action<T> ustaw)
+        {
+            var obj = (T)ComRegistry.CreateItem(progId);
+            ustaw?.Invoke(obj);
+            Magazyn(progId).Dodaj(obj);
+            return obj;
+        }
+    }
+
+    /// <summary>
+    /// Saved objects of one collection by id.
+    /// </summary>
+    internal class Magazyn
+    {
+        private int _ostatnieId;
+
+        internal SortedDictionary<int, object> Obiekty { get; } = new SortedDictionary<int, object>();
+
+        internal int NoweId()
+        {
+            lock (Obiekty)
+            {
+                return ++_ostatnieId;
+            }
+        }
+
+        internal void Dodaj(object obj)
+        {
+            lock (Obiekty)
+            {
+                if (obj is IObiekt obiekt)
+                {
+                    if (obiekt.ID <= 0)
+                        obiekt.ID = ++_ostatnieId;
+                    _ostatnieId = Math.Max(_ostatnieId, obiekt.ID);
+                    Obiekty[obiekt.ID] = obj;
+                }
+                else
+                {
+                    Obiekty[++_ostatnieId] = obj;
+                }
+            }
+        }
+
+        internal void Usun(int id)
+        {
+            lock (Obiekty)
+            {
+                Obiekty.Remove(id);
+            }
+        }
+
+        internal List<object> Lista()
+        {
+            lock (Obiekty)
+            {
+                return Obiekty.Values.ToList();
+            }
         }
     }
 
@@ -110,18 +364,18 @@ namespace CDNBase
 
         object CreateObject(string progId);
 
-        IAdoSession CreateSession();
+        AdoSession CreateSession();
     }
 
     public class LoginClass : ILogin
     {
         private readonly Dictionary<string, object> _services = new Dictionary<string, object>();
 
-        public LoginClass(string operatorName, string companyName)
+        public LoginClass(string operatorName, BazaFirmy baza)
         {
             OperatorName = operatorName;
             OperatorID = 1;
-            Firm = new Firma { ID = 1, Name = companyName, GUID = "{" + Guid.NewGuid().ToString().ToUpperInvariant() + "}" };
+            Baza = baza;
             OperatorParam = new ParametryOperatoraClass();
         }
 
@@ -129,20 +383,20 @@ namespace CDNBase
 
         public int OperatorID { get; set; }
 
-        public IFirma Firm { get; }
+        public BazaFirmy Baza { get; }
+
+        public IFirma Firm => Baza;
 
         public ParametryOperatora OperatorParam { get; }
 
         /// <summary>
-        /// Saved objects of the company, by the ProgId of their collection.
-        /// </summary>
-        internal Dictionary<string, AdoCollectionClass> Dane { get; } = new Dictionary<string, AdoCollectionClass>();
-
-        /// <summary>
-        /// Objects that are no collection (configuration, services) live as long as the login.
+        /// Objects that are no collection (configuration, services) live as long as the login; the configuration is
+        /// the company's.
         /// </summary>
         public object CreateObject(string progId)
         {
+            if (string.Equals(progId, "CDNKonfig.Konfiguracja", StringComparison.OrdinalIgnoreCase))
+                return Baza.Konfiguracja;
             if (!_services.TryGetValue(progId, out var obj))
             {
                 obj = ComRegistry.Create(progId);
@@ -152,15 +406,10 @@ namespace CDNBase
             return obj;
         }
 
-        public IAdoSession CreateSession()
+        public AdoSession CreateSession()
         {
             return new AdoSessionClass(this);
         }
-    }
-
-    public interface IAdoSession : IDisposable
-    {
-        void Save();
     }
 
     public interface ISession
@@ -170,15 +419,41 @@ namespace CDNBase
         object CreateObject(string progId, object where);
     }
 
-    public class AdoSessionClass : IAdoSession, ISession
+    public interface IAdoSession : ISession, IDisposable
+    {
+        void Save();
+    }
+
+    public interface AdoSession : IAdoSession
+    {
+        ILogin Login { get; }
+
+        /// <summary>
+        /// Connection to the company's SQL database.
+        /// </summary>
+        ADODB.Connection Connection { get; }
+
+        /// <summary>
+        /// Connection to the configuration database.
+        /// </summary>
+        ADODB.Connection ConfigConnection { get; }
+    }
+
+    public class AdoSessionClass : AdoSession
     {
         private readonly LoginClass _login;
-        private readonly Dictionary<string, AdoCollectionClass> _collections = new Dictionary<string, AdoCollectionClass>();
+        private readonly Dictionary<string, AdoCollectionClass> _collections = new Dictionary<string, AdoCollectionClass>(StringComparer.OrdinalIgnoreCase);
 
         public AdoSessionClass(LoginClass login)
         {
             _login = login;
         }
+
+        public ILogin Login => _login;
+
+        public ADODB.Connection Connection { get; } = new ADODB.ConnectionClass();
+
+        public ADODB.Connection ConfigConnection => Instalacja.Biezaca.Connection;
 
         public object CreateObject(string progId)
         {
@@ -187,13 +462,7 @@ namespace CDNBase
 
             if (!_collections.TryGetValue(progId, out var collection))
             {
-                if (!_login.Dane.TryGetValue(progId, out var saved))
-                {
-                    saved = new AdoCollectionClass(progId);
-                    _login.Dane[progId] = saved;
-                }
-
-                collection = saved.Copy();
+                collection = new AdoCollectionClass(progId, _login.Baza.Magazyn(progId));
                 _collections[progId] = collection;
             }
 
@@ -201,18 +470,21 @@ namespace CDNBase
         }
 
         /// <summary>
-        /// Opens one saved object of the collection; where is a filter "IdKey=id".
+        /// Without a filter gives the collection; with one ("Col='value' and Col2=value2") the saved object it finds.
         /// </summary>
         public object CreateObject(string progId, object where)
         {
-            var collection = (AdoCollectionClass)CreateObject(progId);
-            return collection.Find(where.ToString()) ?? throw new ArgumentException("Nie znaleziono obiektu: " + where);
+            var collection = CreateObject(progId);
+            if (where == null || where == Type.Missing || where is Missing || string.IsNullOrEmpty(where.ToString()))
+                return collection;
+            return ((AdoCollectionClass)collection).Find(where.ToString())
+                ?? throw new COMException("Nie znaleziono obiektu " + progId + ": " + where);
         }
 
         public void Save()
         {
-            foreach (var pair in _collections)
-                _login.Dane[pair.Key] = pair.Value.Copy();
+            foreach (var collection in _collections.Values)
+                collection.Zapisz();
         }
 
         public void Dispose()
@@ -224,68 +496,115 @@ namespace CDNBase
     public interface ICollection : IEnumerable
     {
         int Count { get; }
+
+        object this[int index] { get; }
+
+        object AddNew(object param = null);
+
+        void Delete(object obj);
     }
 
     public interface IAdoCollection : ICollection
     {
-        object AddNew();
-
-        void Delete(string where);
     }
 
-    public class AdoCollectionClass : IAdoCollection
+    /// <summary>
+    /// A collection as a session sees it: the saved objects, with what the session added or deleted until Save.
+    /// A collection without a store (an object's elements) keeps its objects itself.
+    /// </summary>
+    public class AdoCollectionClass : IAdoCollection, CDNHeal.Waluty
     {
-        private readonly SortedDictionary<int, object> _items = new SortedDictionary<int, object>();
+        private readonly Magazyn _magazyn;
+        private readonly Func<object> _nowy;
+        private readonly List<object> _dodane = new List<object>();
+        private readonly HashSet<int> _usuniete = new HashSet<int>();
 
         public AdoCollectionClass(string progId)
+            : this(progId, new Magazyn())
+        {
+        }
+
+        internal AdoCollectionClass(string progId, Magazyn magazyn)
         {
             ProgId = progId;
+            _magazyn = magazyn;
+            _nowy = () => ComRegistry.CreateItem(progId);
+        }
+
+        /// <summary>
+        /// Elements of an object, created by nowy and kept with it.
+        /// </summary>
+        public AdoCollectionClass(Func<object> nowy)
+        {
+            _magazyn = new Magazyn();
+            _nowy = nowy;
+            Elementy = true;
         }
 
         public string ProgId { get; }
 
-        public int Count => _items.Count;
+        private bool Elementy { get; }
 
-        public object AddNew()
+        public int Count => Lista().Count;
+
+        public object this[int index] => Lista()[index - 1];
+
+        public object AddNew(object param = null)
         {
-            var obj = ComRegistry.CreateItem(ProgId);
-            var id = _items.Count == 0 ? 1 : _items.Keys.Max() + 1;
+            var obj = _nowy();
             if (obj is IObiekt obiekt)
-                obiekt.ID = id;
-            _items[id] = obj;
+                obiekt.ID = _magazyn.NoweId();
+            if (Elementy)
+                _magazyn.Dodaj(obj);
+            else
+                _dodane.Add(obj);
             return obj;
         }
 
-        public void Delete(string where)
+        public void Delete(object obj)
         {
-            var id = IdFromFilter(where);
-            if (id.HasValue)
-                _items.Remove(id.Value);
+            if (obj is string where)
+            {
+                var found = Find(where);
+                if (found == null)
+                    return;
+                obj = found;
+            }
+
+            if (_dodane.Remove(obj) || !(obj is IObiekt obiekt))
+                return;
+            if (Elementy)
+                _magazyn.Usun(obiekt.ID);
+            else
+                _usuniete.Add(obiekt.ID);
         }
 
         internal object Find(string where)
         {
-            var id = IdFromFilter(where);
-            return id.HasValue && _items.TryGetValue(id.Value, out var obj) ? obj : null;
+            var warunki = Filtr.Parsuj(where);
+            return Lista().FirstOrDefault(o => warunki.All(w => Filtr.Spelnia(o, w.Key, w.Value)));
         }
 
-        internal AdoCollectionClass Copy()
+        internal void Zapisz()
         {
-            var copy = new AdoCollectionClass(ProgId);
-            foreach (var pair in _items)
-                copy._items[pair.Key] = pair.Value;
-            return copy;
+            foreach (var obj in _dodane)
+                _magazyn.Dodaj(obj);
+            foreach (var id in _usuniete)
+                _magazyn.Usun(id);
+            _dodane.Clear();
+            _usuniete.Clear();
         }
 
-        private static int? IdFromFilter(string where)
+        private List<object> Lista()
         {
-            var parts = where.Split('=');
-            return parts.Length == 2 && int.TryParse(parts[1].Trim(), out var id) ? id : (int?)null;
+            var lista = _magazyn.Lista().Where(o => !(o is IObiekt obiekt) || !_usuniete.Contains(obiekt.ID)).ToList();
+            lista.AddRange(_dodane);
+            return lista;
         }
 
         public IEnumerator GetEnumerator()
         {
-            return _items.Values.GetEnumerator();
+            return Lista().GetEnumerator();
         }
     }
 
@@ -298,12 +617,78 @@ namespace CDNBase
     }
 
     /// <summary>
+    /// Names the table column a property stands for, where the column is not "Prefix_PropertyName".
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property, AllowMultiple = true)]
+    public class KolumnaAttribute : Attribute
+    {
+        public KolumnaAttribute(string nazwa)
+        {
+            Nazwa = nazwa;
+        }
+
+        public string Nazwa { get; }
+    }
+
+    /// <summary>
+    /// The filters of CreateObject: conditions "Column = value" (value quoted or not) joined with "and". A column
+    /// "Knt_KntId" (prefix, then the prefix with "ID") is the object's ID; another "Knt_Nip" is its property Nip,
+    /// unless a property names the column with [Kolumna].
+    /// </summary>
+    internal static class Filtr
+    {
+        internal static List<KeyValuePair<string, string>> Parsuj(string where)
+        {
+            var warunki = new List<KeyValuePair<string, string>>();
+            var czesci = System.Text.RegularExpressions.Regex.Split(where, @"\s+and\s+", System.Text.RegularExpressions.RegexOptions.IgnoreCase);
+            foreach (var czesc in czesci)
+            {
+                var i = czesc.IndexOf('=');
+                if (i < 0)
+                    throw new ArgumentException("Błędny filtr: " + where);
+                var wartosc = czesc.Substring(i + 1).Trim();
+                if (wartosc.Length >= 2 && wartosc.StartsWith("'") && wartosc.EndsWith("'"))
+                    wartosc = wartosc.Substring(1, wartosc.Length - 2).Replace("''", "'");
+                warunki.Add(new KeyValuePair<string, string>(czesc.Substring(0, i).Trim(), wartosc));
+            }
+
+            return warunki;
+        }
+
+        internal static bool Spelnia(object obj, string kolumna, string wartosc)
+        {
+            var wlasciwosc = Wlasciwosc(obj.GetType(), kolumna);
+            if (wlasciwosc == null)
+                return false;
+            var v = wlasciwosc.GetValue(obj);
+            if (v is IObiekt obiekt)
+                v = obiekt.ID;
+            var tekst = Convert.ToString(v, System.Globalization.CultureInfo.InvariantCulture) ?? string.Empty;
+            return string.Equals(tekst.Trim(), wartosc.Trim(), StringComparison.OrdinalIgnoreCase);
+        }
+
+        private static PropertyInfo Wlasciwosc(Type typ, string kolumna)
+        {
+            var wlasciwosci = typ.GetProperties();
+            var oznaczona = wlasciwosci.FirstOrDefault(p => p.GetCustomAttributes<KolumnaAttribute>().Any(a => string.Equals(a.Nazwa, kolumna, StringComparison.OrdinalIgnoreCase)));
+            if (oznaczona != null)
+                return oznaczona;
+            var i = kolumna.IndexOf('_');
+            var prefiks = i < 0 ? string.Empty : kolumna.Substring(0, i);
+            var nazwa = i < 0 ? kolumna : kolumna.Substring(i + 1);
+            if (string.Equals(nazwa, prefiks + "ID", StringComparison.OrdinalIgnoreCase))
+                nazwa = "ID";
+            return wlasciwosci.FirstOrDefault(p => string.Equals(p.Name, nazwa, StringComparison.OrdinalIgnoreCase));
+        }
+    }
+
+    /// <summary>
     /// What a ProgId creates: a collection of objects, or a single object (configuration, service).
     /// </summary>
     public static class ComRegistry
     {
-        private static readonly Dictionary<string, Func<object>> Items = new Dictionary<string, Func<object>>();
-        private static readonly Dictionary<string, Func<object>> Objects = new Dictionary<string, Func<object>>();
+        private static readonly Dictionary<string, Func<object>> Items = new Dictionary<string, Func<object>>(StringComparer.OrdinalIgnoreCase);
+        private static readonly Dictionary<string, Func<object>> Objects = new Dictionary<string, Func<object>>(StringComparer.OrdinalIgnoreCase);
 
         public static void RegisterCollection(string progId, Func<object> createItem)
         {

@@ -84,6 +84,20 @@ namespace CDNDeklaracje
 
         WartosciDeklaracji Wartosc { get; }
 
+        string Symbol { get; }
+
+        string NumerPelny { get; }
+
+        DateTime DataDok { get; }
+
+        int Zatwierdzony { get; set; }
+
+        decimal KwotaCalkowita { get; set; }
+
+        CDNHeal.IPodmiot Podmiot { get; set; }
+
+        OP_KASBOLib.PlatnoscDokumentu PlatnoscDokumentu { get; }
+
         object get_Wartosc(string nazwa);
 
         void set_Wartosc(string nazwa, object wartosc);
@@ -93,7 +107,7 @@ namespace CDNDeklaracje
         void Policz();
     }
 
-    public class Deklaracja : IDeklaracja2, CDNBase.IObiekt
+    public class DeklaracjaClass : IDeklaracja2, CDNBase.IObiekt
     {
         public int ID { get; set; }
 
@@ -142,6 +156,25 @@ namespace CDNDeklaracje
         public StatusEDeklaracji EDekl_StatusPrzetwarzania { get; set; }
 
         public WartosciDeklaracji Wartosc { get; } = new WartosciDeklaracji();
+
+        public string Symbol => TypDeklar.ToString();
+
+        public string NumerPelny => Symbol + "/" + Numer + "/" + Rok;
+
+        /// <summary>
+        /// The day the declaration was made.
+        /// </summary>
+        public DateTime Date { get; set; } = DateTime.Today;
+
+        public DateTime DataDok => Date;
+
+        public int Zatwierdzony { get; set; }
+
+        public decimal KwotaCalkowita { get; set; }
+
+        public CDNHeal.IPodmiot Podmiot { get; set; }
+
+        public OP_KASBOLib.PlatnoscDokumentu PlatnoscDokumentu { get; } = new OP_KASBOLib.PlatnoscDokumentuClass();
 
         /// <summary>
         /// Form scripts that ran, in order.

@@ -90,7 +90,7 @@ namespace Fk.Insert.DB.V180
         /// <summary>
         /// Id państwa
         /// </summary>
-        public Nullable<int> adr_IdPanstwa { get; set; }
+        public Nullable<int> adr_IdPanstwo { get; set; }
 
         /// <summary>
         /// strefa
@@ -105,12 +105,12 @@ namespace Fk.Insert.DB.V180
         /// <summary>
         /// Fax firmy
         /// </summary>
-        public string adr_Fax { get; set; }
+        public string adr_Faks { get; set; }
 
         /// <summary>
         /// Skrytka pocztowa
         /// </summary>
-        public string adr_NrSkrytki { get; set; }
+        public string adr_Skrytka { get; set; }
 
         /// <summary>
         /// VIP

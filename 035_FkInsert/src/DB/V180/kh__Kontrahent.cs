@@ -168,11 +168,11 @@ namespace Fk.Insert.DB.V180
         /// <summary>
         /// Nr analityki Ma
         /// </summary>
-        public Nullable<int> kh_NrAnalitykaO { get; set; }
+        public string kh_NrAnalitykaO { get; set; }
 
         /// <summary>
         /// Konto analityki Wn
         /// </summary>
-        public Nullable<int> kh_NrAnalitykaD { get; set; }
+        public string kh_NrAnalitykaD { get; set; }
     }
 }

@@ -60,7 +60,7 @@ namespace Common.Core.View.Configuration.Controls
 			// The log dialog locates its logs through the scheduler's TaskName and
 			// ServiceFriendlyName, so renaming either in InitializeComponent changes which logs
 			// appear.
-			ShowLogsDialog showLogsDialog = new ShowLogsDialog(isRepository: true, schedulerControl1.TaskName, schedulerControl1.ServiceFriendlyName);
+			ShowLogsDialog showLogsDialog = new ShowLogsDialog(isWorker: true, schedulerControl1.TaskName, schedulerControl1.ServiceFriendlyName);
 			showLogsDialog.ShowDialog();
 		}
 

@@ -126,6 +126,7 @@ namespace DevExpress.XtraEditors
         protected BaseEdit(RepositoryItem item)
         {
             SetStyle(ControlStyles.Selectable, false);
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             SetProperties(item ?? CreateRepositoryItem(), item == null);
         }
 

@@ -3,8 +3,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using Lordaza.Logic.Interfaces;
 using Lordaza.Logic.Items;
-using Lordaza.Schema.BLL;
-using Lordaza.Schema.Enums;
 using System.Collections.Generic;
 
 namespace Lordaza.View.Views

@@ -15,7 +15,7 @@ namespace Fk.InsertNexo.Dialogs
     /// Signs in to InsERT nexo: the company (its nexo database), the product and the operator. OK starts
     /// the Sfera of the company and signs the operator in; Program is then the signed-in adapter.
     /// </summary>
-    public class LoginNexoDialogBase : BaseOkCancelDialog
+    public class LoginNexoDialogBase : BaseOkCancelDialog, ILoginFkDialog
     {
         private string defaultFirma = string.Empty;
 
@@ -31,6 +31,10 @@ namespace Fk.InsertNexo.Dialogs
         private LayoutControlItem passItem;
 
         public InsertNexoClass Program { get; private set; }
+
+        IProgramFKClass ILoginFkDialog.Program => Program;
+
+        public Meltalix.Data.Items.LoginFkDialogResult DialogItemResult { get; private set; }
 
         /// <summary>
         /// Lists every company database of the server, not only the office's clients.
@@ -50,6 +54,11 @@ namespace Fk.InsertNexo.Dialogs
         public void SetDefaultFirma(string firma)
         {
             defaultFirma = firma ?? string.Empty;
+        }
+
+        public IProgramFKClass ShowLoginDlg()
+        {
+            return ShowDialog() == DialogResult.OK ? Program : null;
         }
 
         protected override void LoadForm()
@@ -121,6 +130,7 @@ namespace Fk.InsertNexo.Dialogs
                     return;
                 }
                 Program.LOGIN_FIRM = firmaEdit.Text;
+                DialogItemResult = new Meltalix.Data.Items.LoginFkDialogResult { ProgramFK = Program };
                 DialogResult = DialogResult.OK;
             }
             catch (Exception ex)

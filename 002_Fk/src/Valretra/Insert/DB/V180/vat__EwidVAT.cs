@@ -1,11 +1,11 @@
 using System;
 using System.Collections.Generic;
 
-namespace Valretra.Insert.DB.V180
+namespace Fk.Insert.DB.V180
 {
     /// <summary>
     /// Entity Framework entity for one VAT register entry. It lives in the V180 namespace even
-    /// though its folder says V003, so callers must import Valretra.Insert.DB.V180.
+    /// though its folder says V003, so callers must import Fk.Insert.DB.V180.
     /// </summary>
     public class vat__EwidVAT
     {
@@ -24,21 +24,21 @@ namespace Valretra.Insert.DB.V180
             this.vat_DaneVAT = new HashSet<vat_DaneVAT>();
         }
 
-        public int Id { get; set; }
+        public int ev_Id { get; set; }
         public string ev_NrDokumentu { get; set; }
-        public int Kind { get; set; }
+        public int ev_Rodzaj { get; set; }
         /// <summary>
         /// This is null when the entry has no linked contractor. The contractor name, street, city,
         /// postal code and tax id are stored as copies on the entry itself, so they stay readable
         /// without the link.
         /// </summary>
-        public Nullable<int> ContractorId { get; set; }
-        public string ContractorName { get; set; }
+        public Nullable<int> ev_IdKh { get; set; }
+        public string ev_NazwaKh { get; set; }
         public string ev_NazwaPelnaKh { get; set; }
         public string ev_UlicaKh { get; set; }
         public string ev_MiastoKh { get; set; }
-        public string ContractorPostalCode { get; set; }
-        public string ContractorTaxId { get; set; }
+        public string ev_KodPocztowyKh { get; set; }
+        public string ev_NIPKh { get; set; }
         public System.DateTime ev_DataWpisu { get; set; }
         public System.DateTime ev_DataSZ { get; set; }
         public Nullable<System.DateTime> ev_MiesiacOdliczVAT { get; set; }
@@ -50,16 +50,16 @@ namespace Valretra.Insert.DB.V180
         /// gross 123.00.
         /// </summary>
         public decimal ev_Netto { get; set; }
-        public decimal VatAmount { get; set; }
+        public decimal ev_KwotaVAT { get; set; }
         public decimal ev_Brutto { get; set; }
         public Nullable<int> ev_IdTypuEwidVAT { get; set; }
         public int ev_FakturaRR { get; set; }
         public Nullable<System.DateTime> ev_DataPlatnosciRR { get; set; }
-        public string Remarks { get; set; }
-        public Nullable<int> PurchaseKind { get; set; }
+        public string ev_Uwagi { get; set; }
+        public Nullable<int> ev_RodzajZakupu { get; set; }
         public Nullable<int> ev_SposobOdliczania { get; set; }
-        public int ObjectType { get; set; }
-        public Nullable<int> ObjectId { get; set; }
+        public int ev_TypObiektu { get; set; }
+        public Nullable<int> ev_IdObiektu { get; set; }
         public bool ev_Ksiegowany { get; set; }
         public bool ev_Importowany { get; set; }
         public bool ev_KorektaSN { get; set; }
@@ -67,7 +67,7 @@ namespace Valretra.Insert.DB.V180
         public Nullable<int> ev_TypDokImport { get; set; }
         public int ev_ImportPochodzenie { get; set; }
         public int ev_TransakcjaVAT { get; set; }
-        public Nullable<int> VatDocumentId { get; set; }
+        public Nullable<int> ev_IdDokVAT { get; set; }
         public bool ev_NieWliczanyDoPB { get; set; }
         public int ev_IdOkresuRoku { get; set; }
         public int ev_MalyPojazd { get; set; }

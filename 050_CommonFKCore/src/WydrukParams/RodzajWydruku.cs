@@ -1,0 +1,8 @@
+namespace Common.FK.Core.WydrukParams
+{
+    public enum RodzajWydruku
+    {
+        Faktura,
+        NotaOdsetkowa
+    }
+}
