@@ -2,6 +2,7 @@ using Common.ApiServices;
 using Common.Enums;
 using Common.Functions;
 using Common.Functions.Validators;
+using DalreFen.ExtApi;
 using Meltalix.Data.Items;
 using System.Linq;
 

@@ -14,6 +14,7 @@ namespace Common.Stats
     public enum PorownanieUzytkownikowTyp
     {
         Dziennie = 0,
-        Miesiecznie = 1
+        Miesiecznie = 1,
+        Dokumenty = 2
     }
 }

@@ -1,7 +1,6 @@
 using Common.Analizer.Items;
 using Common.Analizer.View.Dialogs;
 using Common.Analizer.View.Controls;
-using Common.Analizer.View.Subclasses;
 using Common.Core.View.Views;
 using Common.Enums;
 using Common.Functions;
@@ -21,7 +20,6 @@ using DevExpress.XtraTab;
 using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
-using Meltalix.Priteno.DataAcces;
 using System;
 using System.Collections.Generic;
 using System.Drawing;

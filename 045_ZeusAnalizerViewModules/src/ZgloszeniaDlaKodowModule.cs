@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Common.Core.Enums;
-using Common.Core.View.Root;
 using Common.Core.View.Views;
 using Common.Types;
 using Common.UI;

@@ -1,3 +1,4 @@
+using Common.Functions;
 using Common.Stats.Items;
 using Common.UI.Dialogs;
 using System;

@@ -28,7 +28,6 @@ using DevExpress.XtraScheduler;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars.Helpers;
 using DevExpress.XtraBars.Docking;
-using Common.Core.View.MDI;
 using DevExpress.XtraDataLayout;
 using Common.Types;
 using Meltalix.DB;

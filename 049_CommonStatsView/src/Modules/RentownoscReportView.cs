@@ -28,7 +28,7 @@ public partial class RentownoscReportView : WykresBaseLoginFKPanel
         InitializeComponent();
         view_version = 2;
 
-        help_url = "https://help.example/wiedza/raport-rentownosci-klienta/";
+        HelpUrl = "https://help.example/wiedza/raport-rentownosci-klienta/";
 
         // Defaults to the whole previous month. For example, on 15 May the range runs from 1 April
         // to 30 April.

@@ -45,6 +45,9 @@ namespace Meltalix.DB.Model
         public virtual int CzasWyplatyWynagrodzenia { get; set; }
 
         [Property]
+        public virtual bool? ObowiazekPfron { get; set; }
+
+        [Property]
         public virtual RodzajDzialalnosci? StatusPodatnika { get; set; }
 
         [Property]
