@@ -1,4 +1,5 @@
 using Common.Enums;
+using DalreFen.WyciagBnk;
 using Common.Functions;
 using Meltalix.DB.Model;
 

@@ -63,7 +63,7 @@ namespace Common.Scan
                 // outlive that call.
                 ScanDownloaderHelper inv = new ScanDownloaderHelper(k, context);
                 inv.DownlaodEvent += Inv_DownlaodEvent;
-                inv.Download();
+                inv.Download(null, null);
             }
             catch (Exception ex)
             {

@@ -1,4 +1,5 @@
 using Common.Enums;
+using DalreFen.WyciagBnk;
 using Common.Functions;
 
 namespace Common.Scan

@@ -5,7 +5,6 @@ using Common.Core.View;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.DB.Model;
-using Meltalix.DB.Controllers;
 using Common.Core.View.Views;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;

@@ -1,4 +1,3 @@
-using Common.Core.Dialogs;
 using Common.Core.Events;
 using Common.Enums;
 using Common.Functions;
@@ -13,7 +12,6 @@ using NHibernate;
 using Meltalix.Business.Worker;
 using Meltalix.DB;
 using Meltalix.DB.Model;
-using Meltalix.Data.Errors;
 using Common.FK.Core;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;

@@ -6,11 +6,9 @@ using Meltalix.Data.Interfaces;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using System;
-using Meltalix.DB.Items;
 using Common.Types;
 using Common.Enums;
 using Meltalix.Data.Items;
-using Common.Types.Forms.FakturaVat.Sprzedaz;
 
 namespace Common.CRM.View
 {
@@ -30,7 +28,7 @@ namespace Common.CRM.View
         /// <returns>
         /// The System.String.
         /// </returns>
-        public static string PobierzDefDokDoKlienta(ContextApp contextApp)
+        public static string PobierzDefDokDoKlienta(this ContextApp contextApp)
         {
             string DefDok = string.Empty;
             // A null result means no main database is configured or the login failed; the user has
@@ -75,7 +73,7 @@ namespace Common.CRM.View
 
             return LoginFkCore.LoginFirm(contextApp, BazaID);
         }
-        public static string FaktobotZmienKodPozycjePodst(ContextApp context)
+        public static string FaktobotZmienKodPozycjePodst(this ContextApp context)
         {
             var obj = LoginToFk(context);
             if (obj == null)
@@ -107,7 +105,7 @@ namespace Common.CRM.View
         {
             // This logs in without picking a company, then switches to the accounting office's
             // company, so the dialog lists the office's clients.
-            var obj = LoginFkCore.Login(contextApp, true, overridelog: true);
+            var obj = LoginFkCore.Login(contextApp, true);
             if (obj == null)
                 return string.Empty;
 

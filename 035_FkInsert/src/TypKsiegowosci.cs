@@ -23,6 +23,15 @@ namespace Fk.Insert
         /// <summary>
         /// Ryczałt od przychodów ewidencjonowanych
         /// </summary>
-        RyczaltOdPrzychodowEwidencjonowanych = 3
+        RyczaltOdPrzychodowEwidencjonowanych = 3,
+
+        KsiegaPrzychodowRozchodow = KPiR,
+        Dekretowy = KsiegiRachunkowe,
+        Ryczalt = RyczaltOdPrzychodowEwidencjonowanych,
+
+        /// <summary>
+        /// Księgi rachunkowe z dekretami JPK
+        /// </summary>
+        dekret_jpk = 4
     }
 }

@@ -241,7 +241,7 @@ namespace Faktobot.Logic
         {
             var l = (List<RejestrVatItem>)obj;
 
-            ICreatorItem creator = MainFakturyCreator.InitFakturyCreator(param.Program, contextApp);
+            ICreatorItem creator = MainFakturyCreator.Init(param.Program);
             int i = 0;
             pd.SetMaxValue(l.Count);
 
@@ -357,7 +357,7 @@ namespace Faktobot.Logic
                 // Pieces are counted per entry; timed entries sum the duration and divide by 60,
                 // so 150 gives 2.5 as decimal division or 2 as integer division, depending on the
                 // type of CzasTrwania.
-                var ile = item2.Key.JednMiary == (int)JednMiara.Sztuki ? item2.Count() : item2.Sum(x => x.CzasTrwania) / 60;
+                var ile = item2.Key.JednMiary == (int)JednostkaMiary.Sztuki ? item2.Count() : item2.Sum(x => x.CzasTrwania) / 60;
 
                 item.Pozycje.Add(new PozycjaRejestruItem
                 {

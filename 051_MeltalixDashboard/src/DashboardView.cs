@@ -83,7 +83,7 @@ namespace Meltalix.Dashboard
         /// </summary>
         private void LoadLayout2()
         {
-            List<DashboardViewItem> user_settings = Serialization.DeserializeFile<List<DashboardViewItem>>(path_to_layout2);           
+            List<DashboardViewItem> user_settings = File.Exists(path_to_layout2) ? Serialization.DeserializeFile<List<DashboardViewItem>>(path_to_layout2) : new List<DashboardViewItem>();           
 
             // With no saved layout file the designer layout is kept.
             if (File.Exists(path_to_layout))

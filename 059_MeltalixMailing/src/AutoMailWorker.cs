@@ -469,7 +469,7 @@ namespace Meltalix.Mailing
                     // exception or as an empty result.
                     var items = soap
                         .Service.getInboxListEx(sid, ContextApp.API_KEY, kontrahenci.NIP,
-                            date, ref errorMessage).Where(x => x.type == ZdarzeniaApiTypy.Kadrowe).ToArray();
+                            date, out errorMessage).Where(x => x.type == ZdarzeniaApiTypy.Kadrowe).ToArray();
 
 
                     lines = string.Empty;
@@ -566,7 +566,7 @@ namespace Meltalix.Mailing
 
                     var items = soap
                         .Service.getInboxListEx(sid, ContextApp.API_KEY, nip,
-                                                date, ref errorMessage).Where(x => x.type == ZdarzeniaApiTypy.Ksiegowe).ToArray();
+                                                date, out errorMessage).Where(x => x.type == ZdarzeniaApiTypy.Ksiegowe).ToArray();
 
                     foreach (var item in items)
                     {

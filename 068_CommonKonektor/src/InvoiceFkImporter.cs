@@ -66,8 +66,8 @@ namespace Common.Konektor
                 MaxValue = list.Count
             });
 
-            var creator_rvat = MainRejestrVatCreator.GetRvatCreator(programFK, context);
-            var creator_knt = MainPodmiotCreator.GetPodmiotCreator(programFK, context);
+            var creator_rvat = MainRejestrVatCreator.GetRvatCreator(programFK);
+            var creator_knt = MainPodmiotCreator.GetPodmiotCreator(programFK);
 
             // One session and one web service session key are shared by every invoice in the
             // batch.

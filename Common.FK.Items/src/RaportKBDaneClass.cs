@@ -1,3 +1,5 @@
+using System;
+
 namespace Common.FK.Items
 {
     /// <summary>
@@ -5,5 +7,7 @@ namespace Common.FK.Items
     /// </summary>
     public class RaportKBDaneClass : DaneClass
     {
+        public DateTime RaportOd { get; set; }
+        public DateTime RaportDo { get; set; }
     }
 }

@@ -144,7 +144,7 @@ namespace Common.Functions
             return ret;
         }
 
-        public static bool DecimalTryParse(string text, out decimal value)
+        public static bool DecimalTryParse(this string text, out decimal value)
         {
             value = 0;
             if (string.IsNullOrWhiteSpace(text)) return false;

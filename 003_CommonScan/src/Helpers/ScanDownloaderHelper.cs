@@ -10,7 +10,6 @@ using Common.Scan.Events;
 using Common.Core.Interfaces;
 using Common.Core.Items;
 using Common.Types;
-using Meltalix.Data.Plugins;
 using Meltalix.DB.Model;
 using Meltalix.Logic;
 using Meltalix.Lang;
@@ -190,7 +189,7 @@ namespace Common.Scan.Helpers
                 {
                     Image image = Image.FromStream(ms);
                     string error = string.Empty;
-                    if (!PdfConverter.DoConvert(image, fi, ref error))
+                    if (!PdfConverter.DoConvert(image, fi, out error))
                     {
                         throw new Exception(error);
                     }

@@ -17,7 +17,7 @@ namespace Common.Scan.Workers
         /// </summary>
         public void Create(DalreFen.DaneFaktury.Kontrahent knt,Meltalix.Data.Interfaces.IProgramFKClass program, Meltalix.Data.Interfaces.IContextApp context)
         {
-            var creator = FK.Core.MainPodmiotCreator.GetPodmiotCreator(program, context);
+            var creator = FK.Core.MainPodmiotCreator.GetPodmiotCreator(program);
 
             if (creator == null)
                 throw new Exception("Niepoprawny programksięgowy");

@@ -8,7 +8,7 @@ namespace DalreFen.ExtApi
     /// <summary>
     /// Client for the public taxpayer register (White List) REST API.
     /// </summary>
-    public class RejestrWLApi : RestApiCore
+    public partial class RejestrWLApi : RestApiCore
     {
         /// <summary>
         /// The register's address: the RejestrWLUrl application setting, else the public service.

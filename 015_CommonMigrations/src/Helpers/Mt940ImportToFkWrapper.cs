@@ -1,12 +1,11 @@
 using BIRService;
-using Common.ApiServices;
+using DalreFen.ExtApi;
 using Common.Core.Helpers;
 using Common.Core.Items;
 using Common.Enums;
 using Common.FK.Core;
 using Common.FK.Items;
 using Common.Functions;
-using Common.Functions.Helpers;
 using Common.Functions.Validators;
 using Common.Migrations.Items;
 using Fk.Core.Interfaces;
@@ -51,8 +50,8 @@ namespace Common.Migrations.Helpers
         {
             this.Messages.Clear();
             var par = (ImportMt940ParamsItem)obj;
-            var creator = MainZdarzeniaKBCreator.GetZdarzeniaKBCreator(par.ProgramFK, this.context);
-            var kntCreator = MainPodmiotCreator.GetPodmiotCreator(par.ProgramFK, this.context);
+            var creator = MainZdarzeniaKBCreator.GetZdarzeniaKBCreator(par.ProgramFK);
+            var kntCreator = MainPodmiotCreator.GetPodmiotCreator(par.ProgramFK);
 
             // The range is the count of all transactions, but only those with status DONT_IMPORT
             // are processed, so the bar can stop short of its maximum.
@@ -103,7 +102,7 @@ namespace Common.Migrations.Helpers
                     // accounting program, it is added so the next lookup by account finds it.
                     if (kontrahent != null && !par.ProgramFK.KontoBankoweExistByPodmiot(poz.NrKontaBankowego, kontrahent.ID))
                     {
-                        kntCreator.UpdateKontaBankowe(kontrahent, poz.NrKontaBankowego);
+                        ((IPodmiotCreatorItem)kntCreator).UpdateKontaBankowe(kontrahent, poz.NrKontaBankowego);
                     }
                 }
                 // Anything that is not a deposit, debits included, is booked with the KW document

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Common.Core.View;
 using Common.Migrations.Items;
-using Common.Types.Types;
 using Meltalix.Data.Interfaces;
 
 namespace Common.Migrations.View.Dialogs

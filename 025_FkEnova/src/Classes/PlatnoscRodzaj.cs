@@ -1,12 +1,13 @@
 namespace Fk.Enova.Classes
 {
     /// <summary>
-    /// Kind of a register entry's payment: a receivable or a liability.
+    /// Kind of a register entry's payment: a receivable or a liability (NORMALNY, the sales payment of the online
+    /// invoices, is a receivable).
     /// </summary>
     public enum PlatnoscRodzaj
     {
-        NORMALNY = 0,
         Naleznosc = 1,
-        Zobowiazanie = 2
+        Zobowiazanie = 2,
+        NORMALNY = Naleznosc
     }
 }

@@ -11,6 +11,7 @@ namespace Common.CRM.View.Controls
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraLayout.Utils;
+    using Meltalix.DB;
     using Meltalix.DB.Model;
     using Mt940.Api;
     using Mt940.Models.Responses;

@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using Common.CRM.Constants;
 using Common.CRM.Helpers;
 using Common.CRM.Items;
 using Common.CRM.PdfFormItems;
 using Common.CRM.View.Dialogs;
 using Common.CRM.View.Reports;
-using Common.Synchronizacja.Data;
 using Common.Synchronizacja.Interfaces;
 using Common.CRM.Langs;
 using Common.Core.View.Controls;
@@ -17,7 +15,6 @@ using Common.Enums;
 
 using Common.Types;
 using Common.UI;
-using Common.UI.Menu;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
@@ -28,19 +25,9 @@ using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
 using NHibernate;
-using Aml.ApiClient;
 
 using BIRService;
-using Common.CRM.DataAccess;
-using Common.ApiServices.Plikus;
-using Common.ApiServices.Repozytorium;
-using Common.Scaning.ScanServices;
 using Common.Core.View.Dialogs;
-using Common.Scaning.Models;
-using Common.FK.Core.Strategies;
-using Common.ApiServices.ZachodniService;
-using Common.ApiServices.Helpers;
-using Common.ApiServices.Base;
 
 namespace Common.CRM.View.Controls
 {
@@ -306,7 +293,7 @@ namespace Common.CRM.View.Controls
                     Program = program
                 };
                 // MultiThread is false because UpdateClients refreshes mainGrid, a UI control.
-                using (var dlg = new ProgressWithLogDialog("Aktualizowanie klientów", "Trwa aktualizowanie klientów", UpdateClients, param) { MultiThread = false })
+                using (var dlg = new ProgressWithLogDialog("Aktualizowanie klientów", "Trwa aktualizowanie klientów", UpdateClients, (object)param) { MultiThread = false })
                 {
                     dlg.ShowDialog();
                 }
@@ -564,7 +551,7 @@ namespace Common.CRM.View.Controls
                 GusUpdate = upd.PobierzZGUS,
                 Program = program
             };
-            using (var dlg = new ProgressWithLogDialog("Aktualizowanie klientów", "Trwa aktualizowanie klientów", UpdateClients, param) { MultiThread = false })
+            using (var dlg = new ProgressWithLogDialog("Aktualizowanie klientów", "Trwa aktualizowanie klientów", UpdateClients, (object)param) { MultiThread = false })
             {
                 dlg.ShowDialog();
             }
@@ -743,7 +730,7 @@ namespace Common.CRM.View.Controls
                 var manager = new OperacjeSeryjneManager(contextApp);
                 // This runs with MultiThread = true. Unlike UpdateClients, the manager method does
                 // not touch this view's controls.
-                using (var dlg = new ProgressWithLogDialog("Aktualizowanie klientów", "Trwa aktualizowanie klientów", manager.KopiujPlatnosciKnt, param) { MultiThread = true })
+                using (var dlg = new ProgressWithLogDialog("Aktualizowanie klientów", "Trwa aktualizowanie klientów", manager.KopiujPlatnosciKnt, (object)param) { MultiThread = true })
                 {
                     dlg.ShowDialog();
                 }
@@ -775,7 +762,7 @@ namespace Common.CRM.View.Controls
                 ElementyPlatnosci=frm.PlatnosciElementy
             };
             var manager = new OperacjeSeryjneManager(contextApp);
-            using (var dlg = new ProgressWithLogDialog("Aktualizowanie klientów", "Trwa dodawania elementów płątności", manager.DodajElementyPlatnosci, param) { MultiThread = true })
+            using (var dlg = new ProgressWithLogDialog("Aktualizowanie klientów", "Trwa dodawania elementów płątności", manager.DodajElementyPlatnosci, (object)param) { MultiThread = true })
             {
                 dlg.ShowDialog();
             }

@@ -21,11 +21,7 @@ using Common.CRM.View;
 using Common.CRM.View.Dialogs;
 using Common.UI;
 using Common.Core.View.Dialogs;
-using Common.Core.View.Interfaces;
-using Common.CRM.View.Utils;
-using Common.CRM.View.Wyszukiwarki;
-using Common.ApiServices;
-using Common.Scaning;
+using DalreFen.ExtApi;
 namespace Common.CRM.View.Controls
 {
     public partial class UzytkoweView : BaseView

@@ -1,4 +1,3 @@
-using Common.Core.View.Interfaces;
 using Common.Enums;
 using Common.FK.Items;
 using Common.Functions;
@@ -10,7 +9,6 @@ using Meltalix.Business;
 using Meltalix.Business.ExternalApi;
 using Meltalix.DB;
 using Meltalix.DB.Model;
-using Meltalix.DB.Types;
 using Meltalix.Lang;
 using Meltalix.Logic;
 using System;

@@ -136,7 +136,7 @@ public class AneksDialog : BaseOkCancelDialog
         Process.Start(dest);
     }
 
-    private void Replace(Document doc, string name, string value) {
+    private void Replace(DevExpress.XtraRichEdit.API.Native.Document doc, string name, string value) {
         // Every occurrence of the placeholder is found first and then replaced, so a template may
         // repeat a placeholder any number of times.
         var names = doc.FindAll(name, SearchOptions.None);

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using Common.CRM.Langs;
-using Common.Logic;
 using Common.UI;
 using Common.UI.Dialogs;
 using DevExpress.Utils;

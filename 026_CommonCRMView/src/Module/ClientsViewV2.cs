@@ -11,6 +11,7 @@ using System.Reflection;
 using System.Windows.Forms;
 
 namespace Common.CRM.View.Module {
+	using CRM = Common.CRM.Langs.CRM;
 	public partial class ClientsViewV2:BaseModuleView {
 		public ClientsViewV2():base() {
 			InitializeComponent();

@@ -1,6 +1,5 @@
 using Common.Core.View.Views;
 using Common.CRM.Controllers;
-using Common.CRM.Extensions;
 using Common.CRM.Items;
 using Common.CRM.View.Properties;
 using Common.Enums;
@@ -181,7 +180,7 @@ namespace Common.CRM.View.Module
             // on top of it.
             e.DisplayText = string.Empty;
             e.DefaultDraw();
-            var img = BoolDeklFlagIconExt.GetImage(boolDeklFlag);
+            var img = boolDeklFlag.GetImage();
 
             // Centres the icon in the cell. For example, with bounds X=100 and Width=60 and a 16
             // px wide image, X = 100 + 30 - 8 = 122. Y is worked out the same way.

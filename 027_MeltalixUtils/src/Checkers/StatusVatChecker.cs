@@ -1,4 +1,5 @@
-using Common.ApiServices;
+using DalreFen;
+using DalreFen.ExtApi;
 using Common.UI;
 using Meltalix.Business;
 using Meltalix.Business.ExternalApi;
@@ -21,10 +22,10 @@ namespace Meltalix.Utils.Checkers
                 StatusPodatnikVat status = api.StatusVatPodatnika(nip);
                 switch (status)
                 {
-                    case StatusPodatnikVat.CzynnyPlatnikVat:
+                    case StatusPodatnikVat.Czynny:
                         CommonDialogs.InformationMessage("Podatnik jest czynnym płatnikiem VAT", nip);
                         break;
-                    case StatusPodatnikVat.ZwolnionyPlatnikVat:
+                    case StatusPodatnikVat.Zwolniony:
                         CommonDialogs.InformationMessage("Podatnik jest zwolnionym płatnikiem VAT", nip);
                         break;
                     // Every status other than active or exempt is shown as not an active VAT
@@ -35,7 +36,7 @@ namespace Meltalix.Utils.Checkers
                 }
                 // Both active and exempt count as true. The message is already shown before
                 // saving, so a save error appears as a second dialog.
-                api.AddToDb(nip, (status == StatusPodatnikVat.CzynnyPlatnikVat || status == StatusPodatnikVat.ZwolnionyPlatnikVat), context.DbSession);
+                api.AddToDb(nip, (status == StatusPodatnikVat.Czynny || status == StatusPodatnikVat.Zwolniony), context.DbSession);
             }
             catch (Exception ex)
             {

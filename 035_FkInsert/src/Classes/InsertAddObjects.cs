@@ -48,6 +48,8 @@ namespace Fk.Insert.Classes
 
         public bool VatRozliczanyPrzezUslugobiorce { get; set; }
 
+        public bool VatZwroconyPodroznym { get; set; }
+
         /// <summary>
         /// Rodzaj - ewid_Rodzaj
         /// </summary>

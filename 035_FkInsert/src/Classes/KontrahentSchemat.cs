@@ -13,6 +13,12 @@ namespace Fk.Insert.Classes
 
         public List<KontoItem> KontoItems { get; set; } = new List<KontoItem>();
 
+        public List<KontoItem> Konta => KontoItems;
+
+        public string Symbol => TypDekretu;
+
+        public int KontrolaBilansowania => LeavePositionBalanced ? 1 : 0;
+
         public SzablonDekretu()
         {
         }
@@ -53,6 +59,22 @@ namespace Fk.Insert.Classes
         /// Set only for rate-specific VAT items.
         /// </summary>
         public int? IdStawkaVat { get; set; }
+
+        public decimal ProcentKwoty
+        {
+            get { return Procent; }
+            set { Procent = value; }
+        }
+
+        public KontoItem()
+            : this(string.Empty, 0, StronaKonta.Wn, 100)
+        {
+        }
+
+        public KontoItem(string KontoKsiegowe, decimal Kwota, StronaKonta StronaKonta)
+            : this(KontoKsiegowe, Kwota, StronaKonta, 100)
+        {
+        }
 
         public KontoItem(string KontoKsiegowe, decimal Kwota, StronaKonta StronaKonta, decimal Procent)
         {

@@ -20,7 +20,15 @@ namespace Fk.Insert.Classes
         ZakupPojazdu50 = 1,
         ZakupPaliwaBezOdliczenia = 2,
         ZakupPojazdu60 = 3,
-        EksploatacjaPojazdu50 = 4
+        EksploatacjaPojazdu50 = 4,
+        Paliwo = 5,
+        Reprezentacyjny = 6,
+        UsługiReprezentacji = 7,
+        UsługiWPublicznejTelewizji = 8,
+        Marza = 9,
+        RolnictwoTuszki = 10,
+        NiePodlegaOpodatkowaniu = 11,
+        TransportLotniczyMorski = 12
     }
 
     /// <summary>
@@ -40,7 +48,8 @@ namespace Fk.Insert.Classes
     {
         Wn = 0,
         Debet = Wn,
-        Ma = 1
+        Ma = 1,
+        Kredyt = Ma
     }
 
     /// <summary>
@@ -51,6 +60,9 @@ namespace Fk.Insert.Classes
         Netto = 0,
         Brutto = 1,
         Vat = 2,
-        VatStawka = 3
+        VatStawka = 3,
+        StawkVat = VatStawka,
+        Podmiot = 4,
+        KontoRozrachunkowe = 5
     }
 }

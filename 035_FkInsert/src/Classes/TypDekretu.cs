@@ -12,6 +12,8 @@ namespace Fk.Insert.Classes
 
         public int? IdTypuEwidVAT { get; set; }
 
+        public int? TypEwidencji => IdTypuEwidVAT;
+
         public int? TypObiektuPowiazanego { get; set; }
 
         public TypDekretu(int Id, string Symbol, bool? PowiazanieZVAT, int? RodzajDowodu, int? IdTypuEwidVAT)

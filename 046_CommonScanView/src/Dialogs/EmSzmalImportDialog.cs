@@ -14,15 +14,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Meltalix.DB;
 using Meltalix.DB.Model;
-using Meltalix.Scan.Views.Dialogs;
 using NHibernate;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Columns;
 using Common.Types;
 using Common.UI;
 using Common.UI.Dialogs;
-using Common.UI.Validation;
-using Common.UI.Controls;
 using Common.Functions;
 
 namespace Common.Scan.View.Dialogs

@@ -1,5 +1,6 @@
     using Common.Enums;
     using Common.FK.Core;
+    using Fk.Core.Interfaces;
     using Common.UI;
     using Common.UI.Dialogs;
     using DevExpress.Utils;

@@ -16,7 +16,7 @@ using Meltalix.Lang;
 using Meltalix.Utils;
 using DalreFen.DaneFaktury;
 using NHibernate.Linq;
-using SpyService.Wrapper.Property;
+using DalreFen.Logic.Property;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -446,7 +446,7 @@ namespace Common.Scan.View.Modules
             // Loads local documents only: remote-type rows are excluded here and come through
             // DoWorkWWW instead. Dates are compared on their Date part, so both ends of the range
             // include the whole day.
-            var fakturyList = Context.DbSession.Query<DaneFaktury>().Where(r => r.DataSkanowania.Value.Date >= DataOd.Date && r.DataSkanowania.Value.Date <= DataDo.Date
+            var fakturyList = Context.DbSession.Query<DaneFaktury>().Where(r => r.DataSkanowania.Date >= DataOd.Date && r.DataSkanowania.Date <= DataDo.Date
             && r.Kontrahent.ID == loginKnt.ID && r.DaneFakturyType != DaneFakturyType.Remote).ToList();
             if (tylko_niezatwierdzone == true)
                 fakturyList = fakturyList.Where(x => !x.PrzetworzonoPlik.Value).ToList();
@@ -495,7 +495,7 @@ namespace Common.Scan.View.Modules
             try
             {
                 var sh = new ScanDownloaderHelper(loginKnt, Context);
-                sh.Download(dlg);
+                sh.Download(dlg, null);
 
                 // Each entry's Key is the parsed invoice and its Value the stored record, matching
                 // GetScanData's argument order.

@@ -27,7 +27,6 @@ using System.Xml;
 using Common.CRM.Helpers;
 using Common.UI;
 using Meltalix.Lang;
-using Common.Types.Items;
 using System.Diagnostics.Contracts;
 using Common.Scan.View.Dialogs;
 
@@ -217,7 +216,7 @@ namespace Common.Scan.View.Modules
         {
             if(!sdc.Faktura.Kontrahent.FlagaNip)
             {
-                sdc.KontrahentStatus = (int)Common.Scan.Enums.KontrahentStatus.zagraniczny;
+                sdc.KontrahentStatus = (int)Common.Scan.KontrahentStatus.zagraniczny;
             }
             else
             {
@@ -423,7 +422,7 @@ namespace Common.Scan.View.Modules
                         statystyka.IloscFakturWprowadzonych = statystyka.IloscFakturWprowadzonych + 1;
                     }
                     scdc.Faktura = commit_item.FaktutaNew;
-                    scdc.KontrahentStatus = (int)Common.Scan.Enums.KontrahentStatus.ok;
+                    scdc.KontrahentStatus = (int)Common.Scan.KontrahentStatus.ok;
 
                     if (Context.LoginUser != null)
                     {

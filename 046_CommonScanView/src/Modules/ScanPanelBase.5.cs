@@ -7,19 +7,10 @@ using Common.Core;
 using Common.Core.View.Views;
 using Common.Enums;
 using Common.Functions;
-using Common.Functions.ExtensionMethods;
-using Common.Functions.ExtensionMethods.StringExtensions;
-using Common.Functions.Mappers;
 using Common.IOHelper;
 using Common.Priteno.Classes;
-using Common.Priteno.Classes.Enums;
-using Common.Priteno.View;
 using Common.Scan.Langs;
-using Common.Scan.Services;
 using Common.Scan.View.Dialogs;
-using Common.Scan.View.Enums;
-using Common.Scan.View.Services;
-using Common.Scaning.Enums;
 using Common.Settings;
 using Common.UI;
 using DevExpress.XtraBars;
@@ -35,7 +26,6 @@ using NHibernate;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using NHibernate.Criterion;
-using SessionContext = Common.Core.SessionContext;
 
 namespace Common.Scan.View.Modules
 {
@@ -60,7 +50,7 @@ namespace Common.Scan.View.Modules
                     statystyka.CzasWylogowania = DateTime.Now;
                     // Value throws if either time is null. The catch below swallows that, so no
                     // stats are saved.
-                    var pracaIloscTicks = (statystyka.CzasWylogowania - statystyka.CzasLogowania).Value.Ticks;
+                    var pracaIloscTicks = (statystyka.CzasWylogowania - statystyka.CzasLogowania).Ticks;
                     statystyka.KosztPracowniczy = Calculators.PoliczKosztPracy(Context.Vars.KosztPracowniczySek, pracaIloscTicks);
                     statystyka.IloscFakturDoWpr = GetNiezatwierdzone();
                     tx.Commit();

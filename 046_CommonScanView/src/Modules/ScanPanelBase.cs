@@ -10,18 +10,11 @@ using System.Windows.Forms;
 using Common.Enums;
 using Common.Functions;
 using Common.FK.Core;
-using Common.FK.Core.Dialogs;
-using Common.Migrations.Model;
+using Fk.Core.Interfaces;
 using Common.MojeBiuro;
-using Common.MojeBiuro.ProgramMuW;
-using Common.MojeBiuro.ProgramWapro;
-using Common.MojeBiuro.ProgramWFirma;
 using Common.Scan.Classes;
-using Common.Scan.Core;
 using Common.Scan.Langs;
-using Common.Scan.View.Adapters;
 using Common.Scan.View.Dialogs;
-using Common.Scan.View.Signal;
 using Common.Settings;
 using Common.UI;
 using Common.UI.Dialogs;
@@ -39,35 +32,23 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using ICDNHeal;
-using ICDNRVAT;
 using Meltalix.Business;
 using Meltalix.Business.ExternalApi;
 using Meltalix.Business.Interfaces;
-using Meltalix.Business.Logic.LoginClasses;
 using Meltalix.Data;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
-using Meltalix.DB.Connectors;
 using Meltalix.DB.Model;
-using Meltalix.FK.Adapters.Dictionaries;
-using Meltalix.FK.View;
-using Meltalix.FK.View.Extensions;
-using Meltalix.FK.View.Inne.Dialogs;
 using Meltalix.Lang;
 using Meltalix.Logic;
 using DalreFen;
-using Meltalix.Utils.Extensions;
 using BIRService;
 using Common.Core.Items;
 using Common.Core.View.Dialogs;
 using Common.Core.View.Views;
-using Meltalix.DB.Items;
-using Common.Scan.View.LookupEdits;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010;
 using Common.Scan.Items;
-using Common.Scan.View.Forms;
 using Ksef.Logic;
 
 namespace Common.Scan.View.Modules
@@ -385,7 +366,7 @@ namespace Common.Scan.View.Modules
             ksefDownloadButton.ButtonStyle = BarButtonStyle.DropDown;
             ksefDownloadButton.DropDownControl = ksefDownloadMenu;
 
-            CreateButtonItem("E-mail", group2, 31, EmailItem_ItemClick, pageGrupWidth: 70);
+            CreateButtonItem("E-mail", group2, 31, EmailItem_ItemClick, width: 70);
 
             #endregion
 
@@ -519,7 +500,7 @@ namespace Common.Scan.View.Modules
                     try
                     {
                         soapSend.Service.sendCustomerScan(soapSend.GetSessionKey(), Meltalix.Business.ContextApp.API_KEY, NIP_Firmy,
-                            file.GetBase64Doc(), file.Name, dataSkanu.ToString("yyyy-MM-dd"), ref message);
+                            file.GetBase64Doc(), file.Name, dataSkanu.ToString("yyyy-MM-dd"), out message);
                     }
                     catch (Exception ex)
                     {
@@ -807,13 +788,13 @@ namespace Common.Scan.View.Modules
                         sended.Kontrahent.NIP,
                         file.GetBase64Doc(), EncodeString(file.Name),
                         EncodeString(file.Name), EncodeString(sended.Notatka),
-                        sended.TypDok.Wartosc.ToString(), ref error);
+                        sended.TypDok.Wartosc.ToString(), out error);
                     file = null;
                 }
                 // The new-document notice goes to the client once, after all files are sent. An
                 // exception on any file skips the remaining files and the notice.
                 soap1.Service.sendNewDocumentInfo(sessionKey, Meltalix.Business.ContextApp.API_KEY,
-                    sended.Kontrahent.NIP, ref error);
+                    sended.Kontrahent.NIP, out error);
                 CommonDialogs.MessageBoxInfo(MainLang.file_send_platform);
             }
             catch (Exception ex)

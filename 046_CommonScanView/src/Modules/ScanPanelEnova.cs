@@ -37,7 +37,7 @@ namespace Common.Scan.View.Modules
 					return;
 				}
 				data.DataWplywu = rejestr.DataOperacji;
-				data.NumerDokumentu = ((RejestrVatBase)rejestr).NumerDokumentu;
+				data.NumerDokumentu = rejestr.NumerDokumentu;
 				data.ID_Wpis = rejestr.ID;
 				data.Netto = rejestr.RazemNetto;
 				data.Vat = rejestr.RazemVat;

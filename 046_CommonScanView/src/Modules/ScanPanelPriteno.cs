@@ -6,26 +6,21 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon.Gallery;
 using Common.Enums;
-using Common.Extensions;
 using Common.Settings;
 using Common.UI;
 using Common.FK.Core;
-using Common.MojeBiuro.Web.Services;
 using DevExpress.Export;
 using DevExpress.XtraGrid.Columns;
 using Fk.InsertNexo;
 using DevExpress.XtraEditors;
 using Meltalix.Data.Items;
-using Common.Settings.Model;
-using MobOCRV3.DaneFaktury;
+using DalreFen.DaneFaktury;
 using Fk.Priteno;
 using Meltalix.Lang;
 using DevExpress.XtraEditors.Controls;
 using CDNRVAT;
-using static Common.FK.Core.FkDialogRes;
 using Common.Priteno.Dialogs.UI;
 using Common.Scan.View.Dialogs;
-using Common.Scan.View.Items;
 
 namespace Common.Scan.View.Modules
 {

@@ -1,4 +1,3 @@
-using Common.Scan.Classes.OCR;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -6,7 +5,6 @@ using DevExpress.XtraEditors.ButtonsPanelControl;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms;
 using System.Drawing;
-using Common.Priteno.ViewControl;
 
 namespace Common.Scan.View.ViewControl
 {

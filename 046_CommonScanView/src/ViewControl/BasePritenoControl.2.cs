@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using MobOCRV3;
 using Common.Enums;
 using Common.FK.Items;
 using Common.Priteno.Classes;

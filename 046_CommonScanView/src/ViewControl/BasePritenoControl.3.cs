@@ -22,12 +22,10 @@ using Fk.Insert.DB;
 using Fk.Priteno;
 using Fk.Priteno.Classes;
 using Fk.Priteno.Creators;
-using Meltalix.Data.FkItems;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
 using Meltalix.Lang;
 using DalreFen.DaneFaktury;
-using Priteno.CoreUI;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -65,7 +63,7 @@ namespace Common.Scan.View.ViewControl
 
             if (kategoria != null)
             {
-                rejestrVat.Kategoria = Priteno.GetKategoriaByID(kategoria.ID);
+                rejestrVat.Kategoria = (CDNHeal.Kategoria)Priteno.GetKategoriaByID(kategoria.ID);
                 rejestrVat.KategoriaOpis = kategoria_opis;
             }
 
@@ -208,14 +206,14 @@ namespace Common.Scan.View.ViewControl
             // leaves the element's category untouched.
             if (!string.IsNullOrEmpty(poz.Kategoria))
             {
-                CDNHeal.Kategoria kat = Priteno.GetKategoria(poz.Kategoria);
+                CDNHeal.Kategoria kat = (CDNHeal.Kategoria)Priteno.GetKategoria(poz.Kategoria);
                 Element.Kategoria = kat;
                 Element.KatOpis = poz.KategoriaOpis;
             }
 
             if (!string.IsNullOrEmpty(poz.Kategoria2))
             {
-                CDNHeal.Kategoria kat2 = Priteno.GetKategoria(poz.Kategoria2);
+                CDNHeal.Kategoria kat2 = (CDNHeal.Kategoria)Priteno.GetKategoria(poz.Kategoria2);
                 Element.Kategoria2 = kat2;
                 Element.Kat2Opis = poz.KategoriaOpis2;
             }
@@ -633,7 +631,7 @@ namespace Common.Scan.View.ViewControl
                 atrybuty_priteno.Add(AtrybutPriteno.JpkVat, GetAttributesFromFK(rejestrVat_Edit.AtrybutyJPKVAT, Priteno.AtrybutyJpkVAT));
                 atrybuty_priteno.Add(AtrybutPriteno.JpkFA, GetAttributesFromFK(rejestrVat_Edit.AtrybutyJPKFA, Priteno.AtrybutyJpkFA));
 
-                kontrahentPriteno = rejestrVat_Edit.Podmiot;
+                kontrahentPriteno = (CDNHeal.IKontrahent)rejestrVat_Edit.Podmiot;
                 kontrahentInput.SetSelectedKontahent(kontrahentPriteno.ID);
 
                 kontrahentInput.ReadOnly();
@@ -697,7 +695,7 @@ namespace Common.Scan.View.ViewControl
                     {
                         KwotaNetto = item.Netto,
                         Kategoria = kategoriaEdit.Text,
-                        IdStawka = item.StawkaObj.ID,
+                        IdStawka = ((CDNHeal2.ICfgStawka)item.StawkaObj).ID,
                         KategoriaOpis = kategoriaOpisEdit.Text,
                         OdliczeniaID = item.Odliczenia,
                         RodzajID = item.RodzajZakupu,

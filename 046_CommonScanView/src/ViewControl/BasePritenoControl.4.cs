@@ -6,16 +6,14 @@ using System.Linq.Expressions;
 using System.Windows.Forms;
 using CDNHeal;
 using Common.Core.View;
+using Common.Core.View.Helpers;
 using Common.Enums;
-using Common.Enums.View;
 using Common.FK.Core;
 using Common.Priteno.Classes;
-using Common.Priteno.UI;
 using Common.Scan.Classes;
 using Common.Scan.View.Dialogs;
 using Common.Scan.View.Inputs;
 using Common.Scan.Workers;
-using Common.Settings.Classes;
 using Common.UI;
 using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
@@ -532,7 +530,7 @@ namespace Common.Scan.View.ViewControl
             KntCreatorWorker creator = new KntCreatorWorker();
             try
             {
-                creator.Create(this.faktura.Kontrahent, program);
+                creator.Create(this.faktura.Kontrahent, program, context_app);
                 kontrahentInput.AddKontrahent(creator.Kontrahent);
                 // Selection by id comes after the add so the new supplier is already in the list.
                 kontrahentInput.SetSelectedKontahent(creator.Kontrahent.ID);

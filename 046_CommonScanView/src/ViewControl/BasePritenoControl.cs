@@ -20,35 +20,24 @@ using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
 using Fk.Priteno;
 using Fk.Priteno.Classes;
-using MobOCRV3.DaneFaktury.Preview;
-using MobOCRV3.UI;
 using DalreFen.DaneFaktury;
-using DalreFen.UI;
 using CDNHeal;
 using CDNRVAT;
-using Common.Priteno.CLariColumns;
 using Common.Priteno.Dialogs.UI;
 using Meltalix.App;
 using Common.Core.View;
+using Common.Core.View.Helpers;
 using Common.Enums;
 using Common.FK.Items;
 using Common.Priteno.Classes;
-using Common.Priteno.Helpers;
 using Common.Scan.Classes;
-using Common.Scan.Classes.Priteno;
 using Common.Scan.Events;
 using Common.Scan.Items;
-using Common.Scan.Priteno;
 using Common.Scan.View.Dialogs;
 using Common.Scan.View.Inputs;
 using Common.Types;
-using Ksef.Items.Models;
-using MobOCRV3.DaneFaktury;
 using Meltalix.Data.Items;
-using Meltalix.UI;
-using MobOCRV3.Excep;
 using Meltalix.Lang;
-using Common.Functions.Conditions;
 
 namespace Common.Scan.View.ViewControl
 {
@@ -183,7 +172,6 @@ namespace Common.Scan.View.ViewControl
 		protected DateTime data_dokumentu;
 		protected object kategoria_old;
 
-		private IContainer components;
 		private LayoutControlGroup layoutControlGroup1;
 		private GroupControl groupControl1;
 		private LayoutControlItem layoutControlItem1;

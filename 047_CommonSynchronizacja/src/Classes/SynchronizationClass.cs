@@ -62,7 +62,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacone).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -112,7 +112,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacone).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -161,7 +161,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -208,7 +208,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -246,7 +246,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -300,7 +300,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -361,7 +361,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -409,7 +409,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -459,7 +459,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -502,7 +502,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 
@@ -538,7 +538,7 @@ namespace Common.Synchronizacja.Classes
 						Convert.ToInt32(zaplacono).ToString(),
 						xml,
 						sign_xml,
-						ref sessionkey
+						out sessionkey
 					)
 				);
 

@@ -1,12 +1,10 @@
 using System;
-using Common.Functions.Enums;
 using Common.Synchronizacja.Attributes;
 using Common.Synchronizacja.Classes;
 using Common.Synchronizacja.Interfaces;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Common.Core.Sign;
-using Common.Core.View;
 using Common.Enums;
 
 using Meltalix.Business.ExternalApi;

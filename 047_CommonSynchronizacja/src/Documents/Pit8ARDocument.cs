@@ -1,5 +1,4 @@
 using System;
-using Common.Functions.Enums;
 using Common.Synchronizacja.Attributes;
 using Common.Synchronizacja.Classes;
 using Common.Synchronizacja.Interfaces;

@@ -69,6 +69,14 @@ namespace Common.Core.View.Views
             return true;
         }
 
+        /// <summary>
+        /// Shows or hides the group of the module's filters below the grid.
+        /// </summary>
+        protected void ShowFilterPanel(bool show)
+        {
+            groupLayoutItem.Visibility = show ? DevExpress.XtraLayout.Utils.LayoutVisibility.Always : DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)

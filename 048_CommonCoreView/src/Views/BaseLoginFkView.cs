@@ -40,6 +40,11 @@ namespace Common.Core.View.Views
         /// <summary>
         /// True is the logged-out state: only the login is offered.
         /// </summary>
+        protected void HideChangeFirmItem(bool hide)
+        {
+            changeFirmItem.Visibility = hide ? BarItemVisibility.Never : BarItemVisibility.Always;
+        }
+
         protected virtual void EnableDisableControls(bool enable)
         {
             loginItem.Enabled = enable;

@@ -1,4 +1,3 @@
-using Common.Core.Model;
 using Common.Enums;
 using Common.FK.Items;
 using Common.Functions;
@@ -36,7 +35,7 @@ namespace TelteVia.Windykacja.Dialogs
 		{
 			// Without an FK login there is nothing to list, so the dialog closes before any
 			// loading.
-			IProgramFKClass pfk = Common.FK.Core.LoginFkCore.Login(Context, updatePassword: true, "", true, false);
+			IProgramFKClass pfk = Common.FK.Core.LoginFkCore.Login(Context, true, "", true, false);
 			if (pfk == null)
 			{
 				Close();

@@ -239,7 +239,7 @@ namespace TelteVia.Windykacja.Senders
 				{
 					// DataZaplaty must have a value; a null date throws here and that item is
 					// reported as an error. The amount sent is net plus VAT, e.g. 100 + 23 = 123.
-					soap.Service.accountingPaymentsInsertOrUpdate(sessionKey, ContextApp.API_KEY, pi.PodmiotNip, pi.NumerFaktury, pi.DataZaplaty.Value.ToString(dtFormat), ExtApiMeltalix.Decimal2Str(pi.KwotaNetto + pi.KwotaVat), string.Empty, string.Empty, ref resultValue);
+					soap.Service.accountingPaymentsInsertOrUpdate(sessionKey, ContextApp.API_KEY, pi.PodmiotNip, pi.NumerFaktury, pi.DataZaplaty.Value.ToString(dtFormat), ExtApiMeltalix.Decimal2Str(pi.KwotaNetto + pi.KwotaVat), string.Empty, string.Empty, out resultValue);
 				}
 			}
 			catch (Exception ex)

@@ -11,7 +11,6 @@ using Meltalix.Business;
 using Meltalix.Business.ExternalApi;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB;
-using Meltalix.Business.Events;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
 using Common.Functions.Validators;

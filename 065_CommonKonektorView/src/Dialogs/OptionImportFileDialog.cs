@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using Common.UI.Dialogs;
 using Common.UI;
 using Meltalix.Utils;
-using Common.Core.Controls.Grid;
 
 namespace Common.Konektor.View.Dialogs
 {

@@ -5,8 +5,7 @@ using Common.Enums;
 using Common.Functions;
 using Common.Functions.Validators;
 using Common.FK.Core;
-using Common.FK.Core.Dialogs;
-using Common.FK.Core.Interfaces;
+using Fk.Core.Interfaces;
 using Common.FK.Items;
 using Common.Konektor.Creators;
 using Common.Konektor.Interfaces;
@@ -47,7 +46,6 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
-using static Common.FK.Core.Dialogs.CreatorOptionsPanel;
 using Meltalix.Business;
 using System.ComponentModel;
 using DevExpress.XtraGrid.Views.Layout;
@@ -102,8 +100,8 @@ namespace Common.Konektor.View.Modules
             g1 = CreateGroup(Konektor.Langs.Konektor.Opcje);
             g1.Visible = false;
 
-            CreateButtonItem(Konektor.Langs.Konektor.PobierzFaktury, g1, imageIndex: 45, itemClick: this.GetInvoices_ItemClick);
-            var save = CreateButtonItem("", g1, imageIndex: 13);
+            CreateButtonItem(Konektor.Langs.Konektor.PobierzFaktury, g1, 45, this.GetInvoices_ItemClick);
+            var save = CreateButtonItem("", g1, 13, null);
             string save_caption = string.Empty;
             int image = 0;
             switch (ContextApp.PROGRAM_TYP)
@@ -131,9 +129,9 @@ namespace Common.Konektor.View.Modules
 
             soap = new SOAPMeltalix();
 
-            CreateButtonItem(Konektor.Langs.Konektor.OdblokujFakture, g1, imageIndex: 61, itemClick: this.OdblokujFakture_ItemClick );
+            CreateButtonItem(Konektor.Langs.Konektor.OdblokujFakture, g1, 61, this.OdblokujFakture_ItemClick );
 
-            CreateButtonItem("Drukuj zaznaczone", g1, imageIndex: 87, itemClick: this.DrukujFaktury_ItemClick);
+            CreateButtonItem("Drukuj zaznaczone", g1, 87, this.DrukujFaktury_ItemClick);
 
             base.CreateMenu(module_name);
         }
@@ -438,7 +436,7 @@ namespace Common.Konektor.View.Modules
             };
             // The VAT period is the year and month of the issue date, not of the sale date.
             if (f.DataWystawienia.HasValue)
-                rvat_item.OkresVatRokMies = Converters.RokMiesiac(f.DataWystawienia.Value);
+                rvat_item.OkresVatRokMies = Common.Functions.Converters.RokMiesiac(f.DataWystawienia.Value);
 
             if (f.TerminPlatnosci.HasValue)
                 rvat_item.Termin = f.TerminPlatnosci.Value;
@@ -539,7 +537,7 @@ namespace Common.Konektor.View.Modules
                     KwotaBrutto = a.WartoscBrutto.Value,
                     KwotaNetto = a.WartoscNetto.Value,
                     KwotaVat = a.WartoscVat.Value,
-                    StawkaVat = enova.StawkaVatBySymbol(a.StawkaVat.Value),
+                    IdStawka = enova.StawkaVatBySymbol(a.StawkaVat.Value).ID,
                 }).ToList()
             };
 
@@ -601,7 +599,7 @@ namespace Common.Konektor.View.Modules
             } catch (Exception ex)
             {
                 this.Context.CloseWaiter();
-                ex.MessageBoxError();
+                CommonDialogs.MessageBoxError(ex);
             }
         }
 
@@ -807,7 +805,7 @@ namespace Common.Konektor.View.Modules
             } catch (Exception ex)
             {
                 Context.CloseWaiter();
-                ex.MessageBoxError();
+                CommonDialogs.MessageBoxError(ex);
             }
 
             
@@ -822,7 +820,7 @@ namespace Common.Konektor.View.Modules
         private void DoImport()
         {
            
-            using (ProgressWithLogDialog d = new ProgressWithLogDialog("Import dokumentów do " + ContextApp.PROGRAM_TYP.DescriptionAttr(), ImportDocs))
+            using (ProgressWithLogDialog d = new ProgressWithLogDialog("Import dokumentów do " + ContextApp.PROGRAM_TYP.DescriptionAttr(), string.Empty, ImportDocs, importParams))
             {
                 d.ShowDialog();
             }
@@ -1017,7 +1015,7 @@ namespace Common.Konektor.View.Modules
             catch (Exception ex)
             {
                 Context.CloseWaiter();
-                ex.MessageBoxError();
+                CommonDialogs.MessageBoxError(ex);
             }
         }
 
@@ -1060,7 +1058,7 @@ namespace Common.Konektor.View.Modules
             }
             else if (e.Column == colMetodaPlatnosci)
             {
-                e.DisplayText = e.CellValue != null ? ((MetodaPlatnosciFvatOnline)e.CellValue).DescriptionAttr() : string.Empty;
+                e.DisplayText = e.CellValue != null ? ((MetodaPlatnosciOnline)e.CellValue).DescriptionAttr() : string.Empty;
             } else if (e.Column == this.colDaneKnt)
             {
                 // Buyer name and NIP are shown on two lines; the column's memo editor and

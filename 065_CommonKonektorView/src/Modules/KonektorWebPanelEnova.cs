@@ -6,7 +6,8 @@ using Common.Konektor.View.Dialogs;
 using Common.UI;
 using Fk.Enova;
 using Fk.Enova.Classes;
-using Meltalix.Business.MeltalixLite;
+using DalreFen.DaneFaktury;
+using Fk.Core.Interfaces;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
@@ -120,7 +121,7 @@ namespace Common.Konektor.View.Modules
             {
                 if (item.DaneFaktury.PrzetworzonoPlik.Value)
                 {
-                    dlg.AddZdarzenie($@"Dokument {item.Faktura.NrFaktury} znajduje się już w bazie");
+                    dlg.AddZdarzenie($@"Dokument {item.Faktura.NrFaktury.NrFaktury} znajduje się już w bazie");
                     dlg.importProgress.PerformStep();
                     continue;
                 }
@@ -149,17 +150,17 @@ namespace Common.Konektor.View.Modules
 
                 // Duplicates are detected by invoice number alone, so a second invoice with the
                 // same number from a different contractor is reported as already present.
-                if (!enova.RejestrExist(item.Faktura.NrFaktury))
+                if (!enova.RejestrExist(item.Faktura.NrFaktury.NrFaktury))
                 {
                     var rvat = GetRvat(enova, item.Faktura, knt);
                     var creator = Common.FK.Core.MainRejestrVatCreator.GetRvatCreator(enova);
                     if (creator.Create(rvat))
-                        dlg.AddZdarzenie($@"Dodano fakturę numer {item.Faktura.NrFaktury}");
+                        dlg.AddZdarzenie($@"Dodano fakturę numer {item.Faktura.NrFaktury.NrFaktury}");
                     else
-                        dlg.AddZdarzenie($@"Błąd dodawania faktury {item.Faktura.NrFaktury}: {creator.Error}");
+                        dlg.AddZdarzenie($@"Błąd dodawania faktury {item.Faktura.NrFaktury.NrFaktury}: {creator.Error}");
                 }
                 else
-                    dlg.AddZdarzenie(string.Format(Meltalix.Lang.MainLang.doc_exist, item.Faktura.NrFaktury));
+                    dlg.AddZdarzenie(string.Format(Meltalix.Lang.MainLang.doc_exist, item.Faktura.NrFaktury.NrFaktury));
 
                 dlg.importProgress.PerformStep();
             }
@@ -190,7 +191,7 @@ namespace Common.Konektor.View.Modules
         {
             var del = new RejestrVatEnovaItem()
             {
-                NumerDokumentu = f.NrFaktury,
+                NumerDokumentu = f.NrFaktury.NrFaktury,
                 Podmiot = knt
             };
             // Only the code of the chosen definition is copied into a new object; with no
@@ -201,13 +202,13 @@ namespace Common.Konektor.View.Modules
                     Kod = def.Kod
                 };
             // The document date is used for the receipt, entry, issue and operation dates alike.
-            del.DataWplywu = f.DataDok;
-            del.DataEwidencji = f.DataDok;
+            del.DataWplywu = f.Data.DataVal.Value;
+            del.DataEwidencji = f.Data.DataVal.Value;
             del.NumerDodatkowy = "";
-            del.DataWystawienia = f.DataDok;
-            del.DataOperacji = f.DataDok;
+            del.DataWystawienia = f.Data.DataVal.Value;
+            del.DataOperacji = f.Data.DataVal.Value;
             del.Opis = "";
-            foreach (var row in f.PozycjeFvat)
+            foreach (var row in f.PozycjeFvat.PozycjaNr)
             {
                 var sv = enova.StawkaVatByName(row.StawkaVat);
                 // Each VAT line is matched to a rate by its text name, and the ID of that rate is

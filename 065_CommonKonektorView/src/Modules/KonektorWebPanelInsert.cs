@@ -10,7 +10,6 @@ using Fk.Insert;
 using Fk.Insert.Classes;
 using Fk.Insert.DB.V180;
 using Fk.Insert.Dialogs;
-using Meltalix.Business.MeltalixLite;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
 using Meltalix.Lang;
@@ -120,7 +119,7 @@ namespace Common.Konektor.View.Modules
                 if (item.DaneFaktury.PrzetworzonoPlik.Value)
                 {
                     dlg.AddZdarzenie(string.Format(Konektor.Langs.Konektor.DokumentJestJuzPtrzetworzony,
-                        item.Faktura.NrFaktury));
+                        item.Faktura.NrFaktury.NrFaktury));
                     dlg.importProgress.PerformStep();
                     continue;
                 }
@@ -131,7 +130,7 @@ namespace Common.Konektor.View.Modules
                 var zdarzenie = string.Empty;
 
                 dlg.AddZdarzenie(zdarzenie);
-                if (!insert.RejestrExist(item.Faktura.NrFaktury))
+                if (!insert.RejestrExist(item.Faktura.NrFaktury.NrFaktury))
                 {
                     // A contractor is looked up by the stripped NIP but never created; if none is
                     // found the invoice is logged as an error and skipped.
@@ -139,7 +138,7 @@ namespace Common.Konektor.View.Modules
                     if (knt != null)
                     {
                         var pos = new List<PozycjaVat>();
-                        foreach (var p in item.Faktura.PozycjeFvat)
+                        foreach (var p in item.Faktura.PozycjeFvat.PozycjaNr)
                         {
                             var pt = new PozycjaVat(insert.NazwyStawekVat)
                             {
@@ -182,9 +181,9 @@ namespace Common.Konektor.View.Modules
                         var eid = -1;
                         // The constant 2 and the empty string are fixed arguments; the document
                         // date fills all four date parameters.
-                        if (insert.AddRejestrVAT(2, knt, item.Faktura.NrFaktury, opis, item.Faktura.DataDok, kategoria,
-                            rodzaj, item.Faktura.DataDok, "", null, item.Faktura.DataDok, item.Faktura.DataDok,
-                            odliczenia, pos, out error, out eid, PrzypadekSzczegolny.Undefined, WidokFormatka.Undefined))
+                        if (insert.AddRejestrVAT(2, knt, item.Faktura.NrFaktury.NrFaktury, opis, item.Faktura.Data.DataVal.Value, kategoria,
+                            false, item.Faktura.Data.DataVal.Value, "", null, item.Faktura.Data.DataVal.Value, item.Faktura.Data.DataVal.Value,
+                            item.Faktura.Data.DataVal.Value, false, false, rodzaj, (SposobOdliczenia)odliczenia, PrzypadekSzczegolny.NieDotyczy, pos, out error, out eid))
                         {
                             // The processed flag is saved in its own transaction only after the
                             // register entry was added, so a failed add leaves the invoice
@@ -192,7 +191,7 @@ namespace Common.Konektor.View.Modules
                             using (ITransaction tr = (ITransaction) Context.DbSession.BeginTransaction())
                             {
                                 dlg.AddZdarzenie(string.Format(Konektor.Langs.Konektor.RejestrNumerZostalDodany,
-                                    item.Faktura.NrFaktury));
+                                    item.Faktura.NrFaktury.NrFaktury));
                                 // Setting this flag makes later runs skip this invoice through the
                                 // check at the top of the loop.
                                 item.DaneFaktury.PrzetworzonoPlik = new bool?(true);
@@ -208,7 +207,7 @@ namespace Common.Konektor.View.Modules
                 }
                 else
                     dlg.AddZdarzenie(string.Format(Konektor.Langs.Konektor.RejestrIstniejeJuzWBAzie,
-                        item.Faktura.NrFaktury));
+                        item.Faktura.NrFaktury.NrFaktury));
 
                 dlg.importProgress.PerformStep();
             }

@@ -1,5 +1,5 @@
 using Meltalix.Business;
-using Meltalix.Business.MeltalixLite;
+using DalreFen.DaneFaktury;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 
@@ -11,7 +11,7 @@ namespace Common.Konektor.Classes
     public class DaneWebClass
     {        
         public Faktura Faktura { get; set; }       
-        public DaneFakturyWeb DaneFaktury { get; set; }
+        public DaneFaktury DaneFaktury { get; set; }
         public string NazwaRejestru { get; set; } = "ZAKUP";
         public string Kategoria { get; set; } = string.Empty;
         public bool Zaznaczono { get; set; }

@@ -57,7 +57,7 @@ namespace Common.Konektor.Converters
             try
             {
                 string status = string.Empty;
-                soap.Service.setInvoiceStatus(session_key, ContextApp.API_KEY, id, out status);
+                soap.Service.setInvoiceStatus(session_key, ContextApp.API_KEY, id, ref status);
             }
             catch { }
         }

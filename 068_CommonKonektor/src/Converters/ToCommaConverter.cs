@@ -58,7 +58,7 @@ namespace Common.Konektor.Converters
                     decimal wartnetto = pozycja.WartoscNetto.Value;
                     // When a line has no stored net value, price × quantity stands in, e.g. 10.50
                     // × 4 = 42.00.
-                    if (wartnetto == 0) wartnetto = pozycja.CenaNetto.Value * pozycja.Ilosc.Value;
+                    if (wartnetto == 0) wartnetto = pozycja.CenaNetto.Value * pozycja.Ilosc;
 
                     if (dd_stawki.ContainsKey(pozycja.StawkaVat.Value))
                         dd_stawki[pozycja.StawkaVat.Value] += wartnetto;

@@ -59,7 +59,7 @@ namespace Common.Konektor.Creators
             // parse; the issue date is used then.
             f.DataSprzedazy = invoice.oldSaleDate != "0000-00-00" ? (DateTime?)Converters.StringToDate(invoice.oldSaleDate) : f.DataWystawienia;
             f.TerminPlatnosci = Converters.StringToDate(invoice.paymentDate);
-            f.MetodaPlatnosci = (MetodaPlatnosciFvatOnline)Convert.ToInt32(invoice.payMethod);
+            f.MetodaPlatnosci = (MetodaPlatnosciOnline)Convert.ToInt32(invoice.payMethod);
             f.MiejsceWystawienia = invoice.place;
             f.NazwaKnt = invoice.buyerName;
             f.UlicaKnt = invoice.buyerStreet;
@@ -87,6 +87,7 @@ namespace Common.Konektor.Creators
             {
                 var pvo = new PozycjeVatOnline()
                 {
+                    FakturaOnline = f,
                     NazwaTowaru = line.goodsName,
                     Ilosc = Converters.StringToDecimal(line.quantity),
                     JednMiary = line.unit,

@@ -96,7 +96,7 @@ namespace Common.Konektor.Creators
             // Unlike the other dates, this uses Convert.ToDateTime, so it is parsed with the
             // current culture.
             f.TerminPlatnosci = Convert.ToDateTime(invoice.paymentDate);
-            f.MetodaPlatnosci = (MetodaPlatnosciFvatOnline)Convert.ToInt32(invoice.payMethod);
+            f.MetodaPlatnosci = (MetodaPlatnosciOnline)Convert.ToInt32(invoice.payMethod);
             f.MiejsceWystawienia = invoice.place;
 
             f.NazwaKnt = invoice.buyerName;
@@ -134,6 +134,7 @@ namespace Common.Konektor.Creators
             {
                 var pvo = new PozycjeVatOnline()
                 {
+                    FakturaOnline = f,
                     NazwaTowaru = line.goodsName,
                     Ilosc = Converters.StringToDecimal(line.quantity),
                     JednMiary = line.unit,                   

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Meltalix.Data.Items;
 using Common.Konektor.Classes;
 using Common.Konektor.Events;
-using Common.Konektor.Utils;
 using Common.Core.Items;
 using Meltalix.Data;
 using Common.Enums;

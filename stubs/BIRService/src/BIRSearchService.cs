@@ -37,7 +37,13 @@ namespace BIRService
         {
             this.apiKey = apiKey;
             this.produkcja = produkcja;
+            Url = Adres;
         }
+
+        /// <summary>
+        /// The address this client asks; Adres when it was made.
+        /// </summary>
+        public string Url { get; set; }
 
         /// <summary>
         /// Throws when the register does not know the NIP or cannot be reached.
@@ -60,7 +66,7 @@ namespace BIRService
             using (var client = new WebClient() { Encoding = Encoding.UTF8 })
             {
                 client.Headers["X-Api-Key"] = apiKey ?? string.Empty;
-                var adres = Adres.EndsWith("/") ? Adres : Adres + "/";
+                var adres = Url.EndsWith("/") ? Url : Url + "/";
                 var odpowiedz = client.DownloadString($"{adres}{(produkcja ? "" : "test/")}{sciezka}");
                 return new JavaScriptSerializer().Deserialize<T>(odpowiedz);
             }

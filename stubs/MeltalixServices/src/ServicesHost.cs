@@ -13,7 +13,7 @@ using System.Xml.Linq;
 
 namespace MeltalixServices
 {
-    public class ServicesHost : IDisposable
+    public partial class ServicesHost : IDisposable
     {
         public const string DefaultPrefix = "http://127.0.0.1:8787/";
 
@@ -108,6 +108,9 @@ namespace MeltalixServices
             var call = envelope.Root.Element(XName.Get("Body", SoapNs)).Elements().First();
             var operation = call.Name.LocalName;
             Store(service, operation, body);
+
+            if (AnswerInvoicePanel(ctx, service, operation, call))
+                return;
 
             if (LicenceOperations.Contains(operation))
             {

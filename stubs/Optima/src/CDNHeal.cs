@@ -95,7 +95,7 @@ namespace CDNHeal
         IAdres Adres { get; }
     }
 
-    public interface IKontrahent : IPodmiot
+    public partial interface IKontrahent : IPodmiot
     {
         string Akronim { get; set; }
 
@@ -141,7 +141,7 @@ namespace CDNHeal
     {
     }
 
-    public class KontrahentClass : Kontrahent, IObiekt
+    public partial class KontrahentClass : Kontrahent, IObiekt
     {
         public int ID { get; set; }
 
@@ -259,7 +259,7 @@ namespace CDNHeal
         public string Nazwa { get; set; } = string.Empty;
     }
 
-    public interface IKategoria
+    public partial interface IKategoria
     {
         int ID { get; }
 
@@ -289,7 +289,7 @@ namespace CDNHeal
     {
     }
 
-    public class KategoriaClass : Kategoria, IObiekt
+    public partial class KategoriaClass : Kategoria, IObiekt
     {
         public int ID { get; set; }
 

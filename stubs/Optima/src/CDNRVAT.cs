@@ -6,7 +6,7 @@ using CDNHeal;
 
 namespace CDNRVAT
 {
-    public interface IVAT
+    public partial interface IVAT
     {
         int ID { get; }
 
@@ -102,7 +102,7 @@ namespace CDNRVAT
     {
     }
 
-    public class VATClass : VAT, IObiekt
+    public partial class VATClass : VAT, IObiekt
     {
         public VATClass()
         {
@@ -195,7 +195,7 @@ namespace CDNRVAT
         public ICollection KodyJPK { get; }
     }
 
-    public interface IVATElement
+    public partial interface IVATElement
     {
         int ID { get; }
 
@@ -229,7 +229,7 @@ namespace CDNRVAT
     {
     }
 
-    public class VATElementClass : VATElement, IObiekt
+    public partial class VATElementClass : VATElement, IObiekt
     {
         public int ID { get; set; }
 

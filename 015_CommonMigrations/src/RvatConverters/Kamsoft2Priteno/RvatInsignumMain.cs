@@ -4,7 +4,6 @@ using Common.Migrations.Helpers;
 using Common.Migrations.Interfaces;
 using Meltalix.Data.ProgramFkItems;
 using Meltalix.Data.Items;
-using Meltalix.Data.Other;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -160,7 +159,7 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
             }
         }
 
-        private List<KodJPKVatItem> AddJpk(JPK jpk)
+        private List<KodJPKVatItem> AddJpk(Classes.JPK jpk)
         {
             List<KodJPKVatItem> kody_vat = new List<KodJPKVatItem>();
             // Each public property of JPK is checked by reflection, and the property name becomes

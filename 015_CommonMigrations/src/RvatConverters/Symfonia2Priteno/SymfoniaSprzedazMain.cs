@@ -4,7 +4,6 @@ using Common.Migrations.Helpers;
 using Common.Migrations.Symfonia;
 using Meltalix.Data.ProgramFkItems;
 using Meltalix.Data.Items;
-using Meltalix.Data.Other;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,7 +1,5 @@
 using Common.Enums;
 using Common.Functions;
-using Common.Functions.Extensions;
-using Common.MojeBiuro.Classes;
 using Common.Scan.Classes;
 using Common.Scan.View.Dialogs;
 using Common.Scan.View.Inputs;

@@ -1,15 +1,10 @@
 using Common.Core;
-using Common.Core.Classes;
 using Common.FK.Items;
 using Common.Functions;
-using Common.Functions.Helpers;
-using Common.Functions.Services;
 using Common.Scan.Classes;
 using Common.Scan.Events;
 using Common.Scan.View.Inputs;
 using Common.UI;
-using Common.Windows.Forms;
-using Common.Windows.NET.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
@@ -17,14 +12,11 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Fk.Enova;
 using Fk.Enova.Classes;
-using Fk.Insert.Logic.ProgramFK;
-using Meltalix.Data.Core;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
-using Meltalix.Settings.Core;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -476,7 +468,7 @@ namespace Common.Scan.View.ViewControl.Enova
             }
             catch (Exception e)
             {
-                ErrorsLog.AddErrorLog(e);
+                Common.Core.ErrorsLog.AddErrorLog(e);
                 CommonDialogs.MessageBoxError(e);
                 return false;
             }

@@ -1,24 +1,15 @@
+using Common.ApiServices;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraLayout;
 using Meltalix.Business.ExternalApiResults;
-using Meltalix.Business.RESTApi;
 using Meltalix.Data;
-using Meltalix.Data.Base;
-using Meltalix.Data.Insert;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Fk.Insert;
 using Fk.Insert.Classes;
-using Meltalix.FK.View.Insert;
-using Meltalix.Data.ProgramCore;
-using Meltalix.Data.ProgramFk;
-using Meltalix.Data.ProgramFkAtt;
 using Meltalix.Data.ProgramFkItems;
-using Meltalix.FK.View;
-using Meltalix.Core;
-using Meltalix.Logic.ProgramFk;
 using NHibernate;
 
 namespace Common.Scan.View.ViewControl.Insert

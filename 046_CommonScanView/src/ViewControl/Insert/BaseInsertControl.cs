@@ -13,10 +13,10 @@ using Common.Enums;
 using Fk.Insert.DB.V180;
 using Fk.Insert;
 using Meltalix.DB.Model;
-using Common.Scan.View.ViewControl.Insert.Korekta;
 using Common.FK.Items;
 using Common.Core;
 using Common.Scan.Classes;
+using Common.Scan.View.ViewControl.Insert.Korekta;
 
 namespace Common.Scan.View.ViewControl.Insert
 {
@@ -223,7 +223,7 @@ namespace Common.Scan.View.ViewControl.Insert
             }
             catch (Exception e)
             {
-                ErrorsLog.AddErrorLog(e);
+                Common.Core.ErrorsLog.AddErrorLog(e);
                 CommonDialogs.MessageBoxError(e);
             }
             return false;

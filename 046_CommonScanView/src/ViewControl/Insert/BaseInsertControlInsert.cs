@@ -1,6 +1,5 @@
 using Common.Enums;
 using Common.Functions;
-using Common.Scan.Dialogs;
 using Common.Scan.Events;
 using Common.Scan.View.Dialogs;
 using DevExpress.XtraEditors.DXErrorProvider;
@@ -8,13 +7,10 @@ using DevExpress.XtraEditors.Repository;
 using Fk.Insert;
 using Fk.Insert.Classes;
 using Fk.Insert.Dialogs;
-using Meltalix.App.MobMessages;
-using Meltalix.Business.Connect;
 using Meltalix.Data;
 using Meltalix.Data.Events;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
-using Meltalix.DB.V150;
 using DalreFen.DaneFaktury;
 using System;
 using System.Collections.Generic;
@@ -22,7 +18,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using dsInputs = Common.Scan.DBSet.History;
 
 namespace Common.Scan.View.ViewControl.Insert
 {

@@ -8,30 +8,13 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraLayout;
 using DevExpress.XtraTab;
-using Common.DB;
-using Common.Logic;
-using Common.MojeBiuro.Logic;
 using Common.Scan.Classes;
-using Common.Scan.Logic;
-using Common.Scan.View.Utils;
 using Common.Settings;
-using Common.Types.Settings;
-using Common.UI.Utils;
-using Common.UI.View;
-using Common.UI.View.Plugin;
 using System.Collections.Generic;
 using Common.Scan.View.Inputs;
-using Common.UI.ControlsUtil.ValidationUtil;
-using Common.Enums.Core;
 using Common.Enums;
 using Fk.Insert.Classes;
-using Common.Enums.Insert;
 using DevExpress.XtraEditors.DXErrorProvider;
-using Common.Scan.Logic.Insert;
-using Common.Scan.View.Control;
-using KontrahentItem = Common.Scan.Classes.KontrahentItem;
-using Fk.Insert.DAL;
-using s = Common.Settings.Config;
 
 namespace Common.Scan.View.ViewControl.Insert
 {

@@ -24,7 +24,7 @@ using DalreFen.DaneFaktury;
 
 namespace Common.Scan.View.ViewControl.Insert
 {
-    public class BaseInsertDekretControl : BaseInsertControl
+    public partial class BaseInsertDekretControl : BaseInsertControl
     {
 		public BaseInsertDekretControl()
 		{
@@ -620,7 +620,7 @@ namespace Common.Scan.View.ViewControl.Insert
             {
                 foreach (KontoItem konto in kontoItemBindingSource.List)
                 {
-                    if (konto.Konto.StartsWith(kontoDocelowe.Syntetyka))
+                    if (konto.Konto.StartsWith(kontoDocelowe.Konto.Split('-')[0]))
                     {
                         konto.Konto = kontoDocelowe.Konto;
                     }

@@ -12,7 +12,6 @@ using Meltalix.DB;
 using Common.UI;
 using Meltalix.Lang;
 using DalreFen.DaneFaktury;
-using SpyService.Wrapper;
 using Common.JpkProgram;
 using Meltalix.App;
 using Common.FK.Items;
@@ -20,10 +19,9 @@ using Ksef.Logic;
 using Common.Functions;
 using Common.Priteno.Classes;
 using Common.Settings;
-using Kaspar.API;
+using Telrivan.API;
 using Meltalix.Data.Items;
 using Meltalix.Data.Interfaces;
-using Common.ApiServices.Items;
 
 namespace Common.Scan.View.ViewControl.Insert;
 

@@ -37,7 +37,7 @@ namespace Common.Scan.View.ViewControl.Insert
                 throw new Exception(MainLang.select_type_transaction);
             }
 
-            RejestrVatInsertCretor cretor = new RejestrVatInsertCretor(this.Insert);
+            RejestrVatInsertCretor cretor = new RejestrVatInsertCretor(this.Insert, context_app);
             RejestrVatInsertItem vatInsertItem1 = new RejestrVatInsertItem();
             vatInsertItem1.EwidencjaID = ewidencja.ID;
 

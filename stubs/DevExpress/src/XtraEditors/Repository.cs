@@ -646,7 +646,7 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public bool AutoSearchColumnIndex { get; set; }
+        public int AutoSearchColumnIndex { get; set; }
         public bool HighlightedItemStyle { get; set; }
 
         public object DataSource

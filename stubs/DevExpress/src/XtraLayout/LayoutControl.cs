@@ -24,7 +24,7 @@ namespace DevExpress.XtraLayout
 
     public class OptionsView
     {
-        public bool AllowLockSizeIndicators { get; set; } = true;
+        public DefaultBoolean AllowLockSizeIndicators { get; set; } = DefaultBoolean.Default;
     }
 
     public class HiddenItemsCollection : List<BaseLayoutItem>

@@ -50,7 +50,7 @@ namespace Common.Scan.View.ViewControl.Insert.Dekret
 
         protected override bool OnNewDocument(EwidencjaItem ewidencja)
         {
-            DekretInsertCretor cretor = new DekretInsertCretor(Insert);
+            DekretInsertCretor cretor = new DekretInsertCretor(Insert, context_app);
             var pdsp = new RejestrVatInsertItem()
             {
                 EwidencjaID = ewidencja.ID,

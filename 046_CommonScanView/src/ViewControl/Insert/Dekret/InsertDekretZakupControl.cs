@@ -6,7 +6,6 @@ using Common.FK.Items;
 using Common.Scan.Classes;
 using Common.UI;
 using Common.Enums;
-using Common.Scaning.Classes;
 using System.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
@@ -118,7 +117,7 @@ namespace Common.Scan.View.ViewControl.Insert.Dekret
 			this.KorektaVoid(rej);
 			
 			Fk.Insert.Creators.DekretInsertCretor c =
-				new Fk.Insert.Creators.DekretInsertCretor(this.Insert);
+				new Fk.Insert.Creators.DekretInsertCretor(this.Insert, context_app);
 			if (c.Create(rej))
 			{
 				id_wpis = c.ReturnObject.ToString();

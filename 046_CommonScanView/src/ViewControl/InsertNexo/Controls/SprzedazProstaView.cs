@@ -1,5 +1,3 @@
-using ICDNHeal;
-using ICDNHeal2;
 using Meltalix.Business;
 using System;
 using System.Collections.Generic;

@@ -1,9 +1,8 @@
+using Common.ApiServices;
 using Common.Functions;
 using Fk.InsertNexo;
 using Fk.InsertNexo.Classes;
 using DalreFen.DaneFaktury;
-using Meltalix.Business.CoreExt;
-using Meltalix.Business.RESTApi;
 using Meltalix.Data.Items;
 using System;
 using System.Linq;

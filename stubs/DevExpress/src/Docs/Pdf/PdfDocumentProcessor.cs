@@ -42,6 +42,8 @@ namespace DevExpress.Pdf
         {
             Release();
             source = bytes;
+            // Text fields of a form read their font as they are opened.
+            DevExpress.Docs.PdfFonts.Install();
             document = PdfReader.Open(new MemoryStream(bytes), PdfDocumentOpenMode.Modify);
             Document = new PdfDocument(this);
         }

@@ -1,0 +1,417 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Common.Enums;
+using Common.FK.Core;
+using Common.Functions;
+using Common.Konektor.Converters;
+using Common.Konektor.Creators;
+using Common.Konektor.Interfaces;
+using Common.Konektor.View.Modules;
+using Common.Migrations.RvatConverters.JPK32Priteno;
+using Common.Settings;
+using Fk.Enova;
+using Fk.Enova.Classes;
+using Meltalix.Business;
+using Meltalix.Business.ExternalApi;
+using Meltalix.Data.Interfaces;
+using Meltalix.Data.Items;
+using Meltalix.DB;
+using Meltalix.DB.Model;
+using MeltalixServices;
+using NHibernate.Linq;
+using Npgsql;
+using Xunit;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// Online invoices and migrations (068, 065, 015): the online panel's invoices downloaded from its stand-in
+    /// (stubs/MeltalixServices) into FakturyOnline rows by 068's creators and posted into the enova stand-in by
+    /// FakturyOnlinePanel's AddOne, a JPK_FA file converted into register entries, and an EDI++ file written.
+    /// </summary>
+    public class KonektorTests : IDisposable
+    {
+        private readonly string store = Path.Combine(Path.GetTempPath(), "konektor_" + Guid.NewGuid().ToString("N").Substring(0, 12));
+        private readonly string prefix;
+        private readonly ServicesHost host;
+
+        public KonektorTests()
+        {
+            // A port of its own, so that the other tests' stand-in on the default port is not disturbed.
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            prefix = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
+            probe.Stop();
+            host = new ServicesHost(store, prefix);
+        }
+
+        public void Dispose()
+        {
+            host.Dispose();
+            Directory.Delete(store, true);
+        }
+
+        private static string ConnectionString =>
+            Environment.GetEnvironmentVariable("MELTALIX_TEST_DB")
+            ?? "Host=127.0.0.1;Port=5432;Database=meltalix_test;Username=meltalix;Password=meltalix";
+
+        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+
+        private static ContextApp NewContext()
+        {
+            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+            var context = new ContextApp(null);
+            context.InitDbSession(new ConnectionItem
+            {
+                Nazwa = "Test",
+                Server = cs.Host,
+                Database = cs.Database,
+                User = cs.Username,
+                Password = Converters.Encrypt(cs.Password)
+            });
+            context.InitLoginUser(new Users { Name = "Księgowa" });
+            return context;
+        }
+
+        private SOAPMeltalix NewSoap()
+        {
+            var soap = new SOAPMeltalix();
+            soap.Service.Url = prefix + "MeltalixService";
+            return soap;
+        }
+
+        /// <summary>
+        /// Gives the panel's stand-in an invoice of the company, as the online panel holds it.
+        /// </summary>
+        private void Give(string kind, string xml)
+        {
+            using (var web = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                web.UploadString(prefix + "MeltalixService/add_" + kind, xml);
+            }
+        }
+
+        private static string Invoice(string id, string numer, string companyNip, string sale, string gtu, params (string rate, decimal net)[] lines)
+        {
+            var stawki = new Dictionary<string, decimal> { { "P23", 0.23m }, { "P8", 0.08m } };
+            string Kwota(decimal d) => d.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+            decimal net = lines.Sum(l => l.net), vat = lines.Sum(l => Math.Round(l.net * stawki[l.rate], 2));
+            var xml = new StringBuilder($"<invoiceEx3 companyNip=\"{companyNip}\"><id>{id}</id><type>0</type><number>{numer}</number>" +
+                $"<issueDate>{sale}</issueDate><saleDate>{sale}</saleDate><paymentDate>2024-03-31</paymentDate><payMethod>0</payMethod>" +
+                "<place>Kraków</place><buyerName>Hurtownia ABC Sp. z o.o.</buyerName><buyerStreet>Długa</buyerStreet><buyerNumber>5</buyerNumber>" +
+                "<buyerFlat></buyerFlat><buyerZip>31-147</buyerZip><buyerCity>Kraków</buyerCity><buyerCountry>PL</buyerCountry>" +
+                "<buyerNip>526-104-08-28</buyerNip><buyerNipType>0</buyerNipType><buyerIsPerson>0</buyerIsPerson>" +
+                $"<net>{Kwota(net)}</net><vat>{Kwota(vat)}</vat><gross>{Kwota(net + vat)}</gross><paid>0</paid><notes>Zamówienie 7</notes>" +
+                $"<currency>PLN</currency><currencyRate></currencyRate><gtu>{(gtu == null ? "" : "<item>" + gtu + "</item>")}</gtu><procedures/><lines>");
+            int pos = 1;
+            foreach (var l in lines)
+            {
+                var v = Math.Round(l.net * stawki[l.rate], 2);
+                xml.Append($"<item><pos>{pos++}</pos><goodsName>Usługa {pos}</goodsName><quantity>1</quantity><unit>szt</unit><vatRate>{l.rate}</vatRate>" +
+                    $"<pkwiu></pkwiu><price>{Kwota(l.net)}</price><buyPrice>0</buyPrice><net>{Kwota(l.net)}</net><vat>{Kwota(v)}</vat><gross>{Kwota(l.net + v)}</gross>" +
+                    $"<currencyPrice>{Kwota(l.net)}</currencyPrice><currencyBuyPrice>0</currencyBuyPrice><currencyNet>{Kwota(l.net)}</currencyNet>" +
+                    $"<currencyVat>{Kwota(v)}</currencyVat><currencyGross>{Kwota(l.net + v)}</currencyGross></item>");
+            }
+            return xml.Append("</lines><pdf>JVBERi0=</pdf></invoiceEx3>").ToString();
+        }
+
+        /// <summary>
+        /// Runs action and closes any message box it shows (the program's errors), returning their texts.
+        /// </summary>
+        private static List<string> ClosingMessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    texts.Add(field?.GetValue(f) as string ?? f.Text);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
+        }
+
+        private static void SetField(object o, string name, object value)
+        {
+            for (var t = o.GetType(); t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                if (f != null)
+                {
+                    f.SetValue(o, value);
+                    return;
+                }
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        private class Postep : IProgress<Common.Core.Items.ProgressItem>
+        {
+            public List<string> Labels { get; } = new List<string>();
+
+            public void Report(Common.Core.Items.ProgressItem value)
+            {
+                Labels.Add(value.Label);
+            }
+        }
+
+        private static EnovaClass LoginEnova(string firma)
+        {
+            IProgramFKClass program = new EnovaClass();
+            Assert.True(program.Zaloguj("", firma, "Administrator", "", false, null, out string err), err);
+            return (EnovaClass)program;
+        }
+
+        [Fact]
+        public void PanelDownloadsTwoInvoicesOfTheOnlinePanelAndPostsOneIntoEnova()
+        {
+            var context = NewContext();
+            try
+            {
+                var firma = Unique("Enova_");
+                var klient = new Kontrahenci { Nazwa = "Biuro " + firma, NIP = "7740001454", PritenoLogin = firma, Aktywny = true, Kraj = "PL" };
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    context.DbSession.Save(klient);
+                    tx.Commit();
+                }
+                string id1 = Unique("inv"), id2 = Unique("inv"), id3 = Unique("inv");
+                Give("invoiceEx3", Invoice(id1, "FV/1/03/2024", "774-000-14-54", "2024-03-05", null, ("P23", 100m), ("P8", 50m)));
+                Give("invoiceEx3", Invoice(id2, "FV/2/03/2024", "7740001454", "2024-03-20", "GTU_12", ("P23", 200m)));
+                // Another month and another company stay on the panel.
+                Give("invoiceEx3", Invoice(id3, "FV/1/04/2024", "7740001454", "2024-04-02", null, ("P23", 10m)));
+                Give("invoiceEx3", Invoice(Unique("inv"), "FV/9/03/2024", "5260250274", "2024-03-06", null, ("P23", 10m)));
+
+                var soap = NewSoap();
+                var creators = new List<IFakturaOnlineCreator> { new FakturyOnlineCreator(klient, context, soap), new FakturyKorektyOnlineCreator(klient, context, soap) };
+                var boxes = ClosingMessageBoxes(() => creators.ForEach(c => c.DownloadInvoices(new DateTime(2024, 3, 1))));
+                Assert.Empty(boxes);
+                Assert.Equal(new[] { "FV/1/03/2024", "FV/2/03/2024" }, creators[0].Faktury.Select(f => f.Numer).OrderBy(n => n));
+                Assert.Empty(creators[1].Faktury);
+
+                context.DbSession.Clear();
+                var rows = context.DbSession.Query<FakturyOnline>().Where(f => f.Kontrahenci.ID == klient.ID).ToList();
+                Assert.Equal(2, rows.Count);
+                var f1 = rows.Single(f => f.Id_mob == id1);
+                Assert.Equal(new DateTime(2024, 3, 5), f1.DataSprzedazy);
+                Assert.Equal("5261040828", f1.NIPKnt);
+                Assert.Equal(177.00m, f1.BruttoRazem);
+                Assert.Equal("", f1.KodyGTU);
+                Assert.Equal("GTU_12", rows.Single(f => f.Id_mob == id2).KodyGTU);
+                Assert.Equal(FakturyOnlineFlag.None, f1.FakturyOnlineFlag);
+                Assert.Equal(new[] { 100m, 50m }, f1.PozycjeVatOnline.Select(p => p.WartoscNetto.Value).OrderByDescending(n => n));
+                Assert.Equal(StawkaVatSymbol.S8, f1.PozycjeVatOnline.Single(p => p.WartoscNetto == 50m).StawkaVat);
+
+                // Both are marked taken on the panel, so a second download brings nothing.
+                for (int i = 0; i < 50 && host.Stored("MeltalixService", "setInvoiceStatus").Count < 2; i++)
+                    Thread.Sleep(100);
+                Assert.Equal(2, host.Stored("MeltalixService", "setInvoiceStatus").Count);
+                var again = new FakturyOnlineCreator(klient, context, soap);
+                Assert.Empty(ClosingMessageBoxes(() => again.DownloadInvoices(new DateTime(2024, 3, 1))));
+                Assert.Empty(again.Faktury);
+
+                // The panel posts the first one into the client's enova company.
+                f1.FakturyOnlineFlag = FakturyOnlineFlag.NIE;
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    context.DbSession.Update(f1);
+                    tx.Commit();
+                }
+                var typ = ContextApp.PROGRAM_TYP;
+                ContextApp.PROGRAM_TYP = ProgramFKTyp.ENOVA;
+                var enova = LoginEnova(firma);
+                string idFk;
+                try
+                {
+                    // The buyer is a contractor of the company already (enova's creator takes only its own items).
+                    var nabywca = new KontrahentEnovaItem { Akronim = "ABC", NIP = "5261040828" };
+                    nabywca.UstawNazwe("Hurtownia ABC Sp. z o.o.");
+                    Assert.True(enova.GetPodmiotCreator().Create(nabywca));
+                    enova.GetKontrahenci();
+                    var przelew = enova.SposobZaplaty.Single(s => s.Nazwa == "Przelew");
+                    var panel = new FakturyOnlinePanel { Context = context };
+                    SetField(panel, "program", enova);
+                    SetField(panel, "soap", soap);
+                    SetField(panel, "importParams", new ImportParams
+                    {
+                        DefDokumentuEnova = (int)enova.DefinicjeDokSprzedaz.Single().ID,
+                        PowstanieObowiazkuEnova = (int)enova.DefinicjePowstaniaObowSprzedaz.Single().ID,
+                        SposobZaplaty = przelew.Wartosc,
+                        EwidencjaSPEnova = enova.SearchEwidencjaSPBySposobZapl(przelew.Wartosc).Wartosc
+                    });
+                    var creatorRvat = enova.GetRvatCreator();
+                    var progress = new Postep();
+                    using (var session = DbCore.GetCurrentSession())
+                    {
+                        panel.AddOne(0, f1, creatorRvat, enova.GetPodmiotCreator(), session, soap.GetSessionKey(), progress);
+                    }
+                    Assert.Equal(new[] { Common.Konektor.Langs.Konektor.DodanoFakture + " FV/1/03/2024" }, progress.Labels);
+                    idFk = creatorRvat.IdFk;
+                    panel.Dispose();
+                }
+                finally
+                {
+                    enova.Wyloguj();
+                    ContextApp.PROGRAM_TYP = typ;
+                }
+
+                context.DbSession.Refresh(f1);
+                Assert.Equal(FakturyOnlineFlag.TAK, f1.FakturyOnlineFlag);
+                Assert.Equal(idFk, f1.IdFk);
+                Assert.Equal("Księgowa", f1.UserImport);
+                Assert.Equal(FakturyOnlineFlag.None, context.DbSession.Get<FakturyOnline>(rows.Single(f => f.Id_mob == id2).ID).FakturyOnlineFlag);
+
+                var later = LoginEnova(firma);
+                try
+                {
+                    var read = later.GetRVatByID<RejestrVatEnovaItem>(idFk);
+                    Assert.Equal("FV/1/03/2024", read.NumerDokumentu);
+                    Assert.Equal(150m, read.RazemNetto);
+                    Assert.Equal(177m, read.RazemBrutto);
+                    Assert.Equal("5261040828", read.Podmiot.NIP);
+                    Assert.Equal(177m, read.Platnosci.Single().Kwota);
+                }
+                finally
+                {
+                    later.Wyloguj();
+                }
+            }
+            finally
+            {
+                context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void JpkFaFileBecomesSalesRegisterEntries()
+        {
+            var file = Path.Combine(store, "jpk_fa.xml");
+            File.WriteAllText(file,
+                "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
+                "<JPK xmlns=\"http://jpk.mf.gov.pl/wzor/2022/02/17/02171/\" xmlns:etd=\"http://crd.gov.pl/xml/schematy/dziedzinowe/mf/2021/06/08/eD/DefinicjeTypy/\">" +
+                "<Naglowek><KodFormularza kodSystemowy=\"JPK_FA (4)\" wersjaSchemy=\"1-0\">JPK_FA</KodFormularza><WariantFormularza>4</WariantFormularza>" +
+                "<CelZlozenia>1</CelZlozenia><DataWytworzeniaJPK>2024-04-02T10:00:00</DataWytworzeniaJPK><DataOd>2024-03-01</DataOd><DataDo>2024-03-31</DataDo>" +
+                "<KodUrzedu>1471</KodUrzedu></Naglowek>" +
+                "<Podmiot1><IdentyfikatorPodmiotu><etd:NIP>7740001454</etd:NIP><etd:PelnaNazwa>Biuro</etd:PelnaNazwa></IdentyfikatorPodmiotu></Podmiot1>" +
+                "<Faktura><KodWaluty>PLN</KodWaluty><P_1>2024-03-05</P_1><P_2A>FV/1/2024</P_2A><P_3A>Hurtownia ABC</P_3A><P_3B>Długa 5, 31-147 Kraków</P_3B>" +
+                "<P_3C>Biuro</P_3C><P_4B>7740001454</P_4B><P_5B>5261040828</P_5B><P_13_1>350.00</P_13_1><P_14_1>50.50</P_14_1><P_15>400.50</P_15></Faktura>" +
+                "<Faktura><KodWaluty>PLN</KodWaluty><P_1>2024-03-18</P_1><P_2A>FV/2/2024</P_2A><P_3A>Jan Kowalski</P_3A><P_3B>Krótka 1, 00-001 Warszawa</P_3B>" +
+                "<P_15>123.00</P_15></Faktura>" +
+                "<FakturaCtrl><LiczbaFaktur>2</LiczbaFaktur><WartoscFaktur>523.50</WartoscFaktur></FakturaCtrl>" +
+                "<FakturaWiersz><P_2B>FV/1/2024</P_2B><P_7>Usługa</P_7><P_11>100.00</P_11><P_12>23</P_12></FakturaWiersz>" +
+                "<FakturaWiersz><P_2B>FV/1/2024</P_2B><P_7>Usługa</P_7><P_11>50.00</P_11><P_12>23</P_12></FakturaWiersz>" +
+                "<FakturaWiersz><P_2B>FV/1/2024</P_2B><P_7>Książka</P_7><P_11>200.00</P_11><P_12>8</P_12></FakturaWiersz>" +
+                "<FakturaWiersz><P_2B>FV/2/2024</P_2B><P_7>Usługa</P_7><P_11>100.00</P_11><P_12>23</P_12></FakturaWiersz>" +
+                "<FakturaWierszCtrl><LiczbaWierszyFaktur>4</LiczbaWierszyFaktur><WartoscWierszyFaktur>450.00</WartoscWierszyFaktur></FakturaWierszCtrl></JPK>",
+                new UTF8Encoding(false));
+
+            var enova = LoginEnova(Unique("Enova_"));
+            try
+            {
+                var migracja = new Jpk_FARvatMain(enova, null);
+                migracja.Load(file);
+
+                Assert.Equal(new[] { "FV/1/2024", "FV/2/2024" }, migracja.Rejestry.Select(r => r.NumerDokumentu));
+                var r1 = migracja.Rejestry[0];
+                Assert.Equal(TypRejestru.Sprzedaz, r1.TypRejestru);
+                Assert.Equal(new DateTime(2024, 3, 5), r1.DataZaplaty);
+                Assert.Equal("5261040828", r1.Kontrahent.NIP);
+                Assert.Equal("Hurtownia ABC", r1.Kontrahent.Akronim);
+                Assert.Equal(2, r1.Pozycje.Count);
+                var p23 = r1.Pozycje.Single(p => p.IDStawkaVat.Equals(enova.StawkaVatBySymbol(StawkaVatSymbol.S23).ID));
+                Assert.Equal(150m, p23.Netto);
+                Assert.Equal(34.5m, p23.VAT);
+                Assert.Equal(184.5m, p23.Brutto);
+                var p8 = r1.Pozycje.Single(p => p.IDStawkaVat.Equals(enova.StawkaVatBySymbol(StawkaVatSymbol.S8).ID));
+                Assert.Equal(16m, p8.VAT);
+                Assert.Equal(123m, migracja.Rejestry[1].Pozycje.Single().Brutto);
+            }
+            finally
+            {
+                enova.Wyloguj();
+            }
+        }
+
+        [Fact]
+        public void OnlineInvoiceIsWrittenToAnEppFile()
+        {
+            var context = NewContext();
+            try
+            {
+                var faktura = new FakturyOnline
+                {
+                    Id_mob = Unique("inv"),
+                    Numer = "FV/7/03/2024",
+                    Kontrahenci = new Kontrahenci { Kraj = "Polska" },
+                    DataWystawienia = new DateTime(2024, 3, 5),
+                    DataSprzedazy = new DateTime(2024, 3, 4),
+                    TerminPlatnosci = new DateTime(2024, 3, 19),
+                    NazwaKnt = "Hurtownia Żółw",
+                    NIPKnt = "5261040828",
+                    UlicaKnt = "Długa",
+                    NrDomuKnt = "5",
+                    NrLokaluKnt = "2",
+                    KodPocztowyKnt = "31-147",
+                    MiejscowoscKnt = "Kraków",
+                    NettoRazem = 150m,
+                    VatRazem = 27m,
+                    BruttoRazem = 177m
+                };
+                faktura.PozycjeVatOnline.Add(new PozycjeVatOnline { StawkaVat = StawkaVatSymbol.S23, WartoscNetto = 100m, WartoscVat = 23m, WartoscBrutto = 123m });
+                faktura.PozycjeVatOnline.Add(new PozycjeVatOnline { StawkaVat = StawkaVatSymbol.S8, WartoscNetto = 50m, WartoscVat = 4m, WartoscBrutto = 54m });
+                var firma = new FirmaDane { NazwaProgramFK = "Firma1", Nazwa1 = "Biuro Rachunkowe", NIP = "7740001454", Ulica = "Polna", NrDomu = "1", KodPocztowy = "00-950", Miejscowosc = "Warszawa" };
+                var dir = Path.Combine(store, "epp");
+                Directory.CreateDirectory(dir);
+
+                var converter = new ToEppConverter(new List<FakturyOnline> { faktura }, context, NewSoap());
+                converter.DoConvert(firma, dir, "SPRZEDAZ");
+
+                Assert.Equal(Path.Combine(dir, "fVat_Firma1.epp"), converter.FileInfo.FullName);
+                var bytes = File.ReadAllBytes(converter.FileInfo.FullName);
+                var text = Encoding.GetEncoding(1250).GetString(bytes);
+                Assert.Contains("Hurtownia Żółw", text);
+                Assert.Contains("AF-F3-B3-77", BitConverter.ToString(bytes));
+                var lines = text.Split(new[] { "\r\n" }, StringSplitOptions.None);
+                Assert.Equal("[INFO]", lines[0]);
+                Assert.Contains("\"MELTALIX\"", lines[1]);
+                Assert.Contains("Księgowa", lines[1]);
+                Assert.Equal("[NAGLOWEK]", lines[2]);
+                Assert.Contains("\"FV/7/03/2024\"", lines[3]);
+                Assert.Contains("\"Długa 5/2\"", lines[3]);
+                Assert.Equal("[ZAWARTOSC]", lines[4]);
+                Assert.StartsWith("\"23\"", lines[5]);
+                Assert.StartsWith("\"8\"", lines[6]);
+                Assert.DoesNotContain("\n", text.Replace("\r\n", ""));
+
+                // The invoice is marked taken on the panel.
+                var status = host.Stored("MeltalixService", "setInvoiceStatus").Single();
+                Assert.Contains(faktura.Id_mob, status);
+            }
+            finally
+            {
+                context.CloseDb();
+            }
+        }
+    }
+}
