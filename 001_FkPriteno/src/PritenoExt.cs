@@ -154,9 +154,12 @@ namespace Fk.Priteno
                 var rs = priteno.Sesja.Connection.ExecutePritenoQuery(query);
                 if (rs == null)
                     return new DataTable();
-                OleDbDataAdapter adapter = new OleDbDataAdapter();
                 DataTable dataTable = new DataTable();
-                adapter.Fill(dataTable, rs);
+                // Mono has no OleDb (OleDbDataAdapter.Fill): the recordset's rows are copied field by field.
+                for (int i = 0; i < rs.Fields.Count; i++)
+                    dataTable.Columns.Add(rs.Fields[i].Name, typeof(object));
+                for (rs.MoveFirst(); !rs.EOF; rs.MoveNext())
+                    dataTable.Rows.Add(Enumerable.Range(0, rs.Fields.Count).Select(i => rs.Fields[i].Value).ToArray());
                 return dataTable;
             }
             catch

@@ -9,7 +9,7 @@ namespace Common.Enums
     {
         None = 0,
         [Description("Nie")]
-        NIE = 1,
+        NIE = None,
         [Description("Tak")]
         TAK = 2,
         [Description("Do importu")]

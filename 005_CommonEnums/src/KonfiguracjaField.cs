@@ -26,7 +26,7 @@ namespace Common.Enums
         HasloSms = 13,
         ImportWatchFolderKedu = 14,
         InsertNexoSqlSer = 15,
-        JpkAnalizerFolder = 16,
+        JpkAnalizerFolder = JpkFolder,
         JpkFolder = 17,
         KosztPoprawiania = 18,
         KosztSkanowania = 19,
@@ -40,7 +40,7 @@ namespace Common.Enums
         PhoneFromSms = 27,
         RentownoscWgMiesCzyn = 28,
         Repository_WysylajRejestrySprzedazy = 29,
-        keduPath = 30,
+        keduPath = ImportWatchFolderKedu,
         wynik_dane_logowania_insert = 31,
         zapamietaj_dane_logowania_insert = 32,
         KanalyRss = 33

@@ -47,7 +47,7 @@ namespace Common.Enums
         ERPXL = 50,
         [Description("ERP XL Express")]
         ERPXL_Express = 51,
-        ASTERIA_FK = 60,
+        ASTERIA_FK = Priteno,
         FK_PLUS = 61,
         SAGE50 = 62,
         KASPAR = 63,

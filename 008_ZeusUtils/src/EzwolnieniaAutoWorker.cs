@@ -46,7 +46,7 @@ namespace Zeus.Utils
                 // CanExecute fills daysBefor through the ref argument; it decides how far back the
                 // download reaches.
                 int daysBefor = 0;
-                if (base.CanExecute(harmonogramToUse, k, ref daysBefor))
+                if (base.CanExecute(harmonogramToUse, k, out daysBefor))
                 {
                     DownloadByClient(k, harmonogramToUse, ezla, daysBefor);
                 }

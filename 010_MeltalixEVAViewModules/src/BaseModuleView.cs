@@ -19,7 +19,6 @@ using Common.Scan.View.Dialogs;
 using Common.Scaning;
 using Common.Settings;
 using Common.Types;
-using Common.Types.Controls;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
@@ -32,7 +31,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
-using Kaspar.API;
+using Telrivan.API;
 using Mailer;
 using Meltalix.App;
 using Meltalix.Business;
@@ -49,28 +48,21 @@ using DalreFen;
 using DalreFen.DaneFaktury;
 using NHibernate;
 using Common.CRM.Helpers;
-using Common.FK.Core.Dialogs;
 using Common.FK.Core;
 using Common.FK.Items;
 using Meltalix.Data;
 using Meltalix.Data.Items;
 using Meltalix.Data.Interfaces;
-using Common.FK.Core.Interfaces;
 using Fk.Core.Interfaces;
 using DalreFen.Interfaces;
-using Common.Functions.WinFormsTypes;
 using Common.IOHelper.Events;
 using Common.IOHelper;
 using Common.CRM;
-using Common.Core.Controls;
 using Common.Scan.View;
+using Common.Scan.View.Modules;
 using Common.UI;
 using Common.UI.Dialogs;
-using Common.Core.View.Forms;
-using Common.CRM.Enums;
-using Common.CRM.Core;
 using System.Threading;
-using Common.Functions.Chart;
 
 namespace Meltalix.EVA.View.Modules
 {
@@ -88,6 +80,7 @@ namespace Meltalix.EVA.View.Modules
         private BarEditItem edit_date_do;
         protected RibbonPageGroup g2;
         private RibbonPageGroup g3;
+        private RibbonPageGroup export_group;
         protected ClientMainPathGenerator client_paths;
         protected bool faster_input;
         protected BIRSearchService gus;
@@ -199,6 +192,7 @@ namespace Meltalix.EVA.View.Modules
             CreateButtonItem(EVA.Wyszukaj, g3, 62, Search_ItemClick, false, 0);
 
             base.CreateMenu(name);
+            export_group = CreateGroup("Eksport", -1);
             base.CreateButtonItem(EVA.EksportDoXml, export_group, 9, ExportToXml_ItemClick);
             EnableDisableControls(true);
         }
@@ -1847,7 +1841,7 @@ namespace Meltalix.EVA.View.Modules
         public void DodajPdfToFk(Common.Scan.ScanDataClass data, CommitFvatItem commitFvat)
         {
             if (obdCreator == null)
-                obdCreator = MainOBDCreator.GetOBDCreator(program, Context);
+                obdCreator = MainOBDCreator.GetOBDCreator(program);
             try
             {
                 obdCreator.Create(new OBDItem() { FilePath = data.DaneFaktury.PdfName, KontrahentId = commitFvat.FaktutaNew.Kontrahent.IdFk, Tytul = data.NumerDokumentu, RvatId = data.DaneFaktury.IdDokProgramFK });

@@ -3,7 +3,6 @@ using Meltalix.Business;
 using System.IO;
 using Meltalix.App;
 using System.Drawing;
-using Common.Resources;
 using System.Linq;
 using Meltalix.DB.Model;
 using DevExpress.XtraPrinting.Drawing;

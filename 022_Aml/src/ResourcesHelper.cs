@@ -1,5 +1,4 @@
 using Common.Enums;
-using Common.Resources;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;

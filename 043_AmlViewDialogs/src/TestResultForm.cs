@@ -1,9 +1,5 @@
 using Aml.View.Controls;
 using Aml.View.Forms;
-using Aml.View.Registry.Forms;
-using Common.Core.Forms;
-using Common.Entity.NHibernate;
-using Common.Entity.Settings;
 using Common.Enums;
 using Common.UI;
 using Common.UI.Dialogs;

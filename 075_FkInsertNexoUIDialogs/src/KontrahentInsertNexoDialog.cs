@@ -19,8 +19,8 @@ using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.FK.View.Controls;
 using Meltalix.FK.View.Dialogs;
-using Meltalix.FK.View.Helpers;
 using DalreFen.DaneFaktury;
+using Common.ApiServices.ViesItems;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -107,9 +107,9 @@ namespace Fk.InsertNexo.UI.Dialogs
       this.daneAdresoweKntView1.SetKrajeSource(this.nexo.GetKrajeSource());
       // Categories and lump-sum rates are sorted by the string form of Value, so numeric values
       // order as text, e.g. "10" before "8.5".
-      this.kategorieKsiegBindingSource.DataSource = (object) Enumerable.OrderBy<ValueItem, string>((IEnumerable<ValueItem>) this.nexo.KategorieKsiegoweAll, (Func<ValueItem, string>) (a => a.Value.ToString()));
+      this.kategorieKsiegBindingSource.DataSource = (object) Enumerable.OrderBy<ValueItem, string>((IEnumerable<ValueItem>) this.nexo.KategorieKsiegoweAll, (Func<ValueItem, string>) (a => a.Value.ToString())).ToList();
       this.transakcjeVatBindingSource.DataSource = (object) this.nexo.TransakcjeVat;
-      this.ryczaltBindingSource.DataSource = (object) Enumerable.OrderBy<ValueItem, string>((IEnumerable<ValueItem>) this.nexo.StawkiRyczaltu, (Func<ValueItem, string>) (a => a.Value.ToString()));
+      this.ryczaltBindingSource.DataSource = (object) Enumerable.OrderBy<ValueItem, string>((IEnumerable<ValueItem>) this.nexo.StawkiRyczaltu, (Func<ValueItem, string>) (a => a.Value.ToString())).ToList();
       this.rodzajeZakupuBindingSource.DataSource = (object) this.nexo.RodzajeZakupu;
       this.rodzajeOdliczenBindingSource.DataSource = (object) this.nexo.RodzajeOdliczen;
       this.celeZakupuBindingSource.DataSource = (object) this.nexo.CeleZakupu;
@@ -180,7 +180,7 @@ namespace Fk.InsertNexo.UI.Dialogs
       if (!this.CheckForm())
         return;
       IKontrahentItem kontrahent = this.KontrahentItem();
-      IPodmiotCreatorItem podmiotCreator = MainPodmiotCreator.GetPodmiotCreator(this.program, (IContextApp) this.Context);
+      ICreatorItem podmiotCreator = MainPodmiotCreator.GetPodmiotCreator(this.program);
       // A null creator ends OK silently, leaving the dialog open with no message.
       if (podmiotCreator == null)
         return;
@@ -331,17 +331,17 @@ namespace Fk.InsertNexo.UI.Dialogs
       this.layoutControl4.BeginInit();
       this.layoutControl4.SuspendLayout();
       this.celZakupuEdit.Properties.BeginInit();
-      this.celeZakupuBindingSource.BeginInit();
+      ((ISupportInitialize) this.celeZakupuBindingSource).BeginInit();
       this.odliczenieEdit.Properties.BeginInit();
-      this.rodzajeOdliczenBindingSource.BeginInit();
+      ((ISupportInitialize) this.rodzajeOdliczenBindingSource).BeginInit();
       this.zakupEdit.Properties.BeginInit();
-      this.rodzajeZakupuBindingSource.BeginInit();
+      ((ISupportInitialize) this.rodzajeZakupuBindingSource).BeginInit();
       this.ryczaltEdit.Properties.BeginInit();
-      this.ryczaltBindingSource.BeginInit();
+      ((ISupportInitialize) this.ryczaltBindingSource).BeginInit();
       this.transVatEdit.Properties.BeginInit();
-      this.transakcjeVatBindingSource.BeginInit();
+      ((ISupportInitialize) this.transakcjeVatBindingSource).BeginInit();
       this.kategoriaKsiegEdit.Properties.BeginInit();
-      this.kategorieKsiegBindingSource.BeginInit();
+      ((ISupportInitialize) this.kategorieKsiegBindingSource).BeginInit();
       this.ustawieniaKlientaCheck.Properties.BeginInit();
       this.opisKsiegEdit.Properties.BeginInit();
       this.layoutControlGroup2.BeginInit();
@@ -805,17 +805,17 @@ namespace Fk.InsertNexo.UI.Dialogs
       this.layoutControl4.EndInit();
       this.layoutControl4.ResumeLayout(false);
       this.celZakupuEdit.Properties.EndInit();
-      this.celeZakupuBindingSource.EndInit();
+      ((ISupportInitialize) this.celeZakupuBindingSource).EndInit();
       this.odliczenieEdit.Properties.EndInit();
-      this.rodzajeOdliczenBindingSource.EndInit();
+      ((ISupportInitialize) this.rodzajeOdliczenBindingSource).EndInit();
       this.zakupEdit.Properties.EndInit();
-      this.rodzajeZakupuBindingSource.EndInit();
+      ((ISupportInitialize) this.rodzajeZakupuBindingSource).EndInit();
       this.ryczaltEdit.Properties.EndInit();
-      this.ryczaltBindingSource.EndInit();
+      ((ISupportInitialize) this.ryczaltBindingSource).EndInit();
       this.transVatEdit.Properties.EndInit();
-      this.transakcjeVatBindingSource.EndInit();
+      ((ISupportInitialize) this.transakcjeVatBindingSource).EndInit();
       this.kategoriaKsiegEdit.Properties.EndInit();
-      this.kategorieKsiegBindingSource.EndInit();
+      ((ISupportInitialize) this.kategorieKsiegBindingSource).EndInit();
       this.ustawieniaKlientaCheck.Properties.EndInit();
       this.opisKsiegEdit.Properties.EndInit();
       this.layoutControlGroup2.EndInit();

@@ -1,4 +1,4 @@
-using Common.ApiServices;
+using DalreFen.ExtApi;
 using Common.Audyt.Checker;
 using Common.Audyt.Items;
 using Common.Enums;
@@ -69,7 +69,7 @@ namespace Common.Audyt
             var ocr = new DalreFen.OcrMainClass();
 
             ocr.OcrEvent += Ocr_OcrEvent;
-            ocr.TmpDir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MobAudyt");
+            ocr.SetTmpPath(System.IO.Path.Combine(System.IO.Path.GetTempPath(), "MobAudyt"));
             try
             {
                 var result = CheckClient(session, k, ocr, i, all);
@@ -192,12 +192,12 @@ namespace Common.Audyt
             {
                 ocr.ClearTmpDir();
 
-                p.Init(ocr.TmpDir, new Languages[] { Languages.Polish });
+                p.Init(ocr.TmpDir, new Languages[] { Languages.POLSKI });
                 p.PdfConvertResult.SetOctSource(true);
 
                 if(!p.PdfConvertResult.Ok)
                 {
-                    throw new Exception(Tools.ToErrorMsg(p.Error));
+                    throw new Exception(Common.Functions.Tools.ToErrorMsg(p.Error));
                 }
 
                 // Only the first converted page is OCR-checked. If conversion at 300 dpi gives no

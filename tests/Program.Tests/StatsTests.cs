@@ -2,27 +2,41 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using Common.Analizer;
+using Common.Analizer.View.Controls;
+using Common.Analizer.View.Dialogs;
 using Common.Enums;
 using Common.Functions;
-using Common.JpkProgram;
 using Common.Settings;
 using Common.Stats;
 using Common.Stats.Items;
+using Common.Stats.View.Dialogs;
+using Common.Stats.View.Modules;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
+using Meltalix.App;
 using Meltalix.Business;
-using Meltalix.Business.JPKV7;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
+using NHibernate.Linq;
 using Npgsql;
 using Xunit;
 
 namespace Program.Tests
 {
     /// <summary>
-    /// Statistics and analysis: the client profitability of 021 (RentownoscWrapperV2) from the rows of the test
-    /// database, and the JPK analyser of 009 finding an invoice number filed again.
+    /// Statistics and analysis, opened from the main window: the client profitability module of 049 (021's
+    /// RentownoscWrapperV2) computing two clients from the rows of the test database, and the JPK analyser module of 038
+    /// (009's checks) finding an invoice number filed again.
     /// </summary>
     public class StatsTests
     {
@@ -32,10 +46,36 @@ namespace Program.Tests
 
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
 
-        private static ContextApp NewContext()
+        private static void RunOnUiThread(Action body)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    body();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the window did not close");
+            if (error != null)
+                throw new Exception("UI thread failed", error);
+        }
+
+        /// <summary>
+        /// The main window as the program builds it behind the licence check, for an administrator of the test
+        /// database, with the built-in JPK program as the office's FK program.
+        /// </summary>
+        private static MainForm MainWindow()
         {
             var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
-            var context = new ContextApp(null);
+            var main = new MainForm();
+            var context = new ContextApp(main);
             context.InitDbSession(new ConnectionItem
             {
                 Nazwa = "Test",
@@ -44,11 +84,96 @@ namespace Program.Tests
                 User = cs.Username,
                 Password = Converters.Encrypt(cs.Password)
             });
-            return context;
+            var s = context.DbSession;
+            using (var tx = s.BeginTransaction())
+            {
+                var rules = new Rules { Name = "Administrator" };
+                s.Save(rules);
+                var admin = new Users { Name = Unique("admin_"), Rules = rules };
+                s.Save(admin);
+                tx.Commit();
+                context.InitLoginUser(admin);
+            }
+            context.LoadLicencja();
+            ContextApp.PROGRAM_TYP = ProgramFKTyp.JPK_PROGRAM;
+            main.Init(context);
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        private static Form Open(MainForm main, string name)
+        {
+            var form = main.OpenModule(main.Modules.Single(m => m.Name == name));
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        private static T First<T>(Control parent) where T : Control
+        {
+            return parent as T ?? parent.Controls.Cast<Control>().Select(First<T>).FirstOrDefault(c => c != null);
+        }
+
+        private static void Click(Form module, string caption)
+        {
+            ((RibbonForm)module).Ribbon.Pages.Cast<RibbonPage>().SelectMany(p => p.Groups.Cast<RibbonPageGroup>())
+                .SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).First(l => l.Caption == caption).Item.PerformClick();
+        }
+
+        private static void Ok(Form dialog)
+        {
+            Find<SimpleButton>(dialog, "okButton").PerformClick();
         }
 
         /// <summary>
-        /// The FK's document counts per database name and register.
+        /// The user at the dialogs the module opens: each dialog of a type listed in Answers is answered once, and a
+        /// message box is closed, its text kept in Messages.
+        /// </summary>
+        private sealed class User : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            private readonly HashSet<Form> answered = new HashSet<Form>();
+
+            public Dictionary<Type, Action<Form>> Answers { get; } = new Dictionary<Type, Action<Form>>();
+            public List<string> Messages { get; } = new List<string>();
+
+            public User()
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !answered.Contains(f)).ToList())
+                    {
+                        if (Answers.TryGetValue(f.GetType(), out var answer))
+                        {
+                            answered.Add(f);
+                            f.BeginInvoke(new Action(() => answer(f)));
+                        }
+                        else if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            answered.Add(f);
+                            var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            Messages.Add(text?.GetValue(f) as string ?? f.Text);
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        /// <summary>
+        /// The FK's document counts per database name and register (the built-in JPK program keeps no registers to
+        /// count: StatsMain gives it no statistics).
         /// </summary>
         private class StatsFk : IStatsFk
         {
@@ -85,113 +210,141 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void ProfitabilityOfTwoClientsIsComputedFromTheirRows()
+        public void ProfitabilityOfTwoClientsIsComputedInItsModule()
         {
-            var context = NewContext();
-            var s = context.DbSession;
-            // Costs in grosze: 1.50 zł per corrected document, 0.50 zł per scanned one.
-            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.KosztPoprawiania, 150L, s);
-            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.KosztSkanowania, 50L, s);
-            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.RentownoscWgMiesCzyn, false, s);
-
-            Kontrahenci a, b;
-            Users ksiegowa, pomoc;
-            using (var tx = s.BeginTransaction())
+            var programTyp = ContextApp.PROGRAM_TYP;
+            RunOnUiThread(() =>
             {
-                // 60 zł an hour is 1 zł a minute, 120 zł an hour 2 zł a minute.
-                ksiegowa = new Users { Name = Unique("ksiegowa_") };
-                pomoc = new Users { Name = Unique("pomoc_") };
-                s.Save(ksiegowa);
-                s.Save(pomoc);
-                var w1 = new WynagrodzeniePrac { User = ksiegowa, DataOd = new DateTime(2022, 1, 1), Kwota = 60 };
-                var w2 = new WynagrodzeniePrac { User = pomoc, DataOd = new DateTime(2022, 1, 1), Kwota = 120 };
-                s.Save(w1);
-                s.Save(w2);
-                ksiegowa.WynagrodzeniaPrac.Add(w1);
-                pomoc.WynagrodzeniaPrac.Add(w2);
+                using (var main = MainWindow())
+                {
+                    var s = main.Context.DbSession;
+                    // Costs in grosze: 1.50 zł per corrected document, 0.50 zł per scanned one.
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.KosztPoprawiania, 150L, s);
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.KosztSkanowania, 50L, s);
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.RentownoscWgMiesCzyn, false, s);
 
-                a = new Kontrahenci { Nazwa = "Klient A", NIP = "5260250274", PritenoLogin = Unique("a_"), Aktywny = true, Users = ksiegowa };
-                b = new Kontrahenci { Nazwa = "Klient B", NIP = "7740001454", PritenoLogin = Unique("b_"), Aktywny = true, Users = ksiegowa };
-                s.Save(a);
-                s.Save(b);
+                    Kontrahenci a, b;
+                    Users ksiegowa, pomoc;
+                    using (var tx = s.BeginTransaction())
+                    {
+                        // 60 zł an hour is 1 zł a minute, 120 zł an hour 2 zł a minute.
+                        ksiegowa = new Users { Name = Unique("ksiegowa_") };
+                        pomoc = new Users { Name = Unique("pomoc_") };
+                        s.Save(ksiegowa);
+                        s.Save(pomoc);
+                        var w1 = new WynagrodzeniePrac { User = ksiegowa, DataOd = new DateTime(2022, 1, 1), Kwota = 60 };
+                        var w2 = new WynagrodzeniePrac { User = pomoc, DataOd = new DateTime(2022, 1, 1), Kwota = 120 };
+                        s.Save(w1);
+                        s.Save(w2);
+                        ksiegowa.WynagrodzeniaPrac.Add(w1);
+                        pomoc.WynagrodzeniaPrac.Add(w2);
 
-                // A: 500 a month all year and 100 more in March; B: an older 999 replaced by 300 from March.
-                s.Save(new PlatnosciKnt { Kontrahenci = a, PlatnoscKntTyp = PlatnoscKntTyp.PODSTAWOWA, DataOd = new DateTime(2023, 1, 1), DataDo = new DateTime(2023, 12, 31), Kwota = 500 });
-                s.Save(new PlatnoscDodatkowaKnt { Klient = a, Rok = 2023, Miesiac = 3, Kwota = 100 });
-                s.Save(new PlatnosciKnt { Kontrahenci = b, PlatnoscKntTyp = PlatnoscKntTyp.PODSTAWOWA, DataOd = new DateTime(2022, 1, 1), DataDo = new DateTime(2023, 12, 31), Kwota = 999 });
-                s.Save(new PlatnosciKnt { Kontrahenci = b, PlatnoscKntTyp = PlatnoscKntTyp.PODSTAWOWA, DataOd = new DateTime(2023, 3, 1), DataDo = new DateTime(2023, 3, 31), Kwota = 300 });
+                        a = new Kontrahenci { Nazwa = "Klient A", NIP = "5260250274", PritenoLogin = Unique("a_"), Aktywny = true, Users = ksiegowa };
+                        b = new Kontrahenci { Nazwa = "Klient B", NIP = "7740001454", PritenoLogin = Unique("b_"), Aktywny = true, Users = ksiegowa };
+                        s.Save(a);
+                        s.Save(b);
 
-                // A: an Eva invoice entered in 10 minutes, a corrected purchase entered in 20 minutes
-                // (corrected for 1.2e9 ticks = 2 minutes), a corrected sale; two of them scanned here in March.
-                s.Save(Dok(a, new DateTime(2023, 3, 5), DaneFakturyType.Faktura, null, TypRejestruView.Zakup, ksiegowa.Name, 600000, null, true, new DateTime(2023, 3, 4)));
-                s.Save(Dok(a, new DateTime(2023, 3, 10), DaneFakturyType.Scan, DaneFakturyStatus.Poprawiona, TypRejestruView.Zakup, ksiegowa.Name, 1200000, 1200000000, true, new DateTime(2023, 3, 9)));
-                s.Save(Dok(a, new DateTime(2023, 3, 12), DaneFakturyType.Scan, DaneFakturyStatus.Poprawiona, TypRejestruView.Sprzedaz, null, null, null, false, new DateTime(2023, 3, 11)));
-                // B: an Eva invoice entered by the 2 zł/min user in 5 minutes; one of April is outside the range.
-                s.Save(Dok(b, new DateTime(2023, 3, 20), DaneFakturyType.Faktura, null, TypRejestruView.Zakup, pomoc.Name, 300000, null, true, new DateTime(2023, 3, 19)));
-                s.Save(Dok(b, new DateTime(2023, 4, 2), DaneFakturyType.Faktura, null, TypRejestruView.Zakup, pomoc.Name, 300000, null, true, new DateTime(2023, 4, 1)));
+                        // A: 500 a month all year and 100 more in March; B: an older 999 replaced by 300 from March.
+                        s.Save(new PlatnosciKnt { Kontrahenci = a, PlatnoscKntTyp = PlatnoscKntTyp.PODSTAWOWA, DataOd = new DateTime(2023, 1, 1), DataDo = new DateTime(2023, 12, 31), Kwota = 500 });
+                        s.Save(new PlatnoscDodatkowaKnt { Klient = a, Rok = 2023, Miesiac = 3, Kwota = 100 });
+                        s.Save(new PlatnosciKnt { Kontrahenci = b, PlatnoscKntTyp = PlatnoscKntTyp.PODSTAWOWA, DataOd = new DateTime(2022, 1, 1), DataDo = new DateTime(2023, 12, 31), Kwota = 999 });
+                        s.Save(new PlatnosciKnt { Kontrahenci = b, PlatnoscKntTyp = PlatnoscKntTyp.PODSTAWOWA, DataOd = new DateTime(2023, 3, 1), DataDo = new DateTime(2023, 3, 31), Kwota = 300 });
 
-                // A's tracked work: 90 minutes in April, the month after the analysed one.
-                s.Save(new RejestrPracy { Kontrahenci = a, Users = ksiegowa, Start = new DateTime(2023, 4, 3, 9, 0, 0), Stop = new DateTime(2023, 4, 3, 10, 30, 0), CzasTrwaniaMin = 90 });
-                tx.Commit();
-            }
+                        // A: an Eva invoice entered in 10 minutes, a corrected purchase entered in 20 minutes
+                        // (corrected for 1.2e9 ticks = 2 minutes), a corrected sale; two of them scanned here in March.
+                        s.Save(Dok(a, new DateTime(2023, 3, 5), DaneFakturyType.Faktura, null, TypRejestruView.Zakup, ksiegowa.Name, 600000, null, true, new DateTime(2023, 3, 4)));
+                        s.Save(Dok(a, new DateTime(2023, 3, 10), DaneFakturyType.Scan, DaneFakturyStatus.Poprawiona, TypRejestruView.Zakup, ksiegowa.Name, 1200000, 1200000000, true, new DateTime(2023, 3, 9)));
+                        s.Save(Dok(a, new DateTime(2023, 3, 12), DaneFakturyType.Scan, DaneFakturyStatus.Poprawiona, TypRejestruView.Sprzedaz, null, null, null, false, new DateTime(2023, 3, 11)));
+                        // B: an Eva invoice entered by the 2 zł/min user in 5 minutes; one of April is outside the range.
+                        s.Save(Dok(b, new DateTime(2023, 3, 20), DaneFakturyType.Faktura, null, TypRejestruView.Zakup, pomoc.Name, 300000, null, true, new DateTime(2023, 3, 19)));
+                        s.Save(Dok(b, new DateTime(2023, 4, 2), DaneFakturyType.Faktura, null, TypRejestruView.Zakup, pomoc.Name, 300000, null, true, new DateTime(2023, 4, 1)));
 
-            var statsFk = new StatsFk();
-            statsFk.Zakup[a.PritenoLogin] = 7;
-            statsFk.Sprzedaz[a.PritenoLogin] = 4;
+                        // A's tracked work: 90 minutes in April, the month after the analysed one.
+                        s.Save(new RejestrPracy { Kontrahenci = a, Users = ksiegowa, Start = new DateTime(2023, 4, 3, 9, 0, 0), Stop = new DateTime(2023, 4, 3, 10, 30, 0), CzasTrwaniaMin = 90 });
+                        tx.Commit();
+                    }
 
-            var items = new List<RentownoscItem> { new RentownoscItem(), new RentownoscItem() };
-            items[0].Init(a, s);
-            items[1].Init(b, s);
-            var wrapper = new RentownoscWrapperV2(context, statsFk, new JpkProgramClass());
-            wrapper.DoAnalizeAll(items, new DateTime(2023, 3, 1), new DateTime(2023, 3, 15), true, false);
+                    // The module logs into the FK program as it opens and lists the active clients.
+                    var view = Open(main, ModulesName.RENTOWNOSC_KLIENTA);
+                    var statsFk = new StatsFk();
+                    statsFk.Zakup[a.PritenoLogin] = 7;
+                    statsFk.Sprzedaz[a.PritenoLogin] = 4;
+                    typeof(WykresBaseLoginFKPanel).GetField("statsFk_item", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(view, statsFk);
 
-            var ra = items[0];
-            Assert.Equal(600m, ra.KwotaZafakturowania);
-            Assert.Equal(11, ra.DokumentyFk);
-            Assert.Equal(1, ra.DokumentyEva);
-            Assert.Equal(3, ra.DokumentyPoprawione);
-            Assert.Equal(4.5m, ra.KosztPoprawiania);
-            Assert.Equal(2, ra.DokumentySkanowaneIlosc);
-            Assert.Equal(1.0m, ra.KosztSkanowania);
-            Assert.Equal(30m, ra.CzasPracyKsiegowanie);
-            Assert.Equal(2m, ra.CzasPracyPoprawianie);
-            Assert.Equal(30m, ra.KosztRejestracji);
-            Assert.Equal(90, ra.CzasRCPMinut);
-            Assert.Equal(90m, ra.KosztPracyRCP);
-            Assert.Equal(125.5m, ra.KosztPracy);
-            Assert.Equal(474.5m, ra.Zyskownosc);
-            Assert.Equal(0.79m, ra.Efektywnosc);
-            Assert.Equal(295.08m, ra.Przychod);
+                    Find<DateEdit>(view, "dataOdEdit").DateTime = new DateTime(2023, 3, 1);
+                    Find<DateEdit>(view, "dataDoEdit").DateTime = new DateTime(2023, 3, 15);
+                    var rows = (GridView)Find<GridControl>(view, "raportGrid").MainView;
+                    var handles = Enumerable.Range(0, rows.RowCount).ToDictionary(i => ((RentownoscItem)rows.GetRow(i)).Klient.PritenoLogin);
+                    rows.SelectRow(handles[a.PritenoLogin]);
+                    rows.SelectRow(handles[b.PritenoLogin]);
+                    var ra = (RentownoscItem)rows.GetRow(handles[a.PritenoLogin]);
+                    var rb = (RentownoscItem)rows.GetRow(handles[b.PritenoLogin]);
 
-            var rb = items[1];
-            Assert.Equal(300m, rb.KwotaZafakturowania);
-            Assert.Equal(0, rb.DokumentyFk);
-            Assert.Equal(1, rb.DokumentyPoprawione);
-            Assert.Equal(1, rb.DokumentySkanowaneIlosc);
-            Assert.Equal(10m, rb.KosztRejestracji);
-            Assert.Equal(0m, rb.KosztPracyRCP);
-            Assert.Equal(12m, rb.KosztPracy);
-            Assert.Equal(288m, rb.Zyskownosc);
-            Assert.Equal(0.96m, rb.Efektywnosc);
-            Assert.Equal(3600m, rb.Przychod);
+                    using (var user = new User())
+                    {
+                        // First with the tracked work only, then with the staff costs too.
+                        var kosztyPrac = false;
+                        user.Answers[typeof(RentownoscOptDialog)] = d =>
+                        {
+                            Find<CheckEdit>(d, "kosztyPracCheck").Checked = kosztyPrac;
+                            Find<CheckEdit>(d, "danezRcpCheck").Checked = true;
+                            Ok(d);
+                        };
+                        Click(view, Common.Stats.Langs.Stats.GenerujWykres);
+                        Assert.Empty(user.Messages);
+                        Assert.Equal(600m, ra.KwotaZafakturowania);
+                        Assert.Equal(11, ra.DokumentyFk);
+                        Assert.Equal(1, ra.DokumentyEva);
+                        Assert.Equal(3, ra.DokumentyPoprawione);
+                        Assert.Equal(4.5m, ra.KosztPoprawiania);
+                        Assert.Equal(2, ra.DokumentySkanowaneIlosc);
+                        Assert.Equal(1.0m, ra.KosztSkanowania);
+                        Assert.Equal(30m, ra.CzasPracyKsiegowanie);
+                        Assert.Equal(2m, ra.CzasPracyPoprawianie);
+                        Assert.Equal(30m, ra.KosztRejestracji);
+                        Assert.Equal(90, ra.CzasRCPMinut);
+                        Assert.Equal(90m, ra.KosztPracyRCP);
+                        Assert.Equal(125.5m, ra.KosztPracy);
+                        Assert.Equal(474.5m, ra.Zyskownosc);
+                        Assert.Equal(0.79m, ra.Efektywnosc);
+                        Assert.Equal(295.08m, ra.Przychod);
 
-            // With the staff costs, the accountant's month (168 h at 1 zł/min = 10080) is split between her two
-            // clients by their registration and tracked work: 120 to 10.
-            wrapper.DoAnalizeAll(items, new DateTime(2023, 3, 1), new DateTime(2023, 3, 15), true, true);
-            Assert.Equal(9304.62m, ra.KosztKsiegowania);
-            Assert.Equal(775.38m, rb.KosztKsiegowania);
-            Assert.Equal(Math.Round(1.0m + 4.5m + 9304.62m, 2), ra.KosztPracy);
-            Assert.Equal(300m - (0.5m + 1.5m + 775.38m), rb.Zyskownosc);
+                        Assert.Equal(300m, rb.KwotaZafakturowania);
+                        Assert.Equal(0, rb.DokumentyFk);
+                        Assert.Equal(1, rb.DokumentyPoprawione);
+                        Assert.Equal(1, rb.DokumentySkanowaneIlosc);
+                        Assert.Equal(10m, rb.KosztRejestracji);
+                        Assert.Equal(0m, rb.KosztPracyRCP);
+                        Assert.Equal(12m, rb.KosztPracy);
+                        Assert.Equal(288m, rb.Zyskownosc);
+                        Assert.Equal(0.96m, rb.Efektywnosc);
+                        Assert.Equal(3600m, rb.Przychod);
+
+                        kosztyPrac = true;
+                        Click(view, Common.Stats.Langs.Stats.GenerujWykres);
+                        Assert.Empty(user.Messages);
+                        // With the staff costs, the accountant's month (168 h at 1 zł/min = 10080) is split between her two
+                        // clients by their registration and tracked work: 120 to 10.
+                        Assert.Equal(9304.62m, ra.KosztKsiegowania);
+                        Assert.Equal(775.38m, rb.KosztKsiegowania);
+                        Assert.Equal(Math.Round(1.0m + 4.5m + 9304.62m, 2), ra.KosztPracy);
+                        Assert.Equal(300m - (0.5m + 1.5m + 775.38m), rb.Zyskownosc);
+                    }
+                    main.Close();
+                }
+            });
+            ContextApp.PROGRAM_TYP = programTyp;
         }
 
-        private static string Jpk(int rok, int miesiac, string zakupy)
+        private static string Jpk(DateTime okres, string zakupy)
         {
+            int rok = okres.Year, miesiac = okres.Month;
             return $@"<?xml version=""1.0"" encoding=""UTF-8""?>
 <JPK xmlns=""http://crd.gov.pl/wzor/2021/12/27/11148/"">
   <Naglowek>
     <KodFormularza kodSystemowy=""JPK_V7M (2)"" wersjaSchemy=""1-0E"">JPK_VAT</KodFormularza>
     <WariantFormularza>2</WariantFormularza>
-    <DataWytworzeniaJPK>{rok}-{miesiac + 1:00}-10T10:00:00</DataWytworzeniaJPK>
+    <DataWytworzeniaJPK>{okres.AddMonths(1):yyyy-MM}-10T10:00:00</DataWytworzeniaJPK>
     <NazwaSystemu>Test</NazwaSystemu>
     <CelZlozenia poz=""P_7"">1</CelZlozenia>
     <KodUrzedu>1471</KodUrzedu>
@@ -214,13 +367,13 @@ namespace Program.Tests
 </JPK>";
         }
 
-        private static string Zakup(string nr, string nip, int rok, int miesiac, string netto)
+        private static string Zakup(string nr, string nip, DateTime okres, string netto)
         {
             return $@"<ZakupWiersz>
       <NrDostawcy>{nip}</NrDostawcy>
       <NazwaDostawcy>Dostawca {nip}</NazwaDostawcy>
       <DowodZakupu>{nr}</DowodZakupu>
-      <DataZakupu>{rok}-{miesiac:00}-03</DataZakupu>
+      <DataZakupu>{okres:yyyy-MM}-03</DataZakupu>
       <K_42>{netto}</K_42>
       <K_43>23.00</K_43>
     </ZakupWiersz>";
@@ -229,59 +382,71 @@ namespace Program.Tests
         [Fact]
         public void JpkAnalyserFindsAnInvoiceNumberFiledAgain()
         {
-            var context = NewContext();
-            var s = context.DbSession;
+            var programTyp = ContextApp.PROGRAM_TYP;
             var dir = Path.Combine(Path.GetTempPath(), Unique("stats_jpk_"));
-            Directory.CreateDirectory(dir);
             try
             {
-                var luty = Path.Combine(dir, "luty.xml");
-                var marzec = Path.Combine(dir, "marzec.xml");
-                File.WriteAllText(luty, Jpk(2023, 2, Zakup("FV/17/2023", "5260250274", 2023, 2, "100.00") + Zakup("A-1", "9542751368", 2023, 2, "55.00")));
-                File.WriteAllText(marzec, Jpk(2023, 3, Zakup("fv/17/2023", "5260250274", 2023, 3, "100.00") + Zakup("B-2", "9542751368", 2023, 3, "70.00")));
-
-                Kontrahenci klient;
-                JpkFile plikLuty, plikMarzec;
-                using (var tx = s.BeginTransaction())
+                RunOnUiThread(() =>
                 {
-                    klient = new Kontrahenci { Nazwa = "Klient JPK", NIP = "1132853869", PritenoLogin = Unique("jpk_"), Aktywny = true };
-                    s.Save(klient);
-                    plikLuty = new JpkFile { Klient = klient, FilePath = luty, Rok = 2023, Miesiac = 2, CelZlozenia = JpkCelZlozenia.Zlozenie, DataUtworzeniaPliku = new DateTime(2023, 3, 10), ImportDate = DateTime.Now };
-                    plikMarzec = new JpkFile { Klient = klient, FilePath = marzec, Rok = 2023, Miesiac = 3, CelZlozenia = JpkCelZlozenia.Zlozenie, DataUtworzeniaPliku = new DateTime(2023, 4, 10), ImportDate = DateTime.Now };
-                    s.Save(plikLuty);
-                    s.Save(plikMarzec);
-                    tx.Commit();
-                }
+                    using (var main = MainWindow())
+                    {
+                        var s = main.Context.DbSession;
+                        Kontrahenci klient;
+                        using (var tx = s.BeginTransaction())
+                        {
+                            klient = new Kontrahenci { Nazwa = "Klient JPK", NIP = "1132853869", PritenoLogin = Unique("jpk_"), Aktywny = true };
+                            s.Save(klient);
+                            tx.Commit();
+                        }
 
-                var jpk = new JpkImport().ImportJpk(marzec);
-                jpk.JpkFile = plikMarzec;
-                Assert.Equal(2023, jpk.Rok);
-                Assert.Equal(3, jpk.Miesiac);
-                Assert.Equal(3, jpk.Items.Count);
-                var sprzedaz = jpk.Items.Single(x => x.TypRejestru == TypRejestru.Sprzedaz);
-                Assert.Equal(1000m, sprzedaz.Netto);
-                Assert.Equal(1230m, sprzedaz.Brutto);
-                Assert.Equal("GTU_12", sprzedaz.KodyJpk);
+                        // The client's folder holds the filing of the module's period (the previous month) and the one
+                        // before it, both with an invoice of the same number from the same supplier.
+                        ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkFolder, dir, s);
+                        ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkAnalizerFolder, dir, s);
+                        var kat = Path.Combine(dir, Common.Analizer.Tools.ClearPath(klient.PritenoLogin));
+                        Directory.CreateDirectory(kat);
+                        var okres = DateTime.Today.AddMonths(-1);
+                        var wczesniej = okres.AddMonths(-1);
+                        var plik = Path.Combine(kat, "biezacy.xml");
+                        File.WriteAllText(Path.Combine(kat, "poprzedni.xml"), Jpk(wczesniej, Zakup("FV/17/2023", "5260250274", wczesniej, "100.00") + Zakup("A-1", "9542751368", wczesniej, "55.00")));
+                        File.WriteAllText(plik, Jpk(okres, Zakup("fv/17/2023", "5260250274", okres, "100.00") + Zakup("B-2", "9542751368", okres, "70.00")));
 
-                IAnalizer analizer = new MainAnalizer<DuplicateAnalizer>().GetInstance();
-                analizer.Init(s, klient);
-                analizer.DoAnalize(new AnalizParams { MiesiaceWstecz = 2 }, jpk);
+                        var view = Open(main, ModulesName.JPK_ANALIZATOR);
+                        using (var user = new User())
+                        {
+                            user.Answers[typeof(ChooseClientDirDialog)] = d =>
+                            {
+                                var klienci = (GridView)First<GridControl>(d).MainView;
+                                klienci.FocusedRowHandle = Enumerable.Range(0, klienci.RowCount).Single(i => (string)klienci.GetRowCellValue(i, "LoginFk") == klient.PritenoLogin);
+                                Ok(d);
+                            };
+                            user.Answers[typeof(DuplikatyParamsDialog)] = Ok;
+                            Click(view, "Wybierz klienta");
+                            Assert.Equal(3, ((GridView)Find<GridControl>(view, "jpkGrid").MainView).RowCount);
+                            Click(view, "Analiza duplikatów");
+                            Assert.Empty(user.Messages);
+                        }
 
-                var wynik = Assert.Single(analizer.ResultsItems);
-                Assert.Equal("FV/17/2023", wynik.NrFaktury);
-                Assert.Equal("5260250274", wynik.KlientNip);
-                Assert.StartsWith("Dokument o tym samym numerze w JPK za 2-2023", wynik.Message);
+                        var tab = Find<XtraTabControl>(view, "mainTabs").TabPages.Cast<XtraTabPage>().Single(t => t.Text == AnalizeType.DUPLICATE.DescriptionAttr());
+                        var wyniki = (List<JpkAnalizeResult>)First<GridControl>(First<AnalizResultControl>(tab)).DataSource;
+                        var wynik = Assert.Single(wyniki);
+                        Assert.Equal("FV/17/2023", wynik.NrFaktury);
+                        Assert.Equal("5260250274", wynik.KlientNip);
+                        Assert.StartsWith($"Dokument o tym samym numerze w JPK za {wczesniej.Month}-{wczesniej.Year}", wynik.Message);
 
-                // The findings are saved against the analysed file and read back grouped by type.
-                var controller = new AnalizeModuleController(s);
-                controller.SaveAnalizeResults(plikMarzec, analizer.ResultsItems, analizer.AnalizeType);
-                s.Clear();
-                var zapisane = controller.GetAnalizeResults(s.Get<JpkFile>(plikMarzec.ID));
-                Assert.Equal("FV/17/2023", Assert.Single(zapisane[AnalizeType.DUPLICATE]).NrFaktury);
+                        // The findings are saved against the analysed file, which the module recorded on loading it.
+                        s.Clear();
+                        var zapisane = new AnalizeModuleController(s).GetAnalizeResults(s.Query<JpkFile>().Single(f => f.FilePath == plik));
+                        Assert.Equal("FV/17/2023", Assert.Single(zapisane[AnalizeType.DUPLICATE]).NrFaktury);
+                        main.Close();
+                    }
+                });
             }
             finally
             {
-                Directory.Delete(dir, true);
+                ContextApp.PROGRAM_TYP = programTyp;
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
             }
         }
     }

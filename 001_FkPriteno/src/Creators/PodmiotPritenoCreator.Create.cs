@@ -57,7 +57,7 @@ namespace Fk.Priteno.Creators
 
                 knt.ID = k.ID;
                 AddToList(knt);
-                ReturnObject = knt;
+                ReturnObject = k.ID;
                 IdFk = k.ID.ToString();
                 AddEvent($"Dodano kontrahenta: {knt.Akronim}");
                 return true;

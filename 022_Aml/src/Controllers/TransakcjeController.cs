@@ -2,7 +2,6 @@ using Aml.Items;
 using Common.Functions;
 using Meltalix.App;
 using Meltalix.DB.Model;
-using Meltalix.DB.Reports;
 using NHibernate.Linq;
 using System;
 using System.Collections.Generic;

@@ -151,6 +151,18 @@ namespace Meltalix.Business.Worker
             }
         }
 
+        /// <summary>
+        /// Passes a message of the running job to its log and to the listeners of WorkerEvent.
+        /// </summary>
+        protected void AddEvent(string msg, bool isError)
+        {
+            if (isError)
+                Log.Error(msg);
+            else
+                Log.Info(msg);
+            WorkerEvent?.Invoke(this, new WorkerEventArgs(WorkerName, msg, false));
+        }
+
         protected void AddReport(Users user, Kontrahenci k, string msg)
         {
             reportInfo.Add(new WorkerInfoReport { User = user, Klient = k, Message = msg });

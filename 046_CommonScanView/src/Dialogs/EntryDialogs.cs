@@ -153,6 +153,15 @@ namespace Common.Scan.View.Dialogs
             Controls.Add(viewer);
         }
 
+        /// <summary>
+        /// The document's file in a viewer of its own.
+        /// </summary>
+        public PdfViewerDialog(string file)
+            : this(new Common.Core.View.Controls.ScanViewer(), System.IO.Path.GetFileName(file))
+        {
+            viewer.LoadPdf(file);
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             Controls.Remove(viewer);

@@ -75,7 +75,7 @@ namespace Common.Scan.View.Dialogs
             this.data = data;
             // The edit mode comes only from the document status. It is true for the four error or
             // repeat statuses checked here.
-            this.edit = data.DaneFaktury.Status == DaneFakturyStatus.ISPerror || data.DaneFaktury.Status==DaneFakturyStatus.IgnoreRequest || data.DaneFaktury.Status == DaneFakturyStatus.FkServiceError || data.DaneFaktury.Status == DaneFakturyStatus.DuplicateOpertor;
+            this.edit = data.DaneFaktury.Status == DaneFakturyStatus.New || data.DaneFaktury.Status == DaneFakturyStatus.ISPerror || data.DaneFaktury.Status==DaneFakturyStatus.IgnoreRequest || data.DaneFaktury.Status == DaneFakturyStatus.FkServiceError || data.DaneFaktury.Status == DaneFakturyStatus.DuplicateOpertor;
             this.program = program;
             Ocr = ocr;
             this.okres_roboczy = okres_roboczy;

@@ -118,7 +118,7 @@ namespace Common.Scan.View.Dialogs
 							// becomes "scan.pdf".
 							string text2 = Path.ChangeExtension(item, "pdf");
 							string messageOut = null;
-							if (!PdfConverter.DoConvert(Image.FromFile(item), text2, ref messageOut))
+							if (!PdfConverter.DoConvert(Image.FromFile(item), text2, out messageOut))
 							{
 								// One failed conversion stops the whole import. Files copied
 								// earlier stay in place and in Files, and the dialog stays open.

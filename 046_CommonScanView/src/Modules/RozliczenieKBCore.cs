@@ -14,9 +14,9 @@ namespace Common.Scan.View.Modules
     /// </summary>
     public class RozliczenieKBCore
     {
-        private readonly ScanPanelBase panel;
+        private readonly IWin32Window panel;
 
-        public RozliczenieKBCore(ScanPanelBase panel)
+        public RozliczenieKBCore(IWin32Window panel)
         {
             this.panel = panel;
         }

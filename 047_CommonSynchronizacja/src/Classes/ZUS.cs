@@ -1,5 +1,6 @@
 using System;
 using Meltalix.Data.Items;
+using Meltalix.DB;
 
 namespace Common.Synchronizacja.Classes;
 
@@ -9,7 +10,7 @@ public class ZUS
 	/// Looks up the ZUSDRA row for the tax number and the period formatted as MMyyyy, month then
 	/// four-digit year with no separator.
 	/// </summary>
-	public static bool GetZusDra(string nip, Meltalix.DB.DbClass db, DateTime okres)
+	public static bool GetZusDra(string nip, Meltalix.DB.DbCore db, DateTime okres)
 	{
 		// Single quotes in nip are doubled so the value cannot end the SQL string literal. A null
 		// nip yields an empty literal.

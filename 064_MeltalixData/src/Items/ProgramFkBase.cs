@@ -67,6 +67,9 @@ namespace Meltalix.Data.Items
         public virtual void Init(IContextApp contextApp)
         {
             ContextApp = contextApp;
+            var wydruki = new Common.FK.Wydruki.WydrukiManager();
+            wydruki.Init();
+            WydrukiManager = wydruki;
             Firmy = ListaFirm();
             all_firmy_fk = GetFirmyAll();
             FirmyEva = ListaEvaFirm();
@@ -190,8 +193,6 @@ namespace Meltalix.Data.Items
 
         public List<WydrukDaneClass> GetCustomWydruki(string type)
         {
-            // WydrukiManager is never assigned in this class, so these calls need a derived class
-            // to set it.
             return WydrukiManager.GetWydrukiList(type);
         }
 

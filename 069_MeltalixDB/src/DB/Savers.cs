@@ -25,12 +25,33 @@ namespace Meltalix.DB
                 RecognizeQuality = recognizeQuality,
                 TypeDoc = isSale ? TypRejestruView.Sprzedaz : TypRejestruView.Zakup,
                 DaneFakturyType = type,
+                Status = DaneFakturyStatus.New,
                 OsobaSkanujaca = osobaSkanujaca,
                 DataSkanowania = dataSkanowania ?? DateTime.Now
             };
             using (var tx = session.BeginTransaction())
             {
                 session.Save(df);
+                tx.Commit();
+            }
+            return df;
+        }
+
+        /// <summary>
+        /// As above, for a document taken from a mailbox (skrzynka, with the message's id in the service note) or
+        /// scanned (skrzynka empty); local marks a file kept in the client's local folder.
+        /// </summary>
+        public static DaneFaktury AddDaneFaktury(ISession session, Kontrahenci kontrahent, string pdfName, string xml, decimal recognizeQuality, bool isSale, DaneFakturyType type, Users osobaSkanujaca, DateTime? dataSkanowania, string skrzynka, uint? idWiadomosci, bool local)
+        {
+            var df = AddDaneFaktury(session, kontrahent, pdfName, xml, recognizeQuality, isSale, type, osobaSkanujaca, dataSkanowania);
+            df.Local = local;
+            if (!string.IsNullOrEmpty(skrzynka))
+            {
+                df.NotatkaSerwisowa = $"E-mail {skrzynka} ({idWiadomosci})";
+            }
+            using (var tx = session.BeginTransaction())
+            {
+                session.Update(df);
                 tx.Commit();
             }
             return df;

@@ -13,6 +13,9 @@ namespace Meltalix.DB.Model
         [Property(Length = 50)]
         public virtual string Number { get; set; }
 
+        [ManyToOne(ClassType = typeof(Kontrahenci), Column = "KontrahentId")]
+        public virtual Kontrahenci Kontrahent { get; set; }
+
         [Property]
         public virtual BankEnum Bank { get; set; }
 

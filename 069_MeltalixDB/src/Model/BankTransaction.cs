@@ -44,5 +44,10 @@ namespace Meltalix.DB.Model
 
         [Property(Length = 1000)]
         public virtual string Note { get; set; }
+
+        /// <summary>
+        /// Stored in the database (imported).
+        /// </summary>
+        public virtual bool Saved => ID > 0;
     }
 }

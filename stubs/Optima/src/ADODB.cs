@@ -1,7 +1,9 @@
 // Stand-in for ADODB (Microsoft ActiveX Data Objects), through which Optima's COM library and its
 // hosts hand out connections and recordsets. A recordset keeps the rows added to it; UpdateBatch
 // hands them to the connection, which keeps them by the source that was opened. The stand-in has no
-// SQL database: a query opened only to be read (adLockReadOnly) fails.
+// SQL database: a query opened only to be read (adLockReadOnly) fails, except the few a company session's
+// connection answers from the company's objects (ADODB.Zapytania.cs).
+using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
 
@@ -43,6 +45,12 @@ namespace ADODB
         /// Rows sent by UpdateBatch, by the source the recordset was opened with.
         /// </summary>
         Dictionary<string, List<Dictionary<string, object>>> Zapisane { get; }
+
+        /// <summary>
+        /// Answers a query opened for reading with its rows (column, value), where the connection can (a company
+        /// session's: ADODB.Zapytania.cs); null where it cannot.
+        /// </summary>
+        Func<string, List<Dictionary<string, object>>> Odczyt { get; }
     }
 
     public class ConnectionClass : Connection
@@ -50,10 +58,14 @@ namespace ADODB
         public string ConnectionString { get; set; }
 
         public Dictionary<string, List<Dictionary<string, object>>> Zapisane { get; } = new Dictionary<string, List<Dictionary<string, object>>>();
+
+        public Func<string, List<Dictionary<string, object>>> Odczyt { get; set; }
     }
 
     public class Field
     {
+        public string Name { get; internal set; }
+
         public object Value { get; set; }
     }
 
@@ -74,13 +86,15 @@ namespace ADODB
                 var found = _fields.Find(f => f.Key == name);
                 if (found.Value == null)
                 {
-                    found = new KeyValuePair<string, Field>(name, new Field());
+                    found = new KeyValuePair<string, Field>(name, new Field { Name = name });
                     _fields.Add(found);
                 }
 
                 return found.Value;
             }
         }
+
+        public int Count => _fields.Count;
 
         internal Dictionary<string, object> Values()
         {
@@ -98,6 +112,8 @@ namespace ADODB
         Fields Fields { get; }
 
         int RecordCount { get; }
+
+        bool EOF { get; }
 
         void Open(object source, object activeConnection, CursorTypeEnum cursorType, LockTypeEnum lockType, int options);
 
@@ -123,14 +139,27 @@ namespace ADODB
 
         public int RecordCount => _rows.Count;
 
+        public bool EOF => _position >= _rows.Count;
+
         public void Open(object source, object activeConnection, CursorTypeEnum cursorType, LockTypeEnum lockType, int options)
         {
-            if (lockType == LockTypeEnum.adLockReadOnly)
-                throw new COMException("Zastępstwo Optimy nie ma bazy SQL: " + source);
-            _source = source?.ToString();
-            _connection = activeConnection as Connection;
             _rows.Clear();
             _position = 0;
+            if (lockType == LockTypeEnum.adLockReadOnly)
+            {
+                var wiersze = (activeConnection as Connection)?.Odczyt?.Invoke(source?.ToString())
+                    ?? throw new COMException("Zastępstwo Optimy nie ma bazy SQL: " + source);
+                foreach (var wiersz in wiersze)
+                {
+                    AddNew(null, null);
+                    foreach (var pole in wiersz)
+                        Fields[pole.Key].Value = pole.Value;
+                }
+                _position = 0;
+                return;
+            }
+            _source = source?.ToString();
+            _connection = activeConnection as Connection;
         }
 
         public void AddNew(object fieldList, object values)

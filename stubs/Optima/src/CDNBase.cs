@@ -447,11 +447,12 @@ namespace CDNBase
         public AdoSessionClass(LoginClass login)
         {
             _login = login;
+            Connection = new ADODB.ConnectionClass { Odczyt = sql => ADODB.Zapytania.Odczytaj(login.Baza, sql) };
         }
 
         public ILogin Login => _login;
 
-        public ADODB.Connection Connection { get; } = new ADODB.ConnectionClass();
+        public ADODB.Connection Connection { get; }
 
         public ADODB.Connection ConfigConnection => Instalacja.Biezaca.Connection;
 

@@ -415,8 +415,8 @@ namespace Common.Scan.View.ViewControl.Enova
             numerEdit.Text = rejVat.Dokument;
             numerDodatkowyEdit.Text = rejVat.NumerDodatkowy;
             nrFvatEdit.Text = rejVat.NumerDokumentu;
-            dataWystawieniaEdit.DateTime = rejVat.DataWystawienia;
-            dataOperacjiEdit.DateTime = rejVat.DataOperacji;
+            dataWystawieniaEdit.DateTime = rejVat.DataWystawienia.Value;
+            dataOperacjiEdit.DateTime = rejVat.DataOperacji.Value;
             opisEdit.Text = rejVat.Opis;
             dataZaewidencjonowaniaEdit.DateTime = rejVat.DataZaewidencjonowania;
             // The lookups receive raw values such as the id or Wartosc, so they must be keyed by

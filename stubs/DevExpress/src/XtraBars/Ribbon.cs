@@ -692,7 +692,7 @@ namespace DevExpress.XtraBars.Ribbon
 
 namespace DevExpress.XtraBars.Ribbon.Internal
 {
-    public class RepositoryItemRibbonSearchEdit : RepositoryItemTextEdit
+    public class RepositoryItemRibbonSearchEdit : RepositoryItemButtonEdit
     {
     }
 }

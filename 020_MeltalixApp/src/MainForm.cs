@@ -1,0 +1,293 @@
+using Common.Core.View.Configuration.Controls;
+using Common.Enums;
+using Common.UI;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraNavBar;
+using Meltalix.Business;
+using Meltalix.Business.Controller;
+using Meltalix.Business.Interfaces;
+using Meltalix.Business.Modules;
+using Meltalix.Dashboard;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace Meltalix.App
+{
+    /// <summary>
+    /// The main window: its "Skoroszyt" page, on the left the modules the user may open and the configuration
+    /// screens, in the middle the open modules (an MDI child merges its ribbon into this one).
+    /// </summary>
+    public class MainForm : RibbonForm
+    {
+        private IContainer components;
+        private RibbonControl ribbon;
+        private RibbonPage skoroszytPage;
+        private RibbonPageGroup oknaGroup;
+        private RibbonPageGroup programGroup;
+        private RibbonStatusBar ribbonStatusBar;
+        private BarStaticItem userItem;
+        private NavBarControl navBar;
+        private NavBarGroup modulesGroup;
+        private Timer workersTimer;
+        private WorkersRunner workers;
+
+        public ContextApp Context { get; private set; }
+
+        /// <summary>
+        /// The modules listed for the user.
+        /// </summary>
+        public List<Module> Modules { get; private set; } = new List<Module>();
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Fills the window for the logged-in user: the modules, the configuration screens and the status bar.
+        /// </summary>
+        public void Init(ContextApp context)
+        {
+            Context = context;
+            Text = $"{MobConstants.APPLICATION_NAME} [{context.LoginUser.FriendlyName()}]";
+            userItem.Caption = $"{context.LoginUser.FriendlyName()} | {context.ConnectionName}";
+
+            Modules = ModulesList.UserModules(context);
+            foreach (var module in Modules)
+            {
+                modulesGroup.ItemLinks.Add(new NavBarItem(module.Name) { Tag = module });
+            }
+
+            var isAdmin = context.LoginUser.Rules != null && context.IsAdmin;
+            new ConfigurationController().GetConfigClasses(navBar, isAdmin, context.Licencja.TypLicencji, ContextApp.IsServerVersion, false);
+            workers = new WorkersRunner(context);
+        }
+
+        /// <summary>
+        /// Opens the module as its loader lays down: CreateMenu, InitMenuLang, LoadModuleFinish, AfterLoad; a
+        /// browser module (ModuleBrowser) opens inside this window, any other in a window of its own.
+        /// </summary>
+        public Form OpenModule(Module module)
+        {
+            var loader = (IModuleLoader)Activator.CreateInstance(ModulesList.GetModuleType(module));
+            loader.Module = module;
+            loader.Context = Context;
+            module.TypModulu = loader.TypModulu;
+            (loader as DashboardView)?.Init(Context.LoginUser, Context);
+
+            loader.CreateMenu(module.Name);
+            loader.InitMenuLang();
+            loader.LoadModuleFinish();
+            loader.AfterLoad();
+
+            var form = loader.StartModule() ?? (Form)loader;
+            if (loader.TypModulu == ModuleType.ModuleBrowser)
+            {
+                form.MdiParent = this;
+                form.WindowState = FormWindowState.Maximized;
+                form.Show();
+            }
+            else
+            {
+                form.Show(this);
+            }
+
+            return form;
+        }
+
+        /// <summary>
+        /// Opens a configuration screen ([Configuration] control) in a window of its own.
+        /// </summary>
+        public Form OpenConfiguration(Type type, string caption)
+        {
+            var control = (BaseConfigControl)Activator.CreateInstance(type);
+            control.Context = Context;
+            control.Dock = DockStyle.Fill;
+            control.LoadData();
+
+            var form = new XtraForm
+            {
+                Text = caption,
+                ClientSize = new Size(Math.Max(600, control.Width), Math.Max(446, control.Height)),
+                StartPosition = FormStartPosition.CenterParent,
+                ShowInTaskbar = false
+            };
+            form.Controls.Add(control);
+            form.Show(this);
+            return form;
+        }
+
+        private void NavBar_LinkClicked(object sender, NavBarLinkEventArgs e)
+        {
+            try
+            {
+                if (e.Link.Item.Tag is Module module)
+                {
+                    OpenModule(module);
+                }
+                else if (e.Link.Item.Tag is Type type)
+                {
+                    OpenConfiguration(type, e.Link.Caption);
+                }
+            }
+            catch (Exception ex)
+            {
+                Context.CloseWaiter();
+                Context.AddLogEx("Otwieranie " + e.Link.Caption, ex);
+                CommonDialogs.MessageBoxError(ex);
+            }
+        }
+
+        private void MainForm_Shown(object sender, EventArgs e)
+        {
+            workersTimer.Start();
+        }
+
+        private void WorkersTimer_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                workers?.RunDue();
+            }
+            catch (Exception ex)
+            {
+                Context.AddLogEx("Zadania w tle", ex);
+            }
+        }
+
+        private void CascadeItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            LayoutMdi(MdiLayout.Cascade);
+        }
+
+        private void CloseAllItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            foreach (var child in MdiChildren)
+            {
+                child.Close();
+            }
+        }
+
+        private void CloseItem_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            Close();
+        }
+
+        private void MainForm_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            workersTimer.Stop();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private BarButtonItem CreateButton(string caption, RibbonPageGroup group, ItemClickEventHandler handler)
+        {
+            var item = new BarButtonItem(ribbon.Manager, caption);
+            item.ItemClick += handler;
+            group.ItemLinks.Add(item);
+            return item;
+        }
+
+        private void InitializeComponent()
+        {
+            components = new Container();
+            ribbon = new RibbonControl();
+            skoroszytPage = new RibbonPage();
+            oknaGroup = new RibbonPageGroup();
+            programGroup = new RibbonPageGroup();
+            ribbonStatusBar = new RibbonStatusBar();
+            userItem = new BarStaticItem();
+            navBar = new NavBarControl();
+            modulesGroup = new NavBarGroup();
+            workersTimer = new Timer(components);
+            ((ISupportInitialize)ribbon).BeginInit();
+            ((ISupportInitialize)navBar).BeginInit();
+            SuspendLayout();
+            // 
+            // ribbon
+            // 
+            ribbon.Name = "ribbon";
+            ribbon.Pages.AddRange(new RibbonPage[] { skoroszytPage });
+            ribbon.StatusBar = ribbonStatusBar;
+            // 
+            // skoroszytPage
+            // 
+            skoroszytPage.Groups.AddRange(new RibbonPageGroup[] { oknaGroup, programGroup });
+            skoroszytPage.Name = "skoroszytPage";
+            skoroszytPage.Text = ModulesName.SKANY;
+            // 
+            // oknaGroup
+            // 
+            oknaGroup.Name = "oknaGroup";
+            oknaGroup.Text = "Okna";
+            CreateButton("Kaskadowo", oknaGroup, CascadeItem_ItemClick);
+            CreateButton("Zamknij wszystkie", oknaGroup, CloseAllItem_ItemClick);
+            // 
+            // programGroup
+            // 
+            programGroup.Name = "programGroup";
+            programGroup.Text = "Program";
+            CreateButton("Zamknij program", programGroup, CloseItem_ItemClick);
+            // 
+            // ribbonStatusBar
+            // 
+            ribbonStatusBar.ItemLinks.Add(userItem);
+            ribbonStatusBar.Name = "ribbonStatusBar";
+            ribbonStatusBar.Ribbon = ribbon;
+            ribbonStatusBar.Size = new Size(1200, 30);
+            // 
+            // navBar
+            // 
+            navBar.Dock = DockStyle.Left;
+            navBar.Groups.Add(modulesGroup);
+            navBar.Name = "navBar";
+            navBar.Size = new Size(240, 600);
+            navBar.LinkClicked += NavBar_LinkClicked;
+            // 
+            // modulesGroup
+            // 
+            modulesGroup.Caption = "Moduły";
+            modulesGroup.Expanded = true;
+            modulesGroup.Name = "modulesGroup";
+            // 
+            // workersTimer
+            // 
+            workersTimer.Interval = 60000;
+            workersTimer.Tick += WorkersTimer_Tick;
+            // 
+            // MainForm
+            // 
+            AutoScaleMode = AutoScaleMode.Font;
+            ClientSize = new Size(1200, 800);
+            Controls.Add(navBar);
+            Controls.Add(ribbonStatusBar);
+            Controls.Add(ribbon);
+            IsMdiContainer = true;
+            Name = "MainForm";
+            Ribbon = ribbon;
+            StatusBar = ribbonStatusBar;
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = MobConstants.APPLICATION_NAME;
+            WindowState = FormWindowState.Maximized;
+            Shown += MainForm_Shown;
+            FormClosed += MainForm_FormClosed;
+            ((ISupportInitialize)ribbon).EndInit();
+            ((ISupportInitialize)navBar).EndInit();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+    }
+}

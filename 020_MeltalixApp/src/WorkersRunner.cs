@@ -1,0 +1,109 @@
+using Common.Enums;
+using Meltalix.Business;
+using Meltalix.Business.Worker;
+using Meltalix.DB;
+using Meltalix.DB.Model;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+
+namespace Meltalix.App
+{
+    /// <summary>
+    /// Runs the background tasks (WorkerData, kept by WorkerMain and the scheduler screens) that are due: each on a
+    /// thread and a database session of its own, one run of a task at a time.
+    /// </summary>
+    public class WorkersRunner
+    {
+        private readonly ContextApp context;
+        private readonly HashSet<int> running = new HashSet<int>();
+
+        public WorkersRunner(ContextApp context)
+        {
+            this.context = context;
+        }
+
+        /// <summary>
+        /// Due from the start hour on, on weekdays unless RunWeekend, once Freq minutes (MINUTE) or days have passed
+        /// since the last run.
+        /// </summary>
+        public static bool IsDue(WorkerData worker, DateTime now)
+        {
+            if (!worker.RunWeekend && (now.DayOfWeek == DayOfWeek.Saturday || now.DayOfWeek == DayOfWeek.Sunday))
+            {
+                return false;
+            }
+
+            // Only the time of day of StartTime counts.
+            var start = TimeSpan.FromTicks(worker.StartTime);
+            if (now.TimeOfDay < new TimeSpan(start.Hours, start.Minutes, 0))
+            {
+                return false;
+            }
+
+            if (!worker.LastRun.HasValue)
+            {
+                return true;
+            }
+
+            var freq = Math.Max(1, worker.Freq);
+            if (worker.FreqType == FreqType.MINUTE)
+            {
+                return (now - worker.LastRun.Value).TotalMinutes >= freq;
+            }
+
+            return (now.Date - worker.LastRun.Value.Date).TotalDays >= freq;
+        }
+
+        public void RunDue()
+        {
+            List<WorkerData> workers;
+            using (var session = DbCore.GetCurrentSession())
+            {
+                workers = WorkerMain.GetActiveWorkers(session);
+            }
+
+            foreach (var worker in workers.Where(q => IsDue(q, DateTime.Now)))
+            {
+                lock (running)
+                {
+                    if (!running.Add(worker.ID))
+                    {
+                        continue;
+                    }
+                }
+
+                var data = worker;
+                new Thread(() => Run(data)) { IsBackground = true, Name = data.Name }.Start();
+            }
+        }
+
+        private void Run(WorkerData data)
+        {
+            try
+            {
+                var type = AppDomain.CurrentDomain.GetAssemblies()
+                    .Select(a => a.GetType(data.ClassName, false))
+                    .FirstOrDefault(t => t != null) ?? throw new Exception("Brak zadania " + data.ClassName);
+                var worker = (IWorker)Activator.CreateInstance(type);
+                using (var session = DbCore.GetCurrentSession())
+                {
+                    worker.Init(context, session, true, data.ID, data.Name, context.ConnectionName);
+                    worker.Start();
+                }
+            }
+            catch (Exception ex)
+            {
+                context.AddLogEx("Zadanie " + data.Name, ex);
+            }
+            finally
+            {
+                lock (running)
+                {
+                    running.Remove(data.ID);
+                }
+            }
+        }
+    }
+}
