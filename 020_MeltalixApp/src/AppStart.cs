@@ -21,9 +21,8 @@ namespace Meltalix.App
 
         /// <summary>
         /// The program's users are the database's logins: the password is checked by connecting to the program's
-        /// database as the user, and the user must stand, unlocked, in the Users table. While the table holds no user,
-        /// the login of the connection in the settings signs in and becomes the first user, an administrator.
-        /// Throws with the reason when the user is refused.
+        /// database as the user, and the user must stand, unlocked, in the Users table. Throws with the reason when
+        /// the user is refused.
         /// </summary>
         public static Users CheckUser(ISession session, ConnectionItem ci, string name, string password)
         {
@@ -53,11 +52,6 @@ namespace Meltalix.App
             }
 
             var user = session.Query<Users>().FirstOrDefault(q => q.Name.ToLower() == name.ToLower());
-            if (user == null && name == ci.User && !session.Query<Users>().Any())
-            {
-                user = CreateFirstUser(session, name);
-            }
-
             if (user == null || user.IsLocked)
             {
                 throw new Exception(MainLang.error_login);
@@ -66,13 +60,17 @@ namespace Meltalix.App
             return user;
         }
 
-        private static Users CreateFirstUser(ISession session, string name)
+        /// <summary>
+        /// The program's administrator account (the user "administrator", role Administrator), made from the server
+        /// administrator's panel (AdminWrapper.OpenSuperAdmin) while there is none.
+        /// </summary>
+        public static Users CreateAdministrator(ISession session)
         {
             using (var transaction = session.BeginTransaction())
             {
                 var rules = session.Query<Rules>().FirstOrDefault(q => q.Name == ADMINISTRATOR)
                     ?? new Rules { Name = ADMINISTRATOR, Description = ADMINISTRATOR };
-                var user = new Users { Name = name, ImieNazwisko = name, Rules = rules };
+                var user = new Users { Name = ADMINISTRATOR.ToLower(), ImieNazwisko = ADMINISTRATOR, Rules = rules };
                 session.SaveOrUpdate(rules);
                 session.Save(user);
                 transaction.Commit();

@@ -1,6 +1,7 @@
 using Common.Settings;
 using DevExpress.XtraEditors;
 using Meltalix.Business;
+using Meltalix.Utils.Wrapper;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -9,7 +10,8 @@ namespace Meltalix.App
 {
     /// <summary>
     /// The login window: the user's name and password, checked against the program's database (AppStart.Login).
-    /// A refused login keeps the window open with the reason shown.
+    /// A refused login keeps the window open with the reason shown. "Administrator" opens the server administrator's
+    /// panel, which makes the program's administrator account while there is none.
     /// </summary>
     public class LoginDialog : XtraForm
     {
@@ -22,6 +24,7 @@ namespace Meltalix.App
         private LabelControl errorLabel;
         private SimpleButton okButton;
         private SimpleButton cancelButton;
+        private SimpleButton adminButton;
 
         public LoginDialog(ContextApp context, ConnectionItem connection)
         {
@@ -54,6 +57,23 @@ namespace Meltalix.App
             }
         }
 
+        private void AdminButton_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (AdminWrapper.OpenSuperAdmin(context))
+                {
+                    userEdit.Text = AppStart.CreateAdministrator(context.DbSession).Name;
+                    errorLabel.Text = "Utworzono konto administratora.";
+                }
+            }
+            catch (Exception ex)
+            {
+                context.AddLogEx("Konto administratora", ex);
+                errorLabel.Text = ex.Message;
+            }
+        }
+
         private void InitializeComponent()
         {
             userLabel = new LabelControl();
@@ -63,6 +83,7 @@ namespace Meltalix.App
             errorLabel = new LabelControl();
             okButton = new SimpleButton();
             cancelButton = new SimpleButton();
+            adminButton = new SimpleButton();
             SuspendLayout();
             // 
             // userLabel
@@ -120,6 +141,15 @@ namespace Meltalix.App
             cancelButton.TabIndex = 3;
             cancelButton.Text = "Anuluj";
             // 
+            // adminButton
+            // 
+            adminButton.Location = new Point(20, 120);
+            adminButton.Name = "adminButton";
+            adminButton.Size = new Size(110, 30);
+            adminButton.TabIndex = 4;
+            adminButton.Text = "Administrator";
+            adminButton.Click += AdminButton_Click;
+            // 
             // LoginDialog
             // 
             AcceptButton = okButton;
@@ -132,6 +162,7 @@ namespace Meltalix.App
             Controls.Add(errorLabel);
             Controls.Add(okButton);
             Controls.Add(cancelButton);
+            Controls.Add(adminButton);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = false;
             MinimizeBox = false;

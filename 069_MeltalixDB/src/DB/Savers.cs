@@ -26,6 +26,7 @@ namespace Meltalix.DB
                 TypeDoc = isSale ? TypRejestruView.Sprzedaz : TypRejestruView.Zakup,
                 DaneFakturyType = type,
                 Status = DaneFakturyStatus.New,
+                PrzetworzonoPlik = false,
                 OsobaSkanujaca = osobaSkanujaca,
                 DataSkanowania = dataSkanowania ?? DateTime.Now
             };

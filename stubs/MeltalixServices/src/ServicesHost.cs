@@ -132,6 +132,9 @@ namespace MeltalixServices
             var query = ctx.Request.Url.Query.TrimStart('?');
             Store(service, operation, string.IsNullOrEmpty(body) ? query : body);
 
+            if (AnswerOcrPanel(ctx, service, operation, body))
+                return;
+
             if (operation == "Test")
             {
                 Answer(ctx, 200, "text/plain", "OK");

@@ -1,0 +1,235 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Common.Audyt;
+using Common.Enums;
+using Common.Functions;
+using Common.Settings;
+using DalreFen.DaneFaktury;
+using DalreFen.ExtApi;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using Fk.Priteno;
+using Fk.Priteno.Classes;
+using Fk.Priteno.Creators;
+using Meltalix.App;
+using Meltalix.Business;
+using Meltalix.Data.Items;
+using Meltalix.Data.ProgramFkItems;
+using Meltalix.DB;
+using Meltalix.DB.Model;
+using NHibernate.Linq;
+using Npgsql;
+using UglyToad.PdfPig.Core;
+using UglyToad.PdfPig.Writer;
+using Xunit;
+using Instalacja = CDNBase.Instalacja;
+
+namespace Program.Tests
+{
+    /// <summary>
+    /// The VAT audit (076): AudytWorker compares a client's Optima VAT entries (the Optima stand-in) with its
+    /// stored PDFs read by Tesseract and logs the run; the audit log module (014) lists the logs of chosen dates.
+    /// </summary>
+    public class AuditTests
+    {
+        private static string ConnectionString =>
+            Environment.GetEnvironmentVariable("MELTALIX_TEST_DB")
+            ?? "Host=127.0.0.1;Port=5432;Database=meltalix_test;Username=meltalix;Password=meltalix";
+
+        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 10);
+
+        private static ContextApp NewContext(Form owner = null)
+        {
+            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+            var context = new ContextApp(owner);
+            context.InitDbSession(new ConnectionItem
+            {
+                Nazwa = "Test",
+                Server = cs.Host,
+                Database = cs.Database,
+                User = cs.Username,
+                Password = Converters.Encrypt(cs.Password)
+            });
+            return context;
+        }
+
+        [Fact]
+        public void AuditOfInvoiceWhoseGrossDiffersFromItsVatEntryIsLogged()
+        {
+            var programTyp = ContextApp.PROGRAM_TYP;
+            var wlUrl = RejestrWLApi.Url;
+            var ompLimit = Environment.GetEnvironmentVariable("OMP_THREAD_LIMIT");
+            // Tesseract's threads crawl on a busy machine; one is fast.
+            Environment.SetEnvironmentVariable("OMP_THREAD_LIMIT", "1");
+            var pdf = Path.Combine(Path.GetTempPath(), Unique("audyt_") + ".pdf");
+            var context = NewContext();
+            try
+            {
+                ContextApp.PROGRAM_TYP = ProgramFKTyp.ASTERIA_FK;
+                // No white list answers here: the supplier's VAT status check is logged and left.
+                RejestrWLApi.Url = "http://127.0.0.1:9";
+                var okres = DateTime.Today.AddMonths(-1);
+
+                // The client's company in Optima: a purchase of 100,00 + 23,00 VAT in last month's VAT period.
+                var firma = Unique("Audyt ");
+                Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
+                Instalacja.Biezaca.DodajOperatora("AUDYT", "tajne");
+                var program = new PritenoClass();
+                program.Init(context);
+                program.Zaloguj(string.Empty, firma, "AUDYT", "tajne", false, new ModuleClass(program), out string err);
+                Assert.True(string.IsNullOrEmpty(err), err);
+                var knt = new KontrahentItem("Hurtownia Papieru Sp. z o.o.") { Akronim = "HURTPAP", NIP = "5260001246" };
+                Assert.True(new PodmiotPritenoCreator(program, context).Create(knt));
+                var rvat = new RejestrVatItem
+                {
+                    Kontrahent = knt,
+                    TypRejestru = TypRejestru.Zakup,
+                    Rejestr = "ZAKUP",
+                    NumerDokumentu = "FA/7/2024",
+                    DataWystawienia = okres,
+                    DataOperacji = okres,
+                    OkresVatRokMies = okres.Year * 100 + okres.Month,
+                    RozliczacWDeklaracjiVat = true
+                };
+                rvat.Pozycje.Add(new PozycjaRejestruItem(program.NazwyStawekVat) { IDStawkaVat = program.StawkaVatBySymbol(StawkaVatSymbol.Stawka23).ID, Netto = 100m, VAT = 23m });
+                var creator = new RejestrVatCretor(program, context);
+                Assert.True(creator.Create(rvat), creator.Error);
+                program.Wyloguj();
+
+                // Its scan (a small page, read faster) says 1476,00 gross.
+                var builder = new PdfDocumentBuilder();
+                var font = builder.AddTrueTypeFont(File.ReadAllBytes("/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf"));
+                var page = builder.AddPage(400, 200);
+                page.AddText("FAKTURA VAT NR FA/7/2024", 16, new PdfPoint(30, 140), font);
+                page.AddText("Razem brutto: 1476,00 PLN", 16, new PdfPoint(30, 80), font);
+                File.WriteAllBytes(pdf, builder.Build());
+
+                Kontrahenci klient;
+                DaneFaktury dane;
+                WorkerData zadanie;
+                var s = context.DbSession;
+                using (var tx = s.BeginTransaction())
+                {
+                    klient = new Kontrahenci { Nazwa = firma, PritenoLogin = firma, Aktywny = true };
+                    s.Save(klient);
+                    dane = new DaneFaktury
+                    {
+                        Kontrahent = klient,
+                        IdDokProgramFK = rvat.ID.ToString(),
+                        NrDokProgramFK = rvat.NumerDokumentu,
+                        OkresVat = okres.ToString("yyyyMM"),
+                        PdfName = pdf,
+                        Xml = Faktura.SerializeObject(new Faktura())
+                    };
+                    s.Save(dane);
+                    zadanie = new WorkerData
+                    {
+                        Name = Unique("Audyt_"),
+                        AssemblyName = typeof(AudytWorker).Assembly.GetName().Name,
+                        ClassName = typeof(AudytWorker).FullName,
+                        AddDate = DateTime.Now,
+                        UserAdd = "test",
+                        EditUser = "test",
+                        UserFk = "AUDYT",
+                        PassFk = Converters.Encrypt("tajne")
+                    };
+                    s.Save(zadanie);
+                    tx.Commit();
+                }
+
+                var worker = new AudytWorker();
+                worker.Init(context, s, false, zadanie.ID, zadanie.Name, context.ConnectionName);
+                Assert.True(worker.Start().Success, worker.Error);
+
+                using (var session = DbCore.GetCurrentSession())
+                {
+                    var log = session.Query<AudytLogs>().Single(l => l.Kontrahenci.ID == klient.ID);
+                    Assert.Equal(1, log.DocsCount);
+                    Assert.Equal($"Przetworzono dokumenty klienta za okres {okres.AddMonths(-1):MM-yyyy} - {okres:MM-yyyy}", log.Message);
+                    var sprawdzone = session.Get<DaneFaktury>(dane.ID);
+                    Assert.True(sprawdzone.AudytCheck);
+                    Assert.Equal("Kwota brutto", sprawdzone.RodzajBledu);
+                    Assert.NotNull(sprawdzone.AudytCheckDate);
+                }
+            }
+            finally
+            {
+                ContextApp.PROGRAM_TYP = programTyp;
+                RejestrWLApi.Url = wlUrl;
+                Environment.SetEnvironmentVariable("OMP_THREAD_LIMIT", ompLimit);
+                File.Delete(pdf);
+                context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void LogsModuleListsTheLogsOfTheChosenDates()
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    ListLogs();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the window did not close");
+            if (error != null)
+                throw new Exception("UI thread failed", error);
+        }
+
+        private static void ListLogs()
+        {
+            using (var main = new MainForm())
+            {
+                var context = NewContext(main);
+                var s = context.DbSession;
+                var klient = new Kontrahenci { Nazwa = "Klient audytu", PritenoLogin = Unique("log_"), Aktywny = true };
+                using (var tx = s.BeginTransaction())
+                {
+                    var rules = new Rules { Name = "Administrator" };
+                    s.Save(rules);
+                    var admin = new Users { Name = Unique("admin_"), Rules = rules };
+                    s.Save(admin);
+                    s.Save(klient);
+                    s.Save(new AudytLogs { Kontrahenci = klient, LogDate = new DateTime(2001, 3, 10, 8, 0, 0), DocsCount = 4, Message = "marzec 10" });
+                    s.Save(new AudytLogs { Kontrahenci = klient, LogDate = new DateTime(2001, 3, 12, 23, 59, 0), DocsCount = 2, Message = "marzec 12" });
+                    s.Save(new AudytLogs { Kontrahenci = klient, LogDate = new DateTime(2001, 3, 14, 9, 0, 0), DocsCount = 1, Message = "marzec 14" });
+                    tx.Commit();
+                    context.InitLoginUser(admin);
+                }
+                context.LoadLicencja();
+                main.Init(context);
+                main.Show();
+                Application.DoEvents();
+
+                var form = main.OpenModule(main.Modules.Single(m => m.Name == ModulesName.LOGI_AUDYTU));
+                Application.DoEvents();
+                ((DateEdit)form.Controls.Find("dataOdEdit", true).Single()).DateTime = new DateTime(2001, 3, 10);
+                ((DateEdit)form.Controls.Find("dataDoEdit", true).Single()).DateTime = new DateTime(2001, 3, 12);
+                ((RibbonForm)form).Ribbon.Pages.Cast<RibbonPage>().SelectMany(p => p.Groups.Cast<RibbonPageGroup>())
+                    .SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).First(l => l.Caption == "Pobierz dane").Item.PerformClick();
+                Application.DoEvents();
+
+                var grid = (DevExpress.XtraGrid.GridControl)form.Controls.Find("mainGrid", true).Single();
+                var rows = ((BindingSource)grid.DataSource).List.Cast<AudytLogs>().Where(l => l.Kontrahenci.ID == klient.ID).ToList();
+                Assert.Equal(new[] { "marzec 10", "marzec 12" }, rows.Select(l => l.Message));
+                Assert.Equal(new[] { 4, 2 }, rows.Select(l => l.DocsCount));
+                form.Close();
+                main.Close();
+                Application.DoEvents();
+                context.CloseDb();
+            }
+        }
+    }
+}
