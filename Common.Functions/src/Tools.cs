@@ -35,7 +35,9 @@ namespace Common.Functions
 
         public static TAttr GetEnumAttribute<TAttr>(this Enum value) where TAttr : Attribute
         {
-            var field = value.GetType().GetField(value.ToString());
+            // Several names may share a value: the one carrying the attribute is taken.
+            var field = value.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+                .Where(f => f.GetValue(null).Equals(value)).OrderByDescending(f => f.IsDefined(typeof(TAttr), false)).FirstOrDefault();
             return field == null ? null : (TAttr)Attribute.GetCustomAttribute(field, typeof(TAttr));
         }
 

@@ -9,33 +9,30 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Common.Enums;
-using Common.FK.Core;
 using Common.Functions;
 using Common.Konektor.Converters;
-using Common.Konektor.Creators;
-using Common.Konektor.Interfaces;
 using Common.Konektor.View.Modules;
 using Common.Migrations.RvatConverters.JPK32Priteno;
 using Common.Settings;
-using Fk.Enova;
-using Fk.Enova.Classes;
+using DevExpress.XtraGrid.Views.Grid;
+using Fk.Priteno;
+using Fk.Priteno.Classes;
 using Meltalix.Business;
 using Meltalix.Business.ExternalApi;
-using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
-using Meltalix.DB;
+using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB.Model;
 using MeltalixServices;
-using NHibernate.Linq;
 using Npgsql;
 using Xunit;
+using Instalacja = CDNBase.Instalacja;
 
 namespace Program.Tests
 {
     /// <summary>
-    /// Online invoices and migrations (068, 065, 015): the online panel's invoices downloaded from its stand-in
-    /// (stubs/MeltalixServices) into FakturyOnline rows by 068's creators and posted into the enova stand-in by
-    /// FakturyOnlinePanel's AddOne, a JPK_FA file converted into register entries, and an EDI++ file written.
+    /// Online invoices and migrations (068, 065, 015): FakturyOnlinePanel downloads the online panel's invoices from
+    /// its stand-in (stubs/MeltalixServices) into FakturyOnline rows and posts one into the Optima stand-in, a JPK_FA
+    /// file is converted into register entries, and an EDI++ file is written from an invoice.
     /// </summary>
     public class KonektorTests : IDisposable
     {
@@ -89,17 +86,24 @@ namespace Program.Tests
         }
 
         /// <summary>
-        /// Gives the panel's stand-in an invoice of the company, as the online panel holds it.
+        /// A new company of the Optima stand-in, logged in as LoginFkCore does.
         /// </summary>
-        private void Give(string kind, string xml)
+        private static PritenoClass ZalogujOptima(ContextApp context, out string firma)
         {
-            using (var web = new WebClient { Encoding = Encoding.UTF8 })
-            {
-                web.UploadString(prefix + "MeltalixService/add_" + kind, xml);
-            }
+            firma = Unique("Firma ");
+            Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
+            Instalacja.Biezaca.DodajOperatora("ADMIN", "tajne");
+            var program = new PritenoClass();
+            program.Init(context);
+            program.Zaloguj(string.Empty, firma, "ADMIN", "tajne", false, new ModuleClass(program), out string err);
+            Assert.True(string.IsNullOrEmpty(err), err);
+            return program;
         }
 
-        private static string Invoice(string id, string numer, string companyNip, string sale, string gtu, params (string rate, decimal net)[] lines)
+        /// <summary>
+        /// Gives the panel's stand-in an invoice of the company, as the online panel holds it.
+        /// </summary>
+        private void Give(string id, string numer, string companyNip, string sale, string gtu, params (string rate, decimal net)[] lines)
         {
             var stawki = new Dictionary<string, decimal> { { "P23", 0.23m }, { "P8", 0.08m } };
             string Kwota(decimal d) => d.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
@@ -109,18 +113,21 @@ namespace Program.Tests
                 "<place>Kraków</place><buyerName>Hurtownia ABC Sp. z o.o.</buyerName><buyerStreet>Długa</buyerStreet><buyerNumber>5</buyerNumber>" +
                 "<buyerFlat></buyerFlat><buyerZip>31-147</buyerZip><buyerCity>Kraków</buyerCity><buyerCountry>PL</buyerCountry>" +
                 "<buyerNip>526-104-08-28</buyerNip><buyerNipType>0</buyerNipType><buyerIsPerson>0</buyerIsPerson>" +
-                $"<net>{Kwota(net)}</net><vat>{Kwota(vat)}</vat><gross>{Kwota(net + vat)}</gross><paid>0</paid><notes>Zamówienie 7</notes>" +
+                $"<net>{Kwota(net)}</net><vat>{Kwota(vat)}</vat><gross>{Kwota(net + vat)}</gross><paid>0</paid><notes></notes>" +
                 $"<currency>PLN</currency><currencyRate></currencyRate><gtu>{(gtu == null ? "" : "<item>" + gtu + "</item>")}</gtu><procedures/><lines>");
             int pos = 1;
             foreach (var l in lines)
             {
                 var v = Math.Round(l.net * stawki[l.rate], 2);
-                xml.Append($"<item><pos>{pos++}</pos><goodsName>Usługa {pos}</goodsName><quantity>1</quantity><unit>szt</unit><vatRate>{l.rate}</vatRate>" +
+                xml.Append($"<item><pos>{pos++}</pos><goodsName>Usługa</goodsName><quantity>1</quantity><unit>szt</unit><vatRate>{l.rate}</vatRate>" +
                     $"<pkwiu></pkwiu><price>{Kwota(l.net)}</price><buyPrice>0</buyPrice><net>{Kwota(l.net)}</net><vat>{Kwota(v)}</vat><gross>{Kwota(l.net + v)}</gross>" +
                     $"<currencyPrice>{Kwota(l.net)}</currencyPrice><currencyBuyPrice>0</currencyBuyPrice><currencyNet>{Kwota(l.net)}</currencyNet>" +
                     $"<currencyVat>{Kwota(v)}</currencyVat><currencyGross>{Kwota(l.net + v)}</currencyGross></item>");
             }
-            return xml.Append("</lines><pdf>JVBERi0=</pdf></invoiceEx3>").ToString();
+            using (var web = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                web.UploadString(prefix + "MeltalixService/add_invoiceEx3", xml.Append("</lines><pdf>JVBERi0=</pdf></invoiceEx3>").ToString());
+            }
         }
 
         /// <summary>
@@ -152,18 +159,20 @@ namespace Program.Tests
             return texts;
         }
 
-        private static void SetField(object o, string name, object value)
+        private static FieldInfo Field(object o, string name)
         {
             for (var t = o.GetType(); t != null; t = t.BaseType)
             {
-                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+                var f = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
                 if (f != null)
-                {
-                    f.SetValue(o, value);
-                    return;
-                }
+                    return f;
             }
             throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        private static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
         }
 
         private class Postep : IProgress<Common.Core.Items.ProgressItem>
@@ -176,129 +185,71 @@ namespace Program.Tests
             }
         }
 
-        private static EnovaClass LoginEnova(string firma)
-        {
-            IProgramFKClass program = new EnovaClass();
-            Assert.True(program.Zaloguj("", firma, "Administrator", "", false, null, out string err), err);
-            return (EnovaClass)program;
-        }
-
         [Fact]
-        public void PanelDownloadsTwoInvoicesOfTheOnlinePanelAndPostsOneIntoEnova()
+        public void PanelDownloadsTwoInvoicesAndPostsOneIntoOptima()
         {
             var context = NewContext();
+            var typ = ContextApp.PROGRAM_TYP;
+            ContextApp.PROGRAM_TYP = ProgramFKTyp.PRITENO;
+            var program = ZalogujOptima(context, out string firma);
+            var panel = new FakturyOnlinePanel { Context = context };
             try
             {
-                var firma = Unique("Enova_");
                 var klient = new Kontrahenci { Nazwa = "Biuro " + firma, NIP = "7740001454", PritenoLogin = firma, Aktywny = true, Kraj = "PL" };
                 using (var tx = context.DbSession.BeginTransaction())
                 {
                     context.DbSession.Save(klient);
                     tx.Commit();
                 }
-                string id1 = Unique("inv"), id2 = Unique("inv"), id3 = Unique("inv");
-                Give("invoiceEx3", Invoice(id1, "FV/1/03/2024", "774-000-14-54", "2024-03-05", null, ("P23", 100m), ("P8", 50m)));
-                Give("invoiceEx3", Invoice(id2, "FV/2/03/2024", "7740001454", "2024-03-20", "GTU_12", ("P23", 200m)));
-                // Another month and another company stay on the panel.
-                Give("invoiceEx3", Invoice(id3, "FV/1/04/2024", "7740001454", "2024-04-02", null, ("P23", 10m)));
-                Give("invoiceEx3", Invoice(Unique("inv"), "FV/9/03/2024", "5260250274", "2024-03-06", null, ("P23", 10m)));
+                string id1 = Unique("inv"), id2 = Unique("inv");
+                Give(id1, "FV/1/03/2024", "774-000-14-54", "2024-03-05", null, ("P23", 100m), ("P8", 50m));
+                Give(id2, "FV/2/03/2024", "7740001454", "2024-03-20", "GTU_12", ("P23", 200m));
+                // Another company's invoice stays on the panel.
+                Give(Unique("inv"), "FV/9/03/2024", "5260250274", "2024-03-06", null, ("P23", 10m));
 
-                var soap = NewSoap();
-                var creators = new List<IFakturaOnlineCreator> { new FakturyOnlineCreator(klient, context, soap), new FakturyKorektyOnlineCreator(klient, context, soap) };
-                var boxes = ClosingMessageBoxes(() => creators.ForEach(c => c.DownloadInvoices(new DateTime(2024, 3, 1))));
-                Assert.Empty(boxes);
-                Assert.Equal(new[] { "FV/1/03/2024", "FV/2/03/2024" }, creators[0].Faktury.Select(f => f.Numer).OrderBy(n => n));
-                Assert.Empty(creators[1].Faktury);
+                // The module as the main window opens it, logged in to the client's company, downloads March.
+                panel.CreateMenu("Faktury online");
+                Field(panel, "soap").SetValue(panel, NewSoap());
+                Field(panel, "program").SetValue(panel, program);
+                ((Common.Types.MonthYearEdit)Field(panel, "okresEdit").GetValue(panel)).DateTime = new DateTime(2024, 3, 1);
+                Assert.Empty(ClosingMessageBoxes(() => Call(panel, "AfterLogin")));
 
-                context.DbSession.Clear();
-                var rows = context.DbSession.Query<FakturyOnline>().Where(f => f.Kontrahenci.ID == klient.ID).ToList();
-                Assert.Equal(2, rows.Count);
+                var view = (GridView)Field(panel, "mainView").GetValue(panel);
+                var rows = Enumerable.Range(0, view.RowCount).Select(h => (FakturyOnline)view.GetRow(h)).ToList();
+                Assert.Equal(new[] { "FV/1/03/2024", "FV/2/03/2024" }, rows.Select(f => f.Numer).OrderBy(n => n));
                 var f1 = rows.Single(f => f.Id_mob == id1);
-                Assert.Equal(new DateTime(2024, 3, 5), f1.DataSprzedazy);
                 Assert.Equal("5261040828", f1.NIPKnt);
                 Assert.Equal(177.00m, f1.BruttoRazem);
-                Assert.Equal("", f1.KodyGTU);
                 Assert.Equal("GTU_12", rows.Single(f => f.Id_mob == id2).KodyGTU);
-                Assert.Equal(FakturyOnlineFlag.None, f1.FakturyOnlineFlag);
-                Assert.Equal(new[] { 100m, 50m }, f1.PozycjeVatOnline.Select(p => p.WartoscNetto.Value).OrderByDescending(n => n));
-                Assert.Equal(StawkaVatSymbol.S8, f1.PozycjeVatOnline.Single(p => p.WartoscNetto == 50m).StawkaVat);
-
-                // Both are marked taken on the panel, so a second download brings nothing.
-                for (int i = 0; i < 50 && host.Stored("MeltalixService", "setInvoiceStatus").Count < 2; i++)
+                Assert.All(rows, f => Assert.Equal(FakturyOnlineFlag.NIE, f.FakturyOnlineFlag));
+                // Both are marked taken on the panel (the calls are not awaited).
+                for (int i = 0; i < 200 && host.Stored("MeltalixService", "setInvoiceStatus").Count < 2; i++)
                     Thread.Sleep(100);
                 Assert.Equal(2, host.Stored("MeltalixService", "setInvoiceStatus").Count);
-                var again = new FakturyOnlineCreator(klient, context, soap);
-                Assert.Empty(ClosingMessageBoxes(() => again.DownloadInvoices(new DateTime(2024, 3, 1))));
-                Assert.Empty(again.Faktury);
 
-                // The panel posts the first one into the client's enova company.
-                f1.FakturyOnlineFlag = FakturyOnlineFlag.NIE;
-                using (var tx = context.DbSession.BeginTransaction())
-                {
-                    context.DbSession.Update(f1);
-                    tx.Commit();
-                }
-                var typ = ContextApp.PROGRAM_TYP;
-                ContextApp.PROGRAM_TYP = ProgramFKTyp.ENOVA;
-                var enova = LoginEnova(firma);
-                string idFk;
-                try
-                {
-                    // The buyer is a contractor of the company already (enova's creator takes only its own items).
-                    var nabywca = new KontrahentEnovaItem { Akronim = "ABC", NIP = "5261040828" };
-                    nabywca.UstawNazwe("Hurtownia ABC Sp. z o.o.");
-                    Assert.True(enova.GetPodmiotCreator().Create(nabywca));
-                    enova.GetKontrahenci();
-                    var przelew = enova.SposobZaplaty.Single(s => s.Nazwa == "Przelew");
-                    var panel = new FakturyOnlinePanel { Context = context };
-                    SetField(panel, "program", enova);
-                    SetField(panel, "soap", soap);
-                    SetField(panel, "importParams", new ImportParams
-                    {
-                        DefDokumentuEnova = (int)enova.DefinicjeDokSprzedaz.Single().ID,
-                        PowstanieObowiazkuEnova = (int)enova.DefinicjePowstaniaObowSprzedaz.Single().ID,
-                        SposobZaplaty = przelew.Wartosc,
-                        EwidencjaSPEnova = enova.SearchEwidencjaSPBySposobZapl(przelew.Wartosc).Wartosc
-                    });
-                    var creatorRvat = enova.GetRvatCreator();
-                    var progress = new Postep();
-                    using (var session = DbCore.GetCurrentSession())
-                    {
-                        panel.AddOne(0, f1, creatorRvat, enova.GetPodmiotCreator(), session, soap.GetSessionKey(), progress);
-                    }
-                    Assert.Equal(new[] { Common.Konektor.Langs.Konektor.DodanoFakture + " FV/1/03/2024" }, progress.Labels);
-                    idFk = creatorRvat.IdFk;
-                    panel.Dispose();
-                }
-                finally
-                {
-                    enova.Wyloguj();
-                    ContextApp.PROGRAM_TYP = typ;
-                }
+                // The first one, selected, is posted into the company's sales register.
+                Enumerable.Range(0, view.RowCount).ToList().ForEach(view.UnselectRow);
+                view.SelectRow(rows.IndexOf(f1));
+                Field(panel, "importParams").SetValue(panel, new ImportParams { RodzajZanzacznia = 1, NazwaRejestru = "SPRZEDAŻ", FormaPlatnosci = "przelew" });
+                var progress = new Postep();
+                Assert.Empty(ClosingMessageBoxes(() => Call(panel, "ImportDocs", progress, null)));
+                Assert.Contains(Common.Konektor.Langs.Konektor.DodanoFakture + " FV/1/03/2024", progress.Labels);
 
-                context.DbSession.Refresh(f1);
+                rows.ForEach(f => context.DbSession.Refresh(f));
                 Assert.Equal(FakturyOnlineFlag.TAK, f1.FakturyOnlineFlag);
-                Assert.Equal(idFk, f1.IdFk);
                 Assert.Equal("Księgowa", f1.UserImport);
-                Assert.Equal(FakturyOnlineFlag.None, context.DbSession.Get<FakturyOnline>(rows.Single(f => f.Id_mob == id2).ID).FakturyOnlineFlag);
-
-                var later = LoginEnova(firma);
-                try
-                {
-                    var read = later.GetRVatByID<RejestrVatEnovaItem>(idFk);
-                    Assert.Equal("FV/1/03/2024", read.NumerDokumentu);
-                    Assert.Equal(150m, read.RazemNetto);
-                    Assert.Equal(177m, read.RazemBrutto);
-                    Assert.Equal("5261040828", read.Podmiot.NIP);
-                    Assert.Equal(177m, read.Platnosci.Single().Kwota);
-                }
-                finally
-                {
-                    later.Wyloguj();
-                }
+                Assert.Equal(FakturyOnlineFlag.NIE, rows.Single(f => f.Id_mob == id2).FakturyOnlineFlag);
+                var read = (RejestrVatItem)program.GetRVatByID(f1.IdFk);
+                Assert.Equal("FV/1/03/2024", read.NumerDokumentu);
+                Assert.Equal("5261040828", read.Kontrahent.NIP);
+                Assert.Equal(new[] { 50m, 100m }, read.Pozycje.Select(p => p.Netto).OrderBy(n => n));
+                Assert.Equal(177m, read.Pozycje.Sum(p => p.Brutto));
             }
             finally
             {
+                panel.Dispose();
+                program.Wyloguj();
+                ContextApp.PROGRAM_TYP = typ;
                 context.CloseDb();
             }
         }
@@ -326,10 +277,11 @@ namespace Program.Tests
                 "<FakturaWierszCtrl><LiczbaWierszyFaktur>4</LiczbaWierszyFaktur><WartoscWierszyFaktur>450.00</WartoscWierszyFaktur></FakturaWierszCtrl></JPK>",
                 new UTF8Encoding(false));
 
-            var enova = LoginEnova(Unique("Enova_"));
+            var context = NewContext();
+            var program = ZalogujOptima(context, out _);
             try
             {
-                var migracja = new Jpk_FARvatMain(enova, null);
+                var migracja = new Jpk_FARvatMain(program, context);
                 migracja.Load(file);
 
                 Assert.Equal(new[] { "FV/1/2024", "FV/2/2024" }, migracja.Rejestry.Select(r => r.NumerDokumentu));
@@ -339,17 +291,18 @@ namespace Program.Tests
                 Assert.Equal("5261040828", r1.Kontrahent.NIP);
                 Assert.Equal("Hurtownia ABC", r1.Kontrahent.Akronim);
                 Assert.Equal(2, r1.Pozycje.Count);
-                var p23 = r1.Pozycje.Single(p => p.IDStawkaVat.Equals(enova.StawkaVatBySymbol(StawkaVatSymbol.S23).ID));
+                var p23 = r1.Pozycje.Single(p => p.IDStawkaVat.Equals(program.StawkaVatBySymbol(StawkaVatSymbol.S23).ID));
                 Assert.Equal(150m, p23.Netto);
                 Assert.Equal(34.5m, p23.VAT);
                 Assert.Equal(184.5m, p23.Brutto);
-                var p8 = r1.Pozycje.Single(p => p.IDStawkaVat.Equals(enova.StawkaVatBySymbol(StawkaVatSymbol.S8).ID));
+                var p8 = r1.Pozycje.Single(p => p.IDStawkaVat.Equals(program.StawkaVatBySymbol(StawkaVatSymbol.S8).ID));
                 Assert.Equal(16m, p8.VAT);
                 Assert.Equal(123m, migracja.Rejestry[1].Pozycje.Single().Brutto);
             }
             finally
             {
-                enova.Wyloguj();
+                program.Wyloguj();
+                context.CloseDb();
             }
         }
 

@@ -197,7 +197,7 @@ namespace Common.Migrations.View.Modules
             base.LoginFK();
             // A null result means the login did not succeed; returning here leaves the screen in
             // its logged-out state.
-            program = LoginFkCore.Login(Context, true, mt940: true);
+            program = LoginFkCore.Login(Context, false, mt940: true);
             if (program == null)
             {
                 return;
