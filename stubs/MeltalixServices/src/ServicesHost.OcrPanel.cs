@@ -61,7 +61,7 @@ namespace MeltalixServices
 
         private static string Field(string json, string name)
         {
-            var m = Regex.Match(json, "\"" + name + "\"\\s*:\\s*(\"((?:[^\"\\\\]|\\\\.)*)\"|[^,}\\s]+)");
+            var m = Regex.Match(json, "\"" + name + "\"\\s*:\\s*(\"((?:[^\"\\\\]|\\\\.)*)\"|[^,}\\s]+)", RegexOptions.IgnoreCase);
             return !m.Success ? string.Empty : m.Groups[2].Success ? Regex.Unescape(m.Groups[2].Value) : m.Groups[1].Value;
         }
     }
