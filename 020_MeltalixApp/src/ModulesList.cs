@@ -22,6 +22,7 @@ namespace Meltalix.App
             new object[] { "Dashboard", "Meltalix.Dashboard.DashboardView" },
             new object[] { ModulesName.SKANY, "Common.Scan.View.Modules.ScanPanelPriteno", ProgramFKTyp.Priteno },
             new object[] { ModulesName.SKANY, "Common.Scan.View.Modules.ScanPanelEnova", ProgramFKTyp.Enova },
+            new object[] { ModulesName.EVA, "Meltalix.EVA.View.Modules.BaseModuleView" },
             new object[] { "Klienci", "Common.CRM.View.Module.ClientsViewV2" },
             new object[] { "Korespondencja", "Meltalix.Kancelaria.View.Modules.KorespondecjaModule" },
             new object[] { "Adresaci", "Meltalix.Kancelaria.View.Modules.AdresaciModule" },
