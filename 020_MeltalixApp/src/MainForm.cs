@@ -1,6 +1,7 @@
 using Common.Core.View.Configuration.Controls;
 using Common.Enums;
 using Common.UI;
+using Common.UI.Dialogs;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
@@ -10,6 +11,7 @@ using Meltalix.Business.Controller;
 using Meltalix.Business.Interfaces;
 using Meltalix.Business.Modules;
 using Meltalix.Dashboard;
+using Meltalix.Utils;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -44,6 +46,11 @@ namespace Meltalix.App
         /// </summary>
         public List<Module> Modules { get; private set; } = new List<Module>();
 
+        /// <summary>
+        /// The update check run when the window shows; Program.Main starts the downloaded update after the window closes.
+        /// </summary>
+        public AppUpdater Updater { get; private set; }
+
         public MainForm()
         {
             InitializeComponent();
@@ -75,7 +82,17 @@ namespace Meltalix.App
         /// </summary>
         public Form OpenModule(Module module)
         {
-            var loader = (IModuleLoader)Activator.CreateInstance(ModulesList.GetModuleType(module));
+            var type = ModulesList.GetModuleType(module);
+            if (typeof(BaseDialog).IsAssignableFrom(type))
+            {
+                // A register kept in a dialog of its own (RODO_REJESTR_NARUSZEN: a new NaruszenieDialog).
+                var dialog = (BaseDialog)Activator.CreateInstance(type, new object[] { null });
+                dialog.Context = Context;
+                dialog.ShowDialog(this);
+                return dialog;
+            }
+
+            var loader = (IModuleLoader)Activator.CreateInstance(type);
             loader.Module = module;
             loader.Context = Context;
             module.TypModulu = loader.TypModulu;
@@ -86,7 +103,13 @@ namespace Meltalix.App
             loader.LoadModuleFinish();
             loader.AfterLoad();
 
-            var form = loader.StartModule() ?? (Form)loader;
+            // A module that shows its own dialog and returns null (SearchInFkModule, PayRankModule) leaves nothing open.
+            var form = loader.StartModule() ?? loader as Form;
+            if (form == null)
+            {
+                return null;
+            }
+
             if (loader.TypModulu == ModuleType.ModuleBrowser)
             {
                 form.MdiParent = this;
@@ -147,6 +170,8 @@ namespace Meltalix.App
         private void MainForm_Shown(object sender, EventArgs e)
         {
             workersTimer.Start();
+            Updater = new AppUpdater(this);
+            Updater.UpdateApp(false);
         }
 
         private void WorkersTimer_Tick(object sender, EventArgs e)
@@ -154,6 +179,7 @@ namespace Meltalix.App
             try
             {
                 workers?.RunDue();
+                workers?.RunKeduImport();
             }
             catch (Exception ex)
             {

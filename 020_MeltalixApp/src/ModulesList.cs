@@ -44,6 +44,7 @@ namespace Meltalix.App
             new object[] { ModulesName.ILOSC_BLEDOW, "Common.Stats.View.Modules.RaportAudyt" },
             new object[] { ModulesName.WYSZUKAJ_TRANSAKCJE, "Common.Stats.View.Modules.SearchInFkModule" },
             new object[] { "Ranking płatności", "Common.Stats.View.Modules.PayRankModule" },
+            new object[] { ModulesName.RODO_REJESTR_NARUSZEN, "Aml.View.Dialogs.NaruszenieDialog" },
         };
 
         private static readonly Dictionary<Module, Type> types = new Dictionary<Module, Type>();

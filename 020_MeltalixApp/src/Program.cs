@@ -65,6 +65,7 @@ namespace Meltalix.App
             main.Init(context);
             Application.Run(main);
             context.CloseDb();
+            main.Updater?.StartUpdate();
         }
     }
 }

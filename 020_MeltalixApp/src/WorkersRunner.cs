@@ -5,8 +5,10 @@ using Meltalix.DB;
 using Meltalix.DB.Model;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading;
+using Zeus.Utils.Workers;
 
 namespace Meltalix.App
 {
@@ -77,6 +79,23 @@ namespace Meltalix.App
                 var data = worker;
                 new Thread(() => Run(data)) { IsBackground = true, Name = data.Name }.Start();
             }
+        }
+
+        /// <summary>
+        /// ZeUS on: KEDU files put into the watched folder (KonfiguracjaField.ImportWatchFolderKedu, set in
+        /// ZeusConfigView) are imported into Płatnik by ImportKeduWorker, on this thread and the context's session.
+        /// </summary>
+        public void RunKeduImport()
+        {
+            var folder = ConfiguractionWrapper.GetConfigValue<string>(KonfiguracjaField.ImportWatchFolderKedu, context.DbSession, null);
+            if (!context.Vars.ZeusEnable || !Directory.Exists(folder) || !Directory.EnumerateFiles(folder, "*.xml").Concat(Directory.EnumerateFiles(folder, "*.kdu")).Any())
+            {
+                return;
+            }
+
+            var worker = new ImportKeduWorker { ImportOptions = new ImportKeduOptions() };
+            worker.Init(context);
+            worker.DoWork(null);
         }
 
         private void Run(WorkerData data)

@@ -145,6 +145,27 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheRodoBreachRegisterOpensFromTheMainWindow()
+        {
+            EnsureUser();
+            RunOnUiThread(() =>
+            {
+                using (var main = AppStart.Start(Connection(), Db.Username, Db.Password))
+                using (var closer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    closer.Tick += (s, e) => Application.OpenForms.OfType<Aml.View.Dialogs.NaruszenieDialog>().Where(f => f.Visible).ToList().ForEach(f => f.Close());
+                    closer.Start();
+                    var dialog = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.RODO_REJESTR_NARUSZEN));
+                    Assert.IsType<Aml.View.Dialogs.NaruszenieDialog>(dialog);
+                    Assert.Same(main.Context, ((Aml.View.Dialogs.NaruszenieDialog)dialog).Context);
+                    main.Close();
+                }
+            });
+        }
+
+        [Fact]
         public void TheAuditLogModuleListsTheLogsOfTheChosenDates()
         {
             EnsureUser();
