@@ -82,10 +82,9 @@ namespace Meltalix.App
                 }
 
                 LoadParts();
-                var assemblies = AppDomain.CurrentDomain.GetAssemblies();
                 foreach (var entry in entries)
                 {
-                    var type = assemblies.Select(a => a.GetType((string)entry[1], false)).FirstOrDefault(t => t != null);
+                    var type = FindType((string)entry[1]);
                     if (type == null)
                     {
                         continue;
@@ -117,6 +116,14 @@ namespace Meltalix.App
 
             var rights = new Meltalix.Business.Logic.UserWrapper().GetUserModules(modules, context.LoginUser.Rules, context);
             return modules.Where(m => rights.Any(r => r.Name == m.Name && r.BoolAccess)).ToList();
+        }
+
+        /// <summary>
+        /// A class of the loaded parts by its full name; null when none holds it.
+        /// </summary>
+        public static Type FindType(string className)
+        {
+            return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(className, false)).FirstOrDefault(t => t != null);
         }
 
         public static Type GetModuleType(Module module)

@@ -102,9 +102,7 @@ namespace Meltalix.App
         {
             try
             {
-                var type = AppDomain.CurrentDomain.GetAssemblies()
-                    .Select(a => a.GetType(data.ClassName, false))
-                    .FirstOrDefault(t => t != null) ?? throw new Exception("Brak zadania " + data.ClassName);
+                var type = ModulesList.FindType(data.ClassName) ?? throw new Exception("Brak zadania " + data.ClassName);
                 var worker = (IWorker)Activator.CreateInstance(type);
                 using (var session = DbCore.GetCurrentSession())
                 {

@@ -201,7 +201,7 @@ namespace Common.Scan.View.Inputs
             }
         }
 
-        private static string Clear(string nip)
+        internal static string Clear(string nip)
         {
             return (nip ?? string.Empty).Replace("-", "").Replace(" ", "").Trim();
         }

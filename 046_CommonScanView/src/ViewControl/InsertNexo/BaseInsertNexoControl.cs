@@ -41,8 +41,8 @@ namespace Common.Scan.View.ViewControl.InsertNexo
         {
             get
             {
-                var nip = KontrahentNIP.Replace("-", "").Replace(" ", "");
-                return program.KontrahenciList.FirstOrDefault(k => !string.IsNullOrEmpty(nip) && (k.NIP ?? "").Replace("-", "").Replace(" ", "") == nip);
+                var nip = Inputs.KontrahentInput.Clear(KontrahentNIP);
+                return string.IsNullOrEmpty(nip) ? null : program.KontrahenciList.FirstOrDefault(k => Inputs.KontrahentInput.Clear(k.NIP) == nip);
             }
         }
 
