@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
+using Aml;
 using Aml.Controllers;
 using Aml.Items;
 using Aml.View.Controls;
@@ -26,7 +27,8 @@ using PdfDocument = UglyToad.PdfPig.PdfDocument;
 namespace Program.Tests
 {
     /// <summary>
-    /// AML and RODO (022, 043): a transaction written as eGIIF2 XML, a breach saved through NaruszenieDialog, and
+    /// AML and RODO (022, 043): a transaction written as eGIIF2 XML, the transaction screen's lists and the test
+    /// questions, the procedure files per catalog, a breach saved through NaruszenieDialog, and
     /// under Xvfb the knowledge-test result (TestResultForm) printing a certificate PDF with the office's name.
     /// </summary>
     public class AmlTests
@@ -165,6 +167,52 @@ namespace Program.Tests
             finally
             {
                 Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void TransactionScreenLoadsItsTypesKindsAndQuestions()
+        {
+            var context = NewContext(new Users { Name = Unique("aml_"), ImieNazwisko = "Pracownik AML" });
+            try
+            {
+                var controller = new TransakcjeController();
+                controller.Init(context);
+                controller.LoadSource();
+
+                // The types are the ones the eGIIF2 export writes a document for; every kind belongs to one of them.
+                Assert.Equal(new[] { "Gotowka", "Wymiana", "Transfer" }, controller.Typy.Select(t => t.Kod));
+                Assert.All(controller.Rodzaje, r => Assert.Contains(controller.Typy, t => t.Kod == r.Grupa));
+                Assert.Contains(RepositoryHelper.LoadRepository(RepositoryHelper.KRAJE), k => k.Kod == "PL" && k.Wartosc == "Polska");
+
+                foreach (var typ in new[] { RepositoryType.GIIF, RepositoryType.RODO })
+                {
+                    var p = Assert.Single(RepositoryHelper.LoadPytania(typ));
+                    Assert.Equal(1, new PytanieItem(p.Tresc, p.Odpowiedz1, p.Odpowiedz2, p.Odpowiedz3, p.Odpowiedz4, p.Odpowiedz5).PoprawneCount);
+                }
+            }
+            finally
+            {
+                context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void ProcedureFilesAreListedPerCatalog()
+        {
+            var helper = new ResourcesHelper();
+            var giif = helper.GetFiles(RepositoryType.GIIF);
+            Assert.Equal(8, giif.Count);
+            Assert.All(giif.Values, pliki => Assert.Single(pliki));
+            Assert.Equal("Procedura_wewnetrzna.docx", giif["Pośrednicy w obrocie nieruchomości"].Single().Name);
+            var rodo = helper.GetFiles(RepositoryType.RODO);
+            Assert.Equal(3, rodo.Count);
+            Assert.Equal("Rejestr_naruszen.docx", rodo["Rejestr naruszeń"].Single().Name);
+
+            using (var stream = typeof(ResourcesHelper).Assembly.GetManifestResourceStream(rodo["Dla klienta"].Single().Path))
+            {
+                Assert.Equal((byte)'P', (byte)stream.ReadByte());
+                Assert.Equal((byte)'K', (byte)stream.ReadByte());
             }
         }
 

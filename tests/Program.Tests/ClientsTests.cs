@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BIRService;
@@ -474,73 +473,42 @@ namespace Program.Tests
             });
         }
 
-        /// <summary>
-        /// A one-page PDF whose AcroForm has a text field of each name (what the official forms hold).
-        /// </summary>
-        private static void SzablonPdf(string path, params string[] pola)
-        {
-            var obiekty = new List<string>
-            {
-                "<< /Type /Catalog /Pages 2 0 R /AcroForm << /Fields [" + string.Join(" ", pola.Select((p, i) => (4 + i) + " 0 R")) + "] /NeedAppearances true >> >>",
-                "<< /Type /Pages /Kids [3 0 R] /Count 1 >>",
-                "<< /Type /Page /Parent 2 0 R /MediaBox [0 0 595 842] /Annots [" + string.Join(" ", pola.Select((p, i) => (4 + i) + " 0 R")) + "] >>"
-            };
-            obiekty.AddRange(pola.Select((p, i) => $"<< /Type /Annot /Subtype /Widget /FT /Tx /T ({p}) /V () /P 3 0 R /Rect [50 {780 - 30 * i} 400 {800 - 30 * i}] >>"));
-            var sb = new StringBuilder("%PDF-1.4\n");
-            var offsets = new List<int>();
-            for (int i = 0; i < obiekty.Count; i++)
-            {
-                offsets.Add(sb.Length);
-                sb.Append($"{i + 1} 0 obj\n{obiekty[i]}\nendobj\n");
-            }
-            int xref = sb.Length;
-            sb.Append($"xref\n0 {obiekty.Count + 1}\n0000000000 65535 f \n");
-            foreach (var o in offsets)
-                sb.Append(o.ToString("0000000000") + " 00000 n \n");
-            sb.Append($"trailer\n<< /Size {obiekty.Count + 1} /Root 1 0 R >>\nstartxref\n{xref}\n%%EOF\n");
-            File.WriteAllBytes(path, Encoding.ASCII.GetBytes(sb.ToString()));
-        }
-
         [Fact]
         public void AnOfficialFormIsFilledWithTheClientsData()
         {
             var context = NewContext();
             var knt = AddClient(context, Unique("FORM"), NewNip());
-            var docs = Path.Combine(Meltalix.App.MobConstants.START_APP_PATH, "docs");
-            Directory.CreateDirectory(docs);
-            var szablon = Path.Combine(docs, "NIP-8.pdf");
-            SzablonPdf(szablon, "nip_field", "nazwa_field", "ulica_field", "nrDomu_field", "miejsc_field", "kodPocztowy_field");
             var wynik = Path.Combine(dir, "formularze");
-            try
+            RunOnUiThread(() =>
             {
-                RunOnUiThread(() =>
+                // As "Generuj dokumenty" does without asking: the form's dialog on the client, then the export
+                // from the form the program ships in its docs folder.
+                using (var dialog = new Nip8ParamDialog(knt) { Context = context })
                 {
-                    // As "Generuj dokumenty" does without asking: the form's dialog on the client, then the export.
-                    using (var dialog = new Nip8ParamDialog(knt) { Context = context })
-                    {
-                        dialog.SetDefaultFileName(wynik);
-                        dialog.LoadPdfForm();
-                        dialog.CommitForm();
-                        Assert.IsType<Nip8FormItem>(dialog.Item);
-                        new PdfFormReport<IPdfFormItem>().Export(dialog.Item, dialog.FileName);
-                    }
-                });
-                var plik = Path.Combine(wynik, "NIP-8.pdf");
-                Assert.True(File.Exists(plik));
-                using (var processor = new PdfDocumentProcessor())
-                {
-                    processor.LoadDocument(plik);
-                    var dane = processor.GetFormData();
-                    Assert.Equal(knt.NIP, dane["nip_field"].Value);
-                    Assert.Equal("Piekarnia Kłos sp. z o.o.", dane["nazwa_field"].Value);
-                    Assert.Equal("Polna", dane["ulica_field"].Value);
-                    Assert.Equal("Warszawa", dane["miejsc_field"].Value);
-                    Assert.Equal("00-950", dane["kodPocztowy_field"].Value);
+                    dialog.SetDefaultFileName(wynik);
+                    dialog.LoadPdfForm();
+                    dialog.CommitForm();
+                    Assert.IsType<Nip8FormItem>(dialog.Item);
+                    new PdfFormReport<IPdfFormItem>().Export(dialog.Item, dialog.FileName);
                 }
-            }
-            finally
+            });
+            var plik = Path.Combine(wynik, "NIP-8.pdf");
+            Assert.True(File.Exists(plik));
+            using (var processor = new PdfDocumentProcessor())
             {
-                File.Delete(szablon);
+                processor.LoadDocument(plik);
+                var dane = processor.GetFormData();
+                Assert.Equal(knt.NIP, dane["nip_field"].Value);
+                Assert.Equal("Piekarnia Kłos sp. z o.o.", dane["nazwa_field"].Value);
+                Assert.Equal("Polna", dane["ulica_field"].Value);
+                Assert.Equal("7", dane["nrDomu_field"].Value);
+                Assert.Equal("Warszawa", dane["miejsc_field"].Value);
+                Assert.Equal("00-950", dane["kodPocztowy_field"].Value);
+                Assert.Equal("Warszawa", dane["poczta_field"].Value);
+                // A new registration kept by the office: the yes-fields ticked, their no-fields left empty.
+                Assert.Equal("Yes", dane["zgloszenie_field"].Value);
+                Assert.Equal("Yes", dane["dokRachBiuro_field"].Value);
+                Assert.Equal(string.Empty, dane["dokRachWlasny_field"].Value);
             }
         }
 

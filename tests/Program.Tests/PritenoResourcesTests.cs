@@ -1,13 +1,16 @@
 // Tests of 024_Priteno, the resource server that Optima's COM clients ask for dictionary texts: a collection is
 // chosen by name and a text looked up by key, the OpConst dictionaries answer by code and by name, and the SQL
 // dictionaries are written to the language-texts table through ADO. The service layer's (034) messages are read
-// from its resources and filled the way its wrappers fill them.
+// from its resources and filled the way its wrappers fill them; 061's edition resources answer by name.
+using System.Globalization;
 using System.Linq;
 using ADODB;
 using Priteno.Core.Common;
 using Priteno.Core.Declarations.Lock.Resources;
 using Priteno.Core.FixedAssets.Resources;
+using Priteno.ERP;
 using Priteno.ResourceService.OpConst;
+using ResourceServer.OpConst;
 using ResourceServer.ResForSql;
 using SmartFormat;
 using Xunit;
@@ -50,6 +53,32 @@ namespace Program.Tests
             var wojewodztwo = new OpConstWojewodztwa().getItemByKey(3);
             Assert.Equal("04", wojewodztwo.Kod);
             Assert.Equal("kujawsko-pomorskie", wojewodztwo.Nazwa);
+        }
+
+        [Fact]
+        public void TradeDocumentTypesAndImportComponentsAnswerFromTheirLists()
+        {
+            var typy = new OpConstTypyHaMag();
+            Assert.Equal("Faktura sprzedaży", typy.getItemByKey(302).Opis);
+            Assert.Equal("Przesunięcie MM", typy.getItemByKey(312).Opis);
+            Assert.Null(typy.getItemByKey(1));
+
+            var dokument = new OpConstTypyDokumentow(CultureInfo.CurrentUICulture).getItemByKey(301);
+            Assert.Equal("FZ - faktura zakupu", dokument.Typ);
+            Assert.Equal(301, dokument.Klasa);
+
+            var skladniki = new OpConstSkladnikiImportu();
+            Assert.Equal(1, skladniki.Count);
+            Assert.Equal("Kontrahenci", skladniki.getItemByKey(1).Opis);
+        }
+
+        [Fact]
+        public void ErpResourcesAnswerForTheDefaultEdition()
+        {
+            Assert.Equal("Eksport płac", new ERPHR().GetString("PlaEksportProcedureUiName"));
+            Assert.Equal("Baza konfiguracyjna Priteno", ErpResources.FormatErpName("Baza konfiguracyjna {0}"));
+            Assert.NotNull(ErpResources.ApplicationLogo);
+            Assert.NotNull(ErpResources.ApplicationLogoSvg);
         }
 
         [Fact]
