@@ -161,6 +161,9 @@ namespace Meltalix.Dashboard
             if (e.Document == grafikViewDocument)
                 e.Control = new GrafikView(okres);
 
+            if (e.Document == inBoxViewDocument)
+                e.Control = new InBoxView(okres);
+
             // Documents not matched above get an empty placeholder control.
             if (e.Control == null)
                 e.Control = new Control();
@@ -241,6 +244,9 @@ namespace Meltalix.Dashboard
                     break;
                 case "Grafik":
                     doc = new GrafikView(DateTime.Today.AddMonths(-1));
+                    break;
+                case "Aktywność klienta":
+                    doc = new InBoxView(DateTime.Today.AddMonths(-1));
                     break;
                 case "Kanały RSS":
                     doc = new RssDashboardView();

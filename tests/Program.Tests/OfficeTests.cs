@@ -36,7 +36,7 @@ namespace Program.Tests
     /// <summary>
     /// The office's work under Xvfb on the test database: a letter added in the correspondence (004) and its
     /// envelope made as a PDF, a payment reminder (052) reaching the stand-in SMTP server, and the dashboard (051)
-    /// keeping a closed widget closed for its user.
+    /// keeping each user's widgets and data.
     /// </summary>
     public class OfficeTests
     {
@@ -46,18 +46,23 @@ namespace Program.Tests
 
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
 
-        private static ContextApp NewContext()
+        private static ConnectionItem Connection()
         {
             var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
-            var context = new ContextApp(null);
-            context.InitDbSession(new ConnectionItem
+            return new ConnectionItem
             {
                 Nazwa = "Test",
                 Server = cs.Host,
                 Database = cs.Database,
                 User = cs.Username,
                 Password = Converters.Encrypt(cs.Password)
-            });
+            };
+        }
+
+        private static ContextApp NewContext()
+        {
+            var context = new ContextApp(null);
+            context.InitDbSession(Connection());
             return context;
         }
 
@@ -307,82 +312,152 @@ namespace Program.Tests
             }
         }
 
+        private static ToolStripItem FindItem(Control parent, string text)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                var strip = c as ToolStrip;
+                var item = strip != null && strip.Visible ? strip.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) : null;
+                if ((item ?? (item = FindItem(c, text))) != null)
+                    return item;
+            }
+            return null;
+        }
+
+        private static List<string> Lista(Control widget, int column)
+        {
+            return Field<ListView>(widget, "lista").Items.Cast<ListViewItem>().Select(i => i.SubItems[column].Text).ToList();
+        }
+
+        /// <summary>
+        /// Two users open the dashboard from the main window; one closes two widgets and adds one back from "Widoki";
+        /// after a restart each sees their own widgets, each widget the user's clients and their activity, no error box.
+        /// </summary>
         [Fact]
-        public void DashboardKeepsAClosedWidgetClosedAfterARestart()
+        public void TwoUsersKeepTheirOwnDashboardWidgetsAndDataAfterARestart()
         {
             var context = NewContext();
-            var user = new Users { Name = Unique("dash_"), Email = "dash@biuro.example", Rules = new Rules { Name = "Administrator" } };
-            using (var tx = context.DbSession.BeginTransaction())
+            var session = context.DbSession;
+            var login = new NpgsqlConnectionStringBuilder(ConnectionString);
+            var store = Path.Combine(Path.GetTempPath(), Unique("dashboard_"));
+            string Nip() => string.Concat(Guid.NewGuid().ToByteArray().Take(10).Select(b => (char)('0' + b % 10)));
+            Users anna, piotr;
+            Kontrahenci piekarnia, warsztat;
+            using (var tx = session.BeginTransaction())
             {
-                context.DbSession.Save(user.Rules);
-                context.DbSession.Save(user);
+                // Anna is the database's login of the tests, Piotr a second user of the office.
+                anna = session.Query<Users>().FirstOrDefault(q => q.Name == login.Username);
+                if (anna == null)
+                {
+                    anna = new Users { Name = login.Username, Rules = new Rules { Name = Meltalix.App.AppStart.ADMINISTRATOR } };
+                    session.Save(anna.Rules);
+                    session.Save(anna);
+                }
+                piotr = new Users { Name = Unique("piotr_"), Rules = new Rules { Name = Meltalix.App.AppStart.ADMINISTRATOR } };
+                session.Save(piotr.Rules);
+                session.Save(piotr);
+                piekarnia = new Kontrahenci { Nazwa = "Piekarnia", PritenoLogin = Unique("piekarnia_"), NIP = Nip(), Aktywny = true, Users = anna };
+                warsztat = new Kontrahenci { Nazwa = "Warsztat", PritenoLogin = Unique("warsztat_"), NIP = Nip(), Aktywny = true, Users = piotr, OpiekunKadry = anna };
+                session.Save(piekarnia);
+                session.Save(warsztat);
                 tx.Commit();
             }
-            var files = new[]
-            {
-                Path.Combine(Meltalix.App.MobConstants.PROGRAM_DATA_USER_DIR, $"dashboard1_{user.ID}.xml"),
-                Path.Combine(Meltalix.App.MobConstants.PROGRAM_DATA_USER_DIR, $"dashboardUser1_{user.ID}.xml")
-            };
+            var files = new[] { anna, piotr }.SelectMany(u => new[] { $"dashboard1_{u.ID}.xml", $"dashboardUser1_{u.ID}.xml" })
+                .Select(f => Path.Combine(Meltalix.App.MobConstants.PROGRAM_DATA_USER_DIR, f)).ToList();
             try
             {
-                Directory.CreateDirectory(Meltalix.App.MobConstants.PROGRAM_DATA_USER_DIR);
-                bool grafikVisible = true, rssVisible = false;
-                List<string> menu = null;
-                RunOnUiThread(() =>
+                files.ForEach(File.Delete);
+                using (var host = new ServicesHost(store, ServicesHost.DefaultPrefix))
+                using (var web = new System.Net.WebClient { Encoding = Encoding.UTF8 })
                 {
-                    // A widget whose control the program cannot make reports an error box: close such boxes.
-                    var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                    timer.Tick += (s, e) =>
+                    // The clients' activity in the maker's service, given to its stand-in.
+                    var wczoraj = DateTime.Now.AddDays(-1).ToString("yyyy-MM-dd HH:mm:ss");
+                    foreach (var (nip, typ, text) in new[] { (piekarnia.NIP, "ksiegowe", "Dodano fakturę FV/7"), (warsztat.NIP, "ksiegowe", "Dodano wyciąg"), (warsztat.NIP, "kadrowe", "Zgłoszono urlop") })
                     {
-                        foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                        web.UploadString(ServicesHost.DefaultPrefix + "MeltalixService/add_inboxItemEx",
+                            $"<inboxItemEx><id>{Guid.NewGuid():N}</id><nip>{nip}</nip><time>{wczoraj}</time><text>{text}</text><type>{typ}</type></inboxItemEx>");
+                    }
+
+                    var errors = new List<string>();
+                    var seen = new Dictionary<string, (List<string> shown, List<string> menu, List<string> inbox, List<string> klienci)>();
+                    RunOnUiThread(() =>
+                    {
+                        var timer = new System.Windows.Forms.Timer { Interval = 100 };
+                        timer.Tick += (s, e) =>
                         {
-                            if (!(open is DashboardView) && open.Modal)
+                            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            {
+                                errors.Add(open.Text);
                                 open.Close();
+                            }
+                        };
+                        timer.Start();
+
+                        // Each start is the program's: the main window behind the licence check opens the module.
+                        void Dashboard(Users user, string key, Action<DashboardView, WidgetView> act)
+                        {
+                            using (var main = Meltalix.App.AppStart.Start(Connection(), login.Username, login.Password))
+                            {
+                                main.Context.InitLoginUser(main.Context.DbSession.Get<Users>(user.ID));
+                                main.Show();
+                                var view = (DashboardView)main.OpenModule(main.Modules.First(m => m.Name == "Dashboard"));
+                                for (var i = 0; i < 500 && Field<object>(view, "view_items") == null; i++)
+                                {
+                                    Application.DoEvents();
+                                    Thread.Sleep(20);
+                                }
+                                var widgets = Field<WidgetView>(view, "widgetView1");
+                                act?.Invoke(view, widgets);
+                                Application.DoEvents();
+                                var docs = widgets.Documents.Where(d => d.Control.Visible).ToList();
+                                seen[key] = (docs.Select(d => d.ControlName).OrderBy(n => n).ToList(),
+                                    Field<PopupMenu>(view, "popupMenu1").ItemLinks.Cast<BarItemLink>().Select(l => l.Caption).ToList(),
+                                    Lista(docs.Single(d => d.ControlName == "InBoxView").Control, 1),
+                                    Lista(docs.Single(d => d.ControlName == "KlienciChartView").Control, 0));
+                                view.Close();
+                                main.Close();
+                            }
                         }
-                    };
-                    timer.Start();
 
-                    // First start: the user closes the "Grafik" widget, closing the dashboard saves the layout.
-                    using (var view = new DashboardView())
-                    {
-                        view.Init(user, context);
-                        view.Shown += (s, e) => view.BeginInvoke(new Action(() =>
+                        // Anna closes "Aktywność klienta" and "Kanały RSS" and adds "Aktywność klienta" back from "Widoki".
+                        Dashboard(anna, "anna", (view, widgets) =>
                         {
-                            var widgets = Field<WidgetView>(view, "widgetView1");
-                            var grafik = widgets.Documents.Single(d => d.ControlName == "GrafikView");
-                            widgets.Documents.Remove(grafik);
-                            grafik.Control.Dispose();
-                            view.Close();
-                        }));
-                        view.ShowDialog();
-                    }
-                    Assert.True(File.Exists(files[1]), files[1]);
+                            foreach (var name in new[] { "InBoxView", "RssDashboardView" })
+                                ((Button)widgets.Documents.Single(d => d.ControlName == name).Control.Parent.Controls.Find("close", true).Single()).PerformClick();
+                            Assert.DoesNotContain(widgets.Documents, d => d.ControlName == "InBoxView");
+                            var widoki = (ToolStripDropDownItem)FindItem(view, "Widoki");
+                            widoki.ShowDropDown();
+                            widoki.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Aktywność klienta").PerformClick();
+                            widoki.HideDropDown();
+                        });
+                        Dashboard(piotr, "piotr", null);
+                        Dashboard(anna, "anna2", null);
+                        Dashboard(piotr, "piotr2", null);
+                        timer.Stop();
+                    });
 
-                    // Second start: the widget stays closed and the "Widoki" menu offers it back.
-                    using (var view = new DashboardView())
+                    Assert.Empty(errors);
+                    var wszystkie = new[] { "GrafikView", "InBoxView", "KlienciChartView", "RssDashboardView", "TipMainView" };
+                    Assert.Equal(wszystkie.Where(n => n != "RssDashboardView"), seen["anna"].shown);
+                    Assert.Equal(new[] { "Kanały RSS" }, seen["anna2"].menu);
+                    Assert.Equal(wszystkie.Where(n => n != "RssDashboardView"), seen["anna2"].shown);
+                    Assert.Equal(wszystkie, seen["piotr2"].shown);
+                    Assert.Empty(seen["piotr2"].menu);
+                    foreach (var key in new[] { "anna", "anna2" })
                     {
-                        view.Init(user, context);
-                        view.Shown += (s, e) => view.BeginInvoke(new Action(() =>
-                        {
-                            var widgets = Field<WidgetView>(view, "widgetView1");
-                            grafikVisible = widgets.Documents.Single(d => d.ControlName == "GrafikView").Control.Visible;
-                            rssVisible = widgets.Documents.Single(d => d.ControlName == "RssDashboardView").Control.Visible;
-                            menu = Field<PopupMenu>(view, "popupMenu1").ItemLinks.Cast<BarItemLink>().Select(l => l.Caption).ToList();
-                            view.Close();
-                        }));
-                        view.ShowDialog();
+                        Assert.Equal(new[] { "Dodano fakturę FV/7", "Zgłoszono urlop" }, seen[key].inbox.OrderBy(t => t));
+                        Assert.Contains(piekarnia.PritenoLogin, seen[key].klienci);
+                        Assert.DoesNotContain(warsztat.PritenoLogin, seen[key].klienci);
                     }
-                    timer.Stop();
-                });
-
-                Assert.False(grafikVisible);
-                Assert.True(rssVisible);
-                Assert.Contains("Grafik", menu);
+                    Assert.Equal(new[] { "Dodano wyciąg" }, seen["piotr2"].inbox);
+                    Assert.Equal(new[] { warsztat.PritenoLogin }, seen["piotr2"].klienci);
+                }
             }
             finally
             {
-                foreach (var f in files)
-                    File.Delete(f);
+                files.ForEach(File.Delete);
+                if (Directory.Exists(store))
+                    Directory.Delete(store, true);
                 context.CloseDb();
             }
         }

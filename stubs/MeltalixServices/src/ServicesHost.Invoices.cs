@@ -51,6 +51,9 @@ namespace MeltalixServices
                 case "setInvoiceStatus":
                     parts.Append(Part("status", "xsd:integer", Arg("status")));
                     break;
+                case "getInboxListEx":
+                    parts.Append(Array("items", "tns:inboxItemEx", Inbox(service, Arg("nip"), Arg("start"))));
+                    break;
                 default:
                     return false;
             }

@@ -1,6 +1,8 @@
 // Stand-in for the DevExpress WinForms controls, built on Windows Forms: the document manager and its widget view.
 // The view shows its documents as captioned panels in the container control, split as its docking containers say
-// (side by side or stacked, each by its relative size); a document's control comes from QueryControl.
+// (side by side or stacked, each by its relative size); a document's control comes from QueryControl. A document
+// whose control is hidden leaves the layout until it shows again; the close button on a caption closes the document
+// (it leaves Documents, its control is disposed). The layout is saved and restored as XML, documents by ControlName.
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -88,6 +90,16 @@ namespace DevExpress.XtraBars.Docking2010
         public void EndInit()
         {
         }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (var v in ViewCollection)
+                    v.Dispose();
+            }
+            base.Dispose(disposing);
+        }
     }
 }
 
@@ -151,6 +163,10 @@ namespace DevExpress.XtraBars.Docking2010.Views
 
     public class BaseView : Component, ISupportInitialize
     {
+        private readonly HashSet<Control> tracked = new HashSet<Control>();
+        private HashSet<Control> laidOut = new HashSet<Control>();
+        private bool arranging;
+
         public event QueryControlEventHandler QueryControl;
 
         public DocumentCollection Documents { get; } = new DocumentCollection();
@@ -177,11 +193,36 @@ namespace DevExpress.XtraBars.Docking2010.Views
         protected void EnsureControl(BaseDocument document)
         {
             document.Manager = this;
-            if (document.Control != null)
+            if (document.Control == null)
+            {
+                var args = new QueryControlEventArgs(document);
+                QueryControl?.Invoke(this, args);
+                document.Control = args.Control;
+            }
+            Track(document.Control);
+        }
+
+        /// <summary>A document's control shows while it is visible: hiding it takes its document out of the layout, showing it puts it back.</summary>
+        private void Track(Control control)
+        {
+            if (control != null && tracked.Add(control))
+                control.VisibleChanged += Control_VisibleChanged;
+        }
+
+        private void Control_VisibleChanged(object sender, EventArgs e)
+        {
+            var control = (Control)sender;
+            // Under a parent that does not show, Visible does not tell the control's own state.
+            if (arranging || Host == null || Host.IsDisposed || control.IsDisposed || (control.Parent != null && !control.Parent.Visible))
                 return;
-            var args = new QueryControlEventArgs(document);
-            QueryControl?.Invoke(this, args);
-            document.Control = args.Control;
+            if (control.Visible != laidOut.Contains(control))
+                Arrange();
+        }
+
+        /// <summary>Whether the document takes a place in the layout: its control is not hidden or disposed.</summary>
+        protected static bool Shows(BaseDocument document)
+        {
+            return document.Control == null || (!document.Control.IsDisposed && document.Control.Visible);
         }
 
         /// <summary>Adds a document that shows the control.</summary>
@@ -192,10 +233,21 @@ namespace DevExpress.XtraBars.Docking2010.Views
             document.Caption = control?.Text;
             document.ControlName = control?.Name;
             document.Manager = this;
+            Track(control);
             Documents.Add(document);
             OnDocumentAdded(document);
             Arrange();
             return document;
+        }
+
+        /// <summary>Closes a document as its close button does: the document leaves the view and its control is disposed.</summary>
+        private void Close(BaseDocument document)
+        {
+            if (!Documents.Remove(document))
+                return;
+            OnDocumentRemoved(document);
+            Arrange();
+            document.Control?.Dispose();
         }
 
         protected virtual BaseDocument CreateDocument()
@@ -207,34 +259,60 @@ namespace DevExpress.XtraBars.Docking2010.Views
         {
         }
 
+        protected virtual void OnDocumentRemoved(BaseDocument document)
+        {
+        }
+
         /// <summary>Places the documents' panels in the host.</summary>
         protected void Arrange()
         {
-            if (Host == null)
+            if (Host == null || Host.IsDisposed)
                 return;
-            Host.SuspendLayout();
-            foreach (Control c in Host.Controls.Cast<Control>().ToList())
+            arranging = true;
+            try
+            {
+                Host.SuspendLayout();
+                // The documents' controls are taken out of the old panels before these go, so that they live on.
+                foreach (var panel in Panels(Host))
+                    panel.Release();
+                foreach (Control c in Host.Controls.Cast<Control>().ToList())
+                    c.Dispose();
+                Host.Controls.Clear();
+                var layout = CreateLayout();
+                layout.Dock = DockStyle.Fill;
+                Host.Controls.Add(layout);
+                laidOut = new HashSet<Control>(Panels(layout).Select(p => p.Document.Control).Where(c => c != null));
+                Host.ResumeLayout(true);
+            }
+            finally
+            {
+                arranging = false;
+            }
+        }
+
+        private static IEnumerable<DocumentPanel> Panels(Control parent)
+        {
+            foreach (Control c in parent.Controls)
             {
                 if (c is DocumentPanel panel)
-                    panel.Release();
-                c.Dispose();
+                    yield return panel;
+                else
+                    foreach (var inner in Panels(c))
+                        yield return inner;
             }
-            Host.Controls.Clear();
-            var layout = CreateLayout();
-            layout.Dock = DockStyle.Fill;
-            Host.Controls.Add(layout);
-            Host.ResumeLayout(true);
         }
 
         protected virtual Control CreateLayout()
         {
-            return Split(Documents.ToList(), Orientation, null);
+            var documents = Documents.ToList();
+            documents.ForEach(EnsureControl);
+            return Split(documents.Where(Shows).ToList(), Orientation, null);
         }
 
         /// <summary>Documents side by side (horizontal) or stacked, each by its weight (equal when none).</summary>
         protected Control Split(List<BaseDocument> documents, Orientation orientation, List<double> weights)
         {
-            var parts = documents.Select(d => (Control)new DocumentPanel(d, Appearance)).ToList();
+            var parts = documents.Select(d => (Control)new DocumentPanel(this, d, Appearance)).ToList();
             return Split(parts, orientation, weights);
         }
 
@@ -278,42 +356,62 @@ namespace DevExpress.XtraBars.Docking2010.Views
         {
         }
 
-        /// <summary>A document: its caption above its control.</summary>
+        /// <summary>A document: its caption (with the close button) above its control.</summary>
         protected class DocumentPanel : Panel
         {
-            private readonly BaseDocument document;
+            private readonly Label caption;
 
-            public DocumentPanel(BaseDocument document, AppearanceObject appearance)
+            public DocumentPanel(BaseView view, BaseDocument document, AppearanceObject appearance)
             {
-                this.document = document;
+                Document = document;
                 Margin = new System.Windows.Forms.Padding(4);
                 BorderStyle = BorderStyle.FixedSingle;
-                var caption = new Label { Text = document.Caption, Dock = DockStyle.Top, Height = 26, TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.ControlLight, UseMnemonic = false };
+                var bar = new Panel { Dock = DockStyle.Top, Height = 26, BackColor = SystemColors.ControlLight };
+                caption = new Label { Text = document.Caption, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleLeft, UseMnemonic = false };
                 if (appearance?.Font != null)
                     caption.Font = appearance.Font;
+                var close = new Button { Name = "close", Text = "\u00d7", Dock = DockStyle.Right, Width = 26, FlatStyle = FlatStyle.Flat, TabStop = false };
+                close.FlatAppearance.BorderSize = 0;
+                close.Click += (s, e) => view.Close(document);
+                bar.Controls.Add(caption);
+                bar.Controls.Add(close);
                 document.CaptionChanged += Document_CaptionChanged;
                 if (document.Control != null)
                 {
                     document.Control.Dock = DockStyle.Fill;
                     Controls.Add(document.Control);
                 }
-                Controls.Add(caption);
+                Controls.Add(bar);
             }
+
+            public BaseDocument Document { get; }
 
             private void Document_CaptionChanged(object sender, EventArgs e)
             {
-                var label = Controls.OfType<Label>().FirstOrDefault();
-                if (label != null)
-                    label.Text = document.Caption;
+                caption.Text = Document.Caption;
             }
 
             /// <summary>Takes the document's control out before the panel goes, so that it lives on.</summary>
             public void Release()
             {
-                document.CaptionChanged -= Document_CaptionChanged;
-                if (document.Control != null && document.Control.Parent == this)
-                    Controls.Remove(document.Control);
+                Document.CaptionChanged -= Document_CaptionChanged;
+                if (Document.Control != null && Document.Control.Parent == this)
+                    Controls.Remove(Document.Control);
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            // The controls of hidden documents are in no panel: they go with the view.
+            if (disposing)
+            {
+                foreach (var document in Documents)
+                {
+                    if (document.Control != null && document.Control.Parent == null)
+                        document.Control.Dispose();
+                }
+            }
+            base.Dispose(disposing);
         }
     }
 
@@ -459,23 +557,62 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
             }
         }
 
+        /// <summary>A closed document leaves the layout; a node left empty goes with it.</summary>
+        protected override void OnDocumentRemoved(BaseDocument document)
+        {
+            if (!(document is Document d))
+                return;
+            FreeLayoutProperties.FreeLayoutItems.Remove(d);
+            foreach (var group in StackGroups)
+                group.Items.Remove(d);
+            RemoveNode(RootContainer, d);
+        }
+
+        private static void RemoveNode(DockingContainer node, Document document)
+        {
+            foreach (var child in node.Nodes.ToList())
+            {
+                if (child is WidgetDockingContainer w && w.Element == document)
+                {
+                    node.Nodes.Remove(child);
+                }
+                else if (child.Nodes.Count > 0)
+                {
+                    RemoveNode(child, document);
+                    if (child.Nodes.Count == 0)
+                        node.Nodes.Remove(child);
+                }
+            }
+        }
+
         protected override Control CreateLayout()
         {
-            var shown = new HashSet<BaseDocument>();
+            var placed = new HashSet<BaseDocument>();
             Control layout = null;
             if (LayoutMode == LayoutMode.FreeLayout && RootContainer.Nodes.Count > 0)
-                layout = Node(RootContainer, Orientation, shown);
+                layout = Node(RootContainer, Orientation, placed);
             else if (StackGroups.Any(g => g.Items.Count > 0))
             {
-                var groups = StackGroups.Where(g => g.Items.Count > 0).ToList();
-                var parts = groups.Select(g => Split(g.Items.Cast<BaseDocument>().ToList(), Orientation == Orientation.Horizontal ? Orientation.Vertical : Orientation.Horizontal, null)).ToList();
+                var groups = StackGroups.Where(g => g.Items.Any(d => Documents.Contains(d))).ToList();
+                var parts = new List<Control>();
+                var weights = new List<double>();
                 foreach (var g in groups)
-                    shown.UnionWith(g.Items);
-                layout = Split(parts, Orientation, groups.Select(g => g.Length.UnitValue).ToList());
+                {
+                    var items = g.Items.Where(d => Documents.Contains(d)).Cast<BaseDocument>().ToList();
+                    items.ForEach(EnsureControl);
+                    placed.UnionWith(items);
+                    items = items.Where(Shows).ToList();
+                    if (items.Count == 0)
+                        continue;
+                    parts.Add(Split(items, Orientation == Orientation.Horizontal ? Orientation.Vertical : Orientation.Horizontal, null));
+                    weights.Add(g.Length.UnitValue);
+                }
+                if (parts.Count > 0)
+                    layout = Split(parts, Orientation, weights);
             }
-            var rest = Documents.Where(d => !shown.Contains(d)).ToList();
-            foreach (var d in rest)
-                EnsureControl(d);
+            var rest = Documents.Where(d => !placed.Contains(d)).ToList();
+            rest.ForEach(EnsureControl);
+            rest = rest.Where(Shows).ToList();
             if (layout == null)
                 return Split(rest, Orientation, null);
             if (rest.Count == 0)
@@ -483,33 +620,44 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
             return Split(new List<Control> { layout, Split(rest, Orientation.Horizontal, null) }, Orientation.Vertical, new List<double> { 3, 1 });
         }
 
-        private Control Node(DockingContainer node, Orientation orientation, HashSet<BaseDocument> shown)
+        /// <summary>The node's documents that show, laid out as the node says; null when none shows.</summary>
+        private Control Node(DockingContainer node, Orientation orientation, HashSet<BaseDocument> placed)
         {
-            if (node is WidgetDockingContainer w && w.Element != null && Documents.Contains(w.Element))
+            if (node is WidgetDockingContainer w && w.Element != null)
             {
+                if (!Documents.Contains(w.Element))
+                    return null;
                 EnsureControl(w.Element);
-                shown.Add(w.Element);
-                return Split(new List<BaseDocument> { w.Element }, Orientation.Horizontal, null);
+                placed.Add(w.Element);
+                return Shows(w.Element) ? Split(new List<BaseDocument> { w.Element }, Orientation.Horizontal, null) : null;
             }
-            var nodes = node.Nodes.ToList();
             var horizontal = node == RootContainer ? orientation : node.Orientation;
-            var parts = nodes.Select(n => Node(n, horizontal, shown)).ToList();
-            var weights = nodes.Select(n => horizontal == Orientation.Horizontal ? n.Size.Width.UnitValue : n.Size.Height.UnitValue).ToList();
-            return Split(parts, horizontal, weights);
+            var parts = new List<Control>();
+            var weights = new List<double>();
+            foreach (var n in node.Nodes.ToList())
+            {
+                var part = Node(n, horizontal, placed);
+                if (part == null)
+                    continue;
+                parts.Add(part);
+                weights.Add(horizontal == Orientation.Horizontal ? n.Size.Width.UnitValue : n.Size.Height.UnitValue);
+            }
+            return parts.Count == 0 ? null : Split(parts, horizontal, weights);
         }
 
-        /// <summary>Writes the relative sizes of the layout's nodes.</summary>
+        /// <summary>Writes the layout: its nodes with their orientation and relative sizes, each document by its ControlName.</summary>
         public void SaveLayoutToXml(string path)
         {
             var root = new XElement("WidgetView", SaveNode(RootContainer));
             new XDocument(root).Save(path);
         }
 
-        private XElement SaveNode(DockingContainer node)
+        private static XElement SaveNode(DockingContainer node)
         {
             var e = new XElement("Node",
                 new XAttribute("Width", node.Size.Width.UnitValue.ToString(CultureInfo.InvariantCulture)),
-                new XAttribute("Height", node.Size.Height.UnitValue.ToString(CultureInfo.InvariantCulture)));
+                new XAttribute("Height", node.Size.Height.UnitValue.ToString(CultureInfo.InvariantCulture)),
+                new XAttribute("Orientation", node.Orientation));
             if (node is WidgetDockingContainer w && w.Element != null)
                 e.Add(new XAttribute("Document", w.Element.ControlName ?? ""));
             foreach (var child in node.Nodes)
@@ -517,25 +665,47 @@ namespace DevExpress.XtraBars.Docking2010.Views.Widget
             return e;
         }
 
-        /// <summary>Reads back the relative sizes saved by SaveLayoutToXml (for nodes still laid out the same way).</summary>
+        /// <summary>
+        /// Lays the documents out as SaveLayoutToXml wrote them, each found by its ControlName; a saved document the
+        /// view lacks is left out, and a document of the view the layout lacks goes at its end (as one added later).
+        /// </summary>
         public void RestoreLayoutFromXml(string path)
         {
-            var doc = XDocument.Load(path);
-            var node = doc.Root?.Element("Node");
+            var node = XDocument.Load(path).Root?.Element("Node");
             if (node != null)
-                RestoreNode(RootContainer, node);
+            {
+                var free = Documents.OfType<Document>().ToList();
+                RootContainer.Nodes.Clear();
+                RestoreNode(RootContainer, node, free);
+                foreach (var d in free)
+                    RootContainer.Nodes.Add(new WidgetDockingContainer { Element = d });
+            }
             Arrange();
         }
 
-        private static void RestoreNode(DockingContainer node, XElement e)
+        private static void RestoreNode(DockingContainer node, XElement e, List<Document> free)
         {
             if (double.TryParse((string)e.Attribute("Width"), NumberStyles.Float, CultureInfo.InvariantCulture, out var w))
                 node.Size.Width.UnitValue = w;
             if (double.TryParse((string)e.Attribute("Height"), NumberStyles.Float, CultureInfo.InvariantCulture, out var h))
                 node.Size.Height.UnitValue = h;
-            var children = e.Elements("Node").ToList();
-            for (int i = 0; i < Math.Min(children.Count, node.Nodes.Count); i++)
-                RestoreNode(node.Nodes[i], children[i]);
+            if (Enum.TryParse((string)e.Attribute("Orientation"), out Orientation orientation))
+                node.Orientation = orientation;
+            foreach (var child in e.Elements("Node"))
+            {
+                var name = (string)child.Attribute("Document");
+                var restored = new WidgetDockingContainer();
+                if (name != null)
+                {
+                    restored.Element = free.FirstOrDefault(d => d.ControlName == name);
+                    if (restored.Element == null)
+                        continue;
+                    free.Remove(restored.Element);
+                }
+                RestoreNode(restored, child, free);
+                if (restored.Element != null || restored.Nodes.Count > 0)
+                    node.Nodes.Add(restored);
+            }
         }
     }
 }
