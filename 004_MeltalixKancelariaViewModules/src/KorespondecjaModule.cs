@@ -504,7 +504,7 @@ namespace Meltalix.Kancelaria.View.Modules
                     kind = ENadawcaService.PrintKindEnum.PZA,
                     method = ENadawcaService.PrintMethodEnum.FORCE
                 }, out var errors);
-                if (errors.Length != 0)
+                if (errors != null && errors.Length != 0)
                 {
                     throw new Exception(string.Join("\n", errors.Select(z => z.errorDesc)));
                 }

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -39,7 +38,6 @@ namespace Program.Tests
             {
                 try
                 {
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
                     using (var form = new XtraForm { Size = new Size(520, 160), StartPosition = FormStartPosition.Manual, Location = new Point(10, 10) })
                     {
                         var okres = new DataOdDoControl { Location = new Point(10, 10), Size = new Size(480, 30) };

@@ -3,7 +3,6 @@
 // and selected rows as the user clicks, and writes the CSV file that the modules export.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -41,7 +40,7 @@ namespace Program.Tests
             };
         }
 
-        /// <summary>Runs the test on an STA thread with a shown form and the Polish culture of the program.</summary>
+        /// <summary>Runs the test on an STA thread with a shown form.</summary>
         private static void WithForm(Action<Form> test)
         {
             Exception error = null;
@@ -49,7 +48,6 @@ namespace Program.Tests
             {
                 try
                 {
-                    Thread.CurrentThread.CurrentCulture = new CultureInfo("pl-PL");
                     using (var form = new Form { Width = 700, Height = 400 })
                         test(form);
                 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -39,8 +38,6 @@ namespace Program.Tests
         [Fact]
         public void ContractorAndVatEntryAreCreatedReadBackAndWrittenToEpp()
         {
-            var culture = CultureInfo.CurrentCulture;
-            CultureInfo.CurrentCulture = new CultureInfo("pl-PL");
             var firma = "Gt" + Guid.NewGuid().ToString("N").Substring(0, 8);
             var plik = Path.Combine(Path.GetTempPath(), firma + ".epp");
             try
@@ -132,7 +129,6 @@ namespace Program.Tests
             {
                 File.Delete(plik);
                 SerwerGT.UsunPodmiot(Serwer, firma);
-                CultureInfo.CurrentCulture = culture;
             }
         }
     }

@@ -30,7 +30,7 @@ namespace Program.Tests
                 host.AddKlient("BIURO1", "KLIENT1");
                 var kontoId = host.AddKonto("KLIENT1", nrKonta, "Bank Testowy", new DateTime(2030, 1, 1));
                 host.AddOperacja(nrKonta, new DateTime(2024, 5, 2), 50000, "Zapłata FV 1/2024", "Firma A", "PL11109010140000300200000002");
-                host.AddOperacja(nrKonta, new DateTime(2024, 5, 6), -12300, "Czynsz za maj", "Firma B", "PL22109010140000300200000003");
+                host.AddOperacja(nrKonta, new DateTime(2024, 5, 6), -12345, "Czynsz za maj", "Firma B", "PL22109010140000300200000003");
                 host.AddOperacja(nrKonta, new DateTime(2024, 6, 3), 1000, "Zwrot", "Firma A", "PL11109010140000300200000002");
 
                 Constants.URL = $"http://127.0.0.1:{port}/api";
@@ -48,13 +48,14 @@ namespace Program.Tests
                 WyciagBankowyResponse wyciag = service.GetWyciag(new DateTime(2024, 5, 1), new DateTime(2024, 5, 31), nrKonta);
                 Assert.Equal(2, wyciag.Pozycje.Count);
                 Assert.Equal(TypTransakcji.Obciazenie, wyciag.Pozycje[1].TypTransakcji);
-                Assert.Equal(12300, wyciag.Pozycje[1].Kwota);
-                Assert.Equal(37700, wyciag.Pozycje[1].SaldoPoOperacji);
+                Assert.Equal(12345, wyciag.Pozycje[1].Kwota);
+                Assert.Equal(37655, wyciag.Pozycje[1].SaldoPoOperacji);
 
                 var mt940 = Mt940Generate.ToMt940(wyciag);
                 Assert.Contains(":25:PL" + nrKonta + "\n", mt940);
-                Assert.Contains(":61:2405060506DN123NTRFNOREF //\n", mt940);
-                Assert.Contains(":62F:C240531PLN377\n", mt940);
+                // Amounts in the Polish form of the program's culture: a decimal comma.
+                Assert.Contains(":61:2405060506DN123,45NTRFNOREF //\n", mt940);
+                Assert.Contains(":62F:C240531PLN376,55\n", mt940);
             }
         }
     }

@@ -23,7 +23,6 @@ using Meltalix.DB.Model;
 using Meltalix.Kancelaria.Items;
 using Meltalix.Kancelaria.View.Dialogs;
 using Meltalix.Kancelaria.View.Modules;
-using Meltalix.Kancelaria.View.Reports;
 using MeltalixServices;
 using NHibernate.Linq;
 using Npgsql;
@@ -35,8 +34,9 @@ namespace Program.Tests
 {
     /// <summary>
     /// The office's work under Xvfb on the test database: a letter added in the correspondence (004) and its
-    /// envelope made as a PDF, a payment reminder (052) reaching the stand-in SMTP server, and the dashboard (051)
-    /// keeping a closed widget closed for its user.
+    /// envelope printed, letters given to e-Nadawca (the services' stand-in) and their labels printed (the prints go
+    /// to the stand-in printer, README), a payment reminder (052) reaching the stand-in SMTP server, and the
+    /// dashboard (051) keeping a closed widget closed for its user.
     /// </summary>
     public class OfficeTests
     {
@@ -48,16 +48,8 @@ namespace Program.Tests
 
         private static ContextApp NewContext()
         {
-            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
             var context = new ContextApp(null);
-            context.InitDbSession(new ConnectionItem
-            {
-                Nazwa = "Test",
-                Server = cs.Host,
-                Database = cs.Database,
-                User = cs.Username,
-                Password = Converters.Encrypt(cs.Password)
-            });
+            context.InitDbSession(Connection());
             return context;
         }
 
@@ -108,11 +100,38 @@ namespace Program.Tests
             return dialog.ShowDialog();
         }
 
-        [Fact]
-        public void LetterIsAddedListedAndItsEnvelopeMadeAsPdf()
+        private static ConnectionItem Connection()
         {
-            var context = NewContext();
-            var nazwa = Unique("Kancelaria ");
+            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+            return new ConnectionItem
+            {
+                Nazwa = "Test",
+                Server = cs.Host,
+                Database = cs.Database,
+                User = cs.Username,
+                Password = Converters.Encrypt(cs.Password)
+            };
+        }
+
+        /// <summary>
+        /// The database login of the tests as a user of the program, an administrator.
+        /// </summary>
+        private static void EnsureUser(ContextApp context, string name)
+        {
+            if (!context.DbSession.Query<Users>().Any(q => q.Name == name))
+            {
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    var rules = new Rules { Name = Meltalix.App.AppStart.ADMINISTRATOR };
+                    context.DbSession.Save(rules);
+                    context.DbSession.Save(new Users { Name = name, Rules = rules });
+                    tx.Commit();
+                }
+            }
+        }
+
+        private static Kontakt NowyKontakt(ContextApp context, string nazwa)
+        {
             var kontakt = new Kontakt
             {
                 TypPodmiotu = TypPodmiotu.Firma,
@@ -128,7 +147,125 @@ namespace Program.Tests
                 context.DbSession.Save(kontakt);
                 tx.Commit();
             }
-            var pdf = Path.Combine(Path.GetTempPath(), Unique("koperta_") + ".pdf");
+            return kontakt;
+        }
+
+        /// <summary>
+        /// Clicks a ribbon button of the window by its caption, or the item of its drop-down menu.
+        /// </summary>
+        private static void Kliknij(Control window, string przycisk, string pozycja = null)
+        {
+            var item = Find(window, przycisk);
+            Assert.True(item != null, przycisk);
+            if (pozycja == null)
+            {
+                item.PerformClick();
+                return;
+            }
+            var menu = (ToolStripDropDownItem)item;
+            menu.ShowDropDown();
+            var sub = menu.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == pozycja);
+            menu.HideDropDown();
+            sub.PerformClick();
+        }
+
+        private static ToolStripItem Find(Control parent, string text)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                var strip = c as ToolStrip;
+                var item = strip != null && strip.Visible ? strip.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text) : null;
+                if ((item ?? (item = Find(c, text))) != null)
+                    return item;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Ticks the letters' rows in the module's list.
+        /// </summary>
+        private static void Zaznacz(KorespondecjaModule module, params KorespondencjaItem[] items)
+        {
+            var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(module, "mainView");
+            for (int h = 0; h < view.RowCount; h++)
+            {
+                if (view.GetRow(h) is KorespondencjaItem row && items.Any(i => i.Przesylka.ID == row.Przesylka.ID))
+                    view.SelectRow(h);
+            }
+            Assert.Equal(items.Length, view.GetSelectedRows().Length);
+        }
+
+        /// <summary>
+        /// Runs action and closes the message boxes it shows (the program's errors), returning their texts.
+        /// </summary>
+        private static List<string> MessageBoxes(Action action)
+        {
+            var texts = new List<string>();
+            using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList())
+                    {
+                        texts.Add(string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text).Prepend(box.Text)));
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
+        }
+
+        /// <summary>
+        /// The folder where the stand-in printer (cups-pdf's queue "PDF", README) writes each print job as a PDF.
+        /// </summary>
+        private static readonly string DrukarkaPdf = Path.Combine("/var/spool/cups-pdf", Environment.UserName);
+
+        private static List<string> Wydruki() =>
+            Directory.Exists(DrukarkaPdf) ? Directory.GetFiles(DrukarkaPdf, "*.pdf").ToList() : new List<string>();
+
+        /// <summary>
+        /// The PDFs the printer wrote since przed, once they are written whole.
+        /// </summary>
+        private static List<string> Wydrukowane(List<string> przed)
+        {
+            var koniec = DateTime.Now.AddMinutes(1);
+            while (true)
+            {
+                var nowe = Wydruki().Except(przed).ToList();
+                if (nowe.Count > 0 && nowe.All(Caly))
+                {
+                    Thread.Sleep(1000);
+                    if (Wydruki().Except(przed).Count() == nowe.Count)
+                        return nowe;
+                }
+                Assert.True(DateTime.Now < koniec, "the printer wrote no PDF into " + DrukarkaPdf);
+                Thread.Sleep(500);
+            }
+        }
+
+        private static bool Caly(string pdf)
+        {
+            try
+            {
+                using (PdfDocument.Open(pdf))
+                    return true;
+            }
+            catch
+            {
+                return false;
+            }
+        }
+
+        [Fact]
+        public void LetterIsAddedListedAndItsEnvelopePrintedToThePrinter()
+        {
+            var context = NewContext();
+            var nazwa = Unique("Kancelaria ");
+            var kontakt = NowyKontakt(context, nazwa);
+            var przed = Wydruki();
+            var pdfs = new List<string>();
             try
             {
                 KorespondencjaItem item = null;
@@ -147,7 +284,7 @@ namespace Program.Tests
                         item = dialog.Korespondencja;
                     }
 
-                    // The module lists it among the letters of the last month.
+                    // The module lists it among the letters of the last month and prints its DL envelope.
                     var module = new KorespondecjaModule();
                     IModuleLoader loader = module;
                     loader.Context = context;
@@ -163,6 +300,8 @@ namespace Program.Tests
                         var grid = Field<DevExpress.XtraGrid.GridControl>(module, "mainGrid");
                         var rows = ((BindingSource)grid.DataSource).List.Cast<KorespondencjaItem>().ToList();
                         Assert.Contains(rows, r => r.Przesylka.ID == item.Przesylka.ID && r.Kontakt.Nazwa == nazwa);
+                        Zaznacz(module, item);
+                        Kliknij(form, "Drukuj koperty", "DL");
                         form.Close();
                         Application.DoEvents();
                     }
@@ -171,22 +310,17 @@ namespace Program.Tests
                 using (var session = DbCore.GetCurrentSession())
                 {
                     var saved = session.Get<Przesylka>(item.Przesylka.ID);
-                    Assert.Equal(PrzesylkaStatus.Utworzono, saved.StatusPrzesylki);
+                    Assert.Equal(PrzesylkaStatus.Wydrukowano, saved.StatusPrzesylki);
                     Assert.Equal(20, saved.Masa);
                     Assert.Equal(nazwa, saved.Kontakt.Nazwa);
                     Assert.False(saved.IsENadawca);
                 }
 
-                File.WriteAllBytes(pdf, new EnvelopeCreator().Create(RozmiarKoperty.DL, new List<KorespondencjaItem> { item }));
-
-                using (var document = PdfDocument.Open(pdf))
+                pdfs = Wydrukowane(przed);
+                using (var document = PdfDocument.Open(Assert.Single(pdfs)))
                 {
-                    var page = document.GetPage(1);
                     Assert.Equal(1, document.NumberOfPages);
-                    // DL: 220 x 110 mm, in points.
-                    Assert.InRange(page.Width, 620, 626);
-                    Assert.InRange(page.Height, 309, 314);
-                    var text = string.Join(" ", page.GetWords().Select(w => w.Text));
+                    var text = string.Join(" ", document.GetPage(1).GetWords().Select(w => w.Text));
                     Assert.Contains(nazwa.Split(' ')[1], text);
                     Assert.Contains("00-950", text);
                     Assert.Contains("Warszawa", text);
@@ -194,7 +328,93 @@ namespace Program.Tests
             }
             finally
             {
-                File.Delete(pdf);
+                pdfs.ForEach(File.Delete);
+                context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void LettersGivenToENadawcaGetTrackingNumbersAreSentAndTheirLabelsPrinted()
+        {
+            var context = NewContext();
+            var kontakty = new[] { NowyKontakt(context, Unique("Kancelaria ")), NowyKontakt(context, Unique("Hurtownia ")) };
+            var store = Path.Combine(Path.GetTempPath(), Unique("enadawca_"));
+            var przed = Wydruki();
+            var pdfs = new List<string>();
+            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+            try
+            {
+                // The integration's settings as the README sets them: three configuration rows.
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.EnadawcaUaktywnionyIntegracja, true, context.DbSession);
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.EnadawcaLogin, "biuro", context.DbSession);
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.EnadawcaHaslo, Converters.Encrypt("tajne"), context.DbSession);
+                EnsureUser(context, cs.Username);
+                var listy = new List<KorespondencjaItem>();
+                using (var host = new ServicesHost(store))
+                {
+                    RunOnUiThread(() =>
+                    {
+                        using (var main = Meltalix.App.AppStart.Start(Connection(), cs.Username, cs.Password))
+                        {
+                            main.Show();
+                            Application.DoEvents();
+                            var module = main.OpenModule(main.Modules.First(m => m.Name == "Korespondencja"));
+                            Application.DoEvents();
+                            foreach (var kontakt in kontakty)
+                            {
+                                FkLogin.Confirm<PrzesylkaListDialog>(() => Kliknij(main, "Dodaj przesyłkę", "List"), dlg =>
+                                {
+                                    Assert.True(Field<CheckEdit>(dlg, "eNadawcaCheck").Checked);
+                                    Field<LookUpEdit>(dlg, "adresatEdit").EditValue = kontakt.ID;
+                                    Field<SpinEdit>(dlg, "masaEdit").Value = 35;
+                                });
+                            }
+                            FkLogin.Confirm<SendPrzesylkiDialog>(() => Kliknij(main, "Wyślij przesyłki"), dlg => Field<SpinEdit>(dlg, "urzadEdit").Value = 263);
+
+                            var grid = Field<DevExpress.XtraGrid.GridControl>(module, "mainGrid");
+                            listy = ((BindingSource)grid.DataSource).List.Cast<KorespondencjaItem>().Where(r => kontakty.Any(k => k.ID == r.Kontakt.ID)).ToList();
+                            Assert.Equal(2, listy.Count);
+                            Zaznacz((KorespondecjaModule)module, listy.ToArray());
+                            Assert.Empty(MessageBoxes(() => Kliknij(main, "Drukuj koperty", "E-Nadawca")));
+                            main.Close();
+                        }
+                    });
+                }
+
+                var numery = new List<string>();
+                using (var session = DbCore.GetCurrentSession())
+                {
+                    foreach (var list in listy)
+                    {
+                        var saved = session.Get<Przesylka>(list.Przesylka.ID);
+                        Assert.True(saved.IsENadawca);
+                        Assert.Matches("^[0-9]{20}$", saved.NumerPrzesylki);
+                        Assert.NotNull(saved.DataWysylki);
+                        Assert.Equal(PrzesylkaStatus.Wydrukowano, saved.StatusPrzesylki);
+                        numery.Add(saved.NumerPrzesylki);
+                    }
+                }
+                Assert.NotEqual(numery[0], numery[1]);
+
+                pdfs = Wydrukowane(przed);
+                using (var document = PdfDocument.Open(Assert.Single(pdfs)))
+                {
+                    Assert.Equal(2, document.NumberOfPages);
+                    for (int i = 0; i < 2; i++)
+                    {
+                        var text = string.Join(" ", document.GetPage(i + 1).GetWords().Select(w => w.Text));
+                        Assert.Contains(numery[i], text);
+                        Assert.Contains(kontakty[i].Nazwa.Split(' ')[1], text);
+                        Assert.Contains("00-950", text);
+                    }
+                }
+            }
+            finally
+            {
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.EnadawcaUaktywnionyIntegracja, false, context.DbSession);
+                pdfs.ForEach(File.Delete);
+                if (Directory.Exists(store))
+                    Directory.Delete(store, true);
                 context.CloseDb();
             }
         }

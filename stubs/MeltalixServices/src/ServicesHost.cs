@@ -111,6 +111,8 @@ namespace MeltalixServices
 
             if (AnswerInvoicePanel(ctx, service, operation, call))
                 return;
+            if (AnswerENadawca(ctx, service, operation, call))
+                return;
 
             if (LicenceOperations.Contains(operation))
             {
