@@ -29,6 +29,7 @@ using Meltalix.DB.Model;
 using Meltalix.Logic;
 using MeltalixServices;
 using NHibernate.Linq;
+using RejestrWL;
 using SpyService.Wrapper;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Writer;
@@ -63,6 +64,14 @@ namespace Program.Tests
             {
                 mainView.FocusedRowHandle = wiersz;
                 OnEditFaktura(false, Stopwatch.StartNew());
+            }
+
+            /// <summary>The row's popup menu item of that caption, clicked.</summary>
+            public void Kliknij(int wiersz, string pozycja)
+            {
+                mainView.FocusedRowHandle = wiersz;
+                var item = menu_items.Single(m => m.Caption == pozycja);
+                typeof(DevExpress.Utils.Menu.DXMenuItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(item, null);
             }
         }
 
@@ -206,6 +215,54 @@ namespace Program.Tests
                     Assert.Equal(123m, rvat.Pozycje.Sum(p => p.Brutto));
                 }
             });
+        }
+
+        [Fact]
+        public void CheckStatusSaysTheSellerIsAnActiveVatPayer()
+        {
+            var url = RejestrWLApi.Url;
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            var wlUrl = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
+            probe.Stop();
+            try
+            {
+                using (var rejestr = new RejestrWLHost(Path.Combine(dir, "wl"), wlUrl))
+                {
+                    rejestr.DodajPodmiot("5260001246", "BIURO TESTOWE SPÓŁKA Z OGRANICZONĄ ODPOWIEDZIALNOŚCIĄ", "Czynny");
+                    RejestrWLApi.Url = rejestr.Adres;
+                    var faktura = new DalreFen.DaneFaktury.Faktura();
+                    faktura.Kontrahent.NIP = "5260001246";
+                    Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, Path.Combine(dir, "a.pdf"), DalreFen.DaneFaktury.Faktura.SerializeObject(faktura), 90, false, DaneFakturyType.Scan, context.LoginUser);
+                    var od = DateTime.Now.AddSeconds(-1);
+                    string komunikat = null;
+                    Ui(() =>
+                    {
+                        using (var modul = Otworz())
+                        using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                        {
+                            timer.Tick += (s, e) =>
+                            {
+                                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox"));
+                                if (box != null)
+                                {
+                                    komunikat = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) ?? box.Text;
+                                    box.Close();
+                                }
+                            };
+                            timer.Start();
+                            modul.Kliknij(0, Common.Scan.Langs.Scan.SprawdzStatusPodatnika);
+                        }
+                    });
+                    Assert.Equal("Podatnik jest czynnym płatnikiem VAT", komunikat);
+                    // The answer is recorded against the NIP.
+                    Assert.True(context.DbSession.Query<NipsCheck>().Where(n => n.NIP == "5260001246" && n.DataSprawdzania >= od).ToList().Single().PlatnikVat);
+                }
+            }
+            finally
+            {
+                RejestrWLApi.Url = url;
+            }
         }
 
         private ModulSkanow Otworz()

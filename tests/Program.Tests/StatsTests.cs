@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using Common.Analizer;
 using Common.Analizer.View.Controls;
 using Common.Analizer.View.Dialogs;
+using Common.ApiServices;
 using Common.Enums;
 using Common.Functions;
 using Common.Settings;
@@ -15,6 +16,7 @@ using Common.Stats;
 using Common.Stats.Items;
 using Common.Stats.View.Dialogs;
 using Common.Stats.View.Modules;
+using DalreFen.ExtApi;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
@@ -29,6 +31,8 @@ using Meltalix.DB;
 using Meltalix.DB.Model;
 using NHibernate.Linq;
 using Npgsql;
+using RejestrWL;
+using Vies;
 using Xunit;
 
 namespace Program.Tests
@@ -36,7 +40,8 @@ namespace Program.Tests
     /// <summary>
     /// Statistics and analysis, opened from the main window: the client profitability module of 049 (021's
     /// RentownoscWrapperV2) computing two clients from the rows of the test database, and the JPK analyser module of 038
-    /// (009's checks) finding an invoice number filed again.
+    /// (009's checks) finding an invoice number filed again and checking the buyers' NIPs and VAT status (the VAT white
+    /// list's and VIES's stand-ins answering).
     /// </summary>
     public class StatsTests
     {
@@ -445,6 +450,112 @@ namespace Program.Tests
             finally
             {
                 ContextApp.PROGRAM_TYP = programTyp;
+                if (Directory.Exists(dir))
+                    Directory.Delete(dir, true);
+            }
+        }
+
+        private static string Sprzedaz(string nr, string kraj, string nip, DateTime okres)
+        {
+            return $@"<SprzedazWiersz>
+      <KodKrajuNadaniaTIN>{kraj}</KodKrajuNadaniaTIN>
+      <NrKontrahenta>{nip}</NrKontrahenta>
+      <NazwaKontrahenta>Odbiorca {nip}</NazwaKontrahenta>
+      <DowodSprzedazy>{nr}</DowodSprzedazy>
+      <DataWystawienia>{okres:yyyy-MM}-05</DataWystawienia>
+      <K_19>100.00</K_19>
+      <K_20>23.00</K_20>
+    </SprzedazWiersz>";
+        }
+
+        private static string WolnyAdres(string sciezka)
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return $"http://127.0.0.1:{port}{sciezka}";
+        }
+
+        [Fact]
+        public void JpkAnalyserListsBadNipInactiveTaxpayerAndInvalidEuVatNumber()
+        {
+            var programTyp = ContextApp.PROGRAM_TYP;
+            var wlUrl = RejestrWLApi.Url;
+            var viesUrl = ViesApi.Adres;
+            var dir = Path.Combine(Path.GetTempPath(), Unique("stats_nip_"));
+            try
+            {
+                using (var rejestr = new RejestrWLHost(Path.Combine(dir, "wl"), WolnyAdres("/")))
+                using (var vies = new ViesHost(Path.Combine(dir, "vies"), WolnyAdres("/vies/")))
+                {
+                    rejestr.DodajPodmiot("7740001454", "Odbiorca", "Czynny");
+                    rejestr.DodajPodmiot("5260250274", "Odbiorca Dwa", "Czynny");
+                    rejestr.DodajPodmiot("1234563218", "Wykreślony", "Niezarejestrowany");
+                    vies.DodajNumer("DE", "811907980", "Kunde GmbH", "Hauptstraße 1\n10115 Berlin");
+                    RejestrWLApi.Url = rejestr.Adres;
+                    ViesApi.Adres = vies.Prefix;
+                    RunOnUiThread(() =>
+                    {
+                        using (var main = MainWindow())
+                        {
+                            var s = main.Context.DbSession;
+                            Kontrahenci klient;
+                            using (var tx = s.BeginTransaction())
+                            {
+                                klient = new Kontrahenci { Nazwa = "Klient NIP", NIP = "1132853869", PritenoLogin = Unique("nip_"), Aktywny = true };
+                                s.Save(klient);
+                                tx.Commit();
+                            }
+                            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkFolder, dir, s);
+                            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkAnalizerFolder, dir, s);
+                            var kat = Path.Combine(dir, Common.Analizer.Tools.ClearPath(klient.PritenoLogin));
+                            Directory.CreateDirectory(kat);
+                            var okres = DateTime.Today.AddMonths(-1);
+                            File.WriteAllText(Path.Combine(kat, "jpk.xml"), Jpk(okres,
+                                Sprzedaz("S-1", "", "5260250274", okres) + Sprzedaz("S-2", "", "7740001455", okres) + Sprzedaz("S-3", "PL", "1234563218", okres)
+                                + Sprzedaz("S-4", "DE", "811907980", okres) + Sprzedaz("S-5", "FR", "12345678901", okres)));
+
+                            var view = Open(main, ModulesName.JPK_ANALIZATOR);
+                            using (var user = new User())
+                            {
+                                user.Answers[typeof(ChooseClientDirDialog)] = d =>
+                                {
+                                    var klienci = (GridView)First<GridControl>(d).MainView;
+                                    klienci.FocusedRowHandle = Enumerable.Range(0, klienci.RowCount).Single(i => (string)klienci.GetRowCellValue(i, "LoginFk") == klient.PritenoLogin);
+                                    Ok(d);
+                                };
+                                Click(view, "Wybierz klienta");
+                                Assert.Equal(6, ((GridView)Find<GridControl>(view, "jpkGrid").MainView).RowCount);
+                                Click(view, "Analiza statusu NIP");
+                                Click(view, "Analiza statusu VAT");
+                                Assert.Empty(user.Messages);
+                            }
+
+                            List<JpkAnalizeResult> Wyniki(AnalizeType typ)
+                            {
+                                var tab = Find<XtraTabControl>(view, "mainTabs").TabPages.Cast<XtraTabPage>().Single(t => t.Text == typ.DescriptionAttr());
+                                return ((List<JpkAnalizeResult>)First<GridControl>(First<AnalizResultControl>(tab)).DataSource).OrderBy(w => w.NrFaktury).ToList();
+                            }
+                            var nip = Wyniki(AnalizeType.NIP_ACTIVE);
+                            Assert.Equal(new[] { "S-2", "S-5" }, nip.Select(w => w.NrFaktury));
+                            Assert.Equal("NIP 7740001455 jest niepoprawny.", nip[0].Message);
+                            Assert.Equal("Nieważny numer VAT dla transakcji transgranicznych w obrębie UE.", nip[1].Message);
+                            var vat = Wyniki(AnalizeType.VAT_ACTIVE);
+                            Assert.Equal(new[] { "S-2", "S-3", "S-5" }, vat.Select(w => w.NrFaktury));
+                            Assert.EndsWith("nie znajduje się w rejestrze VIES", vat[0].Message);
+                            Assert.EndsWith("nie jest jest czynnym podatnikiem VAT", vat[1].Message);
+                            Assert.EndsWith("nie znajduje się w rejestrze VIES", vat[2].Message);
+                            main.Close();
+                        }
+                    });
+                }
+            }
+            finally
+            {
+                ContextApp.PROGRAM_TYP = programTyp;
+                RejestrWLApi.Url = wlUrl;
+                ViesApi.Adres = viesUrl;
                 if (Directory.Exists(dir))
                     Directory.Delete(dir, true);
             }

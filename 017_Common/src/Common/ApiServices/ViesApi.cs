@@ -13,7 +13,10 @@ namespace Common.ApiServices
     /// </summary>
     public class ViesApi
     {
-        public static string Adres { get; set; } = Environment.GetEnvironmentVariable("VIES_URL") ?? "https://ec.europa.eu/taxation_customs/vies/rest-api/";
+        /// <summary>
+        /// The service's address: the VIES_URL setting (application setting, else environment), else the public service.
+        /// </summary>
+        public static string Adres { get; set; } = System.Configuration.ConfigurationManager.AppSettings["VIES_URL"] ?? Environment.GetEnvironmentVariable("VIES_URL") ?? "https://ec.europa.eu/taxation_customs/vies/rest-api/";
 
         /// <summary>
         /// Messages for the error codes the service answers in errorWrappers.
