@@ -557,6 +557,7 @@ namespace Meltalix.EVA.View.Modules
                             j.OcrTime = parsed.OcrTime;
                             j.WorkingTimeBySpr = parsed.WorkingTime;
                             j.StatusEva = DocumentStatusWWW.Pobrano;
+                            j.PobranyzWWW = true;
                             // The labour cost is added to the existing value, so every completed
                             // download adds the server working time at the current rate.
                             j.KosztPracowniczy += Calculators.PoliczKosztPracy(kosz_sek, parsed.WorkingTime);

@@ -8,12 +8,18 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using Common.Enova.Dialogs;
 using Common.Enums;
 using Common.Functions;
+using Common.Konektor.Classes;
 using Common.Konektor.Converters;
+using Common.Konektor.View.Dialogs;
 using Common.Konektor.View.Modules;
 using Common.Migrations.RvatConverters.JPK32Priteno;
+using Common.Scan.Helpers;
 using Common.Settings;
+using DalreFen.DaneFaktury;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Fk.Priteno;
 using Fk.Priteno.Classes;
@@ -32,7 +38,8 @@ namespace Program.Tests
     /// <summary>
     /// Online invoices and migrations (068, 065, 015): FakturyOnlinePanel downloads the online panel's invoices from
     /// its stand-in (stubs/MeltalixServices) into FakturyOnline rows and posts one into the Optima stand-in, a JPK_FA
-    /// file is converted into register entries, and an EDI++ file is written from an invoice.
+    /// file is converted into register entries, and an EDI++ file is written from an invoice. From the main window,
+    /// the enova Konektor panel lists a document downloaded from the online panel and posts it into the enova stand-in.
     /// </summary>
     public class KonektorTests : IDisposable
     {
@@ -250,6 +257,96 @@ namespace Program.Tests
             {
                 panel.Dispose();
                 program.Wyloguj();
+                ContextApp.PROGRAM_TYP = typ;
+                context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void EnovaPanelListsTheDocumentsDownloadedFromTheWebAndPostsOneIntoEnova()
+        {
+            var context = NewContext();
+            var typ = ContextApp.PROGRAM_TYP;
+            var firma = Unique("Konektor ");
+            _ = Soneta.Business.App.BusApplication.Instance[firma];
+            var klient = new Kontrahenci { Nazwa = "Klient " + firma, NIP = "7740001454", PritenoLogin = firma, Aktywny = true, FolderPath = Path.Combine(store, "klient") };
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                context.DbSession.Save(klient);
+                tx.Commit();
+            }
+
+            // The online panel holds a recognised purchase invoice of the client, which the program downloads.
+            var faktura = new Faktura();
+            faktura.NrFaktury.NrFaktury = "FZ/5/03/2024";
+            faktura.Data.Data = "2024-03-05";
+            faktura.Kontrahent.NIP = "526-104-08-28";
+            faktura.Kontrahent.Nazwa = "Hurtownia ABC Sp. z o.o.";
+            faktura.PozycjeFvat.PozycjaNr = new[]
+            {
+                new NrPozycjiClass { LpPozycji = 1, StawkaVat = "23", KwotaNetto = 100m, KwotaVat = 23m },
+                new NrPozycjiClass { LpPozycji = 2, StawkaVat = "8", KwotaNetto = 50m, KwotaVat = 4m }
+            };
+            var pdf = Path.Combine(store, "fz.pdf");
+            File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
+            using (var web = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString(prefix + "ocr/api/add_invoice", Newtonsoft.Json.JsonConvert.SerializeObject(new
+                {
+                    Nip = klient.NIP, Indeks = Unique("ocr"), Xml = Faktura.SerializeObject(faktura), TypeDoc = 0, DocUrl = new Uri(pdf).AbsoluteUri,
+                    DataSkanowania = "06.03.2024 10:00:00", RecognaizeQual = 95, Catalog = "", Notes = ""
+                }));
+            }
+            context.LoadLicencja();
+            context.Licencja.ServiceUrl = prefix;
+            new ScanDownloaderHelper(klient, context).Download(null, null);
+
+            OknoGlowne.Uruchom(ProgramFKTyp.ENOVA_FK, main =>
+            {
+                // The panel logs in to the client's enova company when it opens and lists the client's documents.
+                Form modul = null;
+                FkLogin.Confirm<LoginEnovaBaseDialog>(() => modul = main.OpenModule(main.Modules.First(m => m.Name == "Konektor")), dlg =>
+                {
+                    ((ComboBoxEdit)ScanTests.Edit(dlg, "firmaEdit")).Text = firma;
+                    ((ComboBoxEdit)ScanTests.Edit(dlg, "userEdit")).Text = "Administrator";
+                    ScanTests.Edit(dlg, "passEdit").Text = string.Empty;
+                });
+                var view = OknoGlowne.Pole<GridView>(modul, "mainView");
+                Assert.Equal(1, view.RowCount);
+                Assert.Contains("Brutto", view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.FieldName));
+                var row = (DaneWebClass)view.GetRow(0);
+                Assert.Equal("FZ/5/03/2024", row.Faktura.NrFaktury.NrFaktury);
+                Assert.Equal(177m, row.Brutto);
+
+                // Imported with the purchase definition chosen: the seller is added to enova, then the entry.
+                string zdarzenia = null;
+                ScanTests.Obsluz<ProgressWebDialog>(p => p.BeginInvoke((Action)(() =>
+                {
+                    ((SimpleButton)ScanTests.Edit(p, "okButton")).PerformClick();
+                    zdarzenia = ScanTests.Znajdz<MemoEdit>(p).Text;
+                    p.Close();
+                })), () => ScanTests.Obsluz<ImportEnovaOptionsDlg>(dlg =>
+                {
+                    ScanTests.Znajdz<LookUpEdit>(dlg).ItemIndex = 0;
+                    dlg.BeginInvoke((Action)(() => ((SimpleButton)ScanTests.Edit(dlg, "okButton")).PerformClick()));
+                }, () => OknoGlowne.Kliknij(main, modul, Common.Konektor.Langs.Konektor.ImportujDokumenty)));
+                Assert.Contains("Dodano fakturę numer FZ/5/03/2024", zdarzenia);
+            });
+
+            // A later login to enova reads the entry back.
+            var enova = (Fk.Enova.EnovaClass)FkLogin.Login(ProgramFKTyp.ENOVA_FK, context, "Administrator", "", firma);
+            try
+            {
+                var marzec = new DateTime(2024, 3, 1);
+                var wpis = enova.DocumentsList(TypRejestru.Zakup, marzec).Concat(enova.DocumentsList(TypRejestru.Sprzedaz, marzec)).Single();
+                Assert.Equal("FZ/5/03/2024", wpis.NumerDokumentu);
+                Assert.Equal("5261040828", wpis.Podmiot.NIP);
+                Assert.Equal(177m, wpis.Wartosc);
+            }
+            finally
+            {
+                Common.FK.Core.LoginFkCore.Logout(enova);
                 ContextApp.PROGRAM_TYP = typ;
                 context.CloseDb();
             }

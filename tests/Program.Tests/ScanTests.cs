@@ -10,25 +10,32 @@ using System.Windows.Forms;
 using BIRService;
 using BIRService.Models;
 using BIRService.Server;
+using Common.Enova.Dialogs;
 using Common.Enums;
+using Common.Functions;
 using Common.Scan.View.Inputs;
 using Common.FK.Core;
 using Common.Priteno.Dialogs.UI;
 using Common.Scan;
 using Common.Scan.View.Dialogs;
 using Common.Scan.View.Modules;
+using Common.Settings;
 using DalreFen.ExtApi;
 using DalreFen.Logic.Property;
+using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Fk.Priteno;
+using Meltalix.App;
 using Meltalix.Business;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB.Model;
+using Meltalix.DB;
 using Meltalix.Logic;
 using MeltalixServices;
 using NHibernate.Linq;
+using Npgsql;
 using SpyService.Wrapper;
 using UglyToad.PdfPig.Core;
 using UglyToad.PdfPig.Writer;
@@ -40,6 +47,8 @@ namespace Program.Tests
     /// <summary>
     /// The scan module (046) with Optima's stand-in, under Xvfb: a client's documents in its list, a PDF put in the
     /// client's folder read by the module's OCR into the entry form, and the entry posted through FakturaCoreDialog.
+    /// From the main window with enova: EVA (010) sends a scanned sheet to the services stand-in and takes it back
+    /// checked, and the scan module posts an OCR'd purchase into the enova stand-in with a new contractor.
     /// </summary>
     public class ScanTests : IDisposable
     {
@@ -208,6 +217,132 @@ namespace Program.Tests
             });
         }
 
+        [Fact]
+        public void EvaSendsAScannedDocumentToTheServiceAndTakesItBackChecked()
+        {
+            // The office's client is known to EVA; the client's company is an enova company of the same name.
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                klient.EvaApiId = FkLogin.Unique("eva");
+                context.DbSession.Update(klient);
+                tx.Commit();
+            }
+            _ = Soneta.Business.App.BusApplication.Instance[firma];
+            var evaUrl = context.Licencja.ServiceUrl + "eva/";
+            OknoGlowne.Uruchom(ProgramFKTyp.ENOVA_FK, main =>
+            {
+                main.Context.Licencja.ServiceUrl = context.Licencja.ServiceUrl;
+                main.Context.Licencja.ServiceEvaUrl = evaUrl;
+                Form modul = null;
+                Obsluz<LoginEnovaDialog>(dlg =>
+                {
+                    ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
+                    ((ComboBoxEdit)Edit(dlg, "userEdit")).Text = "Administrator";
+                    Edit(dlg, "passEdit").Text = string.Empty;
+                    dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
+                }, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.EVA)));
+                var widok = OknoGlowne.Pole<GridView>(modul, "mainView");
+
+                // A sheet scanned in the module waits to be sent to EVA.
+                OknoGlowne.Kliknij(main, modul, "Skanuj");
+                Assert.Equal(1, widok.RowCount);
+                var dokument = (ScanDataClass)widok.GetRow(0);
+                Assert.Equal(DaneFakturyStatus.NewScan, dokument.DaneFaktury.Status);
+
+                // Sent with the checkers' assistance from the row's menu.
+                widok.FocusedRowHandle = 0;
+                var wyslij = OknoGlowne.Pole<System.Collections.Generic.List<DXMenuItem>>(modul, "menu_items").Single(m => m.Caption == "Wyślij do EVA z asystą");
+                typeof(DXMenuItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(wyslij, null);
+                Assert.Equal(DaneFakturyStatus.WysylanySerwer, dokument.DaneFaktury.Status);
+                Assert.False(string.IsNullOrEmpty(dokument.DaneFaktury.WebIndeks));
+
+                // The service's checker takes the document with its file and sends back the corrected invoice.
+                var eva = new Meltalix.Business.ExternalApi.EvaAPI(evaUrl);
+                eva.Login(MobConstants.EvaApiUser, MobConstants.EvaApiPassword);
+                var doSprawdzenia = eva.GetInvoiceToCheck(klient.EvaApiId).Single();
+                Assert.Equal(dokument.DaneFaktury.WebIndeks, doSprawdzenia.Id);
+                Assert.Equal(File.ReadAllBytes(dokument.DaneFaktury.PdfName), Convert.FromBase64String(eva.DownloadInvoiceFile(doSprawdzenia.Id)));
+                var poprawiona = new DalreFen.DaneFaktury.Faktura();
+                poprawiona.NrFaktury.NrFaktury = "FV/9/03/2024";
+                poprawiona.Kontrahent.NIP = "5260001246";
+                eva.CommitInvoice(doSprawdzenia.Id, DalreFen.DaneFaktury.Faktura.SerializeObject(poprawiona), DaneFakturyStatus.Poprawiony);
+
+                // The list read again takes the checked document back.
+                OknoGlowne.Kliknij(main, modul, "Odśwież listę");
+                dokument = (ScanDataClass)widok.GetRow(0);
+                Assert.Equal(DaneFakturyStatus.Poprawiony, dokument.DaneFaktury.Status);
+                Assert.Equal(DocumentStatusWWW.Pobrano, dokument.DaneFaktury.StatusEva);
+                Assert.True(dokument.DaneFaktury.PobranyzWWW);
+                Assert.Equal("FV/9/03/2024", dokument.Faktura.NrFaktury.NrFaktury);
+                Assert.Equal(DaneFakturyStatus.Poprawiony, context.DbSession.Get<DaneFaktury>(dokument.DaneFaktury.ID).Status);
+            });
+        }
+
+        [Fact]
+        public void OcrdPurchaseIsPostedIntoEnovaWithANewContractorAndTheChosenDefinition()
+        {
+            var df = Zeskanuj();
+            _ = Soneta.Business.App.BusApplication.Instance[firma];
+            string idFk = null;
+            OknoGlowne.Uruchom(ProgramFKTyp.ENOVA_FK, main =>
+            {
+                // The maker's services (the online panel) are the stand-in's.
+                main.Context.Licencja.ServiceUrl = context.Licencja.ServiceUrl;
+                Form modul = null;
+                Obsluz<LoginEnovaDialog>(dlg =>
+                {
+                    ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
+                    ((ComboBoxEdit)Edit(dlg, "userEdit")).Text = "Administrator";
+                    Edit(dlg, "passEdit").Text = string.Empty;
+                    dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
+                }, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.SKANY)));
+                Assert.IsType<ScanPanelEnova>(modul);
+                var widok = OknoGlowne.Pole<GridView>(modul, "mainView");
+                Assert.Equal(1, widok.RowCount);
+                widok.FocusedRowHandle = 0;
+
+                // The row opened (a double click) shows enova's purchase entry.
+                Obsluz<FakturaCoreDialog>(dlg => dlg.BeginInvoke((Action)(() =>
+                {
+                    Assert.Equal("FV/7/06/2024", Edit(dlg, "nrFvatEdit").Text);
+                    // The seller is new to enova: added from GUS by the scanned NIP.
+                    var kontrahent = Znajdz<KontrahentInput>(dlg);
+                    Obsluz<XtraForm>(f =>
+                    {
+                        f.Controls.OfType<TextEdit>().Single().Text = "526-000-12-46";
+                        f.BeginInvoke((Action)(() => f.Controls.OfType<SimpleButton>().First(b => b.Text == "OK").PerformClick()));
+                    }, () => kontrahent.CreateKontrahent(), f => f.Text == "Nowy kontrahent");
+                    Assert.Equal("5260001246", kontrahent.SelectedKnt.NIP);
+                    // The purchase definitions are offered; the user picks one.
+                    var definicja = (LookUpEdit)Edit(dlg, "definicjaEdit");
+                    Assert.Equal(new[] { "ZAK" }, definicja.Properties.GetRows().Cast<Meltalix.Data.Items.DaneIdKodClass>().Select(d => d.Kod));
+                    definicja.EditValue = null;
+                    definicja.ItemIndex = 0;
+                    ((SimpleButton)Edit(dlg, "daneokButton")).PerformClick();
+                })), () => OknoGlowne.Wywolaj(modul, "EditFaktura", false));
+                var dokument = (ScanDataClass)widok.GetRow(0);
+                idFk = dokument.DaneFaktury.IdDokProgramFK;
+                Assert.False(string.IsNullOrEmpty(idFk));
+            });
+
+            // A later login to enova reads the entry back.
+            var enova = (Fk.Enova.EnovaClass)FkLogin.Login(ProgramFKTyp.ENOVA_FK, context, "Administrator", "", firma);
+            try
+            {
+                var rvat = enova.GetRVatByID<Fk.Enova.Classes.RejestrVatEnovaItem>(idFk);
+                Assert.Equal("FV/7/06/2024", rvat.NumerDokumentu);
+                Assert.Equal("ZAK", rvat.DefDokumentu.Symbol);
+                Assert.Equal("5260001246", rvat.Podmiot.NIP);
+                Assert.Equal("BIURO TESTOWE SPÓŁKA Z OGRANICZONĄ ODPOWIEDZIALNOŚCIĄ", rvat.Podmiot.Nazwa);
+                Assert.Equal(123m, rvat.RazemBrutto);
+                Assert.Equal(23m, rvat.RazemVat);
+            }
+            finally
+            {
+                Common.FK.Core.LoginFkCore.Logout(enova);
+            }
+        }
+
         private ModulSkanow Otworz()
         {
             var modul = new ModulSkanow { Context = context };
@@ -239,7 +374,7 @@ namespace Program.Tests
         /// <summary>
         /// Runs run and hands the dialog T to work once it is shown; a message box fails the test.
         /// </summary>
-        private static void Obsluz<T>(Action<T> work, Action run, Func<T, bool> which = null) where T : Form
+        internal static void Obsluz<T>(Action<T> work, Action run, Func<T, bool> which = null) where T : Form
         {
             string message = null;
             var done = false;
@@ -275,9 +410,9 @@ namespace Program.Tests
             Assert.True(done, typeof(T).Name + " did not open");
         }
 
-        private static T Znajdz<T>(Control c) where T : Control => c as T ?? c.Controls.Cast<Control>().Select(Znajdz<T>).FirstOrDefault(x => x != null);
+        internal static T Znajdz<T>(Control c) where T : Control => c as T ?? c.Controls.Cast<Control>().Select(Znajdz<T>).FirstOrDefault(x => x != null);
 
-        private static Control Edit(Form dlg, string name) => dlg.Controls.Find(name, true).Single();
+        internal static Control Edit(Form dlg, string name) => dlg.Controls.Find(name, true).Single();
 
         /// <summary>
         /// An invoice PDF put in the client's purchase folder, read by the module's OCR.
@@ -333,6 +468,131 @@ namespace Program.Tests
             Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the window did not close");
             if (error != null)
                 throw new Exception("UI thread failed", error);
+        }
+    }
+
+    /// <summary>
+    /// The program's main window behind the licence check (AppStart.Start), logged in as the tests' database login,
+    /// an administrator, with the office's FK program set in the configuration as the licence check sets it.
+    /// </summary>
+    internal static class OknoGlowne
+    {
+        private static NpgsqlConnectionStringBuilder Db => new NpgsqlConnectionStringBuilder(
+            Environment.GetEnvironmentVariable("MELTALIX_TEST_DB")
+            ?? "Host=127.0.0.1;Port=5432;Database=meltalix_test;Username=meltalix;Password=meltalix");
+
+        private static ConnectionItem Polaczenie()
+        {
+            var cs = Db;
+            return new ConnectionItem { Nazwa = "Test", Server = cs.Host, Database = cs.Database, User = cs.Username, Password = Converters.Encrypt(cs.Password) };
+        }
+
+        /// <summary>
+        /// Runs body on a UI thread of its own with the main window shown; the configuration and the FK program are
+        /// restored afterwards.
+        /// </summary>
+        public static void Uruchom(ProgramFKTyp typ, Action<MainForm> body)
+        {
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                try
+                {
+                    NaWatkuUI(typ, body);
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            }) { IsBackground = true };
+            // A window left hanging must not keep the test run alive.
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the window did not close");
+            if (error != null)
+                throw new Exception("UI thread failed", error);
+        }
+
+        private static void NaWatkuUI(ProgramFKTyp typ, Action<MainForm> body)
+        {
+            var context = new ContextApp(null);
+            context.InitDbSession(Polaczenie());
+            if (!context.DbSession.Query<Users>().Any(q => q.Name == Db.Username))
+            {
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    var rules = new Rules { Name = AppStart.ADMINISTRATOR };
+                    context.DbSession.Save(rules);
+                    context.DbSession.Save(new Users { Name = Db.Username, Rules = rules });
+                    tx.Commit();
+                }
+            }
+            var poprzedni = AppLoader.LoadProgramFkTyp();
+            var poprzedniTyp = ContextApp.PROGRAM_TYP;
+            AppLoader.UpdateTypProgramuFK(typ);
+            try
+            {
+                using (var main = AppStart.Start(Polaczenie(), Db.Username, Db.Password))
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    body(main);
+                    main.Close();
+                }
+            }
+            finally
+            {
+                AppLoader.UpdateTypProgramuFK(poprzedni);
+                ContextApp.PROGRAM_TYP = poprzedniTyp;
+            }
+        }
+
+        /// <summary>
+        /// Clicks the ribbon item of that caption, in the main window's ribbon (a merged module) or the module's own.
+        /// </summary>
+        public static void Kliknij(Form main, Form modul, string text)
+        {
+            var item = Znajdz(main, text) ?? Znajdz(modul, text);
+            Assert.True(item != null, text + " not found");
+            item.PerformClick();
+            Application.DoEvents();
+        }
+
+        private static ToolStripItem Znajdz(Control parent, string text)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                var strip = c as ToolStrip;
+                var item = strip != null && strip.Visible ? strip.Items.Cast<ToolStripItem>().FirstOrDefault(i => i.Text == text && i.Visible && i.Enabled) : null;
+                if ((item ?? (item = Znajdz(c, text))) != null)
+                    return item;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Calls the module's own handler of a user's action (a double click, a menu item).
+        /// </summary>
+        public static object Wywolaj(object owner, string name, params object[] args)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var method = type.GetMethod(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.DeclaredOnly);
+                if (method != null)
+                    return method.Invoke(owner, args);
+            }
+            throw new MissingMethodException(owner.GetType().Name, name);
+        }
+
+        public static T Pole<T>(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
         }
     }
 }

@@ -119,6 +119,7 @@ namespace Common.Scan.Helpers
                     DataSkanowania = Converters.StringToDate(item.DataSkanowania, this.datetimeFormat),
                     PdfName = this.DownloadFile(item.DocUrl, Convert.ToBoolean(item.TypeDoc)),
                     PrzetworzonoPlik = false,
+                    PobranyzWWW = true,
                     Status = DaneFakturyStatus.Tak,
                     Local = false,
                     WebIndeks = item.Indeks,

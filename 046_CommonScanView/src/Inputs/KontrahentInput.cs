@@ -144,7 +144,10 @@ namespace Common.Scan.View.Inputs
             }
             try
             {
-                var item = new KontrahentItem { NIP = Clear(nip), Akronim = !string.IsNullOrEmpty(knt?.Kod) ? knt.Kod : Clear(nip) };
+                // The contractor item of the program's own kind, the one its creator takes.
+                var item = (KontrahentItem)program.NewKontrahent();
+                item.NIP = Clear(nip);
+                item.Akronim = !string.IsNullOrEmpty(knt?.Kod) ? knt.Kod : Clear(nip);
                 DanePodmiotu dane = gus?.GetCompanyDataByNipId(item.NIP);
                 if (dane != null && !dane.IsError)
                 {
@@ -168,7 +171,8 @@ namespace Common.Scan.View.Inputs
                 {
                     throw new Exception(creator.Error);
                 }
-                item.ID = Convert.ToInt32(creator.IdFk);
+                // A creator that keeps no IdFk (enova's) returns the new contractor's id.
+                item.ID = Convert.ToInt32(string.IsNullOrEmpty(creator.IdFk) ? creator.ReturnObject : creator.IdFk);
                 AddKontrahent(item);
                 SetSelectedKontahent(item.ID);
                 KontrahentCreateEventHandler?.Invoke(new KontrahentCreateEvent(true, item));

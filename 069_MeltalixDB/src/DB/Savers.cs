@@ -12,7 +12,8 @@ namespace Meltalix.DB
     {
         /// <summary>
         /// Queues a client's document. With an empty xml the document waits for OCR (ZapisanoXml
-        /// false); a given xml counts as already recognised. dataSkanowania defaults to now.
+        /// false); a given xml counts as already recognised. A document delegated to EVA starts as a
+        /// new scan (NewScan), which EVA sends to its service. dataSkanowania defaults to now.
         /// </summary>
         public static DaneFaktury AddDaneFaktury(ISession session, Kontrahenci kontrahent, string pdfName, string xml, decimal recognizeQuality, bool isSale, DaneFakturyType type, Users osobaSkanujaca, DateTime? dataSkanowania = null)
         {
@@ -25,7 +26,7 @@ namespace Meltalix.DB
                 RecognizeQuality = recognizeQuality,
                 TypeDoc = isSale ? TypRejestruView.Sprzedaz : TypRejestruView.Zakup,
                 DaneFakturyType = type,
-                Status = DaneFakturyStatus.New,
+                Status = type == DaneFakturyType.Delegated ? DaneFakturyStatus.NewScan : DaneFakturyStatus.New,
                 PrzetworzonoPlik = false,
                 OsobaSkanujaca = osobaSkanujaca,
                 DataSkanowania = dataSkanowania ?? DateTime.Now

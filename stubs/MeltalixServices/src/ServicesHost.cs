@@ -134,6 +134,8 @@ namespace MeltalixServices
 
             if (AnswerOcrPanel(ctx, service, operation, body))
                 return;
+            if (AnswerEva(ctx, operation, body))
+                return;
 
             if (operation == "Test")
             {

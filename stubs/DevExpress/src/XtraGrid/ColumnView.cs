@@ -428,6 +428,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 summariesDirty = true;
                 OnRowsChanged();
             }
+            else if (e.ListChangedType == ListChangedType.Reset && list != null)
+            {
+                // A reset list may hold rows of another kind (a BindingSource given a new data source): its fields are read again.
+                listProps = ListBindingHelper.GetListItemProperties(list);
+                InvalidateRows();
+            }
             else if (e.ListChangedType != ListChangedType.PropertyDescriptorAdded && e.ListChangedType != ListChangedType.PropertyDescriptorChanged)
                 InvalidateRows();
         }

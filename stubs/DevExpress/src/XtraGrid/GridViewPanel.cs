@@ -34,6 +34,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         private GridColumn editorColumn;
         private int editorRow;
         private object editorOldValue;
+        private System.ComponentModel.PropertyDescriptorCollection builtFor;
 
         public GridViewPanel(GridView view)
         {
@@ -126,6 +127,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 CloseEditor(true);
                 view.EnsureRows();
+                builtFor = view.ListProperties;
                 if (view.Columns.Count == 0 && view.ListProperties != null)
                     view.PopulateColumns();
                 var options = view.OptionsView;
@@ -264,7 +266,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (!IsHandleCreated || building)
                 return;
-            if (grid.Columns.Count == 0 && view.Columns.Count == 0 && view.ListProperties != null)
+            // Columns are made from a list's fields once: a list whose fields give none is not built again.
+            if (grid.Columns.Count == 0 && view.Columns.Count == 0 && view.ListProperties != null && view.ListProperties != builtFor)
             {
                 BuildColumns();
                 return;
