@@ -475,6 +475,364 @@ namespace Program.Tests
         }
 
         /// <summary>
+        /// The database login of the tests as a user of the program, an administrator (as StartTests signs in).
+        /// </summary>
+        private static ConnectionItem Polaczenie()
+        {
+            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+            var ci = new ConnectionItem { Nazwa = "Test", Server = cs.Host, Database = cs.Database, User = cs.Username, Password = Converters.Encrypt(cs.Password) };
+            var context = new ContextApp(null);
+            context.InitDbSession(ci);
+            if (!context.DbSession.Query<Users>().Any(q => q.Name == cs.Username))
+            {
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    var rules = new Rules { Name = Meltalix.App.AppStart.ADMINISTRATOR };
+                    context.DbSession.Save(rules);
+                    context.DbSession.Save(new Users { Name = cs.Username, Rules = rules });
+                    tx.Commit();
+                }
+            }
+            return ci;
+        }
+
+        /// <summary>
+        /// The user at the dialogs the program opens: each dialog of a type listed in Answers is answered once (what
+        /// fails is kept in Errors and the dialog closed), and a message box is closed, its text kept in Messages.
+        /// </summary>
+        private sealed class User : IDisposable
+        {
+            private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+            private readonly HashSet<Form> answered = new HashSet<Form>();
+
+            public Dictionary<Type, Action<Form>> Answers { get; } = new Dictionary<Type, Action<Form>>();
+            public List<string> Messages { get; } = new List<string>();
+            public List<Exception> Errors { get; } = new List<Exception>();
+
+            public User()
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !answered.Contains(f)).ToList())
+                    {
+                        if (Answers.TryGetValue(f.GetType(), out var answer))
+                        {
+                            answered.Add(f);
+                            f.BeginInvoke(new Action(() =>
+                            {
+                                try
+                                {
+                                    answer(f);
+                                }
+                                catch (Exception ex)
+                                {
+                                    Errors.Add(ex);
+                                    f.Close();
+                                }
+                            }));
+                        }
+                        else if (f.GetType().Name.Contains("MessageBox"))
+                        {
+                            answered.Add(f);
+                            var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                            Messages.Add(text?.GetValue(f) as string ?? f.Text);
+                            f.Close();
+                        }
+                    }
+                };
+                timer.Start();
+            }
+
+            public void Dispose()
+            {
+                timer.Dispose();
+            }
+        }
+
+        private static T First<T>(Control parent) where T : Control
+        {
+            return parent as T ?? parent.Controls.Cast<Control>().Select(First<T>).FirstOrDefault(c => c != null);
+        }
+
+        private static SimpleButton Przycisk(Control parent, string text)
+        {
+            return parent.Controls.Cast<Control>().Select(c => c as SimpleButton != null && c.Text == text ? (SimpleButton)c : Przycisk(c, text)).FirstOrDefault(c => c != null);
+        }
+
+        private static void Ok(Form dialog)
+        {
+            ((SimpleButton)dialog.Controls.Find("okButton", true).Single()).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// What the grid does when the user double-clicks the row of the item.
+        /// </summary>
+        private static void Dwuklik(DevExpress.XtraGrid.GridControl grid, object item)
+        {
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            int handle = Enumerable.Range(0, view.RowCount).Single(i => view.GetRow(i) == item);
+            var rows = First<DataGridView>(grid);
+            int row = handle + rows.RowCount - view.RowCount;
+            // The first click of the two focuses the row.
+            rows.CurrentCell = rows.Rows[row].Cells[1];
+            var klik = new DataGridViewCellMouseEventArgs(1, row, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Wywolaj(rows, "OnCellMouseDown", klik);
+            Wywolaj(rows, "OnCellMouseClick", klik);
+            Wywolaj(rows, "OnCellMouseDoubleClick", new DataGridViewCellMouseEventArgs(1, row, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
+        }
+
+        private static void Wywolaj(DataGridView rows, string metoda, EventArgs e)
+        {
+            typeof(DataGridView).GetMethod(metoda, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(rows, new object[] { e });
+        }
+
+        /// <summary>
+        /// Selects the card's tab holding a view of the type; the card loads it on its first selection.
+        /// </summary>
+        private static T Zakladka<T>(Form karta) where T : Common.CRM.View.Controls.BaseView
+        {
+            var backstage = Pole<BackstageViewControl>(karta, "backstageViewControl1");
+            var tab = backstage.Items.OfType<BackstageViewTabItem>().Single(t => t.ContentControl.Controls[0] is T);
+            backstage.SelectedTab = tab;
+            Application.DoEvents();
+            return (T)tab.ContentControl.Controls[0];
+        }
+
+        private static List<TRow> Wiersze<TRow>(Control tab, string grid)
+        {
+            return ((IEnumerable<TRow>)Pole<DevExpress.XtraGrid.GridControl>(tab, grid).DataSource).ToList();
+        }
+
+        [Fact]
+        public void TheClientCardEditsTheClientItsNotesConfirmationsAndRelatedPartiesWhichTheJpkAnalyserSees()
+        {
+            var programTyp = ContextApp.PROGRAM_TYP;
+            var ci = Polaczenie();
+            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+            var knt = AddClient(NewContext(), Unique("KARTA"), NewNip());
+            var nowyNip = NewNip();
+            var powiazanyNip = NewNip();
+            var gus = new GusHost(Path.Combine(dir, "gus"), "http://127.0.0.1:18797/bir/");
+            var gusAdres = BIRSearchService.Adres;
+            BIRSearchService.Adres = gus.Prefix;
+            gus.AddPodmiot(new DanePodmiotu { Nip = nowyNip, Regon = "000331502", Nazwa = "Piekarnia Kłos i Syn", TypOsoby = TypOsobyGus.Fiz });
+            var jpkDir = Path.Combine(dir, "jpk");
+            try
+            {
+                RunOnUiThread(() =>
+                {
+                    using (var main = Meltalix.App.AppStart.Start(ci, cs.Username, cs.Password))
+                    using (var user = new User())
+                    {
+                        // The mail settings of a signed-in context, which the sign-in loads (another change): the
+                        // confirmation dialog reads them.
+                        if (main.Context.MailSystem == null)
+                            main.Context.MailSystem = new MailSytemItem();
+                        main.Show();
+                        Application.DoEvents();
+                        var klienci = main.OpenModule(main.Modules.First(m => m.Name == "Klienci"));
+                        Application.DoEvents();
+                        var teczki = (Common.CRM.View.Controls.TeczkiKlientowView)klienci.Controls.Find("teczkiKlientowView", true).Single();
+                        var lista = (DevExpress.XtraGrid.Views.Grid.GridView)teczki.GridView.MainView;
+                        var wiersz = Enumerable.Range(0, lista.RowCount).Select(lista.GetRow).OfType<Kontrahenci>().Single(k => k.ID == knt.ID);
+
+                        user.Answers[typeof(NotatkaDialog)] = d =>
+                        {
+                            Pole<TextEdit>(d, "titleEdit").Text = "Rozmowa o VAT";
+                            Pole<MemoEdit>(d, "noteEdit").Text = "Klient przechodzi na VAT od lipca.";
+                            Ok(d);
+                        };
+                        user.Answers[typeof(PotwOdbDokDialog)] = d =>
+                        {
+                            Pole<SearchLookUpEdit>(d, "klientEdit").EditValue = knt.PritenoLogin;
+                            Pole<MemoEdit>(d, "uwagiEdit").Text = "Brak wyciągu";
+                            Ok(d);
+                        };
+                        user.Answers[typeof(PodmiotPowiazanyDialog)] = d =>
+                        {
+                            Pole<TextEdit>(d, "nazwaEdit").Text = "Młyn Kłos sp. z o.o.";
+                            Pole<TextEdit>(d, "nipEdit").Text = powiazanyNip;
+                            Ok(d);
+                        };
+                        user.Answers[typeof(Klient2Dialog)] = karta =>
+                        {
+                            var regon = Zakladka<Common.CRM.View.Controls.RejestryEwidencjeViewControl>(karta);
+                            var nazwa = Pole<TextEdit>(regon, "nazwaEdit");
+                            var nip = Pole<TextEdit>(regon, "nipEdit");
+                            // An empty name and a bad NIP are refused, and the card stays open.
+                            nazwa.Text = "";
+                            Ok(karta);
+                            nazwa.Text = "Piekarnia Kłos i Syn sp. z o.o.";
+                            nip.Text = "1234567890";
+                            Ok(karta);
+                            nip.Text = nowyNip;
+                            Przycisk(Zakladka<Common.CRM.View.Controls.NotesView>(karta), "Dodaj").PerformClick();
+                            Przycisk(Zakladka<Common.CRM.View.Controls.PotwierdzeniaOdbDokControl>(karta), "Dodaj").PerformClick();
+                            Przycisk(Zakladka<Common.CRM.View.Controls.PodmiotyPowiazaneControl>(karta), "Dodaj").PerformClick();
+                            Ok(karta);
+                        };
+                        Dwuklik(teczki.GridView, wiersz);
+                        Application.DoEvents();
+                        Assert.Empty(user.Errors);
+                        Assert.Equal(2, user.Messages.Count(m => m.Contains("REGON")));
+
+                        // Opened again, the card shows what was saved.
+                        string nazwaPo = null;
+                        List<Notatka> notatki = null;
+                        List<PotwierdzeniaOdbDok> potwierdzenia = null;
+                        List<PodmiotPowiazany> podmioty = null;
+                        user.Answers[typeof(Klient2Dialog)] = karta =>
+                        {
+                            nazwaPo = Pole<TextEdit>(Zakladka<Common.CRM.View.Controls.RejestryEwidencjeViewControl>(karta), "nazwaEdit").Text;
+                            notatki = Wiersze<Notatka>(Zakladka<Common.CRM.View.Controls.NotesView>(karta), "notatkiGrid");
+                            potwierdzenia = Wiersze<PotwierdzeniaOdbDok>(Zakladka<Common.CRM.View.Controls.PotwierdzeniaOdbDokControl>(karta), "potwierdzeniaGrid");
+                            podmioty = Wiersze<PodmiotPowiazany>(Zakladka<Common.CRM.View.Controls.PodmiotyPowiazaneControl>(karta), "podmiotyGrid");
+                            ((SimpleButton)karta.Controls.Find("cancelButton", true).Single()).PerformClick();
+                        };
+                        Dwuklik(teczki.GridView, wiersz);
+                        Application.DoEvents();
+                        Assert.Empty(user.Errors);
+                        Assert.Equal("Piekarnia Kłos i Syn sp. z o.o.", nazwaPo);
+                        Assert.Equal("Rozmowa o VAT", Assert.Single(notatki).Tytul);
+                        var potwierdzenie = Assert.Single(potwierdzenia);
+                        Assert.Equal(DateTime.Today.AddMonths(-1).ToString("yyyy-MM"), potwierdzenie.RokMiesiac);
+                        Assert.Equal(main.Context.LoginUser.Name, potwierdzenie.Users.Name);
+                        Assert.Equal("Brak wyciągu", potwierdzenie.Uwagi);
+                        Assert.Equal(powiazanyNip, Assert.Single(podmioty).NIP);
+
+                        // The JPK analyser's related-parties check finds the purchase from the related entity.
+                        var s = main.Context.DbSession;
+                        ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkFolder, jpkDir, s);
+                        ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkAnalizerFolder, jpkDir, s);
+                        var kat = Path.Combine(jpkDir, Common.Analizer.Tools.ClearPath(knt.PritenoLogin));
+                        Directory.CreateDirectory(kat);
+                        File.WriteAllText(Path.Combine(kat, "jpk.xml"), JpkZakupu(DateTime.Today.AddMonths(-1), powiazanyNip));
+                        var analizator = main.OpenModule(main.Modules.Single(m => m.Name == ModulesName.JPK_ANALIZATOR));
+                        Application.DoEvents();
+                        user.Answers[typeof(Common.Analizer.View.Dialogs.ChooseClientDirDialog)] = d =>
+                        {
+                            var lista = (DevExpress.XtraGrid.Views.Grid.GridView)First<DevExpress.XtraGrid.GridControl>(d).MainView;
+                            lista.FocusedRowHandle = Enumerable.Range(0, lista.RowCount).Single(i => (string)lista.GetRowCellValue(i, "LoginFk") == knt.PritenoLogin);
+                            Ok(d);
+                        };
+                        Klik(analizator, "Wybierz klienta");
+                        Klik(analizator, "Analiza TP");
+                        Assert.Empty(user.Errors);
+                        var zakladka = ((DevExpress.XtraTab.XtraTabControl)analizator.Controls.Find("mainTabs", true).Single()).TabPages.Cast<DevExpress.XtraTab.XtraTabPage>()
+                            .Single(t => t.Text == AnalizeType.TP.DescriptionAttr());
+                        var wyniki = (List<JpkAnalizeResult>)First<DevExpress.XtraGrid.GridControl>(zakladka).DataSource;
+                        Assert.Equal("Klient jest udziałowcem w firmie Młyn Kłos sp. z o.o.", Assert.Single(wyniki).Message);
+                        main.Close();
+                    }
+                });
+            }
+            finally
+            {
+                ContextApp.PROGRAM_TYP = programTyp;
+                BIRSearchService.Adres = gusAdres;
+                gus.Dispose();
+            }
+            using (var s = DbCore.GetCurrentSession())
+            {
+                var k = s.Get<Kontrahenci>(knt.ID);
+                Assert.Equal("Piekarnia Kłos i Syn sp. z o.o.", k.Nazwa);
+                Assert.Equal(nowyNip, k.NIP);
+            }
+        }
+
+        [Fact]
+        public void ThePartnersAddedOnTheTaxTabAreKeptWithTheClientsCurrentSettings()
+        {
+            var context = NewContext();
+            var knt = AddClient(context, Unique("WSPOLNIK"), NewNip());
+            context.InitLoginUser(NewAdmin(context));
+            int zakladkiPo = 0;
+            RunOnUiThread(() =>
+            {
+                using (var user = new User())
+                {
+                    user.Answers[typeof(WspolnikCustomDialog)] = d =>
+                    {
+                        var pola = Pole<TextEdit[]>(d, "pola");
+                        pola[0].Text = "Jan";
+                        pola[1].Text = "Kłos";
+                        Ok(d);
+                    };
+                    using (var karta = new Klient2Dialog(knt) { Context = context })
+                    {
+                        karta.Show();
+                        Application.DoEvents();
+                        var podatki = Zakladka<Common.CRM.View.Controls.PodatkiZusView>(karta);
+                        Pole<LookUpEdit>(podatki, "podatekZasadaEdit").EditValue = (int)PodatekDochodowy.Liniowy;
+                        var zus = Pole<Common.CRM.View.Controls.PodatkiZus.PodatkiZusControl2>(podatki, "podatkiZusControl");
+                        Pole<SimpleButton>(zus, "btnAddWspolnik").PerformClick();
+                        Application.DoEvents();
+                        Ok(karta);
+                        Assert.Equal(DialogResult.OK, karta.DialogResult);
+                        karta.Close();
+                    }
+                    // Opened again, the tab shows the partner saved with the settings.
+                    using (var karta = new Klient2Dialog(knt) { Context = context })
+                    {
+                        karta.Show();
+                        Application.DoEvents();
+                        var zus = Pole<Common.CRM.View.Controls.PodatkiZus.PodatkiZusControl2>(Zakladka<Common.CRM.View.Controls.PodatkiZusView>(karta), "podatkiZusControl");
+                        zakladkiPo = zus.TabControlWspolnicy.TabPages.Count;
+                        karta.Close();
+                    }
+                    Assert.Empty(user.Errors);
+                }
+            });
+            Assert.Equal(1, zakladkiPo);
+            using (var s = DbCore.GetCurrentSession())
+            {
+                var parametry = s.Query<PodatnikParametry>().Single(p => p.Kontrahent.ID == knt.ID);
+                Assert.Equal(1, parametry.StatusHistoryczny);
+                Assert.Equal(PodatekDochodowy.Liniowy, parametry.PodatekZasada);
+                var wspolnik = s.Query<PodatnikWspolnicy>().Single(w => w.PodatnikParametry.ID == parametry.ID);
+                Assert.Equal("Kłos", wspolnik.Nazwisko);
+            }
+        }
+
+        private static void Klik(Form module, string caption)
+        {
+            ((RibbonForm)module).Ribbon.Pages.Cast<RibbonPage>().SelectMany(p => p.Groups.Cast<RibbonPageGroup>())
+                .SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).First(l => l.Caption == caption).Item.PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// A JPK_V7M filing of the period with one purchase from the supplier.
+        /// </summary>
+        private static string JpkZakupu(DateTime okres, string nipDostawcy)
+        {
+            return $@"<?xml version=""1.0"" encoding=""UTF-8""?>
+<JPK xmlns=""http://crd.gov.pl/wzor/2021/12/27/11148/"">
+  <Naglowek>
+    <KodFormularza kodSystemowy=""JPK_V7M (2)"" wersjaSchemy=""1-0E"">JPK_VAT</KodFormularza>
+    <WariantFormularza>2</WariantFormularza>
+    <DataWytworzeniaJPK>{okres.AddMonths(1):yyyy-MM}-10T10:00:00</DataWytworzeniaJPK>
+    <NazwaSystemu>Test</NazwaSystemu>
+    <CelZlozenia poz=""P_7"">1</CelZlozenia>
+    <KodUrzedu>1471</KodUrzedu>
+    <Rok>{okres.Year}</Rok>
+    <Miesiac>{okres.Month}</Miesiac>
+  </Naglowek>
+  <Ewidencja>
+    <ZakupWiersz>
+      <NrDostawcy>{nipDostawcy}</NrDostawcy>
+      <NazwaDostawcy>Młyn Kłos</NazwaDostawcy>
+      <DowodZakupu>FZ/7/{okres:yyyy}</DowodZakupu>
+      <DataZakupu>{okres:yyyy-MM}-03</DataZakupu>
+      <K_42>1000.00</K_42>
+      <K_43>230.00</K_43>
+    </ZakupWiersz>
+  </Ewidencja>
+</JPK>";
+        }
+
+        /// <summary>
         /// A one-page PDF whose AcroForm has a text field of each name (what the official forms hold).
         /// </summary>
         private static void SzablonPdf(string path, params string[] pola)

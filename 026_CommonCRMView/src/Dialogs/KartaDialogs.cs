@@ -15,29 +15,52 @@ using Zeus.Utils;
 namespace Common.CRM.View.Dialogs
 {
     /// <summary>
-    /// Adds or edits a basic fee of the client for a period; a new fee is attached to the client.
+    /// Adds or edits a fee of the client for a period; a new fee is attached to the client. Without
+    /// kinds given it is a basic fee (NieSet); with kinds, the fee is one of them (the card's office
+    /// and payroll tabs), a payroll fee with its amounts per employee and per civil-law contract.
     /// </summary>
     public class PlatnoscKntDialog : BaseOkCancelDialog
     {
         private readonly Kontrahenci knt;
+        private readonly PlatnoscKntTyp[] typy;
+        private readonly LookUpEdit typEdit;
         private readonly DateEdit odEdit;
         private readonly DateEdit doEdit;
         private readonly TextEdit kwotaEdit;
         private readonly SpinEdit limitEdit;
         private readonly TextEdit ponadLimitEdit;
+        private readonly TextEdit kwotaEtatEdit;
+        private readonly TextEdit kwotaZlecenieEdit;
 
         public PlatnosciKnt PlatnosciKnt { get; set; }
 
-        public PlatnoscKntDialog(Kontrahenci knt)
+        public PlatnoscKntDialog(Kontrahenci knt, params PlatnoscKntTyp[] typy)
         {
             this.knt = knt;
+            this.typy = typy;
+            bool kadry = typy.Any(a => a == PlatnoscKntTyp.Kadry || a == PlatnoscKntTyp.PlatnoscWyliczanaIlKadr);
             Text = "Płatność klienta";
-            DialogRows.Size(this, 460, 240);
+            DialogRows.Size(this, 460, typy.Length > 0 ? 280 : 240);
+            if (typy.Length > 0)
+            {
+                typEdit = DialogRows.Add(mainPanel, "Rodzaj płatności", new LookUpEdit());
+                typEdit.Properties.DisplayMember = "Nazwa";
+                typEdit.Properties.ValueMember = "Wartosc";
+                typEdit.Properties.DataSource = typy.Select(a => new Common.FK.Items.DaneClass(a.DescriptionAttr(), (int)a)).ToList();
+            }
             odEdit = DialogRows.Add(mainPanel, "Data od", new DateEdit());
             doEdit = DialogRows.Add(mainPanel, "Data do", new DateEdit());
             kwotaEdit = DialogRows.Add(mainPanel, "Kwota netto", new TextEdit());
-            limitEdit = DialogRows.Add(mainPanel, "Limit faktur", new SpinEdit());
-            ponadLimitEdit = DialogRows.Add(mainPanel, "Kwota za fakturę ponad limit", new TextEdit());
+            if (kadry)
+            {
+                kwotaEtatEdit = DialogRows.Add(mainPanel, "Kwota za pracownika na etacie", new TextEdit());
+                kwotaZlecenieEdit = DialogRows.Add(mainPanel, "Kwota za umowę zlecenie", new TextEdit());
+            }
+            else
+            {
+                limitEdit = DialogRows.Add(mainPanel, "Limit faktur", new SpinEdit());
+                ponadLimitEdit = DialogRows.Add(mainPanel, "Kwota za fakturę ponad limit", new TextEdit());
+            }
         }
 
         protected override void LoadForm()
@@ -47,8 +70,20 @@ namespace Common.CRM.View.Dialogs
             odEdit.DateTime = p?.DataOd ?? new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             doEdit.DateTime = p?.DataDo ?? new DateTime(DateTime.Today.Year, 12, 31);
             kwotaEdit.Text = (p?.Kwota ?? 0m).ToString("0.00");
-            limitEdit.Value = p?.LimitFaktur ?? 0;
-            ponadLimitEdit.Text = (p?.KwotaFvatPonadLimit ?? 0m).ToString("0.00");
+            if (typEdit != null)
+            {
+                typEdit.EditValue = (int)(p?.PlatnoscKntTyp ?? typy[0]);
+            }
+            if (limitEdit != null)
+            {
+                limitEdit.Value = p?.LimitFaktur ?? 0;
+                ponadLimitEdit.Text = (p?.KwotaFvatPonadLimit ?? 0m).ToString("0.00");
+            }
+            else
+            {
+                kwotaEtatEdit.Text = (p?.KwotaEtat ?? 0m).ToString("0.00");
+                kwotaZlecenieEdit.Text = (p?.KwotaZlecenie ?? 0m).ToString("0.00");
+            }
         }
 
         protected override void OnOkClick()
@@ -59,16 +94,33 @@ namespace Common.CRM.View.Dialogs
                 m_ErrorProvider.SetError(doEdit, "Data do jest wcześniejsza niż data od");
                 return;
             }
+            if (typEdit != null && typEdit.EditValue == null)
+            {
+                m_ErrorProvider.SetError(typEdit, "Wybierz rodzaj płatności");
+                return;
+            }
             if (PlatnosciKnt == null)
             {
                 PlatnosciKnt = new PlatnosciKnt { Kontrahenci = knt, PlatnoscKntTyp = PlatnoscKntTyp.NieSet };
                 knt.PlatnosciKnt.Add(PlatnosciKnt);
             }
+            if (typEdit != null)
+            {
+                PlatnosciKnt.PlatnoscKntTyp = (PlatnoscKntTyp)Convert.ToInt32(typEdit.EditValue);
+            }
             PlatnosciKnt.DataOd = odEdit.DateTime.Date;
             PlatnosciKnt.DataDo = doEdit.DateTime.Date;
             PlatnosciKnt.Kwota = Converters.StringToDecimal(kwotaEdit.Text);
-            PlatnosciKnt.LimitFaktur = (int)limitEdit.Value;
-            PlatnosciKnt.KwotaFvatPonadLimit = Converters.StringToDecimal(ponadLimitEdit.Text);
+            if (limitEdit != null)
+            {
+                PlatnosciKnt.LimitFaktur = (int)limitEdit.Value;
+                PlatnosciKnt.KwotaFvatPonadLimit = Converters.StringToDecimal(ponadLimitEdit.Text);
+            }
+            else
+            {
+                PlatnosciKnt.KwotaEtat = Converters.StringToDecimal(kwotaEtatEdit.Text);
+                PlatnosciKnt.KwotaZlecenie = Converters.StringToDecimal(kwotaZlecenieEdit.Text);
+            }
             Context.DbSession.SaveOrUpdate(PlatnosciKnt);
             DialogResult = DialogResult.OK;
         }
@@ -325,6 +377,175 @@ namespace Common.CRM.View.Dialogs
                 tr.Commit();
             }
             DialogResult = DialogResult.OK;
+        }
+    }
+}
+
+namespace Common.CRM.View.Dialogs
+{
+    /// <summary>
+    /// Adds or edits an entity related to the client (what the JPK analyser's related-parties check
+    /// finds on the client's purchases); saved at once, dated now as the analyser dates the ones it
+    /// adds.
+    /// </summary>
+    public class PodmiotPowiazanyDialog : BaseOkCancelDialog
+    {
+        private readonly Kontrahenci knt;
+        private readonly TextEdit nazwaEdit;
+        private readonly TextEdit nipEdit;
+
+        public PodmiotPowiazany Podmiot { get; private set; }
+
+        // Digits only, as the JPK rows the analyser compares it with hold it.
+        private string Nip => nipEdit.Text.Replace("-", "").Replace(" ", "").Trim();
+
+        public PodmiotPowiazanyDialog(PodmiotPowiazany podmiot, Kontrahenci knt)
+        {
+            this.knt = knt;
+            Podmiot = podmiot;
+            Text = "Podmiot powiązany";
+            DialogRows.Size(this, 460, 150);
+            nazwaEdit = DialogRows.Add(mainPanel, "Nazwa", new TextEdit());
+            nipEdit = DialogRows.Add(mainPanel, "NIP", new TextEdit());
+            nazwaEdit.Text = podmiot?.Nazwa;
+            nipEdit.Text = podmiot?.NIP;
+        }
+
+        protected override bool IsFormValid()
+        {
+            m_ErrorProvider.ClearErrors();
+            if (string.IsNullOrWhiteSpace(nazwaEdit.Text))
+            {
+                m_ErrorProvider.SetError(nazwaEdit, "Wpisz nazwę podmiotu");
+            }
+            var nip = Nip;
+            var id = Podmiot?.ID ?? 0;
+            if (!Common.Functions.Validators.NipValidator.IsValidNIP(nip))
+            {
+                m_ErrorProvider.SetError(nipEdit, "Nieprawidłowy NIP: " + nip);
+            }
+            // The analyser finds one entity per client and NIP.
+            else if (Context.DbSession.Query<PodmiotPowiazany>().Any(a => a.Klient.ID == knt.ID && a.NIP == nip && a.ID != id))
+            {
+                m_ErrorProvider.SetError(nipEdit, "Podmiot o tym numerze NIP jest już powiązany z klientem");
+            }
+            return !m_ErrorProvider.HasErrors;
+        }
+
+        protected override void OnOkClick()
+        {
+            base.OnOkClick();
+            try
+            {
+                using (var tr = Context.DbSession.BeginTransaction())
+                {
+                    if (Podmiot == null)
+                    {
+                        Podmiot = new PodmiotPowiazany { Klient = knt };
+                    }
+                    Podmiot.Nazwa = nazwaEdit.Text.Trim();
+                    Podmiot.NIP = Nip;
+                    Podmiot.DataUtworzenia = DateTime.Now;
+                    Context.DbSession.SaveOrUpdate(Podmiot);
+                    tr.Commit();
+                }
+                DialogResult = DialogResult.OK;
+            }
+            catch (Exception ex)
+            {
+                CommonDialogs.MessageBoxError(ex);
+            }
+        }
+    }
+}
+
+namespace Common.CRM.View.Dialogs
+{
+    /// <summary>
+    /// Adds or edits a person authorised to act for the client (what the AML reports on the
+    /// client's transactions give); saved at once.
+    /// </summary>
+    public class OsobaUpowaznionaAmlDialog : BaseOkCancelDialog
+    {
+        private readonly Kontrahenci knt;
+        private readonly TextEdit imieEdit;
+        private readonly TextEdit drugieImieEdit;
+        private readonly TextEdit nazwiskoEdit;
+        private readonly TextEdit peselEdit;
+        private readonly TextEdit obywatelstwoEdit;
+        private readonly TextEdit rodzDokumentuEdit;
+        private readonly TextEdit numerDokumentuEdit;
+
+        public OsobaUpowaznionaAml Osoba { get; private set; }
+
+        public OsobaUpowaznionaAmlDialog(OsobaUpowaznionaAml osoba, Kontrahenci knt)
+        {
+            this.knt = knt;
+            Osoba = osoba;
+            Text = "Osoba upoważniona";
+            DialogRows.Size(this, 460, 330);
+            imieEdit = DialogRows.Add(mainPanel, "Imię", new TextEdit());
+            drugieImieEdit = DialogRows.Add(mainPanel, "Drugie imię", new TextEdit());
+            nazwiskoEdit = DialogRows.Add(mainPanel, "Nazwisko", new TextEdit());
+            peselEdit = DialogRows.Add(mainPanel, "PESEL", new TextEdit());
+            obywatelstwoEdit = DialogRows.Add(mainPanel, "Obywatelstwo", new TextEdit());
+            rodzDokumentuEdit = DialogRows.Add(mainPanel, "Rodzaj dokumentu tożsamości", new TextEdit());
+            numerDokumentuEdit = DialogRows.Add(mainPanel, "Numer dokumentu tożsamości", new TextEdit());
+            imieEdit.Text = osoba?.Imie;
+            drugieImieEdit.Text = osoba?.DrugieImie;
+            nazwiskoEdit.Text = osoba?.Nazwisko;
+            peselEdit.Text = osoba?.Pesel;
+            obywatelstwoEdit.Text = osoba?.Obywatelstwo;
+            rodzDokumentuEdit.Text = osoba?.RodzDokumentuTozs;
+            numerDokumentuEdit.Text = osoba?.NumerDokumentuTozs;
+        }
+
+        protected override bool IsFormValid()
+        {
+            m_ErrorProvider.ClearErrors();
+            if (string.IsNullOrWhiteSpace(imieEdit.Text))
+            {
+                m_ErrorProvider.SetError(imieEdit, "Wpisz imię");
+            }
+            if (string.IsNullOrWhiteSpace(nazwiskoEdit.Text))
+            {
+                m_ErrorProvider.SetError(nazwiskoEdit, "Wpisz nazwisko");
+            }
+            if (!string.IsNullOrWhiteSpace(peselEdit.Text) && !Common.Functions.Validators.PeselValidator.ValidatePesel(peselEdit.Text))
+            {
+                m_ErrorProvider.SetError(peselEdit, "Nieprawidłowy PESEL");
+            }
+            return !m_ErrorProvider.HasErrors;
+        }
+
+        protected override void OnOkClick()
+        {
+            base.OnOkClick();
+            try
+            {
+                using (var tr = Context.DbSession.BeginTransaction())
+                {
+                    if (Osoba == null)
+                    {
+                        Osoba = new OsobaUpowaznionaAml { Podmiot = knt };
+                        knt.OsobyUpowaznioneAml.Add(Osoba);
+                    }
+                    Osoba.Imie = imieEdit.Text.Trim();
+                    Osoba.DrugieImie = drugieImieEdit.Text.Trim();
+                    Osoba.Nazwisko = nazwiskoEdit.Text.Trim();
+                    Osoba.Pesel = peselEdit.Text.Trim();
+                    Osoba.Obywatelstwo = obywatelstwoEdit.Text.Trim();
+                    Osoba.RodzDokumentuTozs = rodzDokumentuEdit.Text.Trim();
+                    Osoba.NumerDokumentuTozs = numerDokumentuEdit.Text.Trim();
+                    Context.DbSession.SaveOrUpdate(Osoba);
+                    tr.Commit();
+                }
+                DialogResult = DialogResult.OK;
+            }
+            catch (Exception ex)
+            {
+                CommonDialogs.MessageBoxError(ex);
+            }
         }
     }
 }

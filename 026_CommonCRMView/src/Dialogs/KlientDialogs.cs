@@ -72,6 +72,12 @@ namespace Common.CRM.View.Dialogs
                 if (obj.TypBledu == TypBledu.Critical)
                     break;
             }
+            // With every checked company added the dialog closes; otherwise it stays open on the
+            // log of those that were not.
+            if (firmyList.CheckedItems.Count == 0)
+            {
+                DialogResult = DialogResult.OK;
+            }
         }
     }
 

@@ -12,7 +12,7 @@ namespace Meltalix.DB.Model
         [ManyToOne(ClassType = typeof(Kontrahenci), Column = "KontrahentId")]
         public virtual Kontrahenci Kontrahenci { get; set; }
 
-        [Property(Length = 6)]
+        [Property(Length = 7)]
         public virtual string RokMiesiac { get; set; }
 
         [ManyToOne(ClassType = typeof(Users), Column = "UserId")]
