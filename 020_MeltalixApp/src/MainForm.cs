@@ -1,4 +1,5 @@
 using Common.Core.View.Configuration.Controls;
+using Common.Core.View.Dialogs;
 using Common.Enums;
 using Common.UI;
 using Common.UI.Dialogs;
@@ -11,6 +12,8 @@ using Meltalix.Business.Controller;
 using Meltalix.Business.Interfaces;
 using Meltalix.Business.Modules;
 using Meltalix.Dashboard;
+using Meltalix.Data.Items;
+using Meltalix.DB.Model;
 using Meltalix.Utils;
 using System;
 using System.Collections.Generic;
@@ -36,6 +39,7 @@ namespace Meltalix.App
         private BarStaticItem userItem;
         private NavBarControl navBar;
         private NavBarGroup modulesGroup;
+        private NavBarGroup adminGroup;
         private Timer workersTimer;
         private WorkersRunner workers;
 
@@ -73,6 +77,13 @@ namespace Meltalix.App
 
             var isAdmin = context.LoginUser.Rules != null && context.IsAdmin;
             new ConfigurationController().GetConfigClasses(navBar, isAdmin, context.Licencja.TypLicencji, ContextApp.IsServerVersion, false);
+            if (isAdmin)
+            {
+                adminGroup = new NavBarGroup("Administracja") { Name = "adminGroup" };
+                navBar.Groups.Add(adminGroup);
+                LoadAdminGroup();
+                adminGroup.Expanded = true;
+            }
             workers = new WorkersRunner(context);
         }
 
@@ -146,6 +157,91 @@ namespace Meltalix.App
             return form;
         }
 
+        /// <summary>
+        /// The administrator's group: the roles (RulesDialog: the rights of a role, whose users see the modules they
+        /// allow), the background tasks (WorkerDataDialog: what WorkersRunner runs) and the tasks' logs.
+        /// </summary>
+        private void LoadAdminGroup()
+        {
+            adminGroup.ItemLinks.Clear();
+            AddAdminItem("Nowe uprawnienie", () => OpenRule(null));
+            foreach (var rule in Context.DbSession.Query<Rules>().OrderBy(q => q.Name).ToList())
+            {
+                AddAdminItem("Uprawnienie: " + rule.Name, () => OpenRule(rule));
+            }
+
+            AddAdminItem("Nowe zadanie w tle", () => OpenWorker(null));
+            foreach (var worker in Context.DbSession.Query<WorkerData>().OrderBy(q => q.Name).ToList())
+            {
+                AddAdminItem("Zadanie: " + (string.IsNullOrEmpty(worker.FrienldyName) ? worker.Name : worker.FrienldyName), () => OpenWorker(worker));
+            }
+
+            AddAdminItem("Logi zadań w tle", OpenWorkerLogs);
+        }
+
+        private void AddAdminItem(string caption, Action open)
+        {
+            adminGroup.ItemLinks.Add(new NavBarItem(caption) { Tag = open });
+        }
+
+        /// <summary>
+        /// A role's rights; null makes a new role.
+        /// </summary>
+        public DialogResult OpenRule(Rules rule)
+        {
+            using (var dialog = new RulesDialog(rule) { Context = Context })
+            {
+                var result = dialog.ShowDialog(this);
+                if (result == DialogResult.OK)
+                {
+                    LoadAdminGroup();
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// A background task's schedule; null makes a new task.
+        /// </summary>
+        public DialogResult OpenWorker(WorkerData worker)
+        {
+            // Its runs (LastRun) are saved by the runner's own sessions.
+            if (worker != null)
+            {
+                Context.DbSession.Refresh(worker);
+            }
+
+            using (var dialog = new WorkerDataDialog(worker) { Context = Context })
+            {
+                var result = dialog.ShowDialog(this);
+                if (result == DialogResult.OK)
+                {
+                    LoadAdminGroup();
+                }
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// The logs of the background tasks, the task picked from the list.
+        /// </summary>
+        public void OpenWorkerLogs()
+        {
+            var tasks = Context.DbSession.Query<WorkerData>().OrderBy(q => q.Name).ToList().Select(q => new SchedulerItem
+            {
+                TaskName = q.Name,
+                Assembly = q.AssemblyName,
+                ClassName = q.ClassName,
+                Czestotliwosc = q.Freq,
+                StartWeekend = q.RunWeekend,
+                Aktywny = q.Active
+            }).ToList();
+            using (var dialog = new ShowLogsDialog(true, string.Empty, MobConstants.APPLICATION_NAME, tasks) { Context = Context })
+            {
+                dialog.ShowDialog(this);
+            }
+        }
+
         private void NavBar_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             try
@@ -157,6 +253,10 @@ namespace Meltalix.App
                 else if (e.Link.Item.Tag is Type type)
                 {
                     OpenConfiguration(type, e.Link.Caption);
+                }
+                else if (e.Link.Item.Tag is Action open)
+                {
+                    open();
                 }
             }
             catch (Exception ex)

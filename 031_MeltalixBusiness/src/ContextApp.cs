@@ -27,7 +27,7 @@ namespace Meltalix.Business
     /// Shared application state: signed-in user, database session, license data, settings and UI
     /// helpers. Static members hold values shared across the whole process.
     /// </summary>
-    public class ContextApp : IContextApp
+    public partial class ContextApp : IContextApp
     {
         public static ProgramFKTyp PROGRAM_TYP = ProgramFKTyp.System;
         private readonly Logger logger;
@@ -230,6 +230,8 @@ namespace Meltalix.Business
 
             // Must run after Licencja is assigned, because ZeusAccess reads its TypLicencji.
             LoadZeusConfigs();
+            LoadMailConfigs();
+            LoadDokumentyConfigs();
         }
 
         public void LoadZeusConfigs()

@@ -21,6 +21,7 @@ using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB;
 using Meltalix.DB.Model;
+using MeltalixServices;
 using NHibernate.Linq;
 using Npgsql;
 using UglyToad.PdfPig.Core;
@@ -66,6 +67,7 @@ namespace Program.Tests
             // Tesseract's threads crawl on a busy machine; one is fast.
             Environment.SetEnvironmentVariable("OMP_THREAD_LIMIT", "1");
             var pdf = Path.Combine(Path.GetTempPath(), Unique("audyt_") + ".pdf");
+            var store = Path.Combine(Path.GetTempPath(), Unique("audyt_smtp_"));
             var context = NewContext();
             try
             {
@@ -112,9 +114,12 @@ namespace Program.Tests
                 DaneFaktury dane;
                 WorkerData zadanie;
                 var s = context.DbSession;
+                // The client's accountant, who gets the audit's report.
+                var opiekun = new Users { Name = Unique("opiekun_"), ImieNazwisko = "Ewa Opiekun", Email = "opiekun@biuro.example" };
                 using (var tx = s.BeginTransaction())
                 {
-                    klient = new Kontrahenci { Nazwa = firma, PritenoLogin = firma, Aktywny = true };
+                    s.Save(opiekun);
+                    klient = new Kontrahenci { Nazwa = firma, PritenoLogin = firma, Aktywny = true, Users = opiekun };
                     s.Save(klient);
                     dane = new DaneFaktury
                     {
@@ -141,9 +146,25 @@ namespace Program.Tests
                     tx.Commit();
                 }
 
-                var worker = new AudytWorker();
-                worker.Init(context, s, false, zadanie.ID, zadanie.Name, context.ConnectionName);
-                Assert.True(worker.Start().Success, worker.Error);
+                using (var smtp = new SmtpStub(store, 0))
+                using (new StartTests.UstawienieProgramu("MailSystem",
+                    "<MailSytemItem><MailSetting><Host>127.0.0.1</Host><Port>" + smtp.Port + "</Port><From>biuro@biuro.example</From></MailSetting>" +
+                    "<AudytCheck>true</AudytCheck></MailSytemItem>"))
+                {
+                    // Signed in, the program holds its mail settings (MailSystem: the audit's report goes).
+                    context.InitLoginUser(opiekun);
+                    context.LoadLicencja();
+                    var worker = new AudytWorker();
+                    worker.Init(context, s, false, zadanie.ID, zadanie.Name, context.ConnectionName);
+                    Assert.True(worker.Start().Success, worker.Error);
+
+                    var mail = smtp.Messages().Single();
+                    Assert.Contains("X-Envelope-To: <opiekun@biuro.example>", mail);
+                    var body = OfficeTests.Body(mail);
+                    Assert.Contains("Ewa Opiekun", body);
+                    Assert.Contains(firma, body);
+                    Assert.Contains("<tr><td>FA/7/2024</td><td>brak kwoty brutto 123,00 na dokumencie</td></tr>", body);
+                }
 
                 using (var session = DbCore.GetCurrentSession())
                 {
@@ -162,6 +183,8 @@ namespace Program.Tests
                 RejestrWLApi.Url = wlUrl;
                 Environment.SetEnvironmentVariable("OMP_THREAD_LIMIT", ompLimit);
                 File.Delete(pdf);
+                if (Directory.Exists(store))
+                    Directory.Delete(store, true);
                 context.CloseDb();
             }
         }

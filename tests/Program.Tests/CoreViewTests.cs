@@ -263,75 +263,106 @@ namespace Program.Tests
         }
 
         [Fact]
-        public void TemplateScreenAddsATemplateWrittenInTheEditor()
+        public void TemplateIsMadeEditedAndReopenedOnTheMainWindowsTemplateScreen()
         {
-            var context = NewContext();
-            var dir = Path.Combine(Path.GetTempPath(), Unique("szablony_"));
+            StartTests.EnsureUser();
+            var dir = Path.Combine(Path.GetTempPath(), Unique("dokumenty_"));
             Directory.CreateDirectory(dir);
-            context.Vars.DokumentyPath = dir;
-            context.Vars.SzablonyPath = Path.Combine(dir, "Szablony");
             var nazwa = Unique("Umowa_");
+            string szablonyPath = null, shownAfterAdd = null, reopened = null;
+            var messages = new List<string>();
             try
             {
-                int before = -1, after = -1;
-                RunOnUiThread(() =>
+                // The office's documents folder, set as the README sets it; the sign-in reads it.
+                using (new StartTests.UstawienieProgramu("DocumentsPath", dir))
                 {
-                    using (var host = new Form { Width = 900, Height = 640 })
+                    RunOnUiThread(() =>
                     {
-                        var view = new SzablonConfigView { Context = context, Dock = DockStyle.Fill };
-                        host.Controls.Add(view);
-                        bool editorDone = false, saveDone = false;
-                        var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                        timer.Tick += (s, e) =>
+                        using (var main = AppStart.Start(StartTests.Connection(), StartTests.Db.Username, StartTests.Db.Password))
+                        using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
                         {
-                            foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
+                            szablonyPath = main.Context.Vars.SzablonyPath;
+                            main.Show();
+                            Application.DoEvents();
+                            var form = main.OpenConfiguration(typeof(SzablonConfigView), "SzablonyDokumentowPanel");
+                            var view = form.Controls.OfType<SzablonConfigView>().Single();
+                            var gridView = (GridView)Find<CustomGridControl>(view, "szablonyGrid").MainView;
+                            var buttons = FindButtons(Find<AddEditDeleteButtonsControl>(view, "addEditDeleteButtonsControl1")).ToList();
+                            var step = "Dodaj";
+                            var handled = new HashSet<Form>();
+                            timer.Tick += (s, e) =>
                             {
-                                if (open is TextEditorForm editor && !editorDone && editor.Visible)
+                                foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !handled.Contains(f)).ToList())
                                 {
-                                    // The user writes the template with a marker and saves it.
-                                    editorDone = true;
-                                    Find<RichEditControl>(editor, "richEditControl1").Text = "Umowa z klientem <<KlientNazwa>>, NIP <<KlientNip>>.";
-                                    // Clicked after this tick returns, so that the timer ticks on in the dialog it opens.
-                                    editor.BeginInvoke(new Action(() => Find<SimpleButton>(editor, "saveBtn").PerformClick()));
+                                    handled.Add(open);
+                                    if (open is TextEditorForm editor)
+                                    {
+                                        var text = Find<RichEditControl>(editor, "richEditControl1");
+                                        if (step == "Dodaj")
+                                        {
+                                            // The user writes the template with a marker and saves it.
+                                            text.Text = "Umowa z klientem <<KlientNazwa>>, NIP <<KlientNip>>.";
+                                        }
+                                        else if (step == "Edytuj")
+                                        {
+                                            shownAfterAdd = text.Text;
+                                            text.Text = "Umowa zlecenia z klientem <<KlientNazwa>>.";
+                                        }
+                                        else
+                                        {
+                                            reopened = text.Text;
+                                            editor.BeginInvoke(new Action(editor.Close));
+                                            continue;
+                                        }
+                                        // Clicked after this tick returns, so that the timer ticks on in the dialog it opens.
+                                        editor.BeginInvoke(new Action(() => Find<SimpleButton>(editor, "saveBtn").PerformClick()));
+                                    }
+                                    else if (open is SaveDialog save)
+                                    {
+                                        Find<TextEdit>(save, "nazwaEdit").Text = nazwa;
+                                        Find<TextEdit>(save, "opisEdit").Text = "Umowa o prowadzenie ksiąg";
+                                        save.BeginInvoke(new Action(() => Find<SimpleButton>(save, "okButton").PerformClick()));
+                                    }
+                                    else if (open.GetType().Name.Contains("MessageBox"))
+                                    {
+                                        var field = open.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                                        messages.Add(field?.GetValue(open) as string ?? open.Text);
+                                        open.BeginInvoke(new Action(open.Close));
+                                    }
                                 }
-                                else if (open is SaveDialog save && !saveDone && save.Visible)
-                                {
-                                    saveDone = true;
-                                    Find<TextEdit>(save, "nazwaEdit").Text = nazwa;
-                                    Find<TextEdit>(save, "opisEdit").Text = "Umowa o prowadzenie ksiąg";
-                                    save.BeginInvoke(new Action(() => Find<SimpleButton>(save, "okButton").PerformClick()));
-                                }
-                            }
-                        };
-                        host.Shown += (s, e) => host.BeginInvoke(new Action(() =>
-                        {
-                            view.LoadData();
-                            var grid = Find<CustomGridControl>(view, "szablonyGrid");
-                            before = ((GridView)grid.MainView).RowCount;
+                            };
                             timer.Start();
-                            var buttons = Find<AddEditDeleteButtonsControl>(view, "addEditDeleteButtonsControl1");
-                            FindButtons(buttons).First(b => b.Text == "Dodaj").PerformClick();
-                            timer.Stop();
-                            after = ((GridView)grid.MainView).RowCount;
-                            host.Close();
-                        }));
-                        Application.Run(host);
-                    }
-                });
+                            buttons.First(b => b.Text == "Dodaj").PerformClick();
+                            Application.DoEvents();
 
-                Assert.Equal(before + 1, after);
+                            // The new template, focused in the list, opened to be changed and opened again.
+                            var row = Enumerable.Range(0, gridView.RowCount).Single(i => ((SzablonDokumentu)gridView.GetRow(i)).Nazwa == nazwa);
+                            gridView.FocusedRowHandle = row;
+                            step = "Edytuj";
+                            buttons.First(b => b.Text == "Edytuj").PerformClick();
+                            Application.DoEvents();
+                            step = "Otwórz";
+                            buttons.First(b => b.Text == "Edytuj").PerformClick();
+                            timer.Stop();
+                            main.Close();
+                        }
+                    });
+                }
+
+                Assert.Equal(Path.Combine(dir, "Szablony"), szablonyPath);
+                Assert.Contains("Umowa z klientem <<KlientNazwa>>", shownAfterAdd);
+                Assert.Contains("Umowa zlecenia z klientem <<KlientNazwa>>.", reopened);
+                Assert.Equal(new[] { "Szablon został zmieniony" }, messages);
                 using (var session = DbCore.GetCurrentSession())
                 {
                     var szablon = session.Query<SzablonDokumentu>().Single(q => q.Nazwa == nazwa);
                     Assert.Equal("Umowa o prowadzenie ksiąg", szablon.Opis);
-                    Assert.Equal(Path.Combine(context.Vars.SzablonyPath, nazwa + ".docx"), szablon.SzablonFilePath);
+                    Assert.Equal(Path.Combine(dir, "Szablony", nazwa + ".docx"), szablon.SzablonFilePath);
                     Assert.True(File.Exists(szablon.SzablonFilePath));
-                    Assert.Contains("KlientNazwa", szablon.DokumentObject);
                 }
             }
             finally
             {
-                context.CloseDb();
                 Directory.Delete(dir, true);
             }
         }

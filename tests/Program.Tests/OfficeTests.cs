@@ -13,7 +13,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010.Views.Widget;
 using DevExpress.XtraEditors;
-using Mailer;
 using Meltalix.Business;
 using Meltalix.Business.Interfaces;
 using Meltalix.Dashboard;
@@ -202,7 +201,7 @@ namespace Program.Tests
         /// <summary>
         /// The text of a message as the stand-in stored it, its body decoded.
         /// </summary>
-        private static string Body(string eml)
+        internal static string Body(string eml)
         {
             var split = eml.IndexOf("\r\n\r\n", StringComparison.Ordinal);
             var headers = eml.Substring(0, split);
@@ -266,7 +265,18 @@ namespace Program.Tests
             {
                 using (var smtp = new SmtpStub(store, 0))
                 {
-                    context.MailSetting = new MailSetting { Host = "127.0.0.1", Port = smtp.Port, From = "biuro@biuro.example" };
+                    // The user's outgoing mail settings, as the README sets them; the sign-in reads them.
+                    var user = new Users { Name = Unique("ksiegowa_"), ImieNazwisko = "Anna Księgowa" };
+                    using (var tx = context.DbSession.BeginTransaction())
+                    {
+                        context.DbSession.Save(user);
+                        tx.Commit();
+                    }
+                    UserConfigWrapper.SaveConfigValue(UserConfigKey.SMTPServer, user, "127.0.0.1");
+                    UserConfigWrapper.SaveConfigValue(UserConfigKey.SMTPPort, user, smtp.Port);
+                    UserConfigWrapper.SaveConfigValue(UserConfigKey.SMTPNadawca, user, "biuro@biuro.example");
+                    context.InitLoginUser(user);
+                    context.LoadLicencja();
                     RunOnUiThread(() =>
                     {
                         // As the "Wyślij e-mail" item of the payments due list: the template fills the text.

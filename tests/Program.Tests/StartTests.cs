@@ -1,16 +1,26 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Common.Core.View.Dialogs;
+using Common.Enums;
 using Common.Functions;
 using Common.Settings;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraNavBar;
 using Meltalix.App;
 using Meltalix.Business;
+using Meltalix.Business.Items;
+using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
+using MeltalixServices;
 using NHibernate.Linq;
 using Npgsql;
 using Xunit;
@@ -31,11 +41,11 @@ namespace Program.Tests
             ContextApp.PROGRAM_TYP = programTyp;
         }
 
-        private static NpgsqlConnectionStringBuilder Db => new NpgsqlConnectionStringBuilder(
+        internal static NpgsqlConnectionStringBuilder Db => new NpgsqlConnectionStringBuilder(
             Environment.GetEnvironmentVariable("MELTALIX_TEST_DB")
             ?? "Host=127.0.0.1;Port=5432;Database=meltalix_test;Username=meltalix;Password=meltalix");
 
-        private static ConnectionItem Connection()
+        internal static ConnectionItem Connection()
         {
             var cs = Db;
             return new ConnectionItem
@@ -51,7 +61,7 @@ namespace Program.Tests
         /// <summary>
         /// The database login of the tests as a user of the program, an administrator.
         /// </summary>
-        private static void EnsureUser()
+        internal static void EnsureUser()
         {
             var context = new ContextApp(null);
             context.InitDbSession(Connection());
@@ -110,6 +120,70 @@ namespace Program.Tests
             Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the window did not close");
             if (error != null)
                 throw new Exception("UI thread failed", error);
+        }
+
+        /// <summary>
+        /// A row of the program's configuration table (Konfiguracja) set as the README sets it, and put back as it
+        /// was when disposed.
+        /// </summary>
+        internal sealed class UstawienieProgramu : IDisposable
+        {
+            private readonly string klucz;
+            private readonly string poprzednia;
+            private readonly bool byla;
+
+            public UstawienieProgramu(string klucz, string wartosc)
+            {
+                this.klucz = klucz;
+                using (var session = DbCore.GetCurrentSession())
+                using (var tx = session.BeginTransaction())
+                {
+                    var row = session.Query<Konfiguracja>().Where(k => k.Klucz == klucz).OrderBy(k => k.ID).FirstOrDefault();
+                    byla = row != null;
+                    poprzednia = row?.Wartosc;
+                    row = row ?? new Konfiguracja { Klucz = klucz };
+                    row.Wartosc = wartosc;
+                    session.SaveOrUpdate(row);
+                    tx.Commit();
+                }
+            }
+
+            public void Dispose()
+            {
+                using (var session = DbCore.GetCurrentSession())
+                using (var tx = session.BeginTransaction())
+                {
+                    var row = session.Query<Konfiguracja>().Where(k => k.Klucz == klucz).OrderBy(k => k.ID).First();
+                    if (byla)
+                    {
+                        row.Wartosc = poprzednia;
+                        session.Update(row);
+                    }
+                    else
+                    {
+                        session.Delete(row);
+                    }
+                    tx.Commit();
+                }
+            }
+        }
+
+        /// <summary>
+        /// While the returned timer runs, acts on the first form of type T that shows (a dialog the main window opens).
+        /// </summary>
+        internal static System.Windows.Forms.Timer OnOpen<T>(Action<T> act) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (form == null)
+                    return;
+                timer.Stop();
+                form.BeginInvoke(new Action(() => act(form)));
+            };
+            timer.Start();
+            return timer;
         }
 
         [Fact]
@@ -200,6 +274,183 @@ namespace Program.Tests
                     main.Close();
                 }
             });
+        }
+
+        [Fact]
+        public void ARoleMadeFromTheMainWindowGivesItsUserItsModules()
+        {
+            EnsureUser();
+            var nazwa = "Księgowa " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            List<string> wybrane = null;
+            RunOnUiThread(() =>
+            {
+                using (var main = AppStart.Start(Connection(), Db.Username, Db.Password))
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    wybrane = main.Modules.Select(m => m.Name).Where(n => n != "Dashboard").Distinct().Take(3).ToList();
+                    using (OnOpen<RulesDialog>(dialog =>
+                    {
+                        Field<TextEdit>(dialog, "txtNazwa").Text = nazwa;
+                        Field<TextEdit>(dialog, "txtOpis").Text = "Obsługa klientów";
+                        var view = (GridView)Field<GridControl>(dialog, "gridControl1").MainView;
+                        // A tick in the Zezwól column of each chosen module.
+                        foreach (var row in Enumerable.Range(0, view.RowCount).Select(i => (UserModuleInfo)view.GetRow(i)))
+                            row.BoolAccess = wybrane.Contains(row.Name);
+                        Field<SimpleButton>(dialog, "okButton").PerformClick();
+                    }))
+                    {
+                        Assert.Equal(DialogResult.OK, main.OpenRule(null));
+                    }
+                    Assert.Contains(Field<NavBarGroup>(main, "adminGroup").ItemLinks, l => l.Caption == "Uprawnienie: " + nazwa);
+                    main.Close();
+                }
+            });
+            Assert.Equal(3, wybrane.Count);
+
+            var context = new ContextApp(null);
+            context.InitDbSession(Connection());
+            var user = new Users { Name = "ksiegowa_" + Guid.NewGuid().ToString("N").Substring(0, 8), Rules = context.DbSession.Query<Rules>().Single(r => r.Name == nazwa) };
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                context.DbSession.Save(user);
+                tx.Commit();
+            }
+            RunOnUiThread(() =>
+            {
+                // The user's database login is checked by AppStart.CheckUser (WrongPasswordIsRefused); past it the
+                // user signs in as AppStart.Login signs in.
+                using (var main = new MainForm())
+                {
+                    var signedIn = new ContextApp(main);
+                    signedIn.InitDbSession(Connection());
+                    signedIn.InitLoginUser(signedIn.DbSession.Get<Users>(user.ID));
+                    signedIn.LoadLicencja();
+                    main.Init(signedIn);
+                    Assert.Equal(wybrane.OrderBy(n => n), main.Modules.Select(m => m.Name).Distinct().OrderBy(n => n));
+                }
+            });
+        }
+
+        [Fact]
+        public void ABackgroundTaskMadeFromTheMainWindowSendsTheAbsenceReportOnTheMinuteTimerAndItsLogOpens()
+        {
+            EnsureUser();
+            var store = Path.Combine(Path.GetTempPath(), "start_smtp_" + Guid.NewGuid().ToString("N"));
+            var zadanie = "Raport nieobecności " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var pracownik = "Jan Urlopowy " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var odbiorca = "Maria Kierownik " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var context = new ContextApp(null);
+            context.InitDbSession(Connection());
+            var s = context.DbSession;
+            var kierownik = new Users { Name = "kierownik_" + Guid.NewGuid().ToString("N").Substring(0, 8), ImieNazwisko = odbiorca, Email = "kierownik@biuro.example" };
+            var urlop = new NieobecnosciPrac
+            {
+                Pracownik = new Users { Name = "pracownik_" + Guid.NewGuid().ToString("N").Substring(0, 8), ImieNazwisko = pracownik },
+                Powod = NieobecnoscPowod.Urlop,
+                Opis = "wypoczynkowy",
+                StartDate = DateTime.Today.AddDays(-1),
+                EndDate = DateTime.Today.AddDays(2)
+            };
+            using (var tx = s.BeginTransaction())
+            {
+                s.Save(kierownik);
+                s.Save(urlop.Pracownik);
+                s.Save(urlop);
+                tx.Commit();
+            }
+
+            string log = null;
+            try
+            {
+                using (var smtp = new SmtpStub(store, 0))
+                using (new UstawienieProgramu("MailSystem",
+                    "<MailSytemItem><MailSetting><Host>127.0.0.1</Host><Port>" + smtp.Port + "</Port><From>biuro@biuro.example</From></MailSetting>" +
+                    "<Nieobecnosci>true</Nieobecnosci><NieobecnosciSendMailList>" + kierownik.ID + "</NieobecnosciSendMailList></MailSytemItem>"))
+                {
+                    RunOnUiThread(() =>
+                    {
+                        using (var main = AppStart.Start(Connection(), Db.Username, Db.Password))
+                        {
+                            main.Show();
+                            Application.DoEvents();
+                            using (OnOpen<WorkerDataDialog>(dialog =>
+                            {
+                                Field<LookUpEdit>(dialog, "autoServicesEdit").EditValue = "AutoMailWorker";
+                                Field<TextEdit>(dialog, "nameEdit").Text = zadanie;
+                                Field<CheckEdit>(dialog, "serviceOnCheck").Checked = true;
+                                Field<CheckEdit>(dialog, "runWeekendCheck").Checked = true;
+                                Field<SimpleButton>(dialog, "okButton").PerformClick();
+                            }))
+                            {
+                                Assert.Equal(DialogResult.OK, main.OpenWorker(null));
+                            }
+                            Assert.Contains(Field<NavBarGroup>(main, "adminGroup").ItemLinks, l => l.Caption == "Zadanie: " + zadanie);
+
+                            // The minute timer, its first tick sooner.
+                            var timer = Field<System.Windows.Forms.Timer>(main, "workersTimer");
+                            timer.Tick += (o, e) => timer.Interval = 60000;
+                            timer.Interval = 500;
+                            var koniec = DateTime.Now.AddMinutes(2);
+                            while (DateTime.Now < koniec && !Zakonczone(zadanie))
+                            {
+                                Application.DoEvents();
+                                Thread.Sleep(50);
+                            }
+                            Assert.True(Zakonczone(zadanie), "the task did not run");
+
+                            using (OnOpen<ShowLogsDialog>(dialog =>
+                            {
+                                Field<LookUpEdit>(dialog, "itemEdit").EditValue = "AutoMailWorker";
+                                Field<SimpleButton>(dialog, "simpleButton1").PerformClick();
+                                log = Field<MemoEdit>(dialog, "logsEdit").Text;
+                                dialog.Close();
+                            }))
+                            {
+                                main.OpenWorkerLogs();
+                            }
+                            main.Close();
+                        }
+                    });
+
+                    var mail = smtp.Messages().Single(m => OfficeTests.Body(m).Contains(pracownik));
+                    Assert.Contains("X-Envelope-To: <kierownik@biuro.example>", mail);
+                    var body = OfficeTests.Body(mail);
+                    Assert.Contains(odbiorca, body);
+                    Assert.Contains("Urlop (wypoczynkowy)", body);
+                    Assert.Contains(DateTime.Now.DateToString(), body);
+                }
+                Assert.Contains("Wysłano e-mail \"Nieobecności\" na adres [kierownik@biuro.example, " + odbiorca + "]", log);
+            }
+            finally
+            {
+                using (var tx = s.BeginTransaction())
+                {
+                    foreach (var worker in s.Query<WorkerData>().Where(w => w.FrienldyName == zadanie).ToList())
+                    {
+                        foreach (var history in worker.WorkerHistory.ToList())
+                            s.Delete(history);
+                        worker.WorkerHistory.Clear();
+                        s.Delete(worker);
+                    }
+                    s.Delete(urlop);
+                    tx.Commit();
+                }
+                context.CloseDb();
+                if (Directory.Exists(store))
+                    Directory.Delete(store, true);
+            }
+        }
+
+        /// <summary>
+        /// The task of that name has run (its run is recorded).
+        /// </summary>
+        private static bool Zakonczone(string zadanie)
+        {
+            using (var session = DbCore.GetCurrentSession())
+            {
+                return session.Query<WorkerData>().Any(w => w.FrienldyName == zadanie && w.LastRun != null);
+            }
         }
     }
 }

@@ -1,5 +1,4 @@
 using Common.SimpleLogger;
-using Meltalix.App;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using NHibernate;
@@ -7,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace Meltalix.Business.Worker
 {
@@ -53,10 +53,11 @@ namespace Meltalix.Business.Worker
 
             if (Log == null)
             {
-                string dir = Path.Combine(MobConstants.PROGRAM_DATA_DIR, "worker_logs");
+                // Where ShowLogsDialog reads a task's log: <StartupPath>/Workers/log_yyyy-MM-dd_<task>.txt.
+                string dir = Path.Combine(Application.StartupPath, "Workers");
                 Directory.CreateDirectory(dir);
                 string name = string.Join("_", (WorkerName ?? GetType().Name).Split(Path.GetInvalidFileNameChars()));
-                Log = new Logger(dir, $"{name}_{DateTime.Today:dd_MM_yyyy}.txt");
+                Log = new Logger(dir, $"log_{DateTime.Today:yyyy-MM-dd}_{name}.txt");
             }
 
             workerData = idWorker > 0 ? Session.Get<WorkerData>(idWorker) : Session.Query<WorkerData>().FirstOrDefault(q => q.Name == WorkerName);
