@@ -625,10 +625,6 @@ namespace Program.Tests
                     using (var main = Meltalix.App.AppStart.Start(ci, cs.Username, cs.Password))
                     using (var user = new User())
                     {
-                        // The mail settings of a signed-in context, which the sign-in loads (another change): the
-                        // confirmation dialog reads them.
-                        if (main.Context.MailSystem == null)
-                            main.Context.MailSystem = new MailSytemItem();
                         main.Show();
                         Application.DoEvents();
                         var klienci = main.OpenModule(main.Modules.First(m => m.Name == "Klienci"));
