@@ -86,10 +86,14 @@ namespace Zeus.Utils
         }
 
         /// <summary>
-        /// Tworzy zestaw z dokumentów płatnika, które nie są jeszcze w żadnym zestawie (zaimportowanych przed chwilą).
+        /// Tworzy zestaw z dokumentów płatnika, które nie są jeszcze w żadnym zestawie (zaimportowanych przed chwilą);
+        /// bez takich dokumentów (import się nie powiódł) zestawu nie ma: wyjątek.
         /// </summary>
         public int CreateZestaw(string nazwa, int platnikId)
         {
+            var dokumenty = Session.Query<Dra>().Where(x => x.Platnik.ID == platnikId && x.Zestaw == null).ToList();
+            if (dokumenty.Count == 0)
+                throw new Exception($"Brak zaimportowanych dokumentów płatnika {GetPlatnik(platnikId)?.NAZWASKR} do utworzenia zestawu {nazwa}");
             using (var transaction = Session.BeginTransaction())
             {
                 var zestaw = new Zestaw
@@ -101,7 +105,7 @@ namespace Zeus.Utils
                 };
                 zestaw.Numer++;
                 Session.Save(zestaw);
-                foreach (var dra in Session.Query<Dra>().Where(x => x.Platnik.ID == platnikId && x.Zestaw == null).ToList())
+                foreach (var dra in dokumenty)
                     dra.Zestaw = zestaw;
                 transaction.Commit();
                 return zestaw.Id;

@@ -1,51 +1,24 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.InteropServices;
-using System.Windows.Forms;
+using WindowsInput.Native;
 
 namespace Zeus.Logic
 {
     /// <summary>
-    /// Funkcje okien (user32) dla okien Windows Forms tego procesu: pod Mono nie ma user32, a zastępnik Płatnika
-    /// otwiera swoje okna w procesie programu. Komunikaty idą przez kolejkę komunikatów Windows Forms (XplatUI),
-    /// klasa okna to CreateParams.ClassName kontrolki.
+    /// Funkcje okien (user32) pod Mono, gdzie nie ma user32: okna Windows Forms tego procesu i innych procesów (Płatnik
+    /// to osobny proces) przez WindowsInput.Native.Okna; klasa okna to CreateParams.ClassName kontrolki.
     /// </summary>
     public static class User32Ext
     {
         public const int WM_CLOSE = 0x0010;
-
-        private static readonly Assembly winForms = typeof(Control).Assembly;
-        private static readonly Type msgType = winForms.GetType("System.Windows.Forms.Msg");
-        private static readonly Type xplatUI = winForms.GetType("System.Windows.Forms.XplatUI");
-        private static readonly MethodInfo sendMessage = xplatUI?.GetMethod("SendMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
-            null, new[] { typeof(IntPtr), msgType, typeof(IntPtr), typeof(IntPtr) }, null);
-        private static readonly MethodInfo postMessage = xplatUI?.GetMethod("PostMessage", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic,
-            null, new[] { typeof(IntPtr), msgType, typeof(IntPtr), typeof(IntPtr) }, null);
-        private static readonly PropertyInfo createParams = typeof(Control).GetProperty("CreateParams", BindingFlags.Instance | BindingFlags.NonPublic);
-
-        private static Control Okno(IntPtr hWnd)
-        {
-            return hWnd == IntPtr.Zero ? null : Control.FromHandle(hWnd);
-        }
 
         /// <summary>
         /// Okna najwyższego poziomu (także ukryte), jak EnumWindows.
         /// </summary>
         public static List<IntPtr> GetTopWindows()
         {
-            for (int i = 0; ; i++)
-            {
-                try
-                {
-                    return Application.OpenForms.Cast<Form>().Where(f => f.IsHandleCreated && f.Parent == null).Select(f => f.Handle).ToList();
-                }
-                catch (InvalidOperationException) when (i < 10)
-                {
-                    // lista okien zmieniła się w trakcie wyliczania
-                }
-            }
+            return Okna.Glowne();
         }
 
         /// <summary>
@@ -53,29 +26,17 @@ namespace Zeus.Logic
         /// </summary>
         public static List<IntPtr> GetChildWindows(IntPtr parent)
         {
-            var result = new List<IntPtr>();
-            var c = Okno(parent);
-            if (c == null)
-                return result;
-            foreach (Control child in c.Controls.Cast<Control>().ToList())
-            {
-                if (!child.IsHandleCreated)
-                    continue;
-                result.Add(child.Handle);
-                result.AddRange(GetChildWindows(child.Handle));
-            }
-            return result;
+            return parent == IntPtr.Zero ? new List<IntPtr>() : Okna.Potomne(parent);
         }
 
         public static string GetWindowText(IntPtr hWnd)
         {
-            return Okno(hWnd)?.Text ?? string.Empty;
+            return hWnd == IntPtr.Zero ? string.Empty : Okna.Tekst(hWnd);
         }
 
         public static string GetClassName(IntPtr hWnd)
         {
-            var c = Okno(hWnd);
-            return c == null ? string.Empty : ((CreateParams)createParams.GetValue(c, null)).ClassName ?? string.Empty;
+            return hWnd == IntPtr.Zero ? string.Empty : Okna.Klasa(hWnd);
         }
 
         /// <summary>
@@ -97,16 +58,7 @@ namespace Zeus.Logic
         /// </summary>
         public static IntPtr FindWindowEx(IntPtr parent, IntPtr childAfter, string className, string windowName)
         {
-            List<IntPtr> lst;
-            if (parent == IntPtr.Zero)
-                lst = GetTopWindows();
-            else
-            {
-                var c = Okno(parent);
-                if (c == null)
-                    return IntPtr.Zero;
-                lst = c.Controls.Cast<Control>().Where(x => x.IsHandleCreated).Select(x => x.Handle).ToList();
-            }
+            List<IntPtr> lst = parent == IntPtr.Zero ? GetTopWindows() : Okna.Dzieci(parent);
             if (childAfter != IntPtr.Zero)
                 lst = lst.SkipWhile(x => x != childAfter).Skip(1).ToList();
             return lst.FirstOrDefault(x => Pasuje(x, className, windowName));
@@ -114,23 +66,20 @@ namespace Zeus.Logic
 
         public static bool IsWindowVisible(IntPtr hWnd)
         {
-            var c = Okno(hWnd);
-            return c != null && c.Visible;
+            return hWnd != IntPtr.Zero && Okna.Widoczne(hWnd);
         }
 
         public static bool IsWindowEnabled(IntPtr hWnd)
         {
-            var c = Okno(hWnd);
-            return c != null && c.Enabled;
+            return hWnd != IntPtr.Zero && Okna.Dostepne(hWnd);
         }
 
+        /// <summary>
+        /// Okno staje na pierwszym planie: dostaje odtąd klawisze, z SendKeys i z InputSimulator.
+        /// </summary>
         public static bool SetForegroundWindow(IntPtr hWnd)
         {
-            var f = Okno(hWnd)?.FindForm();
-            if (f == null)
-                return false;
-            f.BeginInvoke(new Action(f.Activate));
-            return true;
+            return hWnd != IntPtr.Zero && Okna.NaPierwszyPlan(hWnd);
         }
 
         public static IntPtr SetActiveWindow(IntPtr hWnd)
@@ -144,24 +93,12 @@ namespace Zeus.Logic
         /// </summary>
         public static IntPtr SendMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam)
         {
-            var c = Okno(hWnd);
-            if (c == null)
-                return IntPtr.Zero;
-            // wysłane z wątku okna, więc komunikat jest obsłużony przed powrotem
-            return (IntPtr)c.Invoke(new Func<object>(() => sendMessage.Invoke(null, new[] { hWnd, Enum.ToObject(msgType, msg), wParam, lParam })));
+            return hWnd == IntPtr.Zero ? IntPtr.Zero : Okna.Wyslij(hWnd, msg, wParam, lParam);
         }
 
         public static IntPtr SendMessage(IntPtr hWnd, int msg, int wParam, string lParam)
         {
-            IntPtr text = Marshal.StringToHGlobalUni(lParam ?? string.Empty);
-            try
-            {
-                return SendMessage(hWnd, msg, (IntPtr)wParam, text);
-            }
-            finally
-            {
-                Marshal.FreeHGlobal(text);
-            }
+            return hWnd == IntPtr.Zero ? IntPtr.Zero : Okna.Wyslij(hWnd, msg, (IntPtr)wParam, lParam);
         }
 
         /// <summary>
@@ -169,9 +106,7 @@ namespace Zeus.Logic
         /// </summary>
         public static bool PostMessage(IntPtr hWnd, int msg, IntPtr wParam, IntPtr lParam)
         {
-            if (Okno(hWnd) == null)
-                return false;
-            return (bool)postMessage.Invoke(null, new[] { hWnd, Enum.ToObject(msgType, msg), wParam, lParam });
+            return hWnd != IntPtr.Zero && Okna.Wstaw(hWnd, msg, wParam, lParam);
         }
 
         /// <summary>

@@ -83,7 +83,8 @@ namespace Meltalix.App
 
         /// <summary>
         /// ZeUS on: KEDU files put into the watched folder (KonfiguracjaField.ImportWatchFolderKedu, set in
-        /// ZeusConfigView) are imported into Płatnik by ImportKeduWorker, on this thread and the context's session.
+        /// ZeusConfigView) are imported into Płatnik by ImportKeduWorker, and the sets waiting then sent to ZUS by
+        /// WyslijZestawyWorker, on this thread and the context's session.
         /// </summary>
         public void RunKeduImport()
         {
@@ -96,6 +97,10 @@ namespace Meltalix.App
             var worker = new ImportKeduWorker { ImportOptions = new ImportKeduOptions() };
             worker.Init(context);
             worker.DoWork(null);
+            // Płatnik the import closed may still be ending: closed again without asking.
+            var wysylka = new WyslijZestawyWorker { RunPlatnikQuestion = false };
+            wysylka.Init(context);
+            wysylka.DoWork(null);
         }
 
         private void Run(WorkerData data)

@@ -114,7 +114,7 @@ namespace Program.Tests
             }
         }
 
-        private static void RunOnUiThread(Action body)
+        private static void RunOnUiThread(Action body, int minuty = 2)
         {
             Exception error = null;
             var thread = new Thread(() =>
@@ -130,7 +130,7 @@ namespace Program.Tests
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
-            Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the window did not close");
+            Assert.True(thread.Join(TimeSpan.FromMinutes(minuty)), "the window did not close");
             if (error != null)
                 throw new Exception("UI thread failed", error);
         }
@@ -160,63 +160,148 @@ namespace Program.Tests
                 yield return p;
         }
 
+        private static ConnectionItem Polaczenie()
+        {
+            var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+            return new ConnectionItem { Nazwa = "Test", Server = cs.Host, Database = cs.Database, User = cs.Username, Password = Converters.Encrypt(cs.Password) };
+        }
+
+        /// <summary>
+        /// Login bazy testowej jako użytkownik programu (administrator), jak w StartTests.
+        /// </summary>
+        private static void UzytkownikProgramu()
+        {
+            var context = NewContext();
+            var name = new NpgsqlConnectionStringBuilder(ConnectionString).Username;
+            if (!context.DbSession.Query<Users>().Any(q => q.Name == name))
+            {
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    var rules = new Rules { Name = Meltalix.App.AppStart.ADMINISTRATOR };
+                    context.DbSession.Save(rules);
+                    context.DbSession.Save(new Users { Name = name, Rules = rules });
+                    tx.Commit();
+                }
+            }
+            context.CloseDb();
+        }
+
+        private static string Kedu(string nip, string skrot)
+        {
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
+                "<KEDU wersja_schematu=\"1\" xmlns=\"http://www.zus.pl/2022/KEDU_5_5\">" +
+                "<ZUSDRA id_dokumentu=\"1\" stan_dokumentu=\"1\"><I><p1><p1>01</p1><p2>2024-03</p2></p1></I>" +
+                $"<II><p1>{nip}</p1><p6>{skrot}</p6></II></ZUSDRA></KEDU>";
+        }
+
+        /// <summary>
+        /// ZeUS włączony: plik KEDU z katalogu obserwowanego trafia przy zadaniach w tle okna głównego (RunKeduImport)
+        /// do Płatnika (zastępnik jako osobny proces P2, uruchamiany przez P2Start.exe z jego instalacji): kreator
+        /// importu czyta plik, powstaje zestaw z deklaracją DRA, weryfikacja go zatwierdza, kreator wysyłki wysyła, a
+        /// wiersz PlikKedu pokazuje wysłany zestaw; plik z NIP płatnika, którego biuro nie ma, zostaje odrzucony.
+        /// </summary>
         [Fact]
-        public void ImportKeduWorkerZapisujePlikKeduZKataloguObserwowanego()
+        public void PlikKeduZKataloguObserwowanegoTrafiaDoPlatnikaJestWeryfikowanyIWysylany()
         {
             var dir = Path.Combine(Path.GetTempPath(), Unique("kedu_"));
             Directory.CreateDirectory(dir);
-            var context = NewContext();
+            UzytkownikProgramu();
+            var nip = UniqueNip();
+            int kpId = 0;
+            var platnicyPrzed = System.Diagnostics.Process.GetProcessesByName("P2").Select(p => p.Id).ToList();
             try
             {
                 WithPlatnikDb(() =>
                 {
-                    var nip = UniqueNip();
-                    var user = NewUser(context);
-                    int kpId;
-                    using (var tx = context.DbSession.BeginTransaction())
+                    // Płatnik zainstalowany (P2Start.exe w tym katalogu), jego użytkownik i kartoteka płatników.
+                    Environment.SetEnvironmentVariable("PLATNIK_DB", PlatnikDb.ConnectionString);
+                    Platnik.Instalacja.Zarejestruj(AppDomain.CurrentDomain.BaseDirectory);
+                    int klosId;
+                    using (ISession s = PlatnikDb.OpenSession())
+                    using (var t = s.BeginTransaction())
                     {
-                        var klient = new Kontrahenci { Nazwa = "Piekarnia Kłos", PritenoLogin = Unique("knt_"), NIP = nip, Aktywny = true, ZeusEnable = true };
-                        context.DbSession.Save(klient);
-                        var kp = new KlientPlatnik { Klient = klient, NIP = nip, PlatnikSkrot = "KLOS", PlatnikId = 7 };
-                        context.DbSession.Save(kp);
-                        tx.Commit();
-                        kpId = kp.ID;
+                        s.Save(new Uzytkownik { Login = "kadry", Haslo = "tajne" });
+                        s.Save(new KartotekaPlatnika { NAZWASKR = "BIURO", NIP = "1111111111" });
+                        var klos = new KartotekaPlatnika { NAZWASKR = "KLOS", NIP = nip };
+                        s.Save(klos);
+                        t.Commit();
+                        klosId = klos.ID;
                     }
-                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.ImportWatchFolderKedu, dir, context.DbSession);
-                    UserConfigWrapper.SaveConfigValue(UserConfigKey.ZespolPlatnikZUW, user, "kadry");
-                    UserConfigWrapper.SaveConfigValue(UserConfigKey.PlatnikPin, user, Converters.Encrypt("1234"));
-                    UserConfigWrapper.SaveConfigValue(UserConfigKey.PlatnikMainFirma, user, "BIURO");
-                    var plik = Path.Combine(dir, "dra_03_2024.xml");
-                    File.WriteAllText(plik,
-                        "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n" +
-                        "<KEDU wersja_schematu=\"1\" xmlns=\"http://www.zus.pl/2022/KEDU_5_5\">" +
-                        "<ZUSDRA id_dokumentu=\"1\" stan_dokumentu=\"1\"><I><p1><p1>01</p1><p2>2024-03</p2></p1></I>" +
-                        $"<II><p1>{nip}</p1><p6>KLOS</p6></II></ZUSDRA></KEDU>");
 
-                    var worker = new ImportKeduWorker { ImportOptions = new ImportKeduOptions(), RunPlatnikQuestion = false };
-                    var zdarzenia = new List<string>();
-                    worker.WorkerEvent += zdarzenia.Add;
-                    worker.Init(context);
-                    // The file is read and recorded; making the sets then starts Płatnik, which this machine lacks.
-                    var ex = Assert.ThrowsAny<Exception>(() => worker.DoWork(null));
-                    Assert.Contains("P2Start.exe", ex.Message);
+                    var dobry = Path.Combine(dir, "dra_03_2024.xml");
+                    var obcy = Path.Combine(dir, "dra_obcy.xml");
+                    File.WriteAllText(dobry, Kedu(nip, "KLOS"));
+                    File.WriteAllText(obcy, Kedu(UniqueNip(), "OBCY"));
+                    RunOnUiThread(() =>
+                    {
+                        var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
+                        using (var main = Meltalix.App.AppStart.Start(Polaczenie(), cs.Username, cs.Password))
+                        {
+                            var context = main.Context;
+                            var user = context.LoginUser;
+                            using (var tx = context.DbSession.BeginTransaction())
+                            {
+                                var klient = new Kontrahenci { Nazwa = "Piekarnia Kłos", PritenoLogin = Unique("knt_"), NIP = nip, Aktywny = true, ZeusEnable = true };
+                                context.DbSession.Save(klient);
+                                var kp = new KlientPlatnik { Klient = klient, NIP = nip, PlatnikSkrot = "KLOS", PlatnikId = klosId };
+                                context.DbSession.Save(kp);
+                                tx.Commit();
+                                kpId = kp.ID;
+                            }
+                            // Ustawienia ZeUS użytkownika, jak je zapisuje ZeusConfigView.
+                            context.Vars.ZeusEnable = true;
+                            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.ImportWatchFolderKedu, dir, context.DbSession);
+                            UserConfigWrapper.SaveConfigValue(UserConfigKey.ZespolPlatnikZUW, user, "kadry");
+                            UserConfigWrapper.SaveConfigValue(UserConfigKey.ZespolPlatnikHaslo, user, Converters.Encrypt("tajne"));
+                            UserConfigWrapper.SaveConfigValue(UserConfigKey.PlatnikPin, user, Converters.Encrypt("1234"));
+                            UserConfigWrapper.SaveConfigValue(UserConfigKey.PlatnikMainFirma, user, "BIURO");
 
-                    Assert.Contains("Dodano plik KEDU dla klienta KLOS", zdarzenia);
-                    Assert.False(File.Exists(plik));
+                            var workers = (Meltalix.App.WorkersRunner)typeof(Meltalix.App.MainForm).GetField("workers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                            workers.RunKeduImport();
+                        }
+                    }, 5);
+
+                    Assert.False(File.Exists(dobry));
+                    Assert.True(File.Exists(obcy));
+                    int zestawId;
                     using (var session = DbCore.GetCurrentSession())
                     {
                         var pk = session.Query<PlikKedu>().Single(x => x.Klient.ID == kpId);
+                        Assert.True(pk.KeduStatus == KeduStatusDb.Wyslany, pk.ErrorMsg);
                         Assert.Equal("202403", pk.Okres);
                         Assert.Equal("01", pk.Numer);
-                        Assert.Equal(KeduStatusDb.Odczytany, pk.KeduStatus);
-                        Assert.Equal(Path.Combine(dir, "Tmp"), Path.GetDirectoryName(pk.SciezkaPliku));
-                        Assert.True(File.Exists(pk.SciezkaPliku));
+                        Assert.Equal("MARZEC 2024", pk.NazwaZestawuPlatnik);
+                        Assert.NotNull(pk.DataWyslaniaZestawu);
+                        Assert.False(File.Exists(pk.SciezkaPliku));
+                        zestawId = pk.ZestawPlatnikId.Value;
+                    }
+                    using (ISession s = PlatnikDb.OpenSession())
+                    {
+                        var zestaw = s.Get<Zestaw>(zestawId);
+                        Assert.Equal("KLOS", zestaw.Platnik.NAZWASKR);
+                        Assert.Equal("MARZEC 2024", zestaw.Nazwa);
+                        Assert.True(zestaw.Zweryfikowany);
+                        Assert.NotNull(zestaw.DataWys);
+                        Assert.Empty(s.Query<WynikWeryfikacji>().Where(x => x.Zestaw.Id == zestawId).ToList());
+                        var dra = s.Query<Dra>().Where(x => x.Zestaw.Id == zestawId).ToList();
+                        Assert.Equal(new[] { "01 032024 " + nip }, dra.Select(x => $"{x.I21Iddekls} {x.I22Okresdekl} {x.Nip}"));
                     }
                 });
             }
             finally
             {
-                context.CloseDb();
+                // Płatnik, który automat zostawił uruchomiony po błędzie.
+                foreach (var p2 in System.Diagnostics.Process.GetProcessesByName("P2").Where(p => !platnicyPrzed.Contains(p.Id)))
+                    p2.Kill();
+                Environment.SetEnvironmentVariable("PLATNIK_DB", null);
+                Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\Platnik", false);
+                using (var session = DbCore.GetCurrentSession())
+                using (var tx = session.BeginTransaction())
+                {
+                    foreach (var pk in session.Query<PlikKedu>().Where(x => x.Klient.ID == kpId).ToList())
+                        session.Delete(pk);
+                    tx.Commit();
+                }
                 Directory.Delete(dir, true);
             }
         }

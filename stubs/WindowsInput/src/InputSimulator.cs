@@ -1,5 +1,5 @@
-// Stand-in for InputSimulator (WindowsInput): Windows' SendInput does not exist under Mono, so the keystrokes are
-// only recorded, in order, in KeyboardSimulator.Wyslane ("CONTROL+VK_A", "LMENU", ...).
+// Stand-in for InputSimulator (WindowsInput): Windows' SendInput does not exist under Mono, so the keystrokes go, as
+// key down and key up messages in order, to the foreground window of whichever process (WindowsInput.Native.Okna).
 using System.Collections.Generic;
 using System.Threading;
 using WindowsInput.Native;
@@ -20,19 +20,25 @@ namespace WindowsInput
 
     public class KeyboardSimulator : IKeyboardSimulator
     {
-        public static List<string> Wyslane { get; } = new List<string>();
-
         public IKeyboardSimulator KeyPress(VirtualKeyCode keyCode)
         {
-            lock (Wyslane)
-                Wyslane.Add(keyCode.ToString());
+            Okna.Klawisze(new List<Klawisz>
+            {
+                new Klawisz(Klawisz.WM_KEYDOWN, (int)keyCode),
+                new Klawisz(Klawisz.WM_KEYUP, (int)keyCode)
+            });
             return this;
         }
 
         public IKeyboardSimulator ModifiedKeyStroke(VirtualKeyCode modifierKeyCode, VirtualKeyCode keyCode)
         {
-            lock (Wyslane)
-                Wyslane.Add($"{modifierKeyCode}+{keyCode}");
+            Okna.Klawisze(new List<Klawisz>
+            {
+                new Klawisz(Klawisz.WM_KEYDOWN, (int)modifierKeyCode),
+                new Klawisz(Klawisz.WM_KEYDOWN, (int)keyCode),
+                new Klawisz(Klawisz.WM_KEYUP, (int)keyCode),
+                new Klawisz(Klawisz.WM_KEYUP, (int)modifierKeyCode)
+            });
             return this;
         }
 

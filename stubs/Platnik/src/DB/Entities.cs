@@ -78,6 +78,12 @@ namespace Platnik.DB.Entities
 
         [Property(Length = 6)]
         public virtual string I22Okresdekl { get; set; }
+
+        /// <summary>
+        /// NIP płatnika z bloku II deklaracji.
+        /// </summary>
+        [Property(Length = 10)]
+        public virtual string Nip { get; set; }
     }
 
     [Class(Table = "weryfikacja")]
