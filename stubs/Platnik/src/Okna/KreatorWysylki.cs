@@ -225,9 +225,9 @@ namespace Platnik.Okna
 
             var pokazFiltr = new Przycisk("TButton", "Pokaż &filtr", 10, 370, 95);
             pokazFiltr.Click += (s, e) => filtr.Visible = !filtr.Visible;
-            var znajdz = new Przycisk("TButton", "Zna&jdź", 110, 370, 95);
+            var znajdz = new Przycisk("TButton", "Zna&jdź", 110, 370, 80);
             znajdz.Click += (s, e) => Wczytaj();
-            var zaznacz = new Przycisk("TButton", "Zaznacz &wszystkie", 210, 370, 105);
+            var zaznacz = new Przycisk("TButton", "Zaznacz &wszystkie", 195, 370, 120);
             zaznacz.Click += (s, e) =>
             {
                 foreach (ListViewItem item in lista.Items)
