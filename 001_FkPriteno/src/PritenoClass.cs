@@ -985,10 +985,9 @@ namespace Fk.Priteno
             {
                 return;
             }
-            OleDbDataAdapter da = new OleDbDataAdapter();
             System.Data.DataTable dt = new System.Data.DataTable();
             // The ADO recordset is copied into a DataTable so the rows can be projected with LINQ.
-            da.Fill(dt, rs);
+            rs.FillTable(dt);
 
             // All contractor JPK codes are read in a single query and then filtered per contractor
             // in memory, instead of one query per contractor.
@@ -1096,9 +1095,8 @@ namespace Fk.Priteno
             {
                 return new List<KodJPKVatItem>();
             }
-            OleDbDataAdapter da = new OleDbDataAdapter();
             System.Data.DataTable dt = new System.Data.DataTable();
-            da.Fill(dt, rsKody);
+            rsKody.FillTable(dt);
 
             return dt.Rows.Cast<System.Data.DataRow>().Select(rs => new KodJPKVatItem()
             {

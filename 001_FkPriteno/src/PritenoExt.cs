@@ -128,6 +128,17 @@ namespace Fk.Priteno
 
 
         /// <summary>
+        /// Mono has no OleDb (OleDbDataAdapter.Fill): the recordset's rows are copied field by field.
+        /// </summary>
+        public static void FillTable(this Recordset rs, DataTable dataTable)
+        {
+            for (int i = 0; i < rs.Fields.Count; i++)
+                dataTable.Columns.Add(rs.Fields[i].Name, typeof(object));
+            for (rs.MoveFirst(); !rs.EOF; rs.MoveNext())
+                dataTable.Rows.Add(Enumerable.Range(0, rs.Fields.Count).Select(i => rs.Fields[i].Value).ToArray());
+        }
+
+        /// <summary>
         /// Runs on the company session connection and returns null on failure or when there are no
         /// rows.
         /// </summary>
@@ -155,11 +166,7 @@ namespace Fk.Priteno
                 if (rs == null)
                     return new DataTable();
                 DataTable dataTable = new DataTable();
-                // Mono has no OleDb (OleDbDataAdapter.Fill): the recordset's rows are copied field by field.
-                for (int i = 0; i < rs.Fields.Count; i++)
-                    dataTable.Columns.Add(rs.Fields[i].Name, typeof(object));
-                for (rs.MoveFirst(); !rs.EOF; rs.MoveNext())
-                    dataTable.Rows.Add(Enumerable.Range(0, rs.Fields.Count).Select(i => rs.Fields[i].Value).ToArray());
+                rs.FillTable(dataTable);
                 return dataTable;
             }
             catch
@@ -195,9 +202,8 @@ namespace Fk.Priteno
             try
             {
                 var rs = (isSession ? priteno.Sesja.ConfigConnection : priteno.PritenoApp.Configuration.Connection).ExecutePritenoQuery(query);
-                OleDbDataAdapter adapter = new OleDbDataAdapter();
                 DataTable dataTable = new DataTable();
-                adapter.Fill(dataTable, rs);
+                rs.FillTable(dataTable);
                 return dataTable;
             }
             catch

@@ -1,11 +1,11 @@
 using System.Data;
-using System.Data.SqlClient;
 using Priteno.Core.Abstractions;
 
 namespace Priteno.Core.Common;
 
 /// <summary>
-/// Both connections use Windows integrated security and skip server certificate validation.
+/// Both connections go to Optima's SQL server (here the stand-in's, CDNBase.SerwerOptimy), which takes the given
+/// T-SQL.
 /// </summary>
 public class DefaultPritenoDbConnectionFactory : IPritenoDbConnectionFactory
 {
@@ -18,14 +18,7 @@ public class DefaultPritenoDbConnectionFactory : IPritenoDbConnectionFactory
 
     public IDbConnection CreateConfigConnection()
     {
-        var connectionString = new SqlConnectionStringBuilder()
-        {
-            DataSource = _credentialsContainer.ConfigurationDatabaseServer,
-            InitialCatalog = _credentialsContainer.ConfigurationDatabaseName,
-            TrustServerCertificate = true,
-            IntegratedSecurity = true,
-        }.ConnectionString;
-        return new SqlConnection(connectionString);
+        return CDNBase.SerwerOptimy.Polacz(_credentialsContainer.ConfigurationDatabaseName, _credentialsContainer.ConfigurationDatabaseServer);
     }
 
     /// <summary>
@@ -34,13 +27,6 @@ public class DefaultPritenoDbConnectionFactory : IPritenoDbConnectionFactory
     /// </summary>
     public IDbConnection CreateCompanyConnection()
     {
-        var connectionString = new SqlConnectionStringBuilder()
-        {
-            DataSource = _credentialsContainer.ConfigurationDatabaseServer,
-            InitialCatalog = _credentialsContainer.CompanyDatabaseName,
-            TrustServerCertificate = true,
-            IntegratedSecurity = true,
-        }.ConnectionString;
-        return new SqlConnection(connectionString);
+        return CDNBase.SerwerOptimy.Polacz(_credentialsContainer.CompanyDatabaseName, _credentialsContainer.ConfigurationDatabaseServer);
     }
 }

@@ -64,6 +64,7 @@ namespace InsERT.GT
         /// </summary>
         public static string NaPostgreSql(string sql)
         {
+            sql = SkladniaTSql.Przepisz(sql);
             sql = Regex.Replace(sql, @"(\[[^\]]*\]|\b\w+)\.(\[dbo\]|dbo|\[sys\]|sys)\.", m => m.Groups[2].Value.Contains("sys") ? "sys." : string.Empty);
             sql = Regex.Replace(sql, @"\bdbo\.", string.Empty);
             return Regex.Replace(sql, @"\[(\w+)\]", "$1");

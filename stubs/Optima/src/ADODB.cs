@@ -1,8 +1,8 @@
 // Stand-in for ADODB (Microsoft ActiveX Data Objects), through which Optima's COM library and its
 // hosts hand out connections and recordsets. A recordset keeps the rows added to it; UpdateBatch
-// hands them to the connection, which keeps them by the source that was opened. The stand-in has no
-// SQL database: a query opened only to be read (adLockReadOnly) fails, except the few a company session's
-// connection answers from the company's objects (ADODB.Zapytania.cs).
+// hands them to the connection, which keeps them by the source that was opened. A query opened to be
+// read (adLockReadOnly) gets its rows from the connection's database (a company session's, or the
+// installation's configuration database: CDNBase.SerwerOptimy); a connection without one fails it.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -47,8 +47,8 @@ namespace ADODB
         Dictionary<string, List<Dictionary<string, object>>> Zapisane { get; }
 
         /// <summary>
-        /// Answers a query opened for reading with its rows (column, value), where the connection can (a company
-        /// session's: ADODB.Zapytania.cs); null where it cannot.
+        /// Answers a query opened for reading with its rows (column, value), where the connection has a database;
+        /// null where it has none.
         /// </summary>
         Func<string, List<Dictionary<string, object>>> Odczyt { get; }
     }
@@ -60,6 +60,22 @@ namespace ADODB
         public Dictionary<string, List<Dictionary<string, object>>> Zapisane { get; } = new Dictionary<string, List<Dictionary<string, object>>>();
 
         public Func<string, List<Dictionary<string, object>>> Odczyt { get; set; }
+
+        /// <summary>
+        /// The rows of a query's result as the recordset takes them.
+        /// </summary>
+        public static List<Dictionary<string, object>> Wiersze(System.Data.DataTable tabela)
+        {
+            var wiersze = new List<Dictionary<string, object>>();
+            foreach (System.Data.DataRow wiersz in tabela.Rows)
+            {
+                var pola = new Dictionary<string, object>();
+                foreach (System.Data.DataColumn kolumna in tabela.Columns)
+                    pola[kolumna.ColumnName] = wiersz[kolumna];
+                wiersze.Add(pola);
+            }
+            return wiersze;
+        }
     }
 
     public class Field
@@ -74,7 +90,7 @@ namespace ADODB
         private readonly List<KeyValuePair<string, Field>> _fields = new List<KeyValuePair<string, Field>>();
 
         /// <summary>
-        /// A field by name, or by its position.
+        /// A field by name (in any case), or by its position.
         /// </summary>
         public Field this[object index]
         {
@@ -83,7 +99,7 @@ namespace ADODB
                 if (index is int i)
                     return _fields[i].Value;
                 var name = index.ToString();
-                var found = _fields.Find(f => f.Key == name);
+                var found = _fields.Find(f => string.Equals(f.Key, name, StringComparison.OrdinalIgnoreCase));
                 if (found.Value == null)
                 {
                     found = new KeyValuePair<string, Field>(name, new Field { Name = name });
@@ -148,7 +164,7 @@ namespace ADODB
             if (lockType == LockTypeEnum.adLockReadOnly)
             {
                 var wiersze = (activeConnection as Connection)?.Odczyt?.Invoke(source?.ToString())
-                    ?? throw new COMException("Zastępstwo Optimy nie ma bazy SQL: " + source);
+                    ?? throw new COMException("Połączenie nie ma bazy SQL: " + source);
                 foreach (var wiersz in wiersze)
                 {
                     AddNew(null, null);

@@ -1,6 +1,7 @@
 // Stand-in for Optima's COM library CDNBase (application, login, sessions, ADO collections).
 // The installation (Instalacja) keeps its companies and operators in memory for the life of the process; what a
-// session adds and saves is kept by the company and read back by later sessions and logins.
+// session adds and saves is kept by the company and read back by later sessions and logins, and is written into the
+// company's SQL database (SerwerOptimy, Tabele.cs), which the given queries read.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -147,8 +148,15 @@ namespace CDNBase
         public static Instalacja Biezaca { get; } = new Instalacja();
 
         private readonly Dictionary<string, string> _operatorzy = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, int> _idOperatorow = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        private bool _przygotowana;
 
-        public ADODB.Connection Connection { get; } = new ADODB.ConnectionClass();
+        public Instalacja()
+        {
+            Connection = new ADODB.ConnectionClass { Odczyt = sql => ADODB.ConnectionClass.Wiersze(Odczytaj(SerwerOptimy.BazaKonfiguracji, sql)) };
+        }
+
+        public ADODB.Connection Connection { get; }
 
         public List<BazaFirmy> Firmy { get; } = new List<BazaFirmy>();
 
@@ -156,7 +164,55 @@ namespace CDNBase
 
         public void DodajOperatora(string kod, string haslo)
         {
-            _operatorzy[kod] = haslo ?? string.Empty;
+            Przygotuj();
+            lock (_operatorzy)
+            {
+                _operatorzy[kod] = haslo ?? string.Empty;
+                if (_idOperatorow.ContainsKey(kod))
+                    return;
+                _idOperatorow[kod] = _idOperatorow.Count + 1;
+                SerwerOptimy.Zapisz(SerwerOptimy.BazaKonfiguracji, new[] { Polecenie("insert into cdn.Operatorzy (Ope_OpeID, Ope_Kod) values (@id, @kod)", ("id", _idOperatorow[kod]), ("kod", kod)) });
+            }
+        }
+
+        internal int IdOperatora(string kod)
+        {
+            lock (_operatorzy)
+                return _idOperatorow.TryGetValue(kod ?? string.Empty, out var id) ? id : 1;
+        }
+
+        /// <summary>
+        /// The installation's configuration database, made anew at its first use in the process: the databases of
+        /// the companies the previous one listed are dropped with it.
+        /// </summary>
+        internal void Przygotuj()
+        {
+            lock (Firmy)
+            {
+                if (_przygotowana)
+                    return;
+                _przygotowana = true;
+                try
+                {
+                    foreach (System.Data.DataRow wiersz in SerwerOptimy.Odczytaj(SerwerOptimy.BazaKonfiguracji, "select Baz_NazwaBazy from cdn.Bazy").Rows)
+                        SerwerOptimy.UsunBaze(wiersz[0].ToString());
+                }
+                catch (Npgsql.PostgresException e) when (e.SqlState == "3D000")
+                {
+                }
+                SerwerOptimy.UtworzBaze(SerwerOptimy.BazaKonfiguracji, "Konfiguracja.sql");
+            }
+        }
+
+        internal System.Data.DataTable Odczytaj(string baza, string sql)
+        {
+            Przygotuj();
+            return SerwerOptimy.Odczytaj(baza, sql);
+        }
+
+        internal static KeyValuePair<string, Dictionary<string, object>> Polecenie(string sql, params (string Nazwa, object Wartosc)[] parametry)
+        {
+            return new KeyValuePair<string, Dictionary<string, object>>(sql, parametry.ToDictionary(p => p.Nazwa, p => p.Wartosc));
         }
 
         /// <summary>
@@ -164,11 +220,13 @@ namespace CDNBase
         /// </summary>
         public BazaFirmy DodajFirme(string nazwa, string baza)
         {
+            Przygotuj();
             lock (Firmy)
             {
                 var firma = Firmy.FirstOrDefault(f => string.Equals(f.Name, nazwa, StringComparison.OrdinalIgnoreCase));
                 if (firma == null)
                 {
+                    SerwerOptimy.Zapisz(SerwerOptimy.BazaKonfiguracji, new[] { Polecenie("insert into cdn.Bazy (Baz_BazID, Baz_Nazwa, Baz_NazwaBazy) values (@id, @nazwa, @baza)", ("id", Firmy.Count + 1), ("nazwa", nazwa), ("baza", baza)) });
                     firma = new BazaFirmy(Firmy.Count + 1, nazwa, baza);
                     Firmy.Add(firma);
                 }
@@ -186,6 +244,8 @@ namespace CDNBase
             lock (Firmy)
             {
                 var firma = Firmy.FirstOrDefault(f => string.Equals(f.Name, nazwa, StringComparison.OrdinalIgnoreCase));
+                if (firma == null && nowa)
+                    Przygotuj();
                 return firma ?? (nowa ? new BazaFirmy(1, nazwa, "CDN_" + nazwa) : null);
             }
         }
@@ -218,6 +278,8 @@ namespace CDNBase
             Name = nazwa;
             Database = baza;
             GUID = "{" + Guid.NewGuid().ToString().ToUpperInvariant() + "}";
+            if (!string.IsNullOrEmpty(baza))
+                SerwerOptimy.UtworzBaze(baza, "Firma.sql");
             ComRegistryDefaults.UstawFirme(this);
         }
 
@@ -242,7 +304,7 @@ namespace CDNBase
             {
                 if (!Dane.TryGetValue(progId, out var magazyn))
                 {
-                    magazyn = new Magazyn();
+                    magazyn = new Magazyn(this, progId);
                     Dane[progId] = magazyn;
                 }
 
@@ -260,6 +322,28 @@ namespace CDNBase
             Magazyn(progId).Dodaj(obj);
             return obj;
         }
+
+        /// <summary>
+        /// Writes the objects of a collection into the company's tables, or removes their rows (usun).
+        /// </summary>
+        internal void Zapisz(string progId, IEnumerable<object> obiekty, bool usun = false)
+        {
+            if (string.IsNullOrEmpty(Database))
+                return;
+            var polecenia = obiekty.OfType<IObiekt>().SelectMany(o => Tabele.Polecenia(progId, o, usun)).ToList();
+            if (polecenia.Count > 0)
+                SerwerOptimy.Zapisz(Database, polecenia);
+        }
+
+        /// <summary>
+        /// The rows of a query on the company's database (or on the database it names).
+        /// </summary>
+        internal System.Data.DataTable Odczytaj(string sql)
+        {
+            if (string.IsNullOrEmpty(Database))
+                throw new COMException("Brak bazy firmy.");
+            return Instalacja.Biezaca.Odczytaj(Database, sql);
+        }
     }
 
     /// <summary>
@@ -267,7 +351,22 @@ namespace CDNBase
     /// </summary>
     internal class Magazyn
     {
+        private readonly BazaFirmy _baza;
+        private readonly string _progId;
         private int _ostatnieId;
+
+        internal Magazyn()
+        {
+        }
+
+        /// <summary>
+        /// A collection of the company: what it keeps is written into the company's tables.
+        /// </summary>
+        internal Magazyn(BazaFirmy baza, string progId)
+        {
+            _baza = baza;
+            _progId = progId;
+        }
 
         internal SortedDictionary<int, object> Obiekty { get; } = new SortedDictionary<int, object>();
 
@@ -280,6 +379,11 @@ namespace CDNBase
         }
 
         internal void Dodaj(object obj)
+        {
+            Dodaj(obj, true);
+        }
+
+        internal void Dodaj(object obj, bool zapisz)
         {
             lock (Obiekty)
             {
@@ -295,14 +399,27 @@ namespace CDNBase
                     Obiekty[++_ostatnieId] = obj;
                 }
             }
+            if (_baza != null && obj is IZapisywany zapisywany)
+                zapisywany.Zapisany(_baza);
+            if (zapisz)
+                Zapisz(new[] { obj });
         }
 
         internal void Usun(int id)
         {
+            object obj;
             lock (Obiekty)
             {
+                if (!Obiekty.TryGetValue(id, out obj))
+                    return;
                 Obiekty.Remove(id);
             }
+            _baza?.Zapisz(_progId, new[] { obj }, true);
+        }
+
+        internal void Zapisz(IEnumerable<object> obiekty)
+        {
+            _baza?.Zapisz(_progId, obiekty);
         }
 
         internal List<object> Lista()
@@ -374,7 +491,7 @@ namespace CDNBase
         public LoginClass(string operatorName, BazaFirmy baza)
         {
             OperatorName = operatorName;
-            OperatorID = 1;
+            OperatorID = Instalacja.Biezaca.IdOperatora(operatorName);
             Baza = baza;
             OperatorParam = new ParametryOperatoraClass();
         }
@@ -447,7 +564,7 @@ namespace CDNBase
         public AdoSessionClass(LoginClass login)
         {
             _login = login;
-            Connection = new ADODB.ConnectionClass { Odczyt = sql => ADODB.Zapytania.Odczytaj(login.Baza, sql) };
+            Connection = new ADODB.ConnectionClass { Odczyt = sql => ADODB.ConnectionClass.Wiersze(login.Baza.Odczytaj(sql)) };
         }
 
         public ILogin Login => _login;
@@ -511,7 +628,8 @@ namespace CDNBase
 
     /// <summary>
     /// A collection as a session sees it: the saved objects, with what the session added or deleted until Save.
-    /// A collection without a store (an object's elements) keeps its objects itself.
+    /// Save writes what the session added and the saved objects it handed out (which it may have changed). A
+    /// collection without a store (an object's elements) keeps its objects itself.
     /// </summary>
     public class AdoCollectionClass : IAdoCollection, CDNHeal.Waluty
     {
@@ -519,6 +637,7 @@ namespace CDNBase
         private readonly Func<object> _nowy;
         private readonly List<object> _dodane = new List<object>();
         private readonly HashSet<int> _usuniete = new HashSet<int>();
+        private readonly HashSet<object> _wydane = new HashSet<object>();
 
         public AdoCollectionClass(string progId)
             : this(progId, new Magazyn())
@@ -548,7 +667,7 @@ namespace CDNBase
 
         public int Count => Lista().Count;
 
-        public object this[int index] => Lista()[index - 1];
+        public object this[int index] => Wydaj(Lista()[index - 1]);
 
         public object AddNew(object param = null)
         {
@@ -583,17 +702,29 @@ namespace CDNBase
         internal object Find(string where)
         {
             var warunki = Filtr.Parsuj(where);
-            return Lista().FirstOrDefault(o => warunki.All(w => Filtr.Spelnia(o, w.Key, w.Value)));
+            var obj = Lista().FirstOrDefault(o => warunki.All(w => Filtr.Spelnia(o, w.Key, w.Value)));
+            return obj == null ? null : Wydaj(obj);
+        }
+
+        private object Wydaj(object obj)
+        {
+            if (!Elementy)
+                _wydane.Add(obj);
+            return obj;
         }
 
         internal void Zapisz()
         {
+            Unikalne.Sprawdz(_magazyn.Lista().Where(o => !(o is IObiekt obiekt) || !_usuniete.Contains(obiekt.ID)).Concat(_dodane).ToList());
             foreach (var obj in _dodane)
-                _magazyn.Dodaj(obj);
+                _magazyn.Dodaj(obj, false);
             foreach (var id in _usuniete)
                 _magazyn.Usun(id);
+            var zmienione = _dodane.Concat(_wydane.Where(o => !(o is IObiekt obiekt) || !_usuniete.Contains(obiekt.ID))).Distinct().ToList();
             _dodane.Clear();
             _usuniete.Clear();
+            _wydane.Clear();
+            _magazyn.Zapisz(zmienione);
         }
 
         private List<object> Lista()
@@ -605,7 +736,21 @@ namespace CDNBase
 
         public IEnumerator GetEnumerator()
         {
-            return Lista().GetEnumerator();
+            return Lista().Select(Wydaj).ToList().GetEnumerator();
+        }
+    }
+
+    /// <summary>
+    /// What Optima refuses to save twice in a company: a contractor's code (akronim).
+    /// </summary>
+    internal static class Unikalne
+    {
+        internal static void Sprawdz(List<object> obiekty)
+        {
+            var powtorzony = obiekty.OfType<CDNHeal.IKontrahent>().GroupBy(k => (k.Akronim ?? string.Empty).Trim(), StringComparer.OrdinalIgnoreCase)
+                .FirstOrDefault(g => g.Count() > 1);
+            if (powtorzony != null)
+                throw new COMException("Kontrahent o akronimie " + powtorzony.Key + " już istnieje.");
         }
     }
 
@@ -615,6 +760,14 @@ namespace CDNBase
     public interface IObiekt
     {
         int ID { get; set; }
+    }
+
+    /// <summary>
+    /// An object that does what the program does when it is saved into a company's collection.
+    /// </summary>
+    public interface IZapisywany
+    {
+        void Zapisany(BazaFirmy baza);
     }
 
     /// <summary>

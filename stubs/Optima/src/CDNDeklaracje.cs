@@ -223,6 +223,16 @@ namespace CDNDeklaracje
     }
 
     /// <summary>
+    /// A KEDU set of declarations (CDNDeklaracje.KeduKolekcja).
+    /// </summary>
+    public class KeduClass : Kedu, CDNBase.IObiekt
+    {
+        public int ID { get; set; }
+
+        public string Nazwa { get; set; } = string.Empty;
+    }
+
+    /// <summary>
     /// Sends declarations to the tax office and fetches their receipts.
     /// </summary>
     public class EDeklaracjaClass

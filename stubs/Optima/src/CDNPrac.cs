@@ -205,6 +205,21 @@ namespace CDNPrac
         public DateTime? DataZwolnienia { get; set; }
 
         /// <summary>
+        /// The id of the employment's insurance title (99999: none).
+        /// </summary>
+        public int TytulUbezpieczenia { get; set; } = 110;
+
+        /// <summary>
+        /// 1 when an owner settles ZUS on a DRA of its own.
+        /// </summary>
+        public int IndywidualnaDRA { get; set; }
+
+        /// <summary>
+        /// The owner's individual tax account (mikrorachunek).
+        /// </summary>
+        public string RachunekMikro { get; set; } = string.Empty;
+
+        /// <summary>
         /// The personal data, the same on every date.
         /// </summary>
         public HistoriaClass Dane { get; } = new HistoriaClass();

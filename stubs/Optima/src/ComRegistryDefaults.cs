@@ -28,11 +28,14 @@ namespace CDNBase
             ComRegistry.RegisterCollection("CDN.Umowy", () => new CDNPrac.UmowaClass());
             ComRegistry.RegisterCollection("CDN.ZdarzeniaKB", () => new OP_KASBOLib.DokumentKBClass());
             ComRegistry.RegisterCollection("CDN.ZapisyKB", () => new OP_KASBOLib.DokumentKBClass());
+            ComRegistry.RegisterCollection("CDNDeklaracje.KeduKolekcja", () => new CDNDeklaracje.KeduClass());
+            ComRegistry.RegisterCollection("CDN.Towary", () => new CDNHlmn.TowarClass());
+            ComRegistry.RegisterCollection("CDN.DokumentyHaMag", () => new CDNHlmn.DokumentHaMagClass());
         }
 
         /// <summary>
-        /// A new company has the keys of its seal and tax numbers (empty), the VAT rates, the purchase and sales registers, the payment forms, the currency and
-        /// the undefined contractor.
+        /// A new company has the keys of its seal and tax numbers (empty), the VAT rates, the purchase and sales registers, the payment forms, the currency,
+        /// the undefined contractor and the definition of a sales invoice (FA).
         /// </summary>
         internal static void UstawFirme(BazaFirmy baza)
         {
@@ -53,6 +56,7 @@ namespace CDNBase
             baza.Dodaj<OP_KASBOLib.FormaPlatnosciClass>("CDN.FormyPlatnosci", f => { f.Nazwa = "przelew"; f.Typ = 2; });
             baza.Dodaj<CDNHeal.WalutaClass>("CDN.Waluty", w => { w.Symbol = "PLN"; w.Nazwa = "złoty polski"; w.CzySystemowa = 1; });
             baza.Dodaj<CDNHeal.KontrahentClass>("CDN.Kontrahenci", k => { k.Akronim = "!NIEOKREŚLONY!"; k.Nazwa1 = "!NIEOKREŚLONY!"; });
+            baza.Dodaj<CDNHeal.DefinicjaDokumentuClass>("CDN.DefinicjeDokumentow", d => { d.Symbol = "FA"; d.Nazwa = "Faktura Sprzedaży"; });
         }
     }
 }

@@ -138,6 +138,37 @@ namespace OP_KASBOLib
         public string NumerPelny { get; set; } = string.Empty;
 
         public ICollection RozliczeniaKB { get; }
+
+        /// <summary>
+        /// The document the event is the payment of: 1 a trade document, 2 a VAT register entry; and its id.
+        /// </summary>
+        public int DokumentTyp { get; set; }
+
+        public int DokumentID { get; set; }
+
+        /// <summary>
+        /// 1 a receipt (receivable), -1 a payment (liability).
+        /// </summary>
+        public int Kierunek { get; set; } = 1;
+
+        /// <summary>
+        /// 1 a contractor, 3 an employee.
+        /// </summary>
+        public int PodmiotTyp { get; set; } = 1;
+
+        /// <summary>
+        /// The day the event was settled in full.
+        /// </summary>
+        public DateTime? DataRoz { get; set; }
+
+        public string RachunekNr { get; set; } = string.Empty;
+
+        public string Opis { get; set; } = string.Empty;
+
+        /// <summary>
+        /// The bank report of a cash/bank entry.
+        /// </summary>
+        public int RaportID { get; set; }
     }
 
     public interface IRozliczenieKB
@@ -163,6 +194,8 @@ namespace OP_KASBOLib
             {
                 d.KwotaRoz += Kwota;
                 d.Rozliczono = d.KwotaRoz >= Math.Abs(d.Kwota) ? 2 : 3;
+                if (d.Rozliczono == 2 && d is DokumentKBClass z)
+                    z.DataRoz = DateTime.Today;
             }
         }
     }

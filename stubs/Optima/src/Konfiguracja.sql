@@ -1,0 +1,22 @@
+-- Stand-in for the configuration database of an Optima installation: its companies and operators (written by
+-- CDNBase.Instalacja) and the operators' prohibited procedures.
+create schema cdn;
+
+create table cdn.Bazy (
+    Baz_BazID integer primary key,
+    Baz_Nazwa varchar(100) not null unique,
+    Baz_NazwaBazy varchar(100) not null
+);
+
+create table cdn.Operatorzy (
+    Ope_OpeID integer primary key,
+    Ope_Kod varchar(20) not null unique,
+    Ope_SSOHash varchar(100) default ''
+);
+
+create table cdn.ProZakazy (
+    PZa_PZaID serial primary key,
+    PZa_OpeID integer not null,
+    PZa_ProcID integer not null,
+    PZa_MaskaFormy integer not null default 0
+);
