@@ -1,18 +1,35 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using System.Xml.Serialization;
+using BazaFirmy = CDNBase.BazaFirmy;
+using Instalacja = CDNBase.Instalacja;
+using Common.CRM.View.Dialogs;
 using Common.Enums;
 using Common.FK.Core;
 using Common.Functions;
+using Common.Priteno.Dialogs.UI;
 using Common.Settings;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Faktobot.Logic;
+using Faktobot.Logic.Items;
 using Fk.Priteno;
+using Meltalix.App;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
+using Meltalix.DB;
+using Meltalix.DB.Model;
+using NHibernate.Linq;
 using Npgsql;
 using Xunit;
-using Instalacja = CDNBase.Instalacja;
 
 namespace Program.Tests
 {
@@ -171,6 +188,397 @@ namespace Program.Tests
             Assert.Equal(100m, pozycja.Netto);
             Assert.Equal(123m, pozycja.Brutto);
             LoginFkCore.Logout(program);
+        }
+
+        /// <summary>
+        /// A client flagged for Faktobot with a monthly fee, linked to the office's Optima contractor akronim.
+        /// </summary>
+        private static Kontrahenci KlientFaktobota(ContextApp context, string nip, string akronim, decimal kwota)
+        {
+            var s = context.DbSession;
+            using (var tx = s.BeginTransaction())
+            {
+                var knt = new Kontrahenci
+                {
+                    Nazwa = "Klient " + akronim,
+                    NIP = nip,
+                    PritenoLogin = FkLogin.Unique(akronim + " "),
+                    Aktywny = true,
+                    WystawiajFakturyAuto = true,
+                    FaktobotKntAkronim = akronim,
+                    DefDokumentuAutoFaktury = "FA"
+                };
+                s.Save(knt);
+                s.Save(new PlatnosciKnt { Kontrahenci = knt, PlatnoscKntTyp = PlatnoscKntTyp.PlutnoscFKwMies, DataOd = new DateTime(2024, 1, 1), DataDo = new DateTime(2024, 12, 31), Kwota = kwota });
+                tx.Commit();
+                return knt;
+            }
+        }
+
+        [Fact]
+        public void FaktobotPostsTheMonthlyInvoicesOfTwoClientsIntoOptimaAndFindsThemThereAgain()
+        {
+            using (var biuro = new BiuroOptima())
+            {
+                var program = biuro.Zaloguj();
+                var nipA = BiuroOptima.NowyNip();
+                var nipB = BiuroOptima.NowyNip();
+                var akronimA = "PIEK" + nipA.Substring(0, 6);
+                var akronimB = "KWIA" + nipB.Substring(0, 6);
+                BiuroOptima.Kontrahent(program, akronimA, "Piekarnia Kłos", nipA);
+                BiuroOptima.Kontrahent(program, akronimB, "Kwiaciarnia Róża", nipB);
+                // Optima keeps one contractor under a code.
+                var drugi = program.GetPodmiotCreator();
+                Assert.False(drugi.Create(new KontrahentItem("Piekarnia Druga") { Akronim = akronimA, NIP = BiuroOptima.NowyNip() }));
+                Assert.Contains(akronimA, drugi.Error);
+                LoginFkCore.Logout(program);
+                biuro.Baza.Dodaj<CDNHlmn.TowarClass>("CDN.Towary", t => { t.Kod = "OBSLUGA_KSIEGOWA"; t.Nazwa = "Obsługa księgowa"; t.Stawka = 23m; });
+
+                var klientA = KlientFaktobota(biuro.Context, nipA, akronimA, 450m);
+                var klientB = KlientFaktobota(biuro.Context, nipB, akronimB, 300m);
+                var s = biuro.Context.DbSession;
+                var cennik = new CennikAutoFakturyConfig();
+                cennik.Podstawowa.Select = true;
+                cennik.Podstawowa.KodTowarUsluga = "OBSLUGA_KSIEGOWA";
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.FaktobotCennikFvatJson, Serialization.JsonObjectToString(cennik), s);
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.FaktobotDBName, biuro.Firma, s);
+                try
+                {
+                    UzytkownikOkna.RunOnUiThread(() =>
+                    {
+                        using (var main = biuro.Start())
+                        using (var user = new UzytkownikOkna())
+                        {
+                            user.LogujDoOptimy();
+                            user.Answers[typeof(FaktobotOptionsDialog)] = d =>
+                            {
+                                UzytkownikOkna.Field<Common.Types.MonthYearEdit>(d, "okresEdit").DateTime = new DateTime(2024, 5, 1);
+                                UzytkownikOkna.Field<DateEdit>(d, "dataWystawieniaEdit").DateTime = new DateTime(2024, 5, 31);
+                                UzytkownikOkna.Field<DateEdit>(d, "terminPlatnosciEdit").DateTime = new DateTime(2024, 6, 14);
+                                FkLogin.Edit<SimpleButton>(d, "okButton").PerformClick();
+                            };
+                            main.Show();
+                            Application.DoEvents();
+                            var view = main.OpenModule(main.Modules.Single(m => m.Name == "Faktobot"));
+                            Application.DoEvents();
+
+                            UzytkownikOkna.Click(view, "Przelicz");
+                            var worker = UzytkownikOkna.Field<FaktobotAutoWorker>(view, "faktobotAutoWorker");
+                            var grid = (GridView)UzytkownikOkna.Field<Common.Types.CustomGridView>(view, "fakturyView");
+                            var wiersze = Enumerable.Range(0, grid.RowCount).Where(i => new[] { akronimA, akronimB }.Contains(((RejestrVatItem)grid.GetRow(i)).Kontrahent.Akronim)).ToList();
+                            Assert.Equal(2, wiersze.Count);
+                            wiersze.ForEach(grid.SelectRow);
+                            UzytkownikOkna.Click(view, "Generuj w FK");
+                            Assert.Empty(user.Messages);
+
+                            var faktury = wiersze.Select(i => (RejestrVatItem)grid.GetRow(i)).ToList();
+                            Assert.All(faktury, f => Assert.Equal(StatusDodaniarejestruVAT.Poprawne, f.StatusDodania));
+                            var fa = faktury.Single(f => f.Kontrahent.Akronim == akronimA);
+                            Assert.Matches(@"^FA/[12]/2024$", fa.NumerDokumentu);
+                            Assert.Contains(user.Log, l => l.StartsWith("Dodano fakture") && l.Contains("Piekarnia Kłos"));
+
+                            // Calculated again, the month's invoices are found in Optima and not issued twice.
+                            user.Log.Clear();
+                            UzytkownikOkna.Click(view, "Przelicz");
+                            Assert.Contains(user.Log, l => l.StartsWith("Faktura wystawiona dla klienta: " + klientA.PritenoLogin));
+                            Assert.Contains(user.Log, l => l.StartsWith("Faktura wystawiona dla klienta: " + klientB.PritenoLogin));
+                            Assert.DoesNotContain(worker.InvoicesList, f => f.Kontrahent.Akronim == akronimA || f.Kontrahent.Akronim == akronimB);
+                            main.Close();
+                        }
+                    });
+                }
+                finally
+                {
+                    using (var tx = s.BeginTransaction())
+                    {
+                        klientA.WystawiajFakturyAuto = false;
+                        klientB.WystawiajFakturyAuto = false;
+                        s.Update(klientA);
+                        s.Update(klientB);
+                        tx.Commit();
+                    }
+                }
+
+                // The invoices as Optima holds them: sold at the fee plus 23% VAT.
+                program = biuro.Zaloguj();
+                var faktura = (CDNHlmn.DokumentHaMagClass)program.GetFaktura(1);
+                Assert.Equal(new DateTime(2024, 5, 31), faktura.DataDok);
+                Assert.Contains(faktura.RazemNetto, new[] { 450m, 300m });
+                Assert.Equal(faktura.RazemNetto * 1.23m, faktura.RazemBrutto);
+                LoginFkCore.Logout(program);
+            }
+        }
+
+        [Fact]
+        public void PreliminarzListsTheOfficesUnpaidInvoicesSavedInOptima()
+        {
+            using (var biuro = new BiuroOptima())
+            {
+                var program = biuro.Zaloguj();
+                var piekarnia = BiuroOptima.Kontrahent(program, "PIEKARNIA", "Piekarnia Kłos", BiuroOptima.NowyNip());
+                var kwiaciarnia = BiuroOptima.Kontrahent(program, "KWIACIARNIA", "Kwiaciarnia Róża", BiuroOptima.NowyNip());
+                biuro.Baza.Dodaj<CDNHlmn.TowarClass>("CDN.Towary", t => { t.Kod = "OBSLUGA_KSIEGOWA"; t.Nazwa = "Obsługa księgowa"; t.Stawka = 23m; });
+                var creator = MainFakturyCreator.Init(program);
+                foreach (var (kontrahent, forma, netto) in new[] { (piekarnia, "przelew", 450m), (kwiaciarnia, "gotówka", 300m) })
+                {
+                    var faktura = new RejestrVatItem
+                    {
+                        Kontrahent = kontrahent,
+                        DefDokumentu = new DefDokumentuFk { Symbol = "FA" },
+                        DataOperacji = new DateTime(2024, 5, 31),
+                        Termin = new DateTime(2024, 6, 14),
+                        FormaPlatnosci = forma
+                    };
+                    faktura.Pozycje.Add(new PozycjaRejestruItem { Netto = netto, Ilosc = 1, NazwaTowaruUslugi = "OBSLUGA_KSIEGOWA" });
+                    Assert.True(creator.Create(faktura), creator.Error);
+                }
+                LoginFkCore.Logout(program);
+
+                UzytkownikOkna.RunOnUiThread(() =>
+                {
+                    using (var main = biuro.Start())
+                    using (var user = new UzytkownikOkna())
+                    {
+                        Assert.Equal(biuro.Klient.ID, main.Context.BiuroRachunkowe.ID);
+                        user.LogujDoOptimy();
+                        main.Show();
+                        Application.DoEvents();
+                        var view = main.OpenModule(main.Modules.Single(m => m.Name == ModulesName.PRELIMINARZ));
+                        Application.DoEvents();
+                        Assert.Empty(user.Messages);
+
+                        // The cash invoice was paid when it was issued; the transfer one is due.
+                        var pozycja = Assert.Single(UzytkownikOkna.Field<BindingSource>(view, "preliminarzItemBindingSource").Cast<PreliminarzItem>());
+                        Assert.Equal("FA/1/2024", pozycja.NumerFaktury);
+                        Assert.Equal("Piekarnia Kłos", pozycja.PodmiotNazwa);
+                        Assert.Equal(new DateTime(2024, 6, 14), pozycja.TerminPlatnosci);
+                        Assert.Equal(553.50m, pozycja.KwotaPozostalo);
+                        Assert.True(pozycja.PoTerminie > 0);
+                        main.Close();
+                    }
+                });
+            }
+        }
+    }
+
+    /// <summary>
+    /// The office on Optima as the main window sees it: the office's company in the Optima installation (operator
+    /// ADMIN), the office's own client with the NIP of the office's data (firma.xml) and Optima as the office's FK
+    /// program (TypProgramuFK); the previous data file and program are restored at the end.
+    /// </summary>
+    internal sealed class BiuroOptima : IDisposable
+    {
+        public const string Operator = "ADMIN";
+        public const string Haslo = "tajne";
+
+        private static NpgsqlConnectionStringBuilder Db => new NpgsqlConnectionStringBuilder(
+            Environment.GetEnvironmentVariable("MELTALIX_TEST_DB")
+            ?? "Host=127.0.0.1;Port=5432;Database=meltalix_test;Username=meltalix;Password=meltalix");
+
+        private readonly string plikFirmy = Path.Combine(MobConstants.PROGRAM_DATA_DIR, "firma.xml");
+        private readonly byte[] poprzedniPlik;
+        private readonly ProgramFKTyp poprzedniProgram;
+        private readonly ProgramFKTyp programTyp = ContextApp.PROGRAM_TYP;
+
+        public BiuroOptima()
+        {
+            Context = FkLogin.NewContext();
+            Firma = FkLogin.Unique("Biuro ");
+            Baza = Instalacja.Biezaca.DodajFirme(Firma, "CDN_" + Firma.Replace(" ", "_"));
+            Instalacja.Biezaca.DodajOperatora(Operator, Haslo);
+            Nip = NowyNip();
+            Baza.Konfiguracja.set_Value("F_PieczatkaNazwa_1", "Biuro Rachunkowe Saldo");
+            Baza.Konfiguracja.set_Value("FirmaNIP", Nip);
+
+            var s = Context.DbSession;
+            using (var tx = s.BeginTransaction())
+            {
+                if (!s.Query<Users>().Any(q => q.Name == Db.Username))
+                {
+                    var rules = new Rules { Name = AppStart.ADMINISTRATOR };
+                    s.Save(rules);
+                    s.Save(new Users { Name = Db.Username, Rules = rules });
+                }
+                Klient = new Kontrahenci { Nazwa = "Biuro Rachunkowe Saldo", NIP = Nip, PritenoLogin = Firma, Aktywny = true };
+                s.Save(Klient);
+                tx.Commit();
+            }
+
+            poprzedniProgram = AppLoader.LoadProgramFkTyp();
+            AppLoader.UpdateTypProgramuFK(ProgramFKTyp.ASTERIA_FK);
+            poprzedniPlik = File.Exists(plikFirmy) ? File.ReadAllBytes(plikFirmy) : null;
+            Directory.CreateDirectory(MobConstants.PROGRAM_DATA_DIR);
+            using (var plik = File.Create(plikFirmy))
+                new XmlSerializer(typeof(CompanyConfig)).Serialize(plik, new CompanyConfig { Nazwa = "Biuro Rachunkowe Saldo", Nip = Nip });
+        }
+
+        public ContextApp Context { get; }
+
+        /// <summary>
+        /// The office's company in Optima and its client row in the program.
+        /// </summary>
+        public string Firma { get; }
+
+        public BazaFirmy Baza { get; }
+
+        public string Nip { get; }
+
+        public Kontrahenci Klient { get; }
+
+        /// <summary>
+        /// A valid NIP (weights 6 5 7 2 3 4 5 6 7, modulo 11) that no other test uses.
+        /// </summary>
+        public static string NowyNip()
+        {
+            var rnd = new Random(Guid.NewGuid().GetHashCode());
+            int[] w = { 6, 5, 7, 2, 3, 4, 5, 6, 7 };
+            while (true)
+            {
+                var d = Enumerable.Range(0, 9).Select(i => rnd.Next(i == 0 ? 1 : 0, 10)).ToArray();
+                int sum = d.Select((x, i) => x * w[i]).Sum() % 11;
+                if (sum != 10)
+                    return string.Concat(d) + sum;
+            }
+        }
+
+        /// <summary>
+        /// The main window behind the licence check, for the test database's administrator.
+        /// </summary>
+        public MainForm Start()
+        {
+            var cs = Db;
+            return AppStart.Start(new ConnectionItem
+            {
+                Nazwa = "Test",
+                Server = cs.Host,
+                Database = cs.Database,
+                User = cs.Username,
+                Password = Converters.Encrypt(cs.Password)
+            }, cs.Username, cs.Password);
+        }
+
+        public PritenoClass Zaloguj() => (PritenoClass)FkLogin.Login(ProgramFKTyp.ASTERIA_FK, Context, Operator, Haslo, Firma);
+
+        /// <summary>
+        /// A contractor of the office's company, added by 050's creator.
+        /// </summary>
+        public static KontrahentItem Kontrahent(PritenoClass program, string akronim, string nazwa, string nip)
+        {
+            var knt = new KontrahentItem(nazwa) { Akronim = akronim, NIP = nip, Ulica = "Polna", NrDomu = "7", KodPocztowy = "00950", Miejscowosc = "Warszawa", TypPodmiotu = TypPodmiotu.Firma };
+            var creator = program.GetPodmiotCreator();
+            Assert.True(creator.Create(knt), creator.Error);
+            return knt;
+        }
+
+        public void Dispose()
+        {
+            if (poprzedniPlik == null)
+                File.Delete(plikFirmy);
+            else
+                File.WriteAllBytes(plikFirmy, poprzedniPlik);
+            AppLoader.UpdateTypProgramuFK(poprzedniProgram);
+            ContextApp.PROGRAM_TYP = programTyp;
+        }
+    }
+
+    /// <summary>
+    /// The user at the main window: each dialog of a type in Answers is answered once, a log dialog is closed when
+    /// its work is done (its lines kept in Log), a message box is closed (its text kept in Messages).
+    /// </summary>
+    internal sealed class UzytkownikOkna : IDisposable
+    {
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
+        private readonly HashSet<Form> answered = new HashSet<Form>();
+
+        public Dictionary<Type, Action<Form>> Answers { get; } = new Dictionary<Type, Action<Form>>();
+
+        public List<string> Messages { get; } = new List<string>();
+
+        public List<string> Log { get; } = new List<string>();
+
+        public UzytkownikOkna()
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !answered.Contains(f)).ToList())
+                {
+                    if (Answers.TryGetValue(f.GetType(), out var answer))
+                    {
+                        answered.Add(f);
+                        f.BeginInvoke(new Action(() => answer(f)));
+                    }
+                    else if (f is Common.Core.View.Dialogs.LoggerDialog && Field<SimpleButton>(f, "closeButton").Enabled)
+                    {
+                        answered.Add(f);
+                        Log.AddRange(Field<ListBox>(f, "logList").Items.Cast<object>().Select(i => i.ToString()));
+                        f.Close();
+                    }
+                    else if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        answered.Add(f);
+                        var text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        Messages.Add(text?.GetValue(f) as string ?? f.Text);
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public static T Field<T>(object owner, string name)
+        {
+            for (var type = owner.GetType(); type != null; type = type.BaseType)
+            {
+                var field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// The Optima login dialog filled with the office's operator and confirmed.
+        /// </summary>
+        public void LogujDoOptimy()
+        {
+            Answers[typeof(LoginPritenoDialog)] = d =>
+            {
+                Field<ComboBoxEdit>(d, "operatorEdit").Text = BiuroOptima.Operator;
+                Field<TextEdit>(d, "hasloEdit").Text = BiuroOptima.Haslo;
+                FkLogin.Edit<DevExpress.XtraEditors.SimpleButton>(d, "okButton").PerformClick();
+            };
+        }
+
+        public static void Click(Form module, string caption)
+        {
+            ((RibbonForm)module).Ribbon.Pages.Cast<RibbonPage>().SelectMany(p => p.Groups.Cast<RibbonPageGroup>())
+                .SelectMany(g => g.ItemLinks.Cast<BarItemLink>()).First(l => l.Caption == caption).Item.PerformClick();
+        }
+
+        public static void RunOnUiThread(Action body)
+        {
+            Exception error = null;
+            var thread = new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    body();
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                }
+            });
+            thread.SetApartmentState(System.Threading.ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the window did not close");
+            if (error != null)
+                throw new Exception("UI thread failed", error);
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
         }
     }
 }

@@ -10,7 +10,10 @@ using Priteno.Core.Abstractions;
 using Priteno.Core.Common;
 using Priteno.Core.Declarations.Calculate.Services.Common;
 using Priteno.Core.Declarations.Calculate.Services.TaxReturns;
+using Npgsql;
 using Xunit;
+using Instalacja = CDNBase.Instalacja;
+using SerwerOptimy = CDNBase.SerwerOptimy;
 
 namespace Program.Tests
 {
@@ -109,6 +112,50 @@ namespace Program.Tests
 
                 Assert.True(result.IsFail);
                 Assert.Equal("Deklaracja VAT-8: firma Biuro testowe nie składa tej deklaracji.", Assert.Single(result.Messages).Message);
+            }
+        }
+
+        [Fact]
+        public void DraIsCalculatedForTheEmployeesSavedInOptimaAndStored()
+        {
+            var firma = FkLogin.Unique("Zaklad ");
+            var baza = Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
+            Instalacja.Biezaca.DodajOperatora("ADMIN", "tajne");
+            // An employee on an employment contract since January, as Optima's payroll keeps one.
+            baza.Dodaj<CDNPrac.PracownikClass>("CDN.Pracownicy", p =>
+            {
+                p.Kod = "KOWALSKI";
+                p.Dane.Imie1 = "Jan";
+                p.Dane.Nazwisko = "Kowalski";
+                p.DataZatrudnienia = new DateTime(2024, 1, 1);
+            });
+            var services = new ServiceCollection();
+            services.AddLogging();
+            services.AddPritenoCore(new PritenoCredentials(SerwerOptimy.BazaKonfiguracji, new NpgsqlConnectionStringBuilder(SerwerOptimy.Polaczenie).Host,
+                baza.Database, firma, "ADMIN", "tajne", "1,7,11"));
+            using (var provider = services.BuildServiceProvider())
+            using (var scope = provider.CreateScope())
+            {
+                var calculator = scope.ServiceProvider.GetRequiredService<IDeclarationCalculator>();
+
+                var result = calculator.Calculate<IDraTaxReturn>(2024, 3, false).Result;
+
+                Assert.True(result.IsSuccess, string.Join("; ", result.Messages.Select(m => m.Message)));
+                Assert.Equal("Deklaracja ZUS DRA została przeliczona.", Assert.Single(result.Messages).Message);
+                using (var session = scope.ServiceProvider.GetRequiredService<IPritenoApplication>().CreateSession())
+                {
+                    var declaration = Assert.Single(session.CreateCollection<IDeklaracja2>().Cast<IDeklaracja2>());
+                    Assert.Equal(TypDeklarEnum.deDRA, declaration.TypDeklar);
+                    Assert.Equal(1, declaration.Numer);
+                    Assert.Equal("Dra pracownicy 1 03 2024", declaration.Kedu.Nazwa);
+                    Assert.Equal("01032024", declaration.get_Wartosc("IdentyfikatorDra"));
+                    Assert.Equal(new DateTime(2024, 4, 15), declaration.get_Wartosc("TerminPlatnosci"));
+                }
+
+                // The stored declaration is found for the month: it is not calculated twice.
+                var again = calculator.Calculate<IDraTaxReturn>(2024, 3, false).Result;
+                Assert.True(again.IsFail);
+                Assert.Equal("W firmie " + firma + " deklaracja ZUS DRA jest już przeliczona za ten miesiąc.", Assert.Single(again.Messages).Message);
             }
         }
 

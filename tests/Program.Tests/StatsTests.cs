@@ -9,7 +9,9 @@ using Common.Analizer;
 using Common.Analizer.View.Controls;
 using Common.Analizer.View.Dialogs;
 using Common.Enums;
+using Common.FK.Core;
 using Common.Functions;
+using Common.Priteno.Dialogs.UI;
 using Common.Settings;
 using Common.Stats;
 using Common.Stats.Items;
@@ -25,11 +27,14 @@ using Meltalix.App;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
+using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using NHibernate.Linq;
 using Npgsql;
 using Xunit;
+using Fk.Priteno;
+using Instalacja = CDNBase.Instalacja;
 
 namespace Program.Tests
 {
@@ -69,9 +74,9 @@ namespace Program.Tests
 
         /// <summary>
         /// The main window as the program builds it behind the licence check, for an administrator of the test
-        /// database, with the built-in JPK program as the office's FK program.
+        /// database, with the built-in JPK program (or the given one) as the office's FK program.
         /// </summary>
-        private static MainForm MainWindow()
+        private static MainForm MainWindow(ProgramFKTyp programFk = ProgramFKTyp.JPK_PROGRAM)
         {
             var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
             var main = new MainForm();
@@ -95,7 +100,7 @@ namespace Program.Tests
                 context.InitLoginUser(admin);
             }
             context.LoadLicencja();
-            ContextApp.PROGRAM_TYP = ProgramFKTyp.JPK_PROGRAM;
+            ContextApp.PROGRAM_TYP = programFk;
             main.Init(context);
             main.Show();
             Application.DoEvents();
@@ -330,6 +335,93 @@ namespace Program.Tests
                         Assert.Equal(Math.Round(1.0m + 4.5m + 9304.62m, 2), ra.KosztPracy);
                         Assert.Equal(300m - (0.5m + 1.5m + 775.38m), rb.Zyskownosc);
                     }
+                    main.Close();
+                }
+            });
+            ContextApp.PROGRAM_TYP = programTyp;
+        }
+
+        [Fact]
+        public void ProfitabilityCountsTheClientsDocumentsInOptima()
+        {
+            var programTyp = ContextApp.PROGRAM_TYP;
+            // The client's company in Optima, its VAT register entered through 050's creator: three purchases and two
+            // sales in March, a purchase in April.
+            var context = FkLogin.NewContext();
+            var firma = Unique("Klient ");
+            Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
+            Instalacja.Biezaca.DodajOperatora(BiuroOptima.Operator, BiuroOptima.Haslo);
+            var program = (PritenoClass)FkLogin.Login(ProgramFKTyp.ASTERIA_FK, context, BiuroOptima.Operator, BiuroOptima.Haslo, firma);
+            var knt = BiuroOptima.Kontrahent(program, "HURTEX", "Hurtex Sp. z o.o.", BiuroOptima.NowyNip());
+            var creator = program.GetRvatCreator();
+            var wpisy = new[]
+            {
+                (TypRejestru.Zakup, new DateTime(2023, 3, 3)), (TypRejestru.Zakup, new DateTime(2023, 3, 10)), (TypRejestru.Zakup, new DateTime(2023, 3, 14)),
+                (TypRejestru.Sprzedaz, new DateTime(2023, 3, 6)), (TypRejestru.Sprzedaz, new DateTime(2023, 3, 15)), (TypRejestru.Zakup, new DateTime(2023, 4, 2))
+            };
+            for (int i = 0; i < wpisy.Length; i++)
+            {
+                var (typ, dzien) = wpisy[i];
+                var rvat = new RejestrVatItem
+                {
+                    Kontrahent = knt,
+                    TypRejestru = typ,
+                    Rejestr = typ == TypRejestru.Zakup ? "ZAKUP" : "SPRZEDAŻ",
+                    NumerDokumentu = "F/" + (i + 1) + "/2023",
+                    DataWystawienia = dzien,
+                    DataOperacji = dzien,
+                    DataZaplaty = dzien,
+                    Termin = dzien.AddDays(14),
+                    FormaPlatnosci = "przelew",
+                    OkresVatRokMies = dzien.Year * 100 + dzien.Month,
+                    RozliczacWDeklaracjiVat = true
+                };
+                rvat.Pozycje.Add(new PozycjaRejestruItem(program.NazwyStawekVat) { IDStawkaVat = program.StawkaVatBySymbol(StawkaVatSymbol.Stawka23).ID, Netto = 100m, VAT = 23m });
+                Assert.True(creator.Create(rvat), creator.Error);
+            }
+            LoginFkCore.Logout(program);
+
+            RunOnUiThread(() =>
+            {
+                using (var main = MainWindow(ProgramFKTyp.ASTERIA_FK))
+                using (var user = new User())
+                {
+                    var s = main.Context.DbSession;
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.RentownoscWgMiesCzyn, false, s);
+                    Kontrahenci klient;
+                    using (var tx = s.BeginTransaction())
+                    {
+                        klient = new Kontrahenci { Nazwa = "Klient Optimy", NIP = BiuroOptima.NowyNip(), PritenoLogin = firma, Aktywny = true };
+                        s.Save(klient);
+                        tx.Commit();
+                    }
+
+                    // The module logs the operator into Optima as it opens.
+                    user.Answers[typeof(LoginPritenoDialog)] = d =>
+                    {
+                        Find<ComboBoxEdit>(d, "operatorEdit").Text = BiuroOptima.Operator;
+                        Find<TextEdit>(d, "hasloEdit").Text = BiuroOptima.Haslo;
+                        Ok(d);
+                    };
+                    user.Answers[typeof(RentownoscOptDialog)] = d =>
+                    {
+                        Find<CheckEdit>(d, "kosztyPracCheck").Checked = false;
+                        Find<CheckEdit>(d, "danezRcpCheck").Checked = false;
+                        Ok(d);
+                    };
+                    var view = Open(main, ModulesName.RENTOWNOSC_KLIENTA);
+                    Find<DateEdit>(view, "dataOdEdit").DateTime = new DateTime(2023, 3, 1);
+                    Find<DateEdit>(view, "dataDoEdit").DateTime = new DateTime(2023, 3, 31);
+                    var rows = (GridView)Find<GridControl>(view, "raportGrid").MainView;
+                    var handle = Enumerable.Range(0, rows.RowCount).Single(i => ((RentownoscItem)rows.GetRow(i)).Klient.PritenoLogin == firma);
+                    rows.SelectRow(handle);
+                    Click(view, Common.Stats.Langs.Stats.GenerujWykres);
+
+                    Assert.Empty(user.Messages);
+                    var r = (RentownoscItem)rows.GetRow(handle);
+                    Assert.Equal(3, r.DokumentyFkZakup);
+                    Assert.Equal(2, r.DokumentyFkSprzedaz);
+                    Assert.Equal(5, r.DokumentyFk);
                     main.Close();
                 }
             });

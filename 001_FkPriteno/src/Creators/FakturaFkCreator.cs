@@ -10,7 +10,7 @@ namespace Fk.Priteno.Creators
     /// <summary>
     /// Exposes the base creator through ICreatorItem using explicit interface members.
     /// </summary>
-    public class FakturaFkCreator : FakturaFkCreatorCore<PritenoClass>
+    public partial class FakturaFkCreator : FakturaFkCreatorCore<PritenoClass>
       , ICreatorItem
     {
         public FakturaFkCreator(IProgramFKClass program, IContextApp context)

@@ -109,6 +109,7 @@ namespace InsERT.GT
         {
             { "convert", a => a.Count >= 2 ? "cast(" + a[1] + " as " + Typ(a[0]) + ")" : null },
             { "isnull", a => a.Count == 2 ? "coalesce(" + a[0] + ", " + a[1] + ")" : null },
+            { "isnumeric", a => a.Count == 1 ? "(case when cast(" + a[0] + " as text) ~ '^\\s*[-+]?[0-9]+([.][0-9]*)?\\s*$' then 1 else 0 end)" : null },
             { "datefromparts", a => a.Count == 3 ? "cast(make_date(" + a[0] + ", " + a[1] + ", " + a[2] + ") as timestamp)" : null },
             { "eomonth", a => a.Count == 1 ? "(date_trunc('month', " + a[0] + ") + interval '1 month' - interval '1 day')" : null },
             { "year", a => a.Count == 1 ? "cast(extract(year from " + a[0] + ") as integer)" : null },

@@ -89,6 +89,11 @@ namespace CDNHlmn
 
         string NumerPelny { get; }
 
+        /// <summary>
+        /// The document's definition, whose symbol begins its number.
+        /// </summary>
+        DefinicjaDokumentu Definicja { get; set; }
+
         IPodmiot Podmiot { get; set; }
 
         DateTime DataDok { get; set; }
@@ -129,6 +134,8 @@ namespace CDNHlmn
 
         public string NumerPelny { get; set; } = string.Empty;
 
+        public DefinicjaDokumentu Definicja { get; set; }
+
         public IPodmiot Podmiot { get; set; }
 
         public DateTime DataDok { get; set; } = DateTime.Today;
@@ -150,7 +157,8 @@ namespace CDNHlmn
         public decimal RazemBrutto => RazemNetto + RazemVAT;
 
         /// <summary>
-        /// A sales invoice is numbered FA/n/year; its payment is due from the buyer, a cash one settled at once.
+        /// A document is numbered symbol/n/year (a sales invoice without a definition FA); a sale's payment is due
+        /// from the buyer, a cash one settled at once.
         /// </summary>
         public void Zapisany(BazaFirmy baza)
         {
@@ -158,7 +166,7 @@ namespace CDNHlmn
                 return;
             int numer = baza.Magazyn("CDN.DokumentyHaMag").Lista().OfType<DokumentHaMagClass>()
                 .Count(d => d.TypDokumentu == TypDokumentu && d.DataDok.Year == DataDok.Year && !string.IsNullOrEmpty(d.NumerPelny)) + 1;
-            NumerPelny = (TypDokumentu == 302 ? "FA" : TypDokumentu.ToString()) + "/" + numer + "/" + DataDok.Year;
+            NumerPelny = (Definicja?.Symbol ?? (TypDokumentu == 302 ? "FA" : TypDokumentu.ToString())) + "/" + numer + "/" + DataDok.Year;
             bool gotowka = FormaPlatnosci?.Typ == 1;
             baza.Dodaj<OP_KASBOLib.DokumentKBClass>("CDN.ZdarzeniaKB", z =>
             {

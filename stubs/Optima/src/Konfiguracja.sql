@@ -20,3 +20,8 @@ create table cdn.ProZakazy (
     PZa_ProcID integer not null,
     PZa_MaskaFormy integer not null default 0
 );
+
+create table cdn.Konfig (
+    Kon_Numer integer primary key,
+    Kon_Wartosc varchar(1024)
+);
