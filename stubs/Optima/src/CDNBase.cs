@@ -226,7 +226,7 @@ namespace CDNBase
                 var firma = Firmy.FirstOrDefault(f => string.Equals(f.Name, nazwa, StringComparison.OrdinalIgnoreCase));
                 if (firma == null)
                 {
-                    SerwerOptimy.Zapisz(SerwerOptimy.BazaKonfiguracji, new[] { Polecenie("insert into cdn.Bazy (Baz_BazID, Baz_Nazwa, Baz_NazwaBazy) values (@id, @nazwa, @baza)", ("id", Firmy.Count + 1), ("nazwa", nazwa), ("baza", baza)) });
+                    SerwerOptimy.Zapisz(SerwerOptimy.BazaKonfiguracji, new[] { Polecenie("insert into cdn.Bazy (Baz_Nazwa, Baz_NazwaBazy) values (@nazwa, @baza)", ("nazwa", nazwa), ("baza", baza)) });
                     firma = new BazaFirmy(Firmy.Count + 1, nazwa, baza);
                     Firmy.Add(firma);
                 }

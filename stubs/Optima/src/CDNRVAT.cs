@@ -1,4 +1,5 @@
-// Stand-in for Optima's COM library CDNRVAT (VAT registers).
+// Stand-in for Optima's COM library CDNRVAT (VAT registers). An entry saved the first time makes its payment in the
+// payment schedule (CDN.ZdarzeniaKB).
 using System;
 using System.Linq;
 using CDNBase;
@@ -102,7 +103,7 @@ namespace CDNRVAT
     {
     }
 
-    public partial class VATClass : VAT, IObiekt
+    public partial class VATClass : VAT, IObiekt, IZapisywany
     {
         public VATClass()
         {
@@ -193,6 +194,32 @@ namespace CDNRVAT
         public ICollection Elementy { get; }
 
         public ICollection KodyJPK { get; }
+
+        /// <summary>
+        /// Saved the first time, the entry makes its payment in the payment schedule (a bank event): due from the
+        /// buyer of a sale, to the seller of a purchase; a paid one settled.
+        /// </summary>
+        public void Zapisany(BazaFirmy baza)
+        {
+            if (baza.Magazyn("CDN.ZdarzeniaKB").Lista().OfType<OP_KASBOLib.DokumentKBClass>().Any(z => z.DokumentTyp == 2 && z.DokumentID == ID))
+                return;
+            bool zaplacony = CzyZaplacono == 1;
+            baza.Dodaj<OP_KASBOLib.DokumentKBClass>("CDN.ZdarzeniaKB", z =>
+            {
+                z.DokumentTyp = 2;
+                z.DokumentID = ID;
+                z.Kierunek = Typ == 2 ? 1 : -1;
+                z.Podmiot = Podmiot;
+                z.NumerPelny = Dokument;
+                z.DataDok = DataWys;
+                z.DataReal = Termin;
+                z.Termin = Termin;
+                z.Kwota = RazemBrutto;
+                z.KwotaRoz = zaplacony ? RazemBrutto : 0m;
+                z.Rozliczono = zaplacony ? 2 : 1;
+                z.DataRoz = zaplacony ? DataZap : (DateTime?)null;
+            });
+        }
     }
 
     public partial interface IVATElement

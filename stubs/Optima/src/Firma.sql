@@ -10,9 +10,7 @@ create table cdn.Kontrahenci (
     Knt_KntId integer primary key,
     Knt_Kod varchar(20) not null unique,
     Knt_Nazwa1 varchar(100) default '',
-    Knt_Nazwa2 varchar(100) default '',
     Knt_Nip varchar(20) default '',
-    Knt_NipE varchar(20) default '',
     Knt_Pesel varchar(11) default '',
     Knt_Email varchar(100) default '',
     Knt_TelefonSms varchar(30) default '',
@@ -29,10 +27,8 @@ create table cdn.Kontrahenci (
 );
 
 create table cdn.SchematPlatnosci (
-    SPL_SPLID serial primary key,
     SPL_PodmiotTyp integer not null,
     SPL_PodmiotID integer not null,
-    SPL_BNaID integer,
     SPL_RachunekNr varchar(50) default '',
     SPL_RachunekNr0 varchar(50) default ''
 );
@@ -40,12 +36,7 @@ create table cdn.SchematPlatnosci (
 create table cdn.Kategorie (
     Kat_KatID integer primary key,
     Kat_KodSzczegol varchar(50) default '',
-    Kat_Opis varchar(100) default '',
-    Kat_Typ integer not null default 0,
-    Kat_Nieaktywna integer not null default 0,
-    Kat_KolumnaKPR integer not null default 0,
-    Kat_RodzajZakupu integer not null default 1,
-    Kat_Odliczenia integer not null default 1
+    Kat_Opis varchar(100) default ''
 );
 
 create table cdn.VatNag (
@@ -53,7 +44,6 @@ create table cdn.VatNag (
     VaN_Typ integer not null,
     VaN_Rejestr varchar(20) default '',
     VaN_Dokument varchar(256) default '',
-    VaN_IdentKsieg varchar(50) default '',
     VaN_PodID integer,
     VaN_KntNipE varchar(20) default '',
     VaN_KntNazwa1 varchar(100) default '',
@@ -64,14 +54,10 @@ create table cdn.VatNag (
     VaN_RokMies integer not null default 0,
     VaN_DeklRokMies integer not null default 0,
     VaN_KatID integer,
-    VaN_Kategoria varchar(100) default '',
-    VaN_RazemNetto numeric(15, 2) not null default 0,
-    VaN_RazemVAT numeric(15, 2) not null default 0,
-    VaN_RazemBrutto numeric(15, 2) not null default 0
+    VaN_Kategoria varchar(100) default ''
 );
 
 create table cdn.VatTab (
-    VaT_VaTID serial primary key,
     VaT_VaNID integer not null,
     VaT_Stawka numeric(5, 2) not null default 0,
     VaT_Netto numeric(15, 2) not null default 0,
@@ -118,7 +104,6 @@ create table cdn.BnkZdarzenia (
     BZd_Kierunek integer not null default 1,
     BZd_Rozliczono integer not null default 1,
     BZd_Rozliczono2 integer not null default 1,
-    BZd_PodmiotTyp integer not null default 1,
     BZd_PodmiotID integer,
     BZd_NumerPelny varchar(256) default '',
     BZd_DataDok timestamp,
@@ -135,7 +120,6 @@ create table cdn.BnkZapisy (
     BZp_Kierunek integer not null default 1,
     BZp_Rozliczono integer not null default 1,
     BZp_Rozliczono2 integer not null default 1,
-    BZp_PodmiotTyp integer not null default 1,
     BZp_PodmiotID integer,
     BZp_RachunekNr varchar(50) default '',
     BZp_NumerPelny varchar(256) default '',
@@ -148,18 +132,10 @@ create table cdn.BnkZapisy (
 
 create table cdn.TraNag (
     TrN_TrNID integer primary key,
-    TrN_Rodzaj integer not null,
     TrN_TypDokumentu integer not null,
-    TrN_NumerPelny varchar(256) default '',
-    TrN_PodID integer,
     TrN_PodNipE varchar(20) default '',
-    TrN_PodNazwa1 varchar(100) default '',
     TrN_DataDok timestamp,
-    TrN_DataWys timestamp,
-    TrN_Termin timestamp,
-    TrN_RazemNetto numeric(15, 2) not null default 0,
-    TrN_RazemVAT numeric(15, 2) not null default 0,
-    TrN_RazemBrutto numeric(15, 2) not null default 0
+    TrN_RazemNetto numeric(15, 2) not null default 0
 );
 
 create table cdn.DeklNag (
@@ -170,9 +146,7 @@ create table cdn.DeklNag (
     DkN_Numer integer not null default 0,
     DkN_PraID integer,
     DkN_Pra2ID integer,
-    DkN_DKKID integer,
     DkN_Zablokowana integer not null default 0,
-    DkN_Termin timestamp,
     DkN_EDekl_Status integer
 );
 
@@ -229,9 +203,7 @@ create table cdn.PracEtaty (
 );
 
 create table cdn.Umowy (
-    UMW_UmwId integer primary key,
     UMW_PraId integer,
-    UMW_Numer varchar(50) default '',
     UMW_TyuId integer not null default 99999,
     UMW_DataOd timestamp,
     UMW_DataDo timestamp
@@ -259,7 +231,6 @@ create table cdn.Wyplaty (
 );
 
 create table cdn.WypElementy (
-    WPE_WpeId integer primary key,
     WPE_WplId integer not null,
     WPE_TyUb integer not null default 0,
     WPE_SklFEP numeric(15, 2) not null default 0

@@ -3,8 +3,7 @@
 create schema cdn;
 
 create table cdn.Bazy (
-    Baz_BazID integer primary key,
-    Baz_Nazwa varchar(100) not null unique,
+    Baz_Nazwa varchar(100) primary key,
     Baz_NazwaBazy varchar(100) not null
 );
 
@@ -15,7 +14,6 @@ create table cdn.Operatorzy (
 );
 
 create table cdn.ProZakazy (
-    PZa_PZaID serial primary key,
     PZa_OpeID integer not null,
     PZa_ProcID integer not null,
     PZa_MaskaFormy integer not null default 0

@@ -57,9 +57,7 @@ namespace CDNBase
                 {
                     Jeden<CDNHeal.KategoriaClass>("cdn.Kategorie", "Kat_KatID", k => new Dictionary<string, object>
                     {
-                        { "Kat_KatID", k.ID }, { "Kat_KodSzczegol", k.KodSzczegol }, { "Kat_Opis", k.Opis }, { "Kat_Typ", k.Typ },
-                        { "Kat_Nieaktywna", k.Nieaktywna }, { "Kat_KolumnaKPR", k.KolumnaKPR }, { "Kat_RodzajZakupu", k.RodzajZakupu },
-                        { "Kat_Odliczenia", k.Odliczenia }
+                        { "Kat_KatID", k.ID }, { "Kat_KodSzczegol", k.KodSzczegol }, { "Kat_Opis", k.Opis }
                     })
                 }
             },
@@ -91,7 +89,7 @@ namespace CDNBase
                     {
                         { "BZd_BZdID", z.ID }, { "BZd_DokumentTyp", z.DokumentTyp }, { "BZd_DokumentID", z.DokumentID },
                         { "BZd_Kierunek", z.Kierunek }, { "BZd_Rozliczono", z.Rozliczono }, { "BZd_Rozliczono2", Rozliczono2(z.Rozliczono) },
-                        { "BZd_PodmiotTyp", z.PodmiotTyp }, { "BZd_PodmiotID", z.Podmiot?.ID }, { "BZd_NumerPelny", z.NumerPelny },
+                        { "BZd_PodmiotID", z.Podmiot?.ID }, { "BZd_NumerPelny", z.NumerPelny },
                         { "BZd_DataDok", z.DataDok }, { "BZd_DataReal", z.DataReal }, { "BZd_Termin", z.Termin }, { "BZd_DataRoz", z.DataRoz },
                         { "BZd_Kwota", z.Kwota }, { "BZd_KwotaRoz", z.KwotaRoz }
                     })
@@ -103,7 +101,7 @@ namespace CDNBase
                     Jeden<OP_KASBOLib.DokumentKBClass>("cdn.BnkZapisy", "BZp_BZpID", z => new Dictionary<string, object>
                     {
                         { "BZp_BZpID", z.ID }, { "BZp_BRpID", z.RaportID }, { "BZp_Kierunek", z.Kierunek }, { "BZp_Rozliczono", z.Rozliczono },
-                        { "BZp_Rozliczono2", Rozliczono2(z.Rozliczono) }, { "BZp_PodmiotTyp", z.PodmiotTyp }, { "BZp_PodmiotID", z.Podmiot?.ID },
+                        { "BZp_Rozliczono2", Rozliczono2(z.Rozliczono) }, { "BZp_PodmiotID", z.Podmiot?.ID },
                         { "BZp_RachunekNr", z.RachunekNr }, { "BZp_NumerPelny", z.NumerPelny }, { "BZp_Opis", z.Opis },
                         { "BZp_DataDok", z.DataDok }, { "BZp_Kwota", z.Kwota }, { "BZp_KwotaSys", z.Kwota }, { "BZp_KwotaRozSys", z.KwotaRoz }
                     })
@@ -145,8 +143,7 @@ namespace CDNBase
                     Jeden<CDNDeklaracje.DeklaracjaClass>("cdn.DeklNag", "DkN_DkNID", d => new Dictionary<string, object>
                     {
                         { "DkN_DkNID", d.ID }, { "DkN_TypDeklar", (int)d.TypDeklar }, { "DkN_Wersja", d.Wersja }, { "DkN_RokMiesiac", d.Rok * 100 + d.Miesiac },
-                        { "DkN_Numer", d.Numer }, { "DkN_PraID", d.Pracownik?.ID }, { "DkN_DKKID", (d.Kedu as IObiekt)?.ID },
-                        { "DkN_Zablokowana", d.Zablokowana }, { "DkN_Termin", d.Termin == DateTime.MinValue ? (DateTime?)null : d.Termin },
+                        { "DkN_Numer", d.Numer }, { "DkN_PraID", d.Pracownik?.ID }, { "DkN_Zablokowana", d.Zablokowana },
                         { "DkN_EDekl_Status", d.EDekl_Status == 0 ? (int?)null : d.EDekl_Status }
                     })
                 }
@@ -165,10 +162,8 @@ namespace CDNBase
                 {
                     Jeden<CDNHlmn.DokumentHaMagClass>("cdn.TraNag", "TrN_TrNID", t => new Dictionary<string, object>
                     {
-                        { "TrN_TrNID", t.ID }, { "TrN_Rodzaj", t.Rodzaj }, { "TrN_TypDokumentu", t.TypDokumentu }, { "TrN_NumerPelny", t.NumerPelny },
-                        { "TrN_PodID", t.Podmiot?.ID }, { "TrN_PodNipE", (t.Podmiot as CDNHeal.IKontrahent)?.Nip ?? string.Empty },
-                        { "TrN_DataDok", t.DataDok }, { "TrN_Termin", t.Termin }, { "TrN_RazemNetto", t.RazemNetto }, { "TrN_RazemVAT", t.RazemVAT },
-                        { "TrN_RazemBrutto", t.RazemBrutto }
+                        { "TrN_TrNID", t.ID }, { "TrN_TypDokumentu", t.TypDokumentu }, { "TrN_DataDok", t.DataDok },
+                        { "TrN_PodNipE", (t.Podmiot as CDNHeal.IKontrahent)?.Nip ?? string.Empty }, { "TrN_RazemNetto", t.RazemNetto }
                     })
                 }
             }
