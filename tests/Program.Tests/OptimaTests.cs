@@ -483,12 +483,14 @@ namespace Program.Tests
 
     /// <summary>
     /// The user at the main window: each dialog of a type in Answers is answered once, a log dialog is closed when
-    /// its work is done (its lines kept in Log), a message box is closed (its text kept in Messages).
+    /// its work is done and its lines have stopped coming (they are kept in Log), a message box is closed (its text
+    /// kept in Messages).
     /// </summary>
     internal sealed class UzytkownikOkna : IDisposable
     {
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
         private readonly HashSet<Form> answered = new HashSet<Form>();
+        private readonly Dictionary<Form, int> lines = new Dictionary<Form, int>();
 
         public Dictionary<Type, Action<Form>> Answers { get; } = new Dictionary<Type, Action<Form>>();
 
@@ -509,8 +511,14 @@ namespace Program.Tests
                     }
                     else if (f is Common.Core.View.Dialogs.LoggerDialog && Field<SimpleButton>(f, "closeButton").Enabled)
                     {
+                        var items = Field<ListBox>(f, "logList").Items;
+                        if (!lines.TryGetValue(f, out var count) || count != items.Count)
+                        {
+                            lines[f] = items.Count;
+                            continue;
+                        }
                         answered.Add(f);
-                        Log.AddRange(Field<ListBox>(f, "logList").Items.Cast<object>().Select(i => i.ToString()));
+                        Log.AddRange(items.Cast<object>().Select(i => i.ToString()));
                         f.Close();
                     }
                     else if (f.GetType().Name.Contains("MessageBox"))
