@@ -127,9 +127,10 @@ namespace Program.Tests
     }
 
     /// <summary>
-    /// The Optima adapter (001) against the stand-in of Optima's COM libraries: a module's login through 050, a
-    /// contractor and a VAT register entry made by 050's creators, both read back through PritenoClass after a new
-    /// login.
+    /// The Optima adapter (001) against the stand-in of Optima's COM libraries and databases: a module's login through
+    /// 050, a contractor and a VAT register entry made by 050's creators, both read back through PritenoClass after a
+    /// new login; from the main window, Faktobot's monthly invoices posted into Optima and found there again, and the
+    /// preliminary of the office's unpaid invoices.
     /// </summary>
     public class OptimaTests
     {

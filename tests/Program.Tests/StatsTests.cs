@@ -23,6 +23,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTab;
+using Fk.Priteno;
 using Meltalix.App;
 using Meltalix.Business;
 using Meltalix.Data.Interfaces;
@@ -33,14 +34,14 @@ using Meltalix.DB.Model;
 using NHibernate.Linq;
 using Npgsql;
 using Xunit;
-using Fk.Priteno;
 using Instalacja = CDNBase.Instalacja;
 
 namespace Program.Tests
 {
     /// <summary>
     /// Statistics and analysis, opened from the main window: the client profitability module of 049 (021's
-    /// RentownoscWrapperV2) computing two clients from the rows of the test database, and the JPK analyser module of 038
+    /// RentownoscWrapperV2) computing two clients from the rows of the test database and counting a client's documents
+    /// in Optima, and the JPK analyser module of 038
     /// (009's checks) finding an invoice number filed again.
     /// </summary>
     public class StatsTests
