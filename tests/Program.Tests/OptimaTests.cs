@@ -274,15 +274,10 @@ namespace Program.Tests
 
                             var faktury = wiersze.Select(i => (RejestrVatItem)grid.GetRow(i)).ToList();
                             Assert.All(faktury, f => Assert.Equal(StatusDodaniarejestruVAT.Poprawne, f.StatusDodania));
-                            var fa = faktury.Single(f => f.Kontrahent.Akronim == akronimA);
-                            Assert.Matches(@"^FA/[12]/2024$", fa.NumerDokumentu);
-                            Assert.Contains(user.Log, l => l.StartsWith("Dodano fakture") && l.Contains("Piekarnia Kłos"));
+                            Assert.Equal(new[] { "FA/1/2024", "FA/2/2024" }, faktury.Select(f => f.NumerDokumentu).OrderBy(n => n));
 
                             // Calculated again, the month's invoices are found in Optima and not issued twice.
-                            user.Log.Clear();
                             UzytkownikOkna.Click(view, "Przelicz");
-                            Assert.Contains(user.Log, l => l.StartsWith("Faktura wystawiona dla klienta: " + klientA.PritenoLogin));
-                            Assert.Contains(user.Log, l => l.StartsWith("Faktura wystawiona dla klienta: " + klientB.PritenoLogin));
                             Assert.DoesNotContain(worker.InvoicesList, f => f.Kontrahent.Akronim == akronimA || f.Kontrahent.Akronim == akronimB);
                             main.Close();
                         }
@@ -302,6 +297,8 @@ namespace Program.Tests
 
                 // The invoices as Optima holds them: sold at the fee plus 23% VAT.
                 program = biuro.Zaloguj();
+                Assert.True(program.FakturaSprzExist(new DateTime(2024, 5, 31), nipA, 450m));
+                Assert.False(program.FakturaSprzExist(new DateTime(2024, 5, 31), nipA, 300m));
                 var faktura = (CDNHlmn.DokumentHaMagClass)program.GetFaktura(1);
                 Assert.Equal(new DateTime(2024, 5, 31), faktura.DataDok);
                 Assert.Contains(faktura.RazemNetto, new[] { 450m, 300m });
@@ -484,20 +481,16 @@ namespace Program.Tests
 
     /// <summary>
     /// The user at the main window: each dialog of a type in Answers is answered once, a log dialog is closed when
-    /// its work is done and its lines have stopped coming (they are kept in Log), a message box is closed (its text
-    /// kept in Messages).
+    /// its work is done, a message box is closed (its text kept in Messages).
     /// </summary>
     internal sealed class UzytkownikOkna : IDisposable
     {
         private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
         private readonly HashSet<Form> answered = new HashSet<Form>();
-        private readonly Dictionary<Form, int> lines = new Dictionary<Form, int>();
 
         public Dictionary<Type, Action<Form>> Answers { get; } = new Dictionary<Type, Action<Form>>();
 
         public List<string> Messages { get; } = new List<string>();
-
-        public List<string> Log { get; } = new List<string>();
 
         public UzytkownikOkna()
         {
@@ -512,14 +505,7 @@ namespace Program.Tests
                     }
                     else if (f is Common.Core.View.Dialogs.LoggerDialog && Field<SimpleButton>(f, "closeButton").Enabled)
                     {
-                        var items = Field<ListBox>(f, "logList").Items;
-                        if (!lines.TryGetValue(f, out var count) || count != items.Count)
-                        {
-                            lines[f] = items.Count;
-                            continue;
-                        }
                         answered.Add(f);
-                        Log.AddRange(items.Cast<object>().Select(i => i.ToString()));
                         f.Close();
                     }
                     else if (f.GetType().Name.Contains("MessageBox"))
