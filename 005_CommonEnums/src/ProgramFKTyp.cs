@@ -42,7 +42,7 @@ namespace Common.Enums
         [Description("Program JPK")]
         JPK = 40,
         JPK_PROGRAM = JPK,
-        api_jpk = 41,
+        api_jpk = JPK,
         [Description("ERP XL")]
         ERPXL = 50,
         [Description("ERP XL Express")]

@@ -225,18 +225,6 @@ namespace Program.Tests
             Assert.Equal(50, nowa.Zakresy[0].ZakresDo);
         }
 
-        private class NexoBezSerweraSql : InsertNexoClass
-        {
-            private readonly string firma;
-
-            public NexoBezSerweraSql(string firma)
-            {
-                this.firma = firma;
-            }
-
-            protected override List<string> GetFirmyAll() => new List<string> { firma };
-        }
-
         private class Postep : IProgress<ProgressItem>, ILoggerDialog
         {
             public List<string> Log { get; } = new List<string>();
@@ -256,9 +244,11 @@ namespace Program.Tests
 
             // The office's own company in nexo, which invoices its clients; the client is its contractor.
             var firma = "Biuro" + Guid.NewGuid().ToString("N").Substring(0, 8);
-            var serwer = new SqlConnectionVars(DbType.InserNexo) { Server = "127.0.0.1", User = "sa", Password = "nexo" };
+            InsERT.Mox.SerwerNexo.UtworzPodmiot("Nexo_" + firma, "Biuro Rachunkowe Saldo", "5260001246", "Rewizor", "aktywna", "PRO");
+            var db = new NpgsqlConnectionStringBuilder(ConnectionString);
+            var serwer = new SqlConnectionVars(DbType.InserNexo) { Server = db.Host, User = db.Username, Password = db.Password };
             Meltalix.DB.ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.InsertNexoSqlSer, serwer.GetConnJson(), context.DbSession);
-            var nexo = new NexoBezSerweraSql(firma);
+            var nexo = new InsertNexoClass();
             nexo.Init(context);
             nexo.UruchomSfere(firma, NexoProducts.Rewizor);
             nexo.Zaloguj(string.Empty, firma, "Szef", string.Empty, false, null, out string err);

@@ -110,6 +110,16 @@ namespace Program.Tests
                 Assert.Equal(23m, linia.KwotaVat);
                 Assert.Equal(StawkaVatMob.OO, linia.StawkaVatMob);
 
+                // The entry read back as the scan module reads it after posting.
+                var wpis = (RejestrVatJpkMeltalixItem)program.GetRVatByID(rvatCreator.IdFk);
+                Assert.Equal(numer, wpis.NumerDokumentu);
+                Assert.Equal(TypRejestru.Zakup, wpis.Typ);
+                Assert.Equal(new DateTime(2024, 3, 5), wpis.DataDokumentu);
+                Assert.Equal(knt.ID, wpis.Kontrahent.ID);
+                Assert.Equal(new[] { "MPP" }, wpis.KodyJpkVat.Select(k => k.Kod));
+                Assert.Equal(100m, wpis.RazemNetto);
+                Assert.Equal(123m, wpis.RazemBrutto);
+
                 LoginFkCore.Logout(program);
                 Assert.Null(program.Firma);
             }

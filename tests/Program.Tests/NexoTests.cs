@@ -1,61 +1,147 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Common.Enums;
 using Common.FK.Core;
+using Common.Functions;
 using Fk.InsertNexo;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using Fk.InsertNexo.Classes;
+using Fk.InsertNexo.Dialogs;
 using Fk.InsertNexo.UI.Dialogs;
 using Meltalix.Business;
 using Meltalix.Data.Items;
+using InsERT.Mox;
+using Meltalix.App;
 using Meltalix.DB;
+using Meltalix.DB.Model;
 using Xunit;
 
 namespace Program.Tests
 {
     /// <summary>
-    /// The InsERT nexo adapter (070) against the nexo stand-in (stubs/InsERT.Nexo): the OK path of its login dialog
-    /// (UruchomSfere, Zaloguj), a contractor added in its dialog (075) and a VAT register entry, both made by 050's
-    /// creators and read back by a second login to the same company.
+    /// The InsERT nexo adapter (070) against the nexo stand-in (stubs/InsERT.Nexo): its login dialog, which lists the
+    /// companies of nexo's SQL Server (the stand-in's), opened from the main window, and a contractor added in its
+    /// dialog (075) and a VAT register entry, both made by 050's creators and read back by a second login.
     /// </summary>
-    public class NexoTests
+    public class NexoTests : IDisposable
     {
-        /// <summary>
-        /// The list of company databases is read by T-SQL from the SQL Server that hosts nexo (InsERT_Launcher),
-        /// which this machine lacks, so 050's login (FkInit, the login dialog) cannot list them; this adapter names
-        /// the test company instead. Everything else is 070's.
-        /// </summary>
-        private class NexoBezSerweraSql : InsertNexoClass
+        private readonly ProgramFKTyp programTyp = ContextApp.PROGRAM_TYP;
+
+        public void Dispose()
         {
-            private readonly string firma;
-
-            public NexoBezSerweraSql(string firma)
-            {
-                this.firma = firma;
-            }
-
-            protected override List<string> GetFirmyAll() => new List<string> { firma };
+            ContextApp.PROGRAM_TYP = programTyp;
         }
 
-        private static InsertNexoClass Login(ContextApp context, string firma)
+        /// <summary>
+        /// A company in the nexo stand-in, with the launcher's entry of Rewizor, that is the FK company of a client
+        /// of the office; nexo's SQL Server is the test database's server.
+        /// </summary>
+        private static string NowaFirma(ContextApp context)
         {
-            ContextApp.PROGRAM_TYP = ProgramFKTyp.INSERT_NEXO;
-            var nexo = new NexoBezSerweraSql(firma);
-            nexo.Init(context);
-            nexo.UruchomSfere(firma, NexoProducts.Rewizor);
-            Assert.True(nexo.Zaloguj(string.Empty, firma, "Szef", string.Empty, false, null, out string err), err);
-            return nexo;
+            var firma = FkLogin.Unique("Nexo");
+            SerwerNexo.UtworzPodmiot("Nexo_" + firma, "Biuro Rachunkowe Saldo", "5260001246", "Rewizor", "aktywna", "PRO");
+            var db = StartTests.Db;
+            var serwer = new SqlConnectionVars(Common.Enums.DbType.InserNexo) { Server = db.Host, User = db.Username, Password = db.Password };
+            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.InsertNexoSqlSer, serwer.GetConnJson(), context.DbSession);
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                context.DbSession.Save(new Kontrahenci { Nazwa = "Biuro Rachunkowe Saldo", NIP = "5260001246", PritenoLogin = firma, Aktywny = true });
+                tx.Commit();
+            }
+            return firma;
+        }
+
+        /// <summary>
+        /// The user picks the company from the dialog's list and gives the operator and the password.
+        /// </summary>
+        private static void Wypelnij(LoginNexoDialogBase dlg, string firma, string haslo)
+        {
+            var firmy = FkLogin.Edit<ComboBoxEdit>(dlg, "firmaEdit");
+            firmy.SelectedItem = firmy.Properties.Items.Cast<object>().Single(f => f.ToString() == firma);
+            FkLogin.Edit<TextEdit>(dlg, "userEdit").Text = "Szef";
+            FkLogin.Edit<TextEdit>(dlg, "passEdit").Text = haslo;
+        }
+
+        private static InsertNexoClass Login(ContextApp context, string firma) =>
+            (InsertNexoClass)FkLogin.LoginFirm<LoginNexoDialogBase>(ProgramFKTyp.INSERT_NEXO, context, string.Empty, dlg => Wypelnij(dlg, firma, string.Empty));
+
+        [Fact]
+        public void TheLoginOpenedFromTheMainWindowListsTheCompaniesAndRefusesAWrongPassword()
+        {
+            var firma = NowaFirma(FkLogin.NewContext());
+            StartTests.EnsureUser();
+            StartTests.RunOnUiThread(() =>
+            {
+                using (var main = AppStart.Start(StartTests.Connection(), StartTests.Db.Username, StartTests.Db.Password))
+                using (var timer = new Timer { Interval = 100 })
+                {
+                    ContextApp.PROGRAM_TYP = ProgramFKTyp.INSERT_NEXO;
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.FaktobotDBName, firma, main.Context.DbSession);
+                    main.Show();
+                    Application.DoEvents();
+
+                    // The user logs in with a wrong password, reads the message, then logs in with the right one.
+                    var firmy = new List<string>();
+                    var produkty = new List<string>();
+                    var komunikaty = new List<string>();
+                    int krok = 0;
+                    int ticks = 0;
+                    timer.Tick += (s, e) =>
+                    {
+                        var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox"));
+                        var dlg = Application.OpenForms.OfType<LoginNexoDialogBase>().FirstOrDefault(f => f.Visible);
+                        if (++ticks > 300)
+                        {
+                            komunikaty.Add("timeout");
+                            Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != main).ToList().ForEach(f => f.Close());
+                        }
+                        else if (box != null)
+                        {
+                            komunikaty.Add(box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(box) as string ?? box.Text);
+                            box.Close();
+                        }
+                        else if (dlg != null && krok == 0)
+                        {
+                            krok++;
+                            firmy.AddRange(FkLogin.Edit<ComboBoxEdit>(dlg, "firmaEdit").Properties.Items.Cast<object>().Select(f => f.ToString()));
+                            Wypelnij(dlg, firma, "zle-haslo");
+                            produkty.AddRange(((IEnumerable<KeyValueItem>)FkLogin.Edit<LookUpEdit>(dlg, "produktEdit").Properties.DataSource).Select(p => p.Value));
+                            dlg.BeginInvoke((Action)(() => FkLogin.Edit<SimpleButton>(dlg, "okButton").PerformClick()));
+                        }
+                        else if (dlg != null && krok == 1 && komunikaty.Count > 0)
+                        {
+                            krok++;
+                            FkLogin.Edit<TextEdit>(dlg, "passEdit").Text = string.Empty;
+                            dlg.BeginInvoke((Action)(() => FkLogin.Edit<SimpleButton>(dlg, "okButton").PerformClick()));
+                        }
+                    };
+                    timer.Start();
+                    var modul = main.OpenModule(main.Modules.First(m => m.Name == "Faktobot"));
+                    Application.DoEvents();
+                    StartTests.Field<BarButtonItem>(modul, "loginItem").PerformClick();
+                    timer.Stop();
+
+                    Assert.Contains(firma, firmy);
+                    Assert.Equal(new[] { "Rewizor nexo" }, produkty);
+                    Assert.Equal(new[] { "Niepoprawne hasło" }, komunikaty);
+                    var nexo = StartTests.Field<InsertNexoClass>(modul, "program");
+                    Assert.Equal(firma, nexo.LOGIN_FIRM);
+                    Assert.Equal("5260001246", nexo.Firma.NIP);
+                    Assert.Equal("Szef", nexo.Sfera.Operator.Login);
+                    main.Close();
+                }
+            });
         }
 
         [Fact]
         public void ContractorAndVatEntryAreCreatedAndReadBack()
         {
             var context = FkLogin.NewContext();
-            var serwer = new SqlConnectionVars(Common.Enums.DbType.InserNexo) { Server = "127.0.0.1", User = "sa", Password = "nexo" };
-            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.InsertNexoSqlSer, serwer.GetConnJson(), context.DbSession);
-            var firma = FkLogin.Unique("Nexo");
+            var firma = NowaFirma(context);
             var nexo = Login(context, firma);
 
             // The contractor is added in its dialog (075), which hands it to 050's creator on OK.
@@ -97,6 +183,7 @@ namespace Program.Tests
             var nexo2 = Login(context, firma);
             var kontrahent = nexo2.GetKontrahentById<KontrahentItem>(knt.ID);
             Assert.Equal("5261040828", kontrahent.NIP);
+            Assert.Equal("HURTEX", kontrahent.Akronim);
             Assert.Equal("Hurtex Spółka z o.o.", kontrahent.Nazwa);
             var read = (RejestrVatInsertNexoItem)nexo2.GetRVatByID(rvat.ID.ToString());
             Assert.Equal("FV 17/03/2024", read.NumerDokumentu);

@@ -31,11 +31,11 @@ namespace Program.Tests
             ContextApp.PROGRAM_TYP = programTyp;
         }
 
-        private static NpgsqlConnectionStringBuilder Db => new NpgsqlConnectionStringBuilder(
+        internal static NpgsqlConnectionStringBuilder Db => new NpgsqlConnectionStringBuilder(
             Environment.GetEnvironmentVariable("MELTALIX_TEST_DB")
             ?? "Host=127.0.0.1;Port=5432;Database=meltalix_test;Username=meltalix;Password=meltalix");
 
-        private static ConnectionItem Connection()
+        internal static ConnectionItem Connection()
         {
             var cs = Db;
             return new ConnectionItem
@@ -51,7 +51,7 @@ namespace Program.Tests
         /// <summary>
         /// The database login of the tests as a user of the program, an administrator.
         /// </summary>
-        private static void EnsureUser()
+        internal static void EnsureUser()
         {
             var context = new ContextApp(null);
             context.InitDbSession(Connection());
@@ -68,7 +68,7 @@ namespace Program.Tests
             }
         }
 
-        private static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             for (var type = owner.GetType(); type != null; type = type.BaseType)
             {
@@ -91,7 +91,7 @@ namespace Program.Tests
             return null;
         }
 
-        private static void RunOnUiThread(Action body)
+        internal static void RunOnUiThread(Action body)
         {
             Exception error = null;
             var thread = new Thread(() =>
@@ -106,6 +106,7 @@ namespace Program.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the window did not close");
             if (error != null)

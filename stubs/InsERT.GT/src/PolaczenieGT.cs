@@ -60,12 +60,14 @@ namespace InsERT.GT
 
         /// <summary>
         /// The T-SQL spellings of a given query in PostgreSQL's: [name] becomes name (names fold to lower case
-        /// there, as the GT tables were made), baza.dbo.tabela becomes tabela and baza.sys.widok sys.widok.
+        /// there, as the GT tables were made; AND[name] becomes AND name), baza.dbo.tabela becomes tabela and
+        /// baza.sys.widok sys.widok.
         /// </summary>
         public static string NaPostgreSql(string sql)
         {
             sql = Regex.Replace(sql, @"(\[[^\]]*\]|\b\w+)\.(\[dbo\]|dbo|\[sys\]|sys)\.", m => m.Groups[2].Value.Contains("sys") ? "sys." : string.Empty);
             sql = Regex.Replace(sql, @"\bdbo\.", string.Empty);
+            sql = Regex.Replace(sql, @"(?<=\w)\[(\w+)\]", " $1");
             return Regex.Replace(sql, @"\[(\w+)\]", "$1");
         }
     }
@@ -133,8 +135,12 @@ namespace InsERT.GT
                 ? "select * from " + PolaczenieGT.NaPostgreSql(CommandText) + "(" + string.Join(", ", wejscie.Select(p => "@" + Nazwa(p))) + ")"
                 : PolaczenieGT.NaPostgreSql(CommandText);
             var polecenie = new NpgsqlCommand(tekst, polaczenie.Npgsql, (DbTransaction as TransakcjaGT)?.Npgsql) { CommandTimeout = CommandTimeout };
+            // SQL Server converts a string parameter to the type of what it is compared with (nzf_Id = @id);
+            // PostgreSQL does the same for a value of unknown type.
             foreach (DbParameter p in wejscie)
-                polecenie.Parameters.AddWithValue(Nazwa(p), p.Value ?? DBNull.Value);
+                polecenie.Parameters.Add(p.Value is string
+                    ? new NpgsqlParameter(Nazwa(p), NpgsqlTypes.NpgsqlDbType.Unknown) { Value = p.Value }
+                    : new NpgsqlParameter(Nazwa(p), p.Value ?? DBNull.Value));
             return polecenie;
         }
 

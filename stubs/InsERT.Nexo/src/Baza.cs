@@ -17,9 +17,38 @@ namespace InsERT.Mox
 
         public Podmiot MojaFirma { get; set; }
 
+        public DateTime Utworzona { get; } = DateTime.Now;
+
+        /// <summary>
+        /// The launcher's entry of the nexo product the database was made for (Version, the product's licence and
+        /// level), and when it was written; empty for a database a login made.
+        /// </summary>
+        public Dictionary<string, string> Produkt { get; } = new Dictionary<string, string>();
+
+        public DateTime ProduktZapisany { get; set; }
+
         private Baza(string nazwa)
         {
             Nazwa = nazwa;
+        }
+
+        /// <summary>
+        /// The databases made so far, in the order they were made.
+        /// </summary>
+        public static List<Baza> Wszystkie()
+        {
+            lock (bazy)
+            {
+                return bazy.Values.OrderBy(b => b.Utworzona).ToList();
+            }
+        }
+
+        public static Baza Znajdz(string nazwa)
+        {
+            lock (bazy)
+            {
+                return bazy.TryGetValue(nazwa ?? string.Empty, out Baza baza) ? baza : null;
+            }
         }
 
         /// <summary>

@@ -111,9 +111,9 @@ namespace InsERT.Moria.Sfera
         /// <summary>
         /// A connection to the company's SQL Server database (not opened).
         /// </summary>
-        public SqlConnection PodajPolaczenie()
+        public PolaczenieNexo PodajPolaczenie()
         {
-            return new SqlConnection(danePolaczenia.ConnectionString());
+            return new PolaczenieNexo(danePolaczenia.ConnectionString());
         }
 
         public bool SprawdzHaslo(string login, string haslo)

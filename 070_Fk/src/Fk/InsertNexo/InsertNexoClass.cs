@@ -9,7 +9,7 @@ using InsERT.Moria.Sfera;
 using InsERT.Mox.ObiektyBiznesowe;
 using InsERT.Mox.Product;
 using Telrivan.API.Items;
-using Microsoft.Data.SqlClient;
+using InsERT.Mox;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Data;
@@ -134,11 +134,11 @@ namespace Fk.InsertNexo
             string querystring = @"SELECT [ProductId] FROM [InsERT_Launcher].[InsLauncher].[ProductMetadata] where [Key] = 'Version' " +
                 "and (SELECT count(*) FROM master.dbo.sysdatabases WHERE name = [ProductId])>0";
             // The connection has no catalog because the query names its databases in full.
-            using (SqlConnection connection = new SqlConnection(base.GetConnectionString(sqlConnectionVars.Server, "", sqlConnectionVars.User, sqlConnectionVars.Password, sqlConnectionVars.WinAuth)))
+            using (PolaczenieNexo connection = new PolaczenieNexo(base.GetConnectionString(sqlConnectionVars.Server, "", sqlConnectionVars.User, sqlConnectionVars.Password, sqlConnectionVars.WinAuth)))
             {
                 connection.Open();
 
-                SqlDataAdapter ad = new SqlDataAdapter(new SqlCommand(querystring, connection));
+                AdapterNexo ad = new AdapterNexo(new PolecenieNexo(querystring, connection));
 
                 DataTable dt = new DataTable();
                 ad.Fill(dt);
@@ -217,10 +217,10 @@ namespace Fk.InsertNexo
         public DataTable ExecuteQuery(string q)
         {
             DataTable dt = new DataTable();
-            using (SqlConnection connection = new SqlConnection(base.GetConnectionString(sqlConnectionVars.Server, "", sqlConnectionVars.User, sqlConnectionVars.Password, sqlConnectionVars.WinAuth)))
+            using (PolaczenieNexo connection = new PolaczenieNexo(base.GetConnectionString(sqlConnectionVars.Server, "", sqlConnectionVars.User, sqlConnectionVars.Password, sqlConnectionVars.WinAuth)))
             {
                 connection.Open();
-                using (SqlDataAdapter ad = new SqlDataAdapter(new SqlCommand(q, connection)))
+                using (AdapterNexo ad = new AdapterNexo(new PolecenieNexo(q, connection)))
                 {
                     ad.Fill(dt);
                 }

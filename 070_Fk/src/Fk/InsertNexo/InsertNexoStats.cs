@@ -3,7 +3,7 @@ using Meltalix.Data.Interfaces;
 using Meltalix.Data.Items;
 using System;
 using System.Collections.Generic;
-using System.Data;
+using System.Data.Common;
 
 namespace Fk.InsertNexo
 {
@@ -28,12 +28,20 @@ namespace Fk.InsertNexo
             {
                 command.CommandText = $"select count(*) from [{(baza ?? string.Empty).Replace("]", "]]")}].[ModelDanychContainer].[BazoweZapisyWEwidencjiVAT] " +
                     "where DataSprzedazyOtrzymania between @start and @stop and TypEwidencji = @typ";
-                command.Parameters.Add("@start", SqlDbType.DateTime).Value = start.Date;
-                command.Parameters.Add("@stop", SqlDbType.DateTime).Value = stop.Date;
-                command.Parameters.Add("@typ", SqlDbType.Int).Value = (int)typEwidencji;
+                Parametr(command, "@start", start.Date);
+                Parametr(command, "@stop", stop.Date);
+                Parametr(command, "@typ", (int)typEwidencji);
                 conn.Open();
                 return Convert.ToInt32(command.ExecuteScalar());
             }
+        }
+
+        private static void Parametr(DbCommand command, string nazwa, object wartosc)
+        {
+            var parametr = command.CreateParameter();
+            parametr.ParameterName = nazwa;
+            parametr.Value = wartosc;
+            command.Parameters.Add(parametr);
         }
 
         /// <summary>

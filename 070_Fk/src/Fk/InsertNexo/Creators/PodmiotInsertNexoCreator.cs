@@ -66,7 +66,8 @@ public class PodmiotInsertNexoCreator(IProgramFKClass program, IContextApp conte
                 }
                 else
                 {
-                    podmiot.Dane.NazwaSkrocona = knt.NazwaSkrot;
+                    // The adapter reads a contractor's acronym from its short name (GetKontrahenci, KontrahentKodExist).
+                    podmiot.Dane.NazwaSkrocona = string.IsNullOrEmpty(knt.Akronim) ? knt.NazwaSkrot : knt.Akronim;
                     podmiot.Dane.Firma.Nazwa = knt.Nazwa;
                     podmiot.Dane.Firma.REGON = knt.Regon;
                     podmiot.Dane.NIP = knt.NIP;
