@@ -78,7 +78,7 @@ namespace Program.Tests
             }
         }
 
-        private static T Field<T>(object owner, string name)
+        internal static T Field<T>(object owner, string name)
         {
             for (var type = owner.GetType(); type != null; type = type.BaseType)
             {
@@ -101,7 +101,7 @@ namespace Program.Tests
             return null;
         }
 
-        private static void RunOnUiThread(Action body)
+        internal static void RunOnUiThread(Action body)
         {
             Exception error = null;
             var thread = new Thread(() =>
@@ -116,6 +116,7 @@ namespace Program.Tests
                 }
             });
             thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
             thread.Start();
             Assert.True(thread.Join(TimeSpan.FromMinutes(2)), "the window did not close");
             if (error != null)
