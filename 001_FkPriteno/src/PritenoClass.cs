@@ -1932,6 +1932,8 @@ namespace Fk.Priteno
             RejestrVatItem itm = new RejestrVatItem()
             {
                 NumerDokumentu = vatR.NumerPelny,
+                TypRejestru = (TypRejestru)vatR.Typ,
+                Rejestr = vatR.Rejestr,
                 DataOperacji = vatR.DataOpe,
                 DataDokumentu = vatR.DataDok,
                 DataWystawienia = vatR.DataWys,

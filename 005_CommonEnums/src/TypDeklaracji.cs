@@ -3,14 +3,15 @@ using System.ComponentModel;
 namespace Common.Enums
 {
     /// <summary>
-    /// Kind of declaration in a client's schedule; the names the callers use for one declaration share its value.
+    /// Kind of declaration in a client's schedule; the names the callers use for one declaration share its value
+    /// (the FK loaders' VAT7, Zus and InsERT GT's form codes f6 ... f62 are the kinds 047's documents send).
     /// </summary>
     public enum TypDeklaracji
     {
         [Description("VAT")]
         VAT = 0,
         [Description("VAT-7")]
-        VAT7 = 1,
+        VAT7 = VAT,
         Vat7 = VAT7,
         [Description("VAT-9M")]
         VAT9M = 2,
@@ -54,7 +55,7 @@ namespace Common.Enums
         ZUS_DRA = DRA,
         DraZUS = DRA,
         [Description("ZUS")]
-        Zus = 31,
+        Zus = DRA,
         [Description("PPE")]
         PPE = 40,
         [Description("PPK")]
@@ -65,11 +66,11 @@ namespace Common.Enums
         DeklaracjeIFinansowe = 43,
         [Description("E-mail")]
         Emial = 44,
-        f6 = 50,
-        f8 = 51,
-        f13 = 52,
-        f38 = 53,
-        f39 = 54,
-        f62 = 55
+        f6 = PIT4R,
+        f8 = PIT36,
+        f13 = CIT,
+        f38 = PIT5,
+        f39 = PIT28,
+        f62 = VAT
     }
 }

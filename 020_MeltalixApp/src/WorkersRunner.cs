@@ -102,7 +102,7 @@ namespace Meltalix.App
         {
             try
             {
-                var type = ModulesList.FindType(data.ClassName) ?? throw new Exception("Brak zadania " + data.ClassName);
+                var type = ModulesList.FindType(data.ClassName) ?? Type.GetType(data.ClassName + ", " + data.AssemblyName) ?? throw new Exception("Brak zadania " + data.ClassName);
                 var worker = (IWorker)Activator.CreateInstance(type);
                 using (var session = DbCore.GetCurrentSession())
                 {

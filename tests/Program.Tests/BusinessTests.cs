@@ -4,11 +4,17 @@ using System.IO;
 using System.Linq;
 using Common.Enums;
 using Common.Functions;
+using Common.Repository;
 using Common.Settings;
+using Fk.Priteno;
+using Fk.Priteno.Classes;
+using Fk.Priteno.Creators;
 using Mailer;
 using Meltalix.Business;
 using Meltalix.Business.ExternalApi;
 using Meltalix.Business.Worker;
+using Meltalix.Data.Items;
+using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using MeltalixServices;
@@ -230,6 +236,87 @@ namespace Program.Tests
 
             Assert.Null(errors);
             Assert.Contains("guid-1", host.Stored("ENadawca", "clearEnvelopeByGuids").Single());
+        }
+        [Fact]
+        public void RepositoryTaskSendsTheSalesRegisterEntriesOfTheClientsOptimaCompany()
+        {
+            var programTyp = ContextApp.PROGRAM_TYP;
+            var context = NewContext();
+            try
+            {
+                ContextApp.PROGRAM_TYP = ProgramFKTyp.ASTERIA_FK;
+                var okres = DateTime.Today.AddMonths(-1);
+                var firma = Unique("Repo ");
+                var nip = "7" + new Random().Next(100000000, 999999999);
+
+                // The client's Optima company holds last month's sale of 1000,00 + 230,00 VAT and a purchase.
+                var baza = CDNBase.Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
+                baza.Konfiguracja.set_Value("FirmaNIP", nip);
+                CDNBase.Instalacja.Biezaca.DodajOperatora("REPO", "tajne");
+                var program = new PritenoClass();
+                program.Init(context);
+                program.Zaloguj(string.Empty, firma, "REPO", "tajne", false, new ModuleClass(program), out string err);
+                Assert.True(string.IsNullOrEmpty(err), err);
+                var knt = new KontrahentItem("Hurtownia Papieru Sp. z o.o.") { Akronim = "HURTPAP", NIP = "5260001246" };
+                Assert.True(new PodmiotPritenoCreator(program, context).Create(knt));
+                foreach (var (typ, rejestr, numer, netto) in new[] { (TypRejestru.Sprzedaz, "SPRZEDAŻ", "FS/3/2024", 1000m), (TypRejestru.Zakup, "ZAKUP", "FZ/8/2024", 100m) })
+                {
+                    var rvat = new RejestrVatItem
+                    {
+                        Kontrahent = knt,
+                        TypRejestru = typ,
+                        Rejestr = rejestr,
+                        NumerDokumentu = numer,
+                        DataWystawienia = okres,
+                        DataOperacji = okres,
+                        OkresVatRokMies = okres.Year * 100 + okres.Month,
+                        RozliczacWDeklaracjiVat = true
+                    };
+                    rvat.Pozycje.Add(new PozycjaRejestruItem(program.NazwyStawekVat) { IDStawkaVat = program.StawkaVatBySymbol(StawkaVatSymbol.Stawka23).ID, Netto = netto, VAT = netto * 0.23m });
+                    var creator = new RejestrVatCretor(program, context);
+                    Assert.True(creator.Create(rvat), creator.Error);
+                }
+                program.Wyloguj();
+
+                WorkerData zadanie;
+                var s = context.DbSession;
+                using (var tx = s.BeginTransaction())
+                {
+                    s.Save(new Kontrahenci { Nazwa = firma, NIP = nip, PritenoLogin = firma, Aktywny = true });
+                    zadanie = new WorkerData
+                    {
+                        Name = Unique("Repozytorium_"),
+                        AssemblyName = typeof(RepositoryAutoSenderWorker).Assembly.GetName().Name,
+                        ClassName = typeof(RepositoryAutoSenderWorker).FullName,
+                        AddDate = DateTime.Now,
+                        UserAdd = "test",
+                        EditUser = "test",
+                        UserFk = "REPO",
+                        PassFk = Converters.Encrypt("tajne")
+                    };
+                    s.Save(zadanie);
+                    tx.Commit();
+                }
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.Repository_WysylajRejestrySprzedazy, true, s);
+
+                var worker = new RepositoryAutoSenderWorker();
+                worker.Init(context, s, true, zadanie.ID, zadanie.Name, context.ConnectionName);
+                Assert.True(worker.Start().Success, worker.Error);
+
+                // The sale is in the client's repository, the purchase is not.
+                var dokument = Assert.Single(host.DokumentyKlienta("MeltalixService", nip));
+                Assert.Equal("FS/3/2024", (string)dokument.Element("doc_number"));
+                Assert.Equal("SPRZEDAŻ", (string)dokument.Element("register_name"));
+                Assert.Equal("5260001246", (string)dokument.Element("nip"));
+                Assert.Equal(1230m, decimal.Parse((string)dokument.Element("total_gross")));
+                Assert.Equal(1000m, decimal.Parse((string)dokument.Element("vat_lines").Elements().Single().Element("net")));
+                Assert.Contains($"[{firma}] Rejestr sprzedaży SPRZEDAŻ FS/3/2024: wysłano do repozytorium (id {(string)dokument.Attribute("id")})", File.ReadAllText(worker.Log.FilePath));
+            }
+            finally
+            {
+                ContextApp.PROGRAM_TYP = programTyp;
+                context.CloseDb();
+            }
         }
     }
 }

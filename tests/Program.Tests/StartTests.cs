@@ -1,5 +1,7 @@
 using System;
 using System.Collections;
+using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -7,8 +9,11 @@ using System.Windows.Forms;
 using Common.Functions;
 using Common.Settings;
 using DevExpress.XtraEditors;
+using InsERT.GT;
 using Meltalix.App;
 using Meltalix.Business;
+using Meltalix.Business.Worker;
+using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
 using NHibernate.Linq;
@@ -200,6 +205,125 @@ namespace Program.Tests
                     main.Close();
                 }
             });
+        }
+        [Fact]
+        public void TheRepositoryTaskSetOnItsScreenSendsTheClientsVatDeclarationOnTheMinuteTimer()
+        {
+            EnsureUser();
+            const string serwerGt = "Host=127.0.0.1;Port=5432;Username=meltalix;Password=meltalix";
+            var store = Path.Combine(Path.GetTempPath(), "repozytorium_" + Guid.NewGuid().ToString("N").Substring(0, 12));
+            var firma = "Repo" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var nip = "52" + new Random().Next(10000000, 99999999);
+            var okres = DateTime.Today.AddMonths(-1);
+            var od = new DateTime(okres.Year, okres.Month, 1);
+            var poprzedniFk = AppLoader.LoadProgramFkTyp();
+            var context = new ContextApp(null);
+            context.InitDbSession(Connection());
+            var host = new MeltalixServices.ServicesHost(store, MeltalixServices.ServicesHost.DefaultPrefix);
+            try
+            {
+                // The office keeps its clients' books in InsERT GT; the client's company holds last month's JPK_V7M
+                // with 1150,00 of VAT to pay.
+                SerwerGT.UtworzPodmiot(serwerGt, firma, "Piekarnia Repo Sp. z o.o.", nip, 2);
+                using (var cn = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(serwerGt) { Database = firma }.ConnectionString))
+                using (var cmd = new NpgsqlCommand(
+                    "insert into dekl_Wersja (dw_Id, dw_DeklNazwa, dw_WersjaOryg, dw_TypDeklaracji, dw_Zalacznik, dw_Programy) values (1, 'JPK-V7M', 1, 0, false, 16);" +
+                    "insert into dekl__Ewid (de_Id, de_idWzorca, de_Okres, de_OkresOd, de_OkresDo, de_NazwaObiektu, de_DoZaplaty, de_DoPrzeniesienia, de_DataAktualizacji) " +
+                    "values (1, 1, @okres, @od, @do, @firma, 1150, 0, @do);" +
+                    "insert into jpk_Plik (jpk_Id, jpk_Nazwa, jpk_Rodzaj, jpk_Typ, jpk_OkresOd, jpk_OkresDo, jpk_DataWygenerowania, jpk_IdDeklaracji) " +
+                    "values (1, 'JPK_V7M', 2, 9, @od, @do, @do, 1)", cn))
+                {
+                    cn.Open();
+                    cmd.Parameters.AddWithValue("okres", new CultureInfo("pl-PL").DateTimeFormat.MonthNames[okres.Month - 1] + " " + okres.Year);
+                    cmd.Parameters.AddWithValue("od", od);
+                    cmd.Parameters.AddWithValue("do", od.AddMonths(1).AddDays(-1));
+                    cmd.Parameters.AddWithValue("firma", firma);
+                    cmd.ExecuteNonQuery();
+                }
+
+                var ustawienia = new InsertSetting { Server = "127.0.0.1", UserID = "meltalix", Password = Converters.Encrypt("meltalix") };
+                ConfiguractionWrapper.SaveConfigValue(Common.Enums.KonfiguracjaField.wynik_dane_logowania_insert, ustawienia.ToJson(), context.DbSession);
+                ConfiguractionWrapper.SaveConfigValue(Common.Enums.KonfiguracjaField.zapamietaj_dane_logowania_insert, true, context.DbSession);
+                AppLoader.UpdateTypProgramuFK(Common.Enums.ProgramFKTyp.INSERT_FK);
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    context.DbSession.Save(new Kontrahenci { Nazwa = "Piekarnia Repo Sp. z o.o.", NIP = nip, PritenoLogin = firma, Aktywny = true });
+                    // The task of an earlier run has run already today: its schedule starts anew.
+                    context.DbSession.CreateQuery("update WorkerData set LastRun = null where Name = 'RepositorySynchro'").ExecuteUpdate();
+                    tx.Commit();
+                }
+
+                RunOnUiThread(() =>
+                {
+                    using (var main = AppStart.Start(Connection(), Db.Username, Db.Password))
+                    using (var closer = new System.Windows.Forms.Timer { Interval = 200 })
+                    {
+                        main.Show();
+                        Application.DoEvents();
+                        closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
+                        closer.Start();
+
+                        // The screen: the task on, daily from midnight, weekends too, with the sales registers.
+                        var typ = typeof(Common.Core.View.Configuration.Controls.RepositorySynchroConfigViewcs);
+                        var link = Field<DevExpress.XtraNavBar.NavBarControl>(main, "navBar").Groups.Cast<DevExpress.XtraNavBar.NavBarGroup>()
+                            .SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraNavBar.NavBarItemLink>()).Single(l => Equals(l.Item.Tag, typ));
+                        var okno = main.OpenConfiguration(typ, link.Caption);
+                        var ekran = okno.Controls.OfType<Common.Core.View.Configuration.Controls.RepositorySynchroConfigViewcs>().Single();
+                        var harmonogram = Field<Common.Core.View.Controls.SchedulerControl>(ekran, "schedulerControl1");
+                        Field<ToggleSwitch>(harmonogram, "activeToggle").Checked = true;
+                        Field<SpinEdit>(harmonogram, "freqEdit").Value = 1;
+                        Field<TimeEdit>(harmonogram, "startTimeEdit").Time = DateTime.Today;
+                        Field<CheckEdit>(harmonogram, "runWeekendCheck").Checked = true;
+                        Field<TextEdit>(harmonogram, "loginEdit").Text = string.Empty;
+                        Field<CheckEdit>(ekran, "sendSprzedazCheck").Checked = true;
+                        Field<SimpleButton>(ekran, "saveButton").PerformClick();
+                        okno.Close();
+
+                        // The minute timer's run.
+                        Field<WorkersRunner>(main, "workers").RunDue();
+                        var koniec = DateTime.Now.AddMinutes(10);
+                        while (DateTime.Now < koniec && !Zakonczone())
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(500);
+                        }
+                        Assert.True(Zakonczone(), "the task did not end");
+                        closer.Stop();
+                        main.Close();
+                    }
+                });
+
+                var deklaracja = Assert.Single(host.DeklaracjeKlienta("MeltalixService", nip));
+                Assert.Equal("updateCustomerVAT", (string)deklaracja.Attribute("rodzaj"));
+                Assert.Equal(okres.Year.ToString(), (string)deklaracja.Element("year"));
+                Assert.Equal(okres.Month.ToString(), (string)deklaracja.Element("period"));
+                Assert.Equal(1150m, decimal.Parse((string)deklaracja.Element("vat"), new CultureInfo("pl-PL")));
+
+                // The task's log, where WorkerCore keeps it for the task's name.
+                var log = new WorkerCore();
+                log.Init(context, context.DbSession, true, 0, "RepositorySynchro", "Test");
+                log.DoWork();
+                Assert.Contains($"[{firma}] VAT {okres:MM}-{okres.Year}: Wysłano deklaracje VAT", File.ReadAllText(log.Log.FilePath));
+                Assert.Contains($"[{firma}] Wysłano deklaracji: 1 z 1, dokumentów sprzedaży: 0", File.ReadAllText(log.Log.FilePath));
+            }
+            finally
+            {
+                // Left on, the task would run on the minute timer of every later main window.
+                context.DbSession.CreateQuery("update WorkerData set Active = false where Name = 'RepositorySynchro'").ExecuteUpdate();
+                AppLoader.UpdateTypProgramuFK(poprzedniFk);
+                host.Dispose();
+                Directory.Delete(store, true);
+                SerwerGT.UsunPodmiot(serwerGt, firma);
+                context.CloseDb();
+            }
+
+            bool Zakonczone()
+            {
+                using (var session = DbCore.GetCurrentSession())
+                {
+                    return session.Query<WorkerData>().Any(q => q.Name == "RepositorySynchro" && q.LastRun != null);
+                }
+            }
         }
     }
 }

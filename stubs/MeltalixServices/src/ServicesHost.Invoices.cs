@@ -34,7 +34,7 @@ namespace MeltalixServices
             switch (operation)
             {
                 case "getMeltalixSessionKey":
-                    parts.Append(Part("sessionKey", "xsd:string", Guid.NewGuid().ToString("N")));
+                    parts.Append(Part("sessionKey", "xsd:string", KluczSesji(service)));
                     break;
                 case "getInvoicesEx3":
                     var invoices = Given(service, "invoiceEx3", Arg("company_nip")).Where(i =>

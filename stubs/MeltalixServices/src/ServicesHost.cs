@@ -113,6 +113,8 @@ namespace MeltalixServices
                 return;
             if (AnswerENadawca(ctx, service, operation, call))
                 return;
+            if (AnswerRepository(ctx, service, operation, call))
+                return;
 
             if (LicenceOperations.Contains(operation))
             {
