@@ -377,6 +377,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheTaskLogDialogShowsItsOptionsRowWhole()
+        {
+            RunOnUiThread(() =>
+            {
+                using (var dialog = new Common.Core.View.Dialogs.ShowLogsDialog(true, string.Empty, "Test", new List<Meltalix.Data.Items.SchedulerItem>()))
+                {
+                    ShowAndCheck(dialog, () =>
+                    {
+                        foreach (var name in new[] { "dataLogEdit", "itemEdit", "simpleButton1" })
+                        {
+                            // Inside the client area of each of its parents, up to the dialog's.
+                            for (Control c = dialog.Controls.Find(name, true).Single(); c != dialog; c = c.Parent)
+                                Assert.True(new Rectangle(Point.Empty, c.Parent.ClientSize).Contains(c.Bounds), name + ": " + c.Name + " " + c.Bounds + " lies outside " + c.Parent.Name + " " + c.Parent.ClientSize);
+                        }
+                        var button = (SimpleButton)dialog.Controls.Find("simpleButton1", true).Single();
+                        Assert.True(TextRenderer.MeasureText(button.Text, button.Font).Width < button.Width, "the button shows its caption");
+                    });
+                }
+            });
+        }
+
+        [Fact]
         public void TabControlShowsTheSelectedPageAndHidesPagesThatAreNotVisible()
         {
             RunOnUiThread(() =>

@@ -150,12 +150,21 @@ namespace DevExpress.XtraLayout
 
         protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
         {
-            ScaleFactor = new SizeF(ScaleFactor.Width * factor.Width, ScaleFactor.Height * factor.Height);
-            foreach (var item in Items.OfType<LayoutControlItem>())
-                item.ScaleDesignHeight(factor.Height);
+            // Mono scales a layout control inside an auto-scaling container in two calls of one pass: its location,
+            // then (scaling itself with its children) its size. The pass counts once.
+            bool secondHalf = specified == BoundsSpecified.Size && locationScaled == factor;
+            locationScaled = specified == BoundsSpecified.Location ? factor : (SizeF?)null;
+            if (!secondHalf)
+            {
+                ScaleFactor = new SizeF(ScaleFactor.Width * factor.Width, ScaleFactor.Height * factor.Height);
+                foreach (var item in Items.OfType<LayoutControlItem>())
+                    item.ScaleDesignHeight(factor.Height);
+            }
             base.ScaleControl(factor, specified);
             RequestLayout();
         }
+
+        private SizeF? locationScaled;
 
         /// <summary>Lays the items out again (once the designer's code has set them all).</summary>
         internal void RequestLayout()

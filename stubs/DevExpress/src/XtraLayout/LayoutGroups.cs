@@ -113,7 +113,7 @@ namespace DevExpress.XtraLayout
                 var rects = PlaceItems(Items.ToList());
                 int w = rects.Count == 0 ? 100 : rects.Max(r => r.Right);
                 int h = rects.Count == 0 ? 20 : rects.Max(r => r.Bottom);
-                var insets = Insets(null);
+                var insets = Insets(null, new SizeF(1f, 1f));
                 return new Size(w + insets.Width, h + insets.Height);
             }
         }
@@ -121,9 +121,9 @@ namespace DevExpress.XtraLayout
         /// <summary>Whether the group draws its frame (a tab page draws none: its tab shows it).</summary>
         internal virtual bool DrawsFrame => GroupBordersVisible && !(Parent is TabbedGroup);
 
-        internal Utils.Padding Insets(Font font)
+        internal Utils.Padding Insets(Font font, SizeF scale)
         {
-            var p = Padding;
+            var p = Padding.Scale(scale);
             if (!DrawsFrame)
             {
                 if (Parent != null && !(Parent is TabbedGroup) && EnableIndentsWithoutBorders != DefaultBoolean.True)
@@ -150,7 +150,7 @@ namespace DevExpress.XtraLayout
             var font = GroupFont(owner);
             if (DrawsFrame)
                 owner.AddFrame(bounds, TextVisible ? Text : null, font, AppearanceGroup);
-            var ins = Insets(font);
+            var ins = Insets(font, owner.ScaleFactor);
             var content = Rectangle.FromLTRB(bounds.Left + ins.Left, bounds.Top + ins.Top, bounds.Right - ins.Right, bounds.Bottom - ins.Bottom);
             if (!Expanded)
             {
@@ -239,7 +239,11 @@ namespace DevExpress.XtraLayout
         {
             var rects = PlaceItems(items).Select(r => Scale(r, owner.ScaleFactor)).ToList();
             var visible = items.Select(i => i.Visible).ToArray();
-            var mapX = BuildMap(rects.Select((r, i) => new Span(r.Left, r.Right, visible[i], items[i].CanStretchWidth)).ToList(), content.Width);
+            var mapX = BuildMap(rects.Select((r, i) => new Span(r.Left, r.Right, visible[i], items[i].CanStretchWidth)
+            {
+                Min = visible[i] ? items[i].ContentWidth : 0,
+                Spare = items[i] is EmptySpaceItem && !(items[i] is SplitterItem)
+            }).ToList(), content.Width);
             var mapY = BuildMap(rects.Select((r, i) => new Span(r.Top, r.Bottom, visible[i], items[i].CanStretchHeight)).ToList(), content.Height);
             for (int i = 0; i < items.Count; i++)
             {
@@ -262,16 +266,23 @@ namespace DevExpress.XtraLayout
                 To = to;
                 Visible = visible;
                 Stretch = stretch;
+                Min = 0;
+                Spare = false;
             }
 
             public int From, To;
             public bool Visible, Stretch;
+
+            /// <summary>What the item's content needs (a button its caption); an empty space is spare room.</summary>
+            public int Min;
+            public bool Spare;
         }
 
         /// <summary>
         /// Maps the designer's coordinates along one axis to the room there is: the cuts between items make bands;
         /// a band that no shown item covers closes, and the difference goes to the bands that only growing items
-        /// cover (or else, when growing, to any band a growing item covers); what does not fit scrolls.
+        /// cover (or else, when growing, to any band a growing item covers); what does not fit scrolls. An item whose
+        /// content needs more than it got takes it from the bands that only empty space covers.
         /// </summary>
         private static Func<int, int> BuildMap(List<Span> spans, int target)
         {
@@ -311,6 +322,23 @@ namespace DevExpress.XtraLayout
                     double share = chosenLen > 0 ? len[i] / chosenLen : 1.0 / chosenCount;
                     double l = len[i] + delta * share;
                     len[i] = delta < 0 ? Math.Max(l, Math.Min(len[i], Math.Max(30, len[i] * 0.3))) : l;
+                }
+            }
+            foreach (var s in spans.Where(s => s.Visible && s.Min > 0 && s.To > s.From))
+            {
+                int a = edges.IndexOf(s.From), b = edges.IndexOf(s.To);
+                double need = s.Min - Enumerable.Range(a, b - a).Sum(i => len[i]);
+                var spare = Enumerable.Range(0, n).Where(i => (i < a || i >= b) && len[i] > 0
+                    && spans.Where(o => o.Visible && o.From < edges[i + 1] && o.To > edges[i]).All(o => o.Spare))
+                    .OrderBy(i => Math.Min(Math.Abs(i - a), Math.Abs(i - b))).ToList();
+                foreach (var i in spare)
+                {
+                    if (need <= 0)
+                        break;
+                    double take = Math.Min(need, len[i]);
+                    len[i] -= take;
+                    len[b - 1] += take;
+                    need -= take;
                 }
             }
             var pos = new Dictionary<int, int>();

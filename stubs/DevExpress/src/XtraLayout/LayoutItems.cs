@@ -36,6 +36,12 @@ namespace DevExpress.XtraLayout.Utils
         public int Width => Left + Right;
         public int Height => Top + Bottom;
 
+        /// <summary>The padding grown or shrunk as the form's scaling grew or shrank the designer's coordinates.</summary>
+        internal Padding Scale(System.Drawing.SizeF factor)
+        {
+            return new Padding((int)Math.Round(Left * factor.Width), (int)Math.Round(Right * factor.Width), (int)Math.Round(Top * factor.Height), (int)Math.Round(Bottom * factor.Height));
+        }
+
         public static readonly Padding Empty = new Padding(0);
     }
 
@@ -226,6 +232,9 @@ namespace DevExpress.XtraLayout
         /// <summary>A size for an item that the designer did not place.</summary>
         internal virtual Size PreferredSize => new Size(100, 30);
 
+        /// <summary>The width the item's content needs to show whole (none when any width does).</summary>
+        internal virtual int ContentWidth => 0;
+
         internal virtual void Arrange(LayoutControl control, Rectangle bounds)
         {
             Bounds = bounds;
@@ -281,7 +290,7 @@ namespace DevExpress.XtraLayout
                 : measured.Width + 2;
             int th = Math.Max(TextSize.Height, measured.Height + 2);
             Rectangle textRect, rest;
-            int gap = TextToControlDistance;
+            int gap = (int)Math.Round(TextToControlDistance * (TextLocation == Locations.Top || TextLocation == Locations.Bottom ? control.ScaleFactor.Height : control.ScaleFactor.Width));
             switch (TextLocation)
             {
                 case Locations.Top:
@@ -361,6 +370,20 @@ namespace DevExpress.XtraLayout
             get { return new Size(200, (control?.Height ?? 20) + Padding.Height); }
         }
 
+        /// <summary>A button needs the width of its caption and image.</summary>
+        internal override int ContentWidth
+        {
+            get
+            {
+                if (!(control is ButtonBase button) || string.IsNullOrEmpty(button.Text))
+                    return 0;
+                var scale = Owner?.ScaleFactor ?? new SizeF(1f, 1f);
+                bool beside = button.TextImageRelation == TextImageRelation.ImageBeforeText || button.TextImageRelation == TextImageRelation.TextBeforeImage;
+                int image = button.Image != null && beside ? button.Image.Width + 4 : 0;
+                return TextRenderer.MeasureText(button.Text, button.Font).Width + image + 12 + Padding.Scale(scale).Width;
+            }
+        }
+
         /// <summary>Single-line editors, buttons and labels keep their own height; the rest fill their item.</summary>
         internal static bool HasFixedHeight(Control c)
         {
@@ -376,7 +399,7 @@ namespace DevExpress.XtraLayout
         internal override void Arrange(LayoutControl owner, Rectangle bounds)
         {
             base.Arrange(owner, bounds);
-            var p = Padding;
+            var p = Padding.Scale(owner.ScaleFactor);
             var inner = Rectangle.FromLTRB(bounds.Left + p.Left, bounds.Top + p.Top, bounds.Right - p.Right, bounds.Bottom - p.Bottom);
             var area = ArrangeCaption(owner, inner);
             if (control == null)
@@ -386,9 +409,11 @@ namespace DevExpress.XtraLayout
             if (designHeight == 0)
                 designHeight = Math.Max(control.Height, control.MinimumSize.Height);
             var r = area;
-            if (HasFixedHeight(control) && designHeight > 0 && designHeight < area.Height)
+            // A control's own height is never lower than a line of its font.
+            int own = Math.Max(designHeight, control.Font.Height + 2);
+            if (HasFixedHeight(control) && designHeight > 0 && own < area.Height)
             {
-                int h = designHeight;
+                int h = own;
                 int y = ContentVertAlignment == VertAlignment.Top ? area.Y
                     : ContentVertAlignment == VertAlignment.Bottom ? area.Bottom - h
                     : area.Y + (area.Height - h) / 2;
@@ -514,7 +539,7 @@ namespace DevExpress.XtraLayout
         internal override void Arrange(LayoutControl owner, Rectangle bounds)
         {
             base.Arrange(owner, bounds);
-            var p = Padding;
+            var p = Padding.Scale(owner.ScaleFactor);
             var inner = Rectangle.FromLTRB(bounds.Left + p.Left, bounds.Top + p.Top, bounds.Right - p.Right, bounds.Bottom - p.Bottom);
             var saved = TextLocation;
             TextLocation = Locations.Top;
