@@ -163,6 +163,8 @@ namespace Meltalix.App
         /// </summary>
         private void LoadAdminGroup()
         {
+            // The list is laid out once, not again for each of its links.
+            ((ISupportInitialize)navBar).BeginInit();
             adminGroup.ItemLinks.Clear();
             AddAdminItem("Nowe uprawnienie", () => OpenRule(null));
             foreach (var rule in Context.DbSession.Query<Rules>().OrderBy(q => q.Name).ToList())
@@ -177,6 +179,7 @@ namespace Meltalix.App
             }
 
             AddAdminItem("Logi zadań w tle", OpenWorkerLogs);
+            ((ISupportInitialize)navBar).EndInit();
         }
 
         private void AddAdminItem(string caption, Action open)
