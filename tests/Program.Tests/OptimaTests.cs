@@ -357,6 +357,52 @@ namespace Program.Tests
                 });
             }
         }
+
+        [Fact]
+        public void DispatchReportShowsTheStatesOfTheDeclarationsTheClientsCompanyFiles()
+        {
+            using (var biuro = new BiuroOptima())
+            {
+                // The client's company files VAT-7 and VAT-8, not VAT-27; last month's VAT-7 was accepted by the office.
+                var okres = DateTime.Today.AddMonths(-1);
+                var firma = FkLogin.Unique("Dekl ");
+                var baza = Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
+                baza.Konfiguracja.set_Value("PodatnikSkladaVAT7", "1");
+                baza.Konfiguracja.set_Value("PodatnikSkladaVAT8", "1");
+                baza.Dodaj<CDNDeklaracje.DeklaracjaClass>("CDNDeklaracje.Deklaracje", d =>
+                {
+                    d.TypDeklar = CDNDeklaracje.TypDeklarEnum.VAT_7;
+                    d.Rok = okres.Year;
+                    d.Miesiac = okres.Month;
+                    d.EDekl_Status = 200;
+                });
+                var s = biuro.Context.DbSession;
+                using (var tx = s.BeginTransaction())
+                {
+                    s.Save(new Kontrahenci { Nazwa = "Klient " + firma, NIP = BiuroOptima.NowyNip(), PritenoLogin = firma, Aktywny = true });
+                    tx.Commit();
+                }
+
+                UzytkownikOkna.RunOnUiThread(() =>
+                {
+                    using (var main = biuro.Start())
+                    using (var user = new UzytkownikOkna())
+                    {
+                        user.LogujDoOptimy();
+                        main.Show();
+                        Application.DoEvents();
+                        var view = main.OpenModule(main.Modules.Single(m => m.Name == "Raport wysyłek"));
+                        Application.DoEvents();
+
+                        var wiersz = UzytkownikOkna.Field<BindingSource>(view, "raportWysylekItemBindingSource").Cast<Common.CRM.Items.RaportWysylekItem>().Single(r => r.LoginName == firma);
+                        Assert.Equal(BoolDeklFlag.Confirmed, wiersz.Vat7);
+                        Assert.Equal(BoolDeklFlag.NotReady, wiersz.VAT8);
+                        Assert.Equal(BoolDeklFlag.None, wiersz.Vat27);
+                        main.Close();
+                    }
+                });
+            }
+        }
     }
 
     /// <summary>

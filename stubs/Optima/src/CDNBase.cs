@@ -280,6 +280,7 @@ namespace CDNBase
             GUID = "{" + Guid.NewGuid().ToString().ToUpperInvariant() + "}";
             if (!string.IsNullOrEmpty(baza))
                 SerwerOptimy.UtworzBaze(baza, "Firma.sql");
+            Konfiguracja = new CDNKONFIGLib.Konfiguracja { Zapisano = ZapiszUstawienie };
             ComRegistryDefaults.UstawFirme(this);
         }
 
@@ -291,7 +292,7 @@ namespace CDNBase
 
         public string GUID { get; }
 
-        public CDNKONFIGLib.Konfiguracja Konfiguracja { get; } = new CDNKONFIGLib.Konfiguracja();
+        public CDNKONFIGLib.Konfiguracja Konfiguracja { get; }
 
         /// <summary>
         /// Saved objects of the company, by the ProgId of their collection.
@@ -333,6 +334,20 @@ namespace CDNBase
             var polecenia = obiekty.OfType<IObiekt>().SelectMany(o => Tabele.Polecenia(progId, o, usun)).ToList();
             if (polecenia.Count > 0)
                 SerwerOptimy.Zapisz(Database, polecenia);
+        }
+
+        /// <summary>
+        /// A setting that has a number is written into the company's settings by number (cdn.Firma).
+        /// </summary>
+        private void ZapiszUstawienie(string klucz, string wartosc)
+        {
+            if (string.IsNullOrEmpty(Database) || !Tabele.NumeryUstawien.TryGetValue(klucz, out var numer))
+                return;
+            SerwerOptimy.Zapisz(Database, new[]
+            {
+                Instalacja.Polecenie("delete from cdn.Firma where Fir_Numer = @numer", ("numer", numer)),
+                Instalacja.Polecenie("insert into cdn.Firma (Fir_Numer, Fir_Wartosc) values (@numer, @wartosc)", ("numer", numer), ("wartosc", wartosc))
+            });
         }
 
         /// <summary>

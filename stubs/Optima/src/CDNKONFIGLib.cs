@@ -1,5 +1,6 @@
 // Stand-in for Optima's COM library CDNKONFIGLib (configuration keys of the company).
-// Values written with set_Value are kept by the object and read back by get_Value and get_Key.
+// Values written with set_Value are kept by the object and read back by get_Value and get_Key; the company also
+// writes a numbered key into its database (cdn.Firma), where the given queries read it by number.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -19,6 +20,11 @@ namespace CDNKONFIGLib
     {
         private readonly Dictionary<string, CfgKey> _keys = new Dictionary<string, CfgKey>();
 
+        /// <summary>
+        /// Told of each value written (key, value).
+        /// </summary>
+        internal Action<string, string> Zapisano { get; set; }
+
         public string get_Value(string key)
         {
             return _keys.TryGetValue(key, out var cfgKey) ? cfgKey.Default?.ToString() : null;
@@ -33,6 +39,7 @@ namespace CDNKONFIGLib
             }
 
             cfgKey.Default = value;
+            Zapisano?.Invoke(key, value);
         }
 
         public object get_Key(string key, DateTime date)

@@ -34,7 +34,7 @@ namespace CDNBase
         }
 
         /// <summary>
-        /// A new company has the keys of its seal and tax numbers (empty), the VAT rates, the purchase and sales registers, the payment forms, the currency,
+        /// A new company has the keys of its seal and tax numbers (empty), files no declaration, has the VAT rates, the purchase and sales registers, the payment forms, the currency,
         /// the undefined contractor and the definition of a sales invoice (FA).
         /// </summary>
         internal static void UstawFirme(BazaFirmy baza)
@@ -46,6 +46,8 @@ namespace CDNBase
                 "F_PieczatkaWojewodztwo", "F_PieczatkaKraj", "F_PieczatkaTelefon", "F_PieczatkaEmail", "F_PieczatkaNrKRS", "F_PieczatkaSad",
                 "FirmaNIP", "FirmaRegon" })
                 baza.Konfiguracja.set_Value(klucz, string.Empty);
+            foreach (var klucz in Tabele.NumeryUstawien.Keys)
+                baza.Konfiguracja.set_Value(klucz, "0");
             foreach (var stawka in new[] { "23", "8", "5", "0" })
                 baza.Dodaj<CDNHeal2.CfgStawkaClass>("CDN.CfgStawki", s => { s.Stawka = stawka + ".00"; s.Symbol = stawka + ".00 %"; });
             foreach (var symbol in new[] { "ZW", "NP" })

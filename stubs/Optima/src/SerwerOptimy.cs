@@ -41,11 +41,11 @@ namespace CDNBase
         /// </summary>
         internal static DataTable Odczytaj(string baza, string sql)
         {
-            var inna = Regex.Match(sql ?? string.Empty, @"(\[[^\]]+\]|\b\w+)\s*\.\s*(\[cdn\]|cdn)\s*\.", RegexOptions.IgnoreCase);
+            var inna = Regex.Match(sql ?? string.Empty, @"(\[[^\]]+\]|\b\w+)\.\s*(\[cdn\]|cdn)\s*\.", RegexOptions.IgnoreCase);
             if (inna.Success)
             {
                 baza = inna.Groups[1].Value.Trim('[', ']');
-                sql = Regex.Replace(sql, @"(\[[^\]]+\]|\b\w+)\s*\.\s*(\[cdn\]|cdn)\s*\.", "cdn.", RegexOptions.IgnoreCase);
+                sql = Regex.Replace(sql, @"(\[[^\]]+\]|\b\w+)\.\s*(\[cdn\]|cdn)\s*\.", "cdn.", RegexOptions.IgnoreCase);
             }
             using (var polaczenie = Polacz(baza))
             {

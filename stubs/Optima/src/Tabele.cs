@@ -30,6 +30,16 @@ namespace CDNBase
 
         private static readonly DateTime Bezterminowo = new DateTime(2999, 12, 31);
 
+        /// <summary>
+        /// The numbers under which the company's settings of the declarations it files are kept in cdn.Firma.
+        /// </summary>
+        internal static readonly Dictionary<string, int> NumeryUstawien = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "PodatnikSkladaPIT4", 1768 }, { "PodatnikSkladaVAT7", 1771 }, { "PodatnikSkladaVATUE", 1772 }, { "PodatnikSkladaPIT5", 1773 },
+            { "PodatnikSkladaPIT5L", 1774 }, { "PodatnikSkladaDRA", 1775 }, { "PodatnikSkladaVAT9M", 3000 }, { "PodatnikSkladaVAT27", 3022 },
+            { "PodatnikSkladaVAT8", 3137 }, { "PodatnikSkladaVIUDO", 3241 }
+        };
+
         private static readonly Dictionary<string, Tabela[]> Mapa = new Dictionary<string, Tabela[]>(StringComparer.OrdinalIgnoreCase)
         {
             {
