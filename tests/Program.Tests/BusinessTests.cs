@@ -6,15 +6,10 @@ using Common.Enums;
 using Common.Functions;
 using Common.Repository;
 using Common.Settings;
-using Fk.Priteno;
-using Fk.Priteno.Classes;
-using Fk.Priteno.Creators;
 using Mailer;
 using Meltalix.Business;
 using Meltalix.Business.ExternalApi;
 using Meltalix.Business.Worker;
-using Meltalix.Data.Items;
-using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using MeltalixServices;
@@ -238,51 +233,44 @@ namespace Program.Tests
             Assert.Contains("guid-1", host.Stored("ENadawca", "clearEnvelopeByGuids").Single());
         }
         [Fact]
-        public void RepositoryTaskSendsTheSalesRegisterEntriesOfTheClientsOptimaCompany()
+        public void RepositoryTaskSendsTheVatDeclarationOfTheClientsInsertGtCompany()
         {
+            const string serwerGt = "Host=127.0.0.1;Port=5432;Username=meltalix;Password=meltalix";
             var programTyp = ContextApp.PROGRAM_TYP;
             var context = NewContext();
+            var firma = "Repo" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var nip = "52" + new Random().Next(10000000, 99999999);
+            var okres = DateTime.Today.AddMonths(-1);
+            var od = new DateTime(okres.Year, okres.Month, 1);
             try
             {
-                ContextApp.PROGRAM_TYP = ProgramFKTyp.ASTERIA_FK;
-                var okres = DateTime.Today.AddMonths(-1);
-                var firma = Unique("Repo ");
-                var nip = "7" + new Random().Next(100000000, 999999999);
-
-                // The client's Optima company holds last month's sale of 1000,00 + 230,00 VAT and a purchase.
-                var baza = CDNBase.Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
-                baza.Konfiguracja.set_Value("FirmaNIP", nip);
-                CDNBase.Instalacja.Biezaca.DodajOperatora("REPO", "tajne");
-                var program = new PritenoClass();
-                program.Init(context);
-                program.Zaloguj(string.Empty, firma, "REPO", "tajne", false, new ModuleClass(program), out string err);
-                Assert.True(string.IsNullOrEmpty(err), err);
-                var knt = new KontrahentItem("Hurtownia Papieru Sp. z o.o.") { Akronim = "HURTPAP", NIP = "5260001246" };
-                Assert.True(new PodmiotPritenoCreator(program, context).Create(knt));
-                foreach (var (typ, rejestr, numer, netto) in new[] { (TypRejestru.Sprzedaz, "SPRZEDAŻ", "FS/3/2024", 1000m), (TypRejestru.Zakup, "ZAKUP", "FZ/8/2024", 100m) })
+                // The client's InsERT GT company holds last month's JPK_V7M with 1150,00 of VAT to pay.
+                ContextApp.PROGRAM_TYP = ProgramFKTyp.INSERT_FK;
+                InsERT.GT.SerwerGT.UtworzPodmiot(serwerGt, firma, "Piekarnia Repo Sp. z o.o.", nip, 2);
+                using (var cn = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(serwerGt) { Database = firma }.ConnectionString))
+                using (var cmd = new NpgsqlCommand(
+                    "insert into dekl_Wersja (dw_Id, dw_DeklNazwa, dw_WersjaOryg, dw_TypDeklaracji, dw_Zalacznik, dw_Programy) values (1, 'JPK-V7M', 1, 0, false, 16);" +
+                    "insert into dekl__Ewid (de_Id, de_idWzorca, de_Okres, de_OkresOd, de_OkresDo, de_NazwaObiektu, de_DoZaplaty, de_DoPrzeniesienia, de_DataAktualizacji) " +
+                    "values (1, 1, @okres, @od, @do, @firma, 1150, 0, @do);" +
+                    "insert into jpk_Plik (jpk_Id, jpk_Nazwa, jpk_Rodzaj, jpk_Typ, jpk_OkresOd, jpk_OkresDo, jpk_DataWygenerowania, jpk_IdDeklaracji) " +
+                    "values (1, 'JPK_V7M', 2, 9, @od, @do, @do, 1)", cn))
                 {
-                    var rvat = new RejestrVatItem
-                    {
-                        Kontrahent = knt,
-                        TypRejestru = typ,
-                        Rejestr = rejestr,
-                        NumerDokumentu = numer,
-                        DataWystawienia = okres,
-                        DataOperacji = okres,
-                        OkresVatRokMies = okres.Year * 100 + okres.Month,
-                        RozliczacWDeklaracjiVat = true
-                    };
-                    rvat.Pozycje.Add(new PozycjaRejestruItem(program.NazwyStawekVat) { IDStawkaVat = program.StawkaVatBySymbol(StawkaVatSymbol.Stawka23).ID, Netto = netto, VAT = netto * 0.23m });
-                    var creator = new RejestrVatCretor(program, context);
-                    Assert.True(creator.Create(rvat), creator.Error);
+                    cn.Open();
+                    cmd.Parameters.AddWithValue("okres", new System.Globalization.CultureInfo("pl-PL").DateTimeFormat.MonthNames[okres.Month - 1] + " " + okres.Year);
+                    cmd.Parameters.AddWithValue("od", od);
+                    cmd.Parameters.AddWithValue("do", od.AddMonths(1).AddDays(-1));
+                    cmd.Parameters.AddWithValue("firma", firma);
+                    cmd.ExecuteNonQuery();
                 }
-                program.Wyloguj();
 
-                WorkerData zadanie;
                 var s = context.DbSession;
+                var ustawienia = new InsertSetting { Server = "127.0.0.1", UserID = "meltalix", Password = Converters.Encrypt("meltalix") };
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.wynik_dane_logowania_insert, ustawienia.ToJson(), s);
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.zapamietaj_dane_logowania_insert, true, s);
+                WorkerData zadanie;
                 using (var tx = s.BeginTransaction())
                 {
-                    s.Save(new Kontrahenci { Nazwa = firma, NIP = nip, PritenoLogin = firma, Aktywny = true });
+                    s.Save(new Kontrahenci { Nazwa = "Piekarnia Repo Sp. z o.o.", NIP = nip, PritenoLogin = firma, Aktywny = true });
                     zadanie = new WorkerData
                     {
                         Name = Unique("Repozytorium_"),
@@ -291,30 +279,28 @@ namespace Program.Tests
                         AddDate = DateTime.Now,
                         UserAdd = "test",
                         EditUser = "test",
-                        UserFk = "REPO",
-                        PassFk = Converters.Encrypt("tajne")
+                        UserFk = string.Empty,
+                        PassFk = Converters.Encrypt(string.Empty)
                     };
                     s.Save(zadanie);
                     tx.Commit();
                 }
-                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.Repository_WysylajRejestrySprzedazy, true, s);
 
                 var worker = new RepositoryAutoSenderWorker();
                 worker.Init(context, s, true, zadanie.ID, zadanie.Name, context.ConnectionName);
                 Assert.True(worker.Start().Success, worker.Error);
 
-                // The sale is in the client's repository, the purchase is not.
-                var dokument = Assert.Single(host.DokumentyKlienta("MeltalixService", nip));
-                Assert.Equal("FS/3/2024", (string)dokument.Element("doc_number"));
-                Assert.Equal("SPRZEDAŻ", (string)dokument.Element("register_name"));
-                Assert.Equal("5260001246", (string)dokument.Element("nip"));
-                Assert.Equal(1230m, decimal.Parse((string)dokument.Element("total_gross")));
-                Assert.Equal(1000m, decimal.Parse((string)dokument.Element("vat_lines").Elements().Single().Element("net")));
-                Assert.Contains($"[{firma}] Rejestr sprzedaży SPRZEDAŻ FS/3/2024: wysłano do repozytorium (id {(string)dokument.Attribute("id")})", File.ReadAllText(worker.Log.FilePath));
+                var deklaracja = Assert.Single(host.DeklaracjeKlienta("MeltalixService", nip));
+                Assert.Equal("updateCustomerVAT", (string)deklaracja.Attribute("rodzaj"));
+                Assert.Equal(okres.Year.ToString(), (string)deklaracja.Element("year"));
+                Assert.Equal(okres.Month.ToString(), (string)deklaracja.Element("period"));
+                Assert.Equal(1150m, decimal.Parse((string)deklaracja.Element("vat"), new System.Globalization.CultureInfo("pl-PL")));
+                Assert.Contains($"[{firma}] Wysłano deklaracji: 1 z 1", File.ReadAllText(worker.Log.FilePath));
             }
             finally
             {
                 ContextApp.PROGRAM_TYP = programTyp;
+                InsERT.GT.SerwerGT.UsunPodmiot(serwerGt, firma);
                 context.CloseDb();
             }
         }

@@ -9,6 +9,7 @@ using System.Threading;
 using System.Windows.Forms;
 using Common.Core.View.Dialogs;
 using Common.Enums;
+using Common.FK.Core;
 using Common.Functions;
 using Common.Settings;
 using DevExpress.XtraEditors;
@@ -20,6 +21,7 @@ using Meltalix.App;
 using Meltalix.Business;
 using Meltalix.Business.Items;
 using Meltalix.Business.Worker;
+using Meltalix.Data.ProgramFkItems;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
@@ -457,47 +459,59 @@ namespace Program.Tests
             }
         }
         [Fact]
-        public void TheRepositoryTaskSetOnItsScreenSendsTheClientsVatDeclarationOnTheMinuteTimer()
+        public void TheRepositoryTaskSetOnItsScreenSendsTheClientsVatDeclarationAndSalesRegisterOnTheMinuteTimer()
         {
             EnsureUser();
-            const string serwerGt = "Host=127.0.0.1;Port=5432;Username=meltalix;Password=meltalix";
             var store = Path.Combine(Path.GetTempPath(), "repozytorium_" + Guid.NewGuid().ToString("N").Substring(0, 12));
-            var firma = "Repo" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var firma = "Repo " + Guid.NewGuid().ToString("N").Substring(0, 8);
             var nip = "52" + new Random().Next(10000000, 99999999);
             var okres = DateTime.Today.AddMonths(-1);
-            var od = new DateTime(okres.Year, okres.Month, 1);
             var poprzedniFk = AppLoader.LoadProgramFkTyp();
             var context = new ContextApp(null);
             context.InitDbSession(Connection());
             var host = new MeltalixServices.ServicesHost(store, MeltalixServices.ServicesHost.DefaultPrefix);
             try
             {
-                // The office keeps its clients' books in InsERT GT; the client's company holds last month's JPK_V7M
-                // with 1150,00 of VAT to pay.
-                SerwerGT.UtworzPodmiot(serwerGt, firma, "Piekarnia Repo Sp. z o.o.", nip, 2);
-                using (var cn = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(serwerGt) { Database = firma }.ConnectionString))
-                using (var cmd = new NpgsqlCommand(
-                    "insert into dekl_Wersja (dw_Id, dw_DeklNazwa, dw_WersjaOryg, dw_TypDeklaracji, dw_Zalacznik, dw_Programy) values (1, 'JPK-V7M', 1, 0, false, 16);" +
-                    "insert into dekl__Ewid (de_Id, de_idWzorca, de_Okres, de_OkresOd, de_OkresDo, de_NazwaObiektu, de_DoZaplaty, de_DoPrzeniesienia, de_DataAktualizacji) " +
-                    "values (1, 1, @okres, @od, @do, @firma, 1150, 0, @do);" +
-                    "insert into jpk_Plik (jpk_Id, jpk_Nazwa, jpk_Rodzaj, jpk_Typ, jpk_OkresOd, jpk_OkresDo, jpk_DataWygenerowania, jpk_IdDeklaracji) " +
-                    "values (1, 'JPK_V7M', 2, 9, @od, @do, @do, 1)", cn))
+                // The office keeps its clients' books in Optima; the client's company holds last month's sale of
+                // 1000,00 + 230,00 VAT, a purchase of 100,00 + 23,00 VAT and its VAT-7 with 207,00 to pay.
+                var baza = CDNBase.Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
+                baza.Konfiguracja.set_Value("FirmaNIP", nip);
+                CDNBase.Instalacja.Biezaca.DodajOperatora("REPO", "tajne");
+                var program = (Fk.Priteno.PritenoClass)FkLogin.Login(ProgramFKTyp.ASTERIA_FK, context, "REPO", "tajne", firma);
+                var knt = BiuroOptima.Kontrahent(program, "HURTPAP", "Hurtownia Papieru Sp. z o.o.", "5260001246");
+                foreach (var (typ, rejestr, numer, netto) in new[] { (TypRejestru.Sprzedaz, "SPRZEDAŻ", "FS/3/2024", 1000m), (TypRejestru.Zakup, "ZAKUP", "FZ/8/2024", 100m) })
                 {
-                    cn.Open();
-                    cmd.Parameters.AddWithValue("okres", new CultureInfo("pl-PL").DateTimeFormat.MonthNames[okres.Month - 1] + " " + okres.Year);
-                    cmd.Parameters.AddWithValue("od", od);
-                    cmd.Parameters.AddWithValue("do", od.AddMonths(1).AddDays(-1));
-                    cmd.Parameters.AddWithValue("firma", firma);
-                    cmd.ExecuteNonQuery();
+                    var rvat = new RejestrVatItem
+                    {
+                        Kontrahent = knt,
+                        TypRejestru = typ,
+                        Rejestr = rejestr,
+                        NumerDokumentu = numer,
+                        DataWystawienia = okres,
+                        DataOperacji = okres,
+                        OkresVatRokMies = okres.Year * 100 + okres.Month,
+                        RozliczacWDeklaracjiVat = true
+                    };
+                    rvat.Pozycje.Add(new PozycjaRejestruItem(program.NazwyStawekVat) { IDStawkaVat = program.StawkaVatBySymbol(StawkaVatSymbol.Stawka23).ID, Netto = netto, VAT = netto * 0.23m });
+                    var creator = program.GetRvatCreator();
+                    Assert.True(creator.Create(rvat), creator.Error);
                 }
+                var deklaracje = (CDNBase.ICollection)program.Sesja.CreateObject("CDNDeklaracje.Deklaracje");
+                var vat7 = (CDNDeklaracje.IDeklaracja2)deklaracje.AddNew();
+                vat7.TypDeklar = CDNDeklaracje.TypDeklarEnum.VAT_7;
+                vat7.Rok = okres.Year;
+                vat7.Miesiac = okres.Month;
+                vat7.set_Wartosc("SprzedazVatRazem", 230m);
+                vat7.set_Wartosc("VatOdliczonyRazem", 23m);
+                vat7.set_Wartosc("VatDoZaplaty", 207m);
+                vat7.Policz();
+                program.Sesja.Save();
+                LoginFkCore.Logout(program);
 
-                var ustawienia = new InsertSetting { Server = "127.0.0.1", UserID = "meltalix", Password = Converters.Encrypt("meltalix") };
-                ConfiguractionWrapper.SaveConfigValue(Common.Enums.KonfiguracjaField.wynik_dane_logowania_insert, ustawienia.ToJson(), context.DbSession);
-                ConfiguractionWrapper.SaveConfigValue(Common.Enums.KonfiguracjaField.zapamietaj_dane_logowania_insert, true, context.DbSession);
-                AppLoader.UpdateTypProgramuFK(Common.Enums.ProgramFKTyp.INSERT_FK);
+                AppLoader.UpdateTypProgramuFK(ProgramFKTyp.ASTERIA_FK);
                 using (var tx = context.DbSession.BeginTransaction())
                 {
-                    context.DbSession.Save(new Kontrahenci { Nazwa = "Piekarnia Repo Sp. z o.o.", NIP = nip, PritenoLogin = firma, Aktywny = true });
+                    context.DbSession.Save(new Kontrahenci { Nazwa = firma, NIP = nip, PritenoLogin = firma, Aktywny = true });
                     // The task of an earlier run has run already today: its schedule starts anew.
                     context.DbSession.CreateQuery("update WorkerData set LastRun = null where Name = 'RepositorySynchro'").ExecuteUpdate();
                     tx.Commit();
@@ -513,7 +527,7 @@ namespace Program.Tests
                         closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f => f.Close());
                         closer.Start();
 
-                        // The screen: the task on, daily from midnight, weekends too, with the sales registers.
+                        // The screen: the task on, daily from midnight, weekends too, Optima's operator, with the sales registers.
                         var typ = typeof(Common.Core.View.Configuration.Controls.RepositorySynchroConfigViewcs);
                         var link = Field<DevExpress.XtraNavBar.NavBarControl>(main, "navBar").Groups.Cast<DevExpress.XtraNavBar.NavBarGroup>()
                             .SelectMany(g => g.ItemLinks.Cast<DevExpress.XtraNavBar.NavBarItemLink>()).Single(l => Equals(l.Item.Tag, typ));
@@ -524,7 +538,8 @@ namespace Program.Tests
                         Field<SpinEdit>(harmonogram, "freqEdit").Value = 1;
                         Field<TimeEdit>(harmonogram, "startTimeEdit").Time = DateTime.Today;
                         Field<CheckEdit>(harmonogram, "runWeekendCheck").Checked = true;
-                        Field<TextEdit>(harmonogram, "loginEdit").Text = string.Empty;
+                        Field<TextEdit>(harmonogram, "loginEdit").Text = "REPO";
+                        Field<TextEdit>(harmonogram, "passEdit").Text = "tajne";
                         Field<CheckEdit>(ekran, "sendSprzedazCheck").Checked = true;
                         Field<SimpleButton>(ekran, "saveButton").PerformClick();
                         okno.Close();
@@ -547,14 +562,23 @@ namespace Program.Tests
                 Assert.Equal("updateCustomerVAT", (string)deklaracja.Attribute("rodzaj"));
                 Assert.Equal(okres.Year.ToString(), (string)deklaracja.Element("year"));
                 Assert.Equal(okres.Month.ToString(), (string)deklaracja.Element("period"));
-                Assert.Equal(1150m, decimal.Parse((string)deklaracja.Element("vat"), new CultureInfo("pl-PL")));
+                Assert.Equal(207m, decimal.Parse((string)deklaracja.Element("vat"), new CultureInfo("pl-PL")));
+
+                // The sale is in the client's repository, the purchase is not.
+                var dokument = Assert.Single(host.DokumentyKlienta("MeltalixService", nip));
+                Assert.Equal("FS/3/2024", (string)dokument.Element("doc_number"));
+                Assert.Equal("SPRZEDAŻ", (string)dokument.Element("register_name"));
+                Assert.Equal("5260001246", (string)dokument.Element("nip"));
+                Assert.Equal(1230m, decimal.Parse((string)dokument.Element("total_gross")));
 
                 // The task's log, where WorkerCore keeps it for the task's name.
                 var log = new WorkerCore();
                 log.Init(context, context.DbSession, true, 0, "RepositorySynchro", "Test");
                 log.DoWork();
-                Assert.Contains($"[{firma}] VAT {okres:MM}-{okres.Year}: Wysłano deklaracje VAT", File.ReadAllText(log.Log.FilePath));
-                Assert.Contains($"[{firma}] Wysłano deklaracji: 1 z 1, dokumentów sprzedaży: 0", File.ReadAllText(log.Log.FilePath));
+                var tekst = File.ReadAllText(log.Log.FilePath);
+                Assert.Contains($"[{firma}] VAT {okres:MM}-{okres.Year}: Wysłano deklaracje VAT", tekst);
+                Assert.Contains($"[{firma}] Rejestr sprzedaży SPRZEDAŻ FS/3/2024: wysłano do repozytorium (id {(string)dokument.Attribute("id")})", tekst);
+                Assert.Contains($"[{firma}] Wysłano deklaracji: 1 z 1, dokumentów sprzedaży: 1", tekst);
             }
             finally
             {
@@ -563,7 +587,6 @@ namespace Program.Tests
                 AppLoader.UpdateTypProgramuFK(poprzedniFk);
                 host.Dispose();
                 Directory.Delete(store, true);
-                SerwerGT.UsunPodmiot(serwerGt, firma);
                 context.CloseDb();
             }
 
