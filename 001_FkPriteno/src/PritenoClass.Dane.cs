@@ -34,7 +34,8 @@ namespace Fk.Priteno
                 DataRealizacji = z.DataReal,
                 KwotaFakury = z.Kwota,
                 KwotaPozostalo = z.Kwota - z.KwotaRoz,
-                PoTerminie = z.Rozliczono == 2 ? 0 : Math.Max(0, (DateTime.Today - z.Termin.Date).Days)
+                PoTerminie = z.Rozliczono == 2 ? 0 : Math.Max(0, (DateTime.Today - z.Termin.Date).Days),
+                DataZaplaty = z.Rozliczono == 2 ? z.DataRoz : (DateTime?)null
             };
             if (z.Podmiot != null)
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -214,6 +215,8 @@ namespace Program.Tests
                         }, () => kontrahent.CreateKontrahent(), f => f.Text == "Nowy kontrahent");
                         var forma = (ComboBoxEdit)Edit(dlg, "formaPlatnosciEdit");
                         forma.SelectedItem = forma.Properties.Items.Cast<object>().First(i => i.ToString() == "przelew");
+                        // The purchase is marked with Optima's JPK_V7 code MK.
+                        Znajdz<KodyJpkInput>(dlg).SelectItemsByKod(new List<string> { "MK" });
                         ((SimpleButton)Edit(dlg, "daneokButton")).PerformClick();
                     })));
                     context.DbSession.Refresh(df);
@@ -222,6 +225,8 @@ namespace Program.Tests
                     var rvat = (RejestrVatItem)modul.Program.GetRVatByID(df.IdDokProgramFK);
                     Assert.Equal("FV/7/06/2024", rvat.NumerDokumentu);
                     Assert.Equal(123m, rvat.Pozycje.Sum(p => p.Brutto));
+                    var wpis = modul.Program.GetRejestrVatByID(df.IdDokProgramFK, modul.Program.CreateAdoSession());
+                    Assert.Equal(new[] { "MK" }, wpis.KodyJPKV7.Cast<CDNHeal.DokKodyJPKV7>().Select(k => k.Kod));
                 }
             });
         }

@@ -39,6 +39,7 @@ using RejestrWL;
 using Vies;
 using Xunit;
 using Instalacja = CDNBase.Instalacja;
+using SerwerOptimy = CDNBase.SerwerOptimy;
 
 namespace Program.Tests
 {
@@ -127,6 +128,11 @@ namespace Program.Tests
         private static T First<T>(Control parent) where T : Control
         {
             return parent as T ?? parent.Controls.Cast<Control>().Select(First<T>).FirstOrDefault(c => c != null);
+        }
+
+        private static IEnumerable<Control> All(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
         }
 
         private static void Click(Form module, string caption)
@@ -431,6 +437,232 @@ namespace Program.Tests
                 }
             });
             ContextApp.PROGRAM_TYP = programTyp;
+        }
+
+        [Fact]
+        public void SearchFindsThePurchasesFromTheContractorInTheClientsOptimaCompany()
+        {
+            using (var biuro = new BiuroOptima())
+            {
+                // The client's company bought from the searched contractor in May and from another one.
+                var firma = Unique("Szukaj ");
+                Instalacja.Biezaca.DodajFirme(firma, "CDN_" + firma.Replace(" ", "_"));
+                var program = (PritenoClass)FkLogin.Login(ProgramFKTyp.ASTERIA_FK, biuro.Context, BiuroOptima.Operator, BiuroOptima.Haslo, firma);
+                var nip = BiuroOptima.NowyNip();
+                var szukany = BiuroOptima.Kontrahent(program, "HURTEX", "Hurtex Sp. z o.o.", nip);
+                var inny = BiuroOptima.Kontrahent(program, "PAPIREX", "Papirex Sp. z o.o.", BiuroOptima.NowyNip());
+                foreach (var (knt, numer) in new[] { (szukany, "FZ/5/2024"), (inny, "FZ/6/2024") })
+                {
+                    var rvat = new RejestrVatItem
+                    {
+                        Kontrahent = knt,
+                        TypRejestru = TypRejestru.Zakup,
+                        Rejestr = "ZAKUP",
+                        NumerDokumentu = numer,
+                        DataWystawienia = new DateTime(2024, 5, 10),
+                        DataOperacji = new DateTime(2024, 5, 10),
+                        OkresVatRokMies = 202405,
+                        RozliczacWDeklaracjiVat = true
+                    };
+                    rvat.Pozycje.Add(new PozycjaRejestruItem(program.NazwyStawekVat) { IDStawkaVat = program.StawkaVatBySymbol(StawkaVatSymbol.Stawka23).ID, Netto = 100m, VAT = 23m });
+                    var creator = program.GetRvatCreator();
+                    Assert.True(creator.Create(rvat), creator.Error);
+                }
+                LoginFkCore.Logout(program);
+                var s = biuro.Context.DbSession;
+                using (var tx = s.BeginTransaction())
+                {
+                    s.Save(new Kontrahenci { Nazwa = "Klient " + firma, NIP = BiuroOptima.NowyNip(), PritenoLogin = firma, Aktywny = true });
+                    tx.Commit();
+                }
+
+                var znalezione = new List<string>();
+                UzytkownikOkna.RunOnUiThread(() =>
+                {
+                    using (var main = biuro.Start())
+                    using (var user = new UzytkownikOkna())
+                    {
+                        user.LogujDoOptimy();
+                        user.Answers[typeof(SearchInProgramFkPAramsDialog)] = d =>
+                        {
+                            UzytkownikOkna.Field<DateEdit>(d, "dataOdEdit").DateTime = new DateTime(2024, 5, 1);
+                            UzytkownikOkna.Field<DateEdit>(d, "dataDoEdit").DateTime = new DateTime(2024, 5, 31);
+                            UzytkownikOkna.Field<TextEdit>(d, "nipEdit").Text = nip;
+                            Ok(d);
+                        };
+                        user.Answers[typeof(SearchResultDialog)] = d =>
+                        {
+                            var rows = (GridView)First<GridControl>(d).MainView;
+                            for (int i = 0; i < rows.RowCount; i++)
+                                znalezione.Add(rows.GetRowCellValue(i, "LoginFk") + " " + rows.GetRowCellValue(i, "NumerDokumentu"));
+                            d.Close();
+                        };
+                        main.Show();
+                        Application.DoEvents();
+                        main.OpenModule(main.Modules.Single(m => m.Name == ModulesName.WYSZUKAJ_TRANSAKCJE));
+                        Assert.Empty(user.Messages);
+                        main.Close();
+                    }
+                });
+                Assert.Equal(new[] { firma + " FZ/5/2024" }, znalezione);
+            }
+        }
+
+        [Fact]
+        public void PaymentRankingScoresTheClientsInvoicesByTheirPaymentInOptima()
+        {
+            using (var biuro = new BiuroOptima())
+            {
+                // The office invoiced its client twice in its own Optima company: paid in cash on the day of issue, two
+                // weeks before the due date, and by transfer, not paid.
+                var program = biuro.Zaloguj();
+                var akronim = "KLIENT" + BiuroOptima.NowyNip().Substring(0, 6);
+                var kontrahent = BiuroOptima.Kontrahent(program, akronim, "Piekarnia Kłos", BiuroOptima.NowyNip());
+                biuro.Baza.Dodaj<CDNHlmn.TowarClass>("CDN.Towary", t => { t.Kod = "OBSLUGA_KSIEGOWA"; t.Nazwa = "Obsługa księgowa"; t.Stawka = 23m; });
+                var creator = MainFakturyCreator.Init(program);
+                var wystawiona = DateTime.Today.AddDays(-30);
+                foreach (var forma in new[] { "gotówka", "przelew" })
+                {
+                    var faktura = new RejestrVatItem
+                    {
+                        Kontrahent = kontrahent,
+                        DefDokumentu = new DefDokumentuFk { Symbol = "FA" },
+                        DataOperacji = wystawiona,
+                        Termin = wystawiona.AddDays(14),
+                        FormaPlatnosci = forma
+                    };
+                    faktura.Pozycje.Add(new PozycjaRejestruItem { Netto = 450m, Ilosc = 1, NazwaTowaruUslugi = "OBSLUGA_KSIEGOWA" });
+                    Assert.True(creator.Create(faktura), creator.Error);
+                }
+                LoginFkCore.Logout(program);
+                var s = biuro.Context.DbSession;
+                var nip = BiuroOptima.NowyNip();
+                using (var tx = s.BeginTransaction())
+                {
+                    s.Save(new Kontrahenci { Nazwa = "Piekarnia Kłos", NIP = nip, PritenoLogin = Unique("Piekarnia "), BazaBiuraKod = akronim, Aktywny = true });
+                    tx.Commit();
+                }
+
+                List<PayRankItem> ranking = null;
+                UzytkownikOkna.RunOnUiThread(() =>
+                {
+                    using (var main = biuro.Start())
+                    using (var user = new UzytkownikOkna())
+                    {
+                        user.LogujDoOptimy();
+                        user.Answers[typeof(PayRankDialog)] = d =>
+                        {
+                            All(d).OfType<SimpleButton>().Single(b => b.Text == "Generuj").PerformClick();
+                            ranking = (List<PayRankItem>)First<GridControl>(d).DataSource;
+                            d.Close();
+                        };
+                        main.Show();
+                        Application.DoEvents();
+                        main.OpenModule(main.Modules.Single(m => m.Name == "Ranking płatności"));
+                        Assert.Empty(user.Messages);
+                        main.Close();
+                    }
+                });
+
+                // 100 points, 15 for the cash invoice paid 14 days early, 50 off for the unpaid one.
+                var klient = Assert.Single(ranking, r => r.KlientNip == nip);
+                Assert.Equal(65, klient.Rank);
+                var zaplacona = Assert.Single(klient.FvatItems, f => f.DataZaplaty.HasValue);
+                Assert.Equal(wystawiona, zaplacona.DataZaplaty);
+                Assert.Equal(15, zaplacona.RankPkt);
+                Assert.Equal(-50, Assert.Single(klient.FvatItems, f => !f.DataZaplaty.HasValue).RankPkt);
+            }
+        }
+
+        [Fact]
+        public void PayrollComparisonCountsTheEmployeesOfTheCarersClientsInOptima()
+        {
+            using (var biuro = new BiuroOptima())
+            {
+                var (firma, opiekun) = KlientZListamiPlac(biuro);
+                List<PorownaniePracownikowKadryItem> porownanie = null;
+                UzytkownikOkna.RunOnUiThread(() =>
+                {
+                    using (var main = biuro.Start())
+                    using (var user = new UzytkownikOkna())
+                    {
+                        user.LogujDoOptimy();
+                        main.Show();
+                        Application.DoEvents();
+                        var view = Open(main, ModulesName.POROWNANIE_PRACOWNIKOW_KADRY);
+                        UzytkownikOkna.Field<BarEditItem>(view, "edit_okres").EditValue = new DateTime(2024, 5, 20);
+                        Click(view, Common.Stats.Langs.Stats.GenerujWykres);
+                        Assert.Empty(user.Messages);
+                        porownanie = (List<PorownaniePracownikowKadryItem>)UzytkownikOkna.Field<BindingSource>(view, "porownaniePracownikowKadryItemBindingSource").DataSource;
+                        main.Close();
+                    }
+                });
+                var item = Assert.Single(porownanie, p => p.Opiekun == opiekun);
+                Assert.Equal((1, 2, 1, 1), (item.IloscFirm, item.IloscPracownikow, item.IloscUmow, item.Wlasciciele));
+            }
+        }
+
+        [Fact]
+        public void FullTimeAndMandateCountReadsTheClientsPayrollInOptima()
+        {
+            using (var biuro = new BiuroOptima())
+            {
+                var (firma, opiekun) = KlientZListamiPlac(biuro);
+                List<IloscEtatowUmowZlecenItem> wiersze = null;
+                UzytkownikOkna.RunOnUiThread(() =>
+                {
+                    using (var main = biuro.Start())
+                    using (var user = new UzytkownikOkna())
+                    {
+                        user.LogujDoOptimy();
+                        main.Show();
+                        Application.DoEvents();
+                        var view = Open(main, ModulesName.ILOSC_ETATOW_UMOW_ZLECEN);
+                        // This module counts only once the user has logged in to the FK program.
+                        Click(view, Common.Stats.Langs.Stats.ZalogujDoProgramuERP);
+                        UzytkownikOkna.Field<BarEditItem>(view, "edit_okres").EditValue = new DateTime(2024, 5, 20);
+                        Click(view, Common.Stats.Langs.Stats.GenerujWykres);
+                        Assert.Empty(user.Messages);
+                        wiersze = UzytkownikOkna.Field<BindingSource>(view, "iloscEtatowUmowZlecenItemBindingSource").List.Cast<IloscEtatowUmowZlecenItem>().ToList();
+                        main.Close();
+                    }
+                });
+                var w = Assert.Single(wiersze, i => i.LoginFk == firma);
+                Assert.Equal((opiekun, 2, 1, 1), (w.Opiekun, w.IloscEtatow, w.IloscUmowZlecen, w.Wlasciciele));
+            }
+        }
+
+        /// <summary>
+        /// A client whose Optima company has May's payroll lists: two employees paid on the full-time list (and one
+        /// more on April's), one on the mandate list and one owner; its payroll carer is a new user.
+        /// </summary>
+        private static (string firma, string opiekun) KlientZListamiPlac(BiuroOptima biuro)
+        {
+            var firma = Unique("Kadry ");
+            var baza = "CDN_" + firma.Replace(" ", "_");
+            Instalacja.Biezaca.DodajFirme(firma, baza);
+            using (var c = SerwerOptimy.Polacz(baza))
+            {
+                c.Open();
+                using (var cmd = c.CreateCommand())
+                {
+                    cmd.CommandText = "insert into cdn.ListyPlac (LPL_LplId, LPL_Kategoria, LPL_DataOd, LPL_DataDo) values " +
+                        "(1, 1, '2024-05-01', '2024-05-31'), (2, 2, '2024-05-01', '2024-05-31'), (3, 8, '2024-05-01', '2024-05-31'), (4, 1, '2024-04-01', '2024-04-30');" +
+                        "insert into cdn.Wyplaty (WPL_WplId, WPL_LplId, WPL_PraId, WPL_Rok, WPL_Miesiac, WPL_Wartosc) values " +
+                        "(1, 1, 10, 2024, 5, 3000), (2, 1, 11, 2024, 5, 4000), (3, 2, 12, 2024, 5, 500), (4, 3, 13, 2024, 5, 0), (5, 4, 14, 2024, 4, 3000)";
+                    cmd.ExecuteNonQuery();
+                }
+            }
+            var s = biuro.Context.DbSession;
+            var opiekun = Unique("kadrowa_");
+            using (var tx = s.BeginTransaction())
+            {
+                var user = new Users { Name = opiekun };
+                s.Save(user);
+                s.Save(new Kontrahenci { Nazwa = "Klient " + firma, NIP = BiuroOptima.NowyNip(), PritenoLogin = firma, Aktywny = true, OpiekunKadry = user, TypPodmiotu = TypPodmiotuDB.Firma });
+                tx.Commit();
+            }
+            return (firma, opiekun);
         }
 
         private static string Jpk(DateTime okres, string zakupy)

@@ -97,6 +97,11 @@ namespace OP_KASBOLib
 
         string NumerPelny { get; set; }
 
+        /// <summary>
+        /// The day the event was settled in full (an empty date, 1899-12-30, while it is not).
+        /// </summary>
+        DateTime DataRoz { get; }
+
         ICollection RozliczeniaKB { get; }
     }
 
@@ -161,6 +166,8 @@ namespace OP_KASBOLib
         /// </summary>
         public DateTime? DataRoz { get; set; }
 
+        DateTime IZdarzenieKB.DataRoz => DataRoz ?? new DateTime(1899, 12, 30);
+
         public string RachunekNr { get; set; } = string.Empty;
 
         public string Opis { get; set; } = string.Empty;
@@ -190,12 +197,14 @@ namespace OP_KASBOLib
             Kwota = Math.Min(Math.Abs(dokument.Kwota) - dokument.KwotaRoz, Math.Abs(dokumentRozliczany.Kwota) - dokumentRozliczany.KwotaRoz);
             if (Kwota <= 0)
                 throw new InvalidOperationException("Dokumenty są już rozliczone.");
+            // Settled on the date of the later of the two documents.
+            var data = new[] { dokument, dokumentRozliczany }.OfType<DokumentKBClass>().Select(d => d.DataDok).DefaultIfEmpty(DateTime.Today).Max();
             foreach (var d in new[] { dokument, dokumentRozliczany })
             {
                 d.KwotaRoz += Kwota;
                 d.Rozliczono = d.KwotaRoz >= Math.Abs(d.Kwota) ? 2 : 3;
                 if (d.Rozliczono == 2 && d is DokumentKBClass z)
-                    z.DataRoz = DateTime.Today;
+                    z.DataRoz = data;
             }
         }
     }
