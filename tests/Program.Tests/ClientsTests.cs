@@ -589,9 +589,9 @@ namespace Program.Tests
             return (T)tab.ContentControl.Controls[0];
         }
 
-        private static List<TRow> Wiersze<TRow>(Control tab, string grid)
+        private static List<TRow> Wiersze<TRow>(Control tab)
         {
-            return ((IEnumerable<TRow>)Pole<DevExpress.XtraGrid.GridControl>(tab, grid).DataSource).ToList();
+            return ((IEnumerable<TRow>)First<DevExpress.XtraGrid.GridControl>(tab).DataSource).ToList();
         }
 
         [Fact]
@@ -671,9 +671,9 @@ namespace Program.Tests
                         user.Answers[typeof(Klient2Dialog)] = karta =>
                         {
                             nazwaPo = Pole<TextEdit>(Zakladka<Common.CRM.View.Controls.RejestryEwidencjeViewControl>(karta), "nazwaEdit").Text;
-                            notatki = Wiersze<Notatka>(Zakladka<Common.CRM.View.Controls.NotesView>(karta), "notatkiGrid");
-                            potwierdzenia = Wiersze<PotwierdzeniaOdbDok>(Zakladka<Common.CRM.View.Controls.PotwierdzeniaOdbDokControl>(karta), "potwierdzeniaGrid");
-                            podmioty = Wiersze<PodmiotPowiazany>(Zakladka<Common.CRM.View.Controls.PodmiotyPowiazaneControl>(karta), "podmiotyGrid");
+                            notatki = Wiersze<Notatka>(Zakladka<Common.CRM.View.Controls.NotesView>(karta));
+                            potwierdzenia = Wiersze<PotwierdzeniaOdbDok>(Zakladka<Common.CRM.View.Controls.PotwierdzeniaOdbDokControl>(karta));
+                            podmioty = Wiersze<PodmiotPowiazany>(Zakladka<Common.CRM.View.Controls.PodmiotyPowiazaneControl>(karta));
                             ((SimpleButton)karta.Controls.Find("cancelButton", true).Single()).PerformClick();
                         };
                         Dwuklik(teczki.GridView, wiersz);

@@ -1,16 +1,10 @@
 using Aml;
 using Common.CRM.View.Dialogs;
-using Common.Types;
-using Common.Types.Events;
-using Common.UI;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Meltalix.DB.Model;
-using Meltalix.Lang;
 using System;
+using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace Common.CRM.View.Controls
 {
@@ -21,8 +15,7 @@ namespace Common.CRM.View.Controls
     public class AmlView : BaseView
     {
         private readonly ComboBoxEdit typPodmiotuEdit;
-        private readonly GridControl osobyGrid;
-        private readonly GridView osobyView;
+        private readonly KlientLista<OsobaUpowaznionaAml> osoby;
 
         public override string ViewName => "AML";
 
@@ -30,18 +23,14 @@ namespace Common.CRM.View.Controls
         {
             var podmiot = KlientTabRows.Grupa(this, "Podmiot", 70);
             typPodmiotuEdit = KlientTabRows.Wiersz(podmiot, "Typ podmiotu (kod)", new ComboBoxEdit());
-            var przyciski = new AddEditDeleteButtonsControl();
-            przyciski.ButtonClickHandler += Przyciski_ButtonClickHandler;
-            var osoby = KlientTabRows.Grupa(this, "Osoby upoważnione", 0);
-            osobyView = KlientTabRows.Lista(osoby, przyciski, out osobyGrid,
+            var grupa = KlientTabRows.Grupa(this, "Osoby upoważnione", 0);
+            osoby = new KlientLista<OsobaUpowaznionaAml>(this, grupa, true, LoadOsoby,
+                osoba => new OsobaUpowaznionaAmlDialog(osoba, Kontrahent) { Context = Context },
+                osoba => "Czy na pewno chcesz usunąć osobę upoważnioną " + osoba.Imie + " " + osoba.Nazwisko + "?",
                 "Imie", "Imię", "DrugieImie", "Drugie imię", "Nazwisko", "Nazwisko", "Pesel", "PESEL", "Obywatelstwo", "Obywatelstwo",
-                "RodzDokumentuTozs", "Rodzaj dokumentu", "NumerDokumentuTozs", "Numer dokumentu");
-            osobyView.RowClick += (s, e) =>
+                "RodzDokumentuTozs", "Rodzaj dokumentu", "NumerDokumentuTozs", "Numer dokumentu")
             {
-                if (e.Clicks == 2 && e.Button == MouseButtons.Left)
-                {
-                    Edytuj();
-                }
+                PrzedUsunieciem = osoba => Kontrahent.OsobyUpowaznioneAml.Remove(osoba)
             };
         }
 
@@ -59,73 +48,18 @@ namespace Common.CRM.View.Controls
                 Context.AddLogEx("Brak listy typów podmiotów AML", ex);
             }
             typPodmiotuEdit.Text = Kontrahent.TypPodmiotuAml;
-            LoadOsoby();
+            osoby.Load();
         }
 
-        private void LoadOsoby()
+        private List<OsobaUpowaznionaAml> LoadOsoby()
         {
-            osobyGrid.DataSource = Kontrahent.OsobyUpowaznioneAml.OrderBy(a => a.Nazwisko).ToList();
+            return Kontrahent.OsobyUpowaznioneAml.OrderBy(a => a.Nazwisko).ToList();
         }
 
         public override void SaveControl()
         {
             Kontrahent.TypPodmiotuAml = typPodmiotuEdit.Text.Trim();
             Context.DbSession.Update(Kontrahent);
-        }
-
-        private void Przyciski_ButtonClickHandler(ButtonClickEvent e)
-        {
-            switch (e.ClickType)
-            {
-                case ButtonClickType.Add:
-                    Otworz(null);
-                    break;
-                case ButtonClickType.Edit:
-                    Edytuj();
-                    break;
-                case ButtonClickType.Delete:
-                    Usun();
-                    break;
-            }
-        }
-
-        private void Edytuj()
-        {
-            if (!(osobyView.GetFocusedRow() is OsobaUpowaznionaAml osoba))
-            {
-                CommonDialogs.MessageBoxInfo(MainLang.select_row);
-                return;
-            }
-            Otworz(osoba);
-        }
-
-        private void Otworz(OsobaUpowaznionaAml osoba)
-        {
-            var dialog = new OsobaUpowaznionaAmlDialog(osoba, Kontrahent) { Context = Context };
-            if (dialog.ShowDialog() == DialogResult.OK)
-            {
-                LoadOsoby();
-            }
-        }
-
-        private void Usun()
-        {
-            if (!(osobyView.GetFocusedRow() is OsobaUpowaznionaAml osoba))
-            {
-                CommonDialogs.MessageBoxInfo(MainLang.select_row);
-                return;
-            }
-            if (CommonDialogs.MessageBoxYesNo("Czy na pewno chcesz usunąć osobę upoważnioną " + osoba.Imie + " " + osoba.Nazwisko + "?") == DialogResult.No)
-            {
-                return;
-            }
-            using (var transaction = Context.DbSession.BeginTransaction())
-            {
-                Kontrahent.OsobyUpowaznioneAml.Remove(osoba);
-                Context.DbSession.Delete(osoba);
-                transaction.Commit();
-            }
-            LoadOsoby();
         }
     }
 }

@@ -1,14 +1,8 @@
 using Common.CRM.View.Dialogs;
-using Common.Types;
-using Common.Types.Events;
-using Common.UI;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Meltalix.DB.Model;
-using Meltalix.Lang;
 using NHibernate.Linq;
+using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace Common.CRM.View.Controls
 {
@@ -18,91 +12,30 @@ namespace Common.CRM.View.Controls
     /// </summary>
     public class PodmiotyPowiazaneControl : BaseView
     {
-        private readonly GridControl podmiotyGrid;
-        private readonly GridView podmiotyView;
+        private readonly KlientLista<PodmiotPowiazany> podmioty;
 
         public override string ViewName => "Podmioty powiązane";
 
         public PodmiotyPowiazaneControl()
         {
-            var przyciski = new AddEditDeleteButtonsControl();
-            przyciski.ButtonClickHandler += Przyciski_ButtonClickHandler;
             var grupa = KlientTabRows.Grupa(this, "Podmioty powiązane", 0);
-            podmiotyView = KlientTabRows.Lista(grupa, przyciski, out podmiotyGrid, "Nazwa", "Nazwa", "NIP", "NIP", "DataUtworzenia", "Data dodania");
-            podmiotyView.RowClick += (s, e) =>
-            {
-                if (e.Clicks == 2 && e.Button == MouseButtons.Left)
-                {
-                    Edytuj();
-                }
-            };
+            podmioty = new KlientLista<PodmiotPowiazany>(this, grupa, true, LoadPodmioty,
+                podmiot => new PodmiotPowiazanyDialog(podmiot, Kontrahent) { Context = Context },
+                podmiot => "Czy na pewno chcesz usunąć podmiot powiązany " + podmiot.Nazwa + "?",
+                "Nazwa", "Nazwa", "NIP", "NIP", "DataUtworzenia", "Data dodania");
         }
 
         public override void LoadControl()
         {
             base.LoadControl();
-            LoadPodmioty();
+            podmioty.Load();
         }
 
-        private void LoadPodmioty()
+        private List<PodmiotPowiazany> LoadPodmioty()
         {
-            podmiotyGrid.DataSource = Context.DbSession.Query<PodmiotPowiazany>()
+            return Context.DbSession.Query<PodmiotPowiazany>()
                 .Where(a => a.Klient.ID == Kontrahent.ID)
                 .OrderBy(a => a.Nazwa).ToList();
-        }
-
-        private void Przyciski_ButtonClickHandler(ButtonClickEvent e)
-        {
-            switch (e.ClickType)
-            {
-                case ButtonClickType.Add:
-                    Otworz(null);
-                    break;
-                case ButtonClickType.Edit:
-                    Edytuj();
-                    break;
-                case ButtonClickType.Delete:
-                    Usun();
-                    break;
-            }
-        }
-
-        private void Edytuj()
-        {
-            if (!(podmiotyView.GetFocusedRow() is PodmiotPowiazany podmiot))
-            {
-                CommonDialogs.MessageBoxInfo(MainLang.select_row);
-                return;
-            }
-            Otworz(podmiot);
-        }
-
-        private void Otworz(PodmiotPowiazany podmiot)
-        {
-            var dialog = new PodmiotPowiazanyDialog(podmiot, Kontrahent) { Context = Context };
-            if (dialog.ShowDialog() == DialogResult.OK)
-            {
-                LoadPodmioty();
-            }
-        }
-
-        private void Usun()
-        {
-            if (!(podmiotyView.GetFocusedRow() is PodmiotPowiazany podmiot))
-            {
-                CommonDialogs.MessageBoxInfo(MainLang.select_row);
-                return;
-            }
-            if (CommonDialogs.MessageBoxYesNo("Czy na pewno chcesz usunąć podmiot powiązany " + podmiot.Nazwa + "?") == DialogResult.No)
-            {
-                return;
-            }
-            using (var transaction = Context.DbSession.BeginTransaction())
-            {
-                Context.DbSession.Delete(podmiot);
-                transaction.Commit();
-            }
-            LoadPodmioty();
         }
     }
 }

@@ -1,10 +1,6 @@
 using Common.CRM.View.Dialogs;
 using Common.Enums;
-using Common.Types;
-using Common.Types.Events;
 using Common.UI;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
 using Meltalix.Mailing;
@@ -13,7 +9,6 @@ using NHibernate.Linq;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace Common.CRM.View.Controls
 {
@@ -24,56 +19,35 @@ namespace Common.CRM.View.Controls
     /// </summary>
     public class PotwierdzeniaOdbDokControl : BaseView
     {
-        private readonly GridControl potwierdzeniaGrid;
-        private readonly GridView potwierdzeniaView;
+        private readonly KlientLista<PotwierdzeniaOdbDok> potwierdzenia;
 
         public override string ViewName => "Potwierdzenia odb. dok.";
 
         public PotwierdzeniaOdbDokControl()
         {
-            var przyciski = new AddEditDeleteButtonsControl { ShowEditButton = false };
-            przyciski.ButtonClickHandler += Przyciski_ButtonClickHandler;
             var grupa = KlientTabRows.Grupa(this, Langs.CRM.PotwierdzenieOdbioruDokumentow, 0);
-            potwierdzeniaView = KlientTabRows.Lista(grupa, przyciski, out potwierdzeniaGrid,
+            potwierdzenia = new KlientLista<PotwierdzeniaOdbDok>(this, grupa, false, LoadPotwierdzenia,
+                potwierdzenie => new PotwOdbDokDialog { Context = Context },
+                potwierdzenie => "Czy na pewno chcesz usunąć potwierdzenie odbioru dokumentów za okres " + potwierdzenie.RokMiesiac + "?",
                 "RokMiesiac", "Okres", "DataOdbioru", "Data odbioru", "Users.Name", "Odebrał/a", "Ilosc", "Ilość dokumentów",
-                "Kompletne", "Kompletne", "Uzupelnienie", "Uzupełnienie", "UzupelnienieCount", "Ilość uzupełnionych", "Uwagi", "Uwagi");
+                "Kompletne", "Kompletne", "Uzupelnienie", "Uzupełnienie", "UzupelnienieCount", "Ilość uzupełnionych", "Uwagi", "Uwagi")
+            {
+                PoZapisie = dialog => Powiadom((PotwOdbDokDialog)dialog),
+                PrzedUsunieciem = potwierdzenie => potwierdzenie.Kontrahenci?.PotwierdzeniaOdbDok.Remove(potwierdzenie)
+            };
         }
 
         public override void LoadControl()
         {
             base.LoadControl();
-            LoadPotwierdzenia();
+            potwierdzenia.Load();
         }
 
-        private void LoadPotwierdzenia()
+        private List<PotwierdzeniaOdbDok> LoadPotwierdzenia()
         {
-            potwierdzeniaGrid.DataSource = Context.DbSession.Query<PotwierdzeniaOdbDok>()
+            return Context.DbSession.Query<PotwierdzeniaOdbDok>()
                 .Where(a => a.Kontrahenci.ID == Kontrahent.ID)
                 .OrderByDescending(a => a.RokMiesiac).ThenByDescending(a => a.DataOdbioru).ToList();
-        }
-
-        private void Przyciski_ButtonClickHandler(ButtonClickEvent e)
-        {
-            switch (e.ClickType)
-            {
-                case ButtonClickType.Add:
-                    Dodaj();
-                    break;
-                case ButtonClickType.Delete:
-                    Usun();
-                    break;
-            }
-        }
-
-        private void Dodaj()
-        {
-            var dialog = new PotwOdbDokDialog { Context = Context };
-            if (dialog.ShowDialog() != DialogResult.OK)
-            {
-                return;
-            }
-            LoadPotwierdzenia();
-            Powiadom(dialog);
         }
 
         private void Powiadom(PotwOdbDokDialog dialog)
@@ -108,26 +82,6 @@ namespace Common.CRM.View.Controls
             {
                 CommonDialogs.MessageBoxError(ex);
             }
-        }
-
-        private void Usun()
-        {
-            if (!(potwierdzeniaView.GetFocusedRow() is PotwierdzeniaOdbDok potwierdzenie))
-            {
-                CommonDialogs.MessageBoxInfo(MainLang.select_row);
-                return;
-            }
-            if (CommonDialogs.MessageBoxYesNo("Czy na pewno chcesz usunąć potwierdzenie odbioru dokumentów za okres " + potwierdzenie.RokMiesiac + "?") == DialogResult.No)
-            {
-                return;
-            }
-            using (var transaction = Context.DbSession.BeginTransaction())
-            {
-                potwierdzenie.Kontrahenci?.PotwierdzeniaOdbDok.Remove(potwierdzenie);
-                Context.DbSession.Delete(potwierdzenie);
-                transaction.Commit();
-            }
-            LoadPotwierdzenia();
         }
     }
 }
