@@ -720,20 +720,11 @@ namespace Program.Tests
                     using (var main = MainWindow())
                     {
                         var s = main.Context.DbSession;
-                        Kontrahenci klient;
-                        using (var tx = s.BeginTransaction())
-                        {
-                            klient = new Kontrahenci { Nazwa = "Klient JPK", NIP = "1132853869", PritenoLogin = Unique("jpk_"), Aktywny = true };
-                            s.Save(klient);
-                            tx.Commit();
-                        }
+                        var login = Unique("jpk_");
 
                         // The client's folder holds the filing of the module's period (the previous month) and the one
                         // before it, both with an invoice of the same number from the same supplier.
-                        ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkFolder, dir, s);
-                        ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkAnalizerFolder, dir, s);
-                        var kat = Path.Combine(dir, Common.Analizer.Tools.ClearPath(klient.PritenoLogin));
-                        Directory.CreateDirectory(kat);
+                        var kat = FolderJpkKlienta(s, dir, "Klient JPK", login);
                         var okres = DateTime.Today.AddMonths(-1);
                         var wczesniej = okres.AddMonths(-1);
                         var plik = Path.Combine(kat, "biezacy.xml");
@@ -743,12 +734,7 @@ namespace Program.Tests
                         var view = Open(main, ModulesName.JPK_ANALIZATOR);
                         using (var user = new User())
                         {
-                            user.Answers[typeof(ChooseClientDirDialog)] = d =>
-                            {
-                                var klienci = (GridView)First<GridControl>(d).MainView;
-                                klienci.FocusedRowHandle = Enumerable.Range(0, klienci.RowCount).Single(i => (string)klienci.GetRowCellValue(i, "LoginFk") == klient.PritenoLogin);
-                                Ok(d);
-                            };
+                            user.Answers[typeof(ChooseClientDirDialog)] = d => WybierzKlienta(d, login);
                             user.Answers[typeof(DuplikatyParamsDialog)] = Ok;
                             Click(view, "Wybierz klienta");
                             Assert.Equal(3, ((GridView)Find<GridControl>(view, "jpkGrid").MainView).RowCount);
@@ -777,6 +763,31 @@ namespace Program.Tests
                 if (Directory.Exists(dir))
                     Directory.Delete(dir, true);
             }
+        }
+
+        /// <summary>
+        /// An active client of the office and its folder of JPK files under dir, where the analyser's settings point.
+        /// </summary>
+        private static string FolderJpkKlienta(NHibernate.ISession s, string dir, string nazwa, string login)
+        {
+            using (var tx = s.BeginTransaction())
+            {
+                s.Save(new Kontrahenci { Nazwa = nazwa, NIP = "1132853869", PritenoLogin = login, Aktywny = true });
+                tx.Commit();
+            }
+            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkFolder, dir, s);
+            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkAnalizerFolder, dir, s);
+            var kat = Path.Combine(dir, Common.Analizer.Tools.ClearPath(login));
+            Directory.CreateDirectory(kat);
+            return kat;
+        }
+
+        /// <summary>The analyser's client choice: the client of that login, confirmed.</summary>
+        private static void WybierzKlienta(Form d, string login)
+        {
+            var klienci = (GridView)First<GridControl>(d).MainView;
+            klienci.FocusedRowHandle = Enumerable.Range(0, klienci.RowCount).Single(i => (string)klienci.GetRowCellValue(i, "LoginFk") == login);
+            Ok(d);
         }
 
         private static string Sprzedaz(string nr, string kraj, string nip, DateTime okres)
@@ -823,18 +834,8 @@ namespace Program.Tests
                     {
                         using (var main = MainWindow())
                         {
-                            var s = main.Context.DbSession;
-                            Kontrahenci klient;
-                            using (var tx = s.BeginTransaction())
-                            {
-                                klient = new Kontrahenci { Nazwa = "Klient NIP", NIP = "1132853869", PritenoLogin = Unique("nip_"), Aktywny = true };
-                                s.Save(klient);
-                                tx.Commit();
-                            }
-                            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkFolder, dir, s);
-                            ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.JpkAnalizerFolder, dir, s);
-                            var kat = Path.Combine(dir, Common.Analizer.Tools.ClearPath(klient.PritenoLogin));
-                            Directory.CreateDirectory(kat);
+                            var login = Unique("nip_");
+                            var kat = FolderJpkKlienta(main.Context.DbSession, dir, "Klient NIP", login);
                             var okres = DateTime.Today.AddMonths(-1);
                             File.WriteAllText(Path.Combine(kat, "jpk.xml"), Jpk(okres,
                                 Sprzedaz("S-1", "", "5260250274", okres) + Sprzedaz("S-2", "", "7740001455", okres) + Sprzedaz("S-3", "PL", "1234563218", okres)
@@ -843,12 +844,7 @@ namespace Program.Tests
                             var view = Open(main, ModulesName.JPK_ANALIZATOR);
                             using (var user = new User())
                             {
-                                user.Answers[typeof(ChooseClientDirDialog)] = d =>
-                                {
-                                    var klienci = (GridView)First<GridControl>(d).MainView;
-                                    klienci.FocusedRowHandle = Enumerable.Range(0, klienci.RowCount).Single(i => (string)klienci.GetRowCellValue(i, "LoginFk") == klient.PritenoLogin);
-                                    Ok(d);
-                                };
+                                user.Answers[typeof(ChooseClientDirDialog)] = d => WybierzKlienta(d, login);
                                 Click(view, "Wybierz klienta");
                                 Assert.Equal(6, ((GridView)Find<GridControl>(view, "jpkGrid").MainView).RowCount);
                                 Click(view, "Analiza statusu NIP");
