@@ -40,7 +40,8 @@ namespace InsERT.GT
             using (var polaczenie = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(polaczenieSerwera) { Database = baza }.ConnectionString))
             {
                 polaczenie.Open();
-                using (var polecenie = new NpgsqlCommand(sql, polaczenie))
+                // Making or dropping a database waits for a checkpoint: on a busy machine longer than a query's 30 s.
+                using (var polecenie = new NpgsqlCommand(sql, polaczenie) { CommandTimeout = 0 })
                     polecenie.ExecuteNonQuery();
             }
         }

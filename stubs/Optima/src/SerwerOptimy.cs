@@ -108,7 +108,8 @@ namespace CDNBase
             using (var polaczenie = new NpgsqlConnection(Ciag(baza)))
             {
                 polaczenie.Open();
-                using (var polecenie = new NpgsqlCommand(sql, polaczenie))
+                // Making or dropping a database waits for a checkpoint: on a busy machine longer than a query's 30 s.
+                using (var polecenie = new NpgsqlCommand(sql, polaczenie) { CommandTimeout = 0 })
                     polecenie.ExecuteNonQuery();
             }
         }

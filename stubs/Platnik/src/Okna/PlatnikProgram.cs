@@ -24,6 +24,8 @@ namespace Platnik.Okna
         /// </summary>
         public static void Wykonaj()
         {
+            // Płatnik opens its database before its login window shows.
+            PlatnikDb.OpenSession().Dispose();
             Application.Run(new OknoLogowania(new OknoGlowne()));
         }
 
