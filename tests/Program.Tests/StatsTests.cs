@@ -580,23 +580,8 @@ namespace Program.Tests
             using (var biuro = new BiuroOptima())
             {
                 var (firma, opiekun) = KlientZListamiPlac(biuro);
-                List<PorownaniePracownikowKadryItem> porownanie = null;
-                UzytkownikOkna.RunOnUiThread(() =>
-                {
-                    using (var main = biuro.Start())
-                    using (var user = new UzytkownikOkna())
-                    {
-                        user.LogujDoOptimy();
-                        main.Show();
-                        Application.DoEvents();
-                        var view = Open(main, ModulesName.POROWNANIE_PRACOWNIKOW_KADRY);
-                        UzytkownikOkna.Field<BarEditItem>(view, "edit_okres").EditValue = new DateTime(2024, 5, 20);
-                        Click(view, Common.Stats.Langs.Stats.GenerujWykres);
-                        Assert.Empty(user.Messages);
-                        porownanie = (List<PorownaniePracownikowKadryItem>)UzytkownikOkna.Field<BindingSource>(view, "porownaniePracownikowKadryItemBindingSource").DataSource;
-                        main.Close();
-                    }
-                });
+                var porownanie = WygenerujZaMaj(biuro, ModulesName.POROWNANIE_PRACOWNIKOW_KADRY,
+                    view => (List<PorownaniePracownikowKadryItem>)UzytkownikOkna.Field<BindingSource>(view, "porownaniePracownikowKadryItemBindingSource").DataSource);
                 var item = Assert.Single(porownanie, p => p.Opiekun == opiekun);
                 Assert.Equal((1, 2, 1, 1), (item.IloscFirm, item.IloscPracownikow, item.IloscUmow, item.Wlasciciele));
             }
@@ -608,28 +593,41 @@ namespace Program.Tests
             using (var biuro = new BiuroOptima())
             {
                 var (firma, opiekun) = KlientZListamiPlac(biuro);
-                List<IloscEtatowUmowZlecenItem> wiersze = null;
-                UzytkownikOkna.RunOnUiThread(() =>
-                {
-                    using (var main = biuro.Start())
-                    using (var user = new UzytkownikOkna())
-                    {
-                        user.LogujDoOptimy();
-                        main.Show();
-                        Application.DoEvents();
-                        var view = Open(main, ModulesName.ILOSC_ETATOW_UMOW_ZLECEN);
-                        // This module counts only once the user has logged in to the FK program.
-                        Click(view, Common.Stats.Langs.Stats.ZalogujDoProgramuERP);
-                        UzytkownikOkna.Field<BarEditItem>(view, "edit_okres").EditValue = new DateTime(2024, 5, 20);
-                        Click(view, Common.Stats.Langs.Stats.GenerujWykres);
-                        Assert.Empty(user.Messages);
-                        wiersze = UzytkownikOkna.Field<BindingSource>(view, "iloscEtatowUmowZlecenItemBindingSource").List.Cast<IloscEtatowUmowZlecenItem>().ToList();
-                        main.Close();
-                    }
-                });
+                // This module counts only once the user has logged in to the FK program.
+                var wiersze = WygenerujZaMaj(biuro, ModulesName.ILOSC_ETATOW_UMOW_ZLECEN,
+                    view => UzytkownikOkna.Field<BindingSource>(view, "iloscEtatowUmowZlecenItemBindingSource").List.Cast<IloscEtatowUmowZlecenItem>().ToList(),
+                    Common.Stats.Langs.Stats.ZalogujDoProgramuERP);
                 var w = Assert.Single(wiersze, i => i.LoginFk == firma);
                 Assert.Equal((opiekun, 2, 1, 1), (w.Opiekun, w.IloscEtatow, w.IloscUmowZlecen, w.Wlasciciele));
             }
+        }
+
+        /// <summary>
+        /// The module opened from the main window by a user logged in to Optima: its buttons przedOkresem clicked, its
+        /// period set to May 2024 and generated with no message; wynik reads what it shows.
+        /// </summary>
+        private static T WygenerujZaMaj<T>(BiuroOptima biuro, string modul, Func<Form, T> wynik, params string[] przedOkresem)
+        {
+            T wiersze = default(T);
+            UzytkownikOkna.RunOnUiThread(() =>
+            {
+                using (var main = biuro.Start())
+                using (var user = new UzytkownikOkna())
+                {
+                    user.LogujDoOptimy();
+                    main.Show();
+                    Application.DoEvents();
+                    var view = Open(main, modul);
+                    foreach (var przycisk in przedOkresem)
+                        Click(view, przycisk);
+                    UzytkownikOkna.Field<BarEditItem>(view, "edit_okres").EditValue = new DateTime(2024, 5, 20);
+                    Click(view, Common.Stats.Langs.Stats.GenerujWykres);
+                    Assert.Empty(user.Messages);
+                    wiersze = wynik(view);
+                    main.Close();
+                }
+            });
+            return wiersze;
         }
 
         /// <summary>
