@@ -87,6 +87,7 @@ namespace Meltalix.App
             context.InitLoginUser(CheckUser(context.DbSession, ci, name, password));
             context.LoadLicencja();
             ContextApp.PROGRAM_TYP = context.Licencja.ProgramFKTyp;
+            ContextApp.KalendarzScheluder = new Common.CRM.View.KalendarzScheluder(context);
             // The office's own client row: the client with the NIP of the office's data (firma.xml).
             var nip = context.Licencja.DaneFirmy.Nip;
             context.BiuroRachunkowe = string.IsNullOrEmpty(nip) ? null : context.DbSession.Query<Kontrahenci>().FirstOrDefault(q => q.NIP == nip);

@@ -405,6 +405,99 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void CrmTaskOfAScannedInvoiceIsTheClientsAppointment()
+        {
+            var pdf = Path.Combine(dir, "crm.pdf");
+            FakturaPdf(pdf);
+            Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, pdf, DalreFen.DaneFaktury.Faktura.SerializeObject(new DalreFen.DaneFaktury.Faktura()), 90, false, DaneFakturyType.Scan, context.LoginUser);
+            var dokumenty = Directory.CreateDirectory(Path.Combine(dir, "dokumenty")).FullName;
+            // The office's event dictionary: the appointment's labels.
+            var zdarzenia = new[]
+            {
+                new ZdarzeniaSlownik { Nazwa = "Spotkanie", Skrot = "SP", LabelId = 2, Aktywne = true, Kolor = "#A8D5FF" },
+                new ZdarzeniaSlownik { Nazwa = "Telefon", Skrot = "TEL", LabelId = 10, Aktywne = true, Kolor = "#FFF7A5" }
+            };
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                Array.ForEach(zdarzenia, z => context.DbSession.Save(z));
+                tx.Commit();
+            }
+            var start = DateTime.Today.AddDays(1).AddHours(10);
+            object klientWidoku = null, plikWidoku = null;
+            string odmowa = null;
+            var otwarty = false;
+            try
+            {
+                using (new StartTests.UstawienieProgramu("DocumentsPath", dokumenty))
+                {
+                    OknoGlowne.Uruchom(ProgramFKTyp.ASTERIA_FK, main =>
+                    {
+                        main.Context.Licencja.ServiceUrl = context.Licencja.ServiceUrl;
+                        Form modul = null;
+                        Obsluz<PritenoLoginModDlg>(dlg =>
+                        {
+                            ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
+                            ((ComboBoxEdit)Edit(dlg, "operatorEdit")).Text = "ADMIN";
+                            Edit(dlg, "hasloEdit").Text = "tajne";
+                            dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
+                        }, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.SKANY)));
+                        OknoGlowne.Pole<GridView>(modul, "mainView").FocusedRowHandle = 0;
+                        var utworz = OknoGlowne.Pole<List<DXMenuItem>>(modul, "menu_items").Single(m => m.Caption == "Utwórz zadanie CRM");
+                        using (var komunikaty = new System.Windows.Forms.Timer { Interval = 200 })
+                        using (StartTests.OnOpen<Common.CRM.View.Dialogs.AppiontmentDialog>(dlg =>
+                        {
+                            klientWidoku = ((LookUpEdit)Edit(dlg, "clientEdit")).EditValue;
+                            plikWidoku = Edit(dlg, "filePathEdit").Text;
+                            // OK with no event chosen is refused and the task stays open.
+                            var zdarzenie = (LookUpEdit)Edit(dlg, "edtLabel");
+                            zdarzenie.EditValue = null;
+                            ((SimpleButton)Edit(dlg, "okButton")).PerformClick();
+                            otwarty = dlg.Visible && dlg.DialogResult == DialogResult.None;
+                            zdarzenie.EditValue = 10;
+                            ((Common.Types.DateTimeControl)Edit(dlg, "edtStartDate")).DateTime = start;
+                            ((Common.Types.DateTimeControl)Edit(dlg, "edtEndDate")).DateTime = start.AddHours(1);
+                            ((SimpleButton)Edit(dlg, "okButton")).PerformClick();
+                        }))
+                        {
+                            komunikaty.Tick += (s, e) =>
+                            {
+                                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox"));
+                                if (box != null)
+                                {
+                                    odmowa = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) ?? box.Text;
+                                    box.Close();
+                                }
+                            };
+                            komunikaty.Start();
+                            typeof(DXMenuItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(utworz, null);
+                        }
+                    });
+                }
+                Assert.Equal(klient.ID, klientWidoku);
+                Assert.Equal(pdf, plikWidoku);
+                Assert.Equal(Meltalix.Lang.MainLang.error_form, odmowa);
+                Assert.True(otwarty);
+                // The appointment is kept with its client, dates and its copy of the file in the office's documents.
+                var zadanie = context.DbSession.Query<Appointments>().Where(a => a.ClientId == klient.ID).ToList().Single();
+                Assert.Equal(10, zadanie.Label);
+                Assert.Equal(start, zadanie.StartDate);
+                // A new task ends when it starts.
+                Assert.Equal(start, zadanie.EndDate);
+                Assert.Equal("Telefon\r\n" + klient.Nazwa, zadanie.Subject);
+                Assert.Equal(Path.Combine(dokumenty, StartTests.Db.Username, "crm.pdf"), zadanie.FilePath);
+                Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(zadanie.FilePath));
+            }
+            finally
+            {
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    Array.ForEach(zdarzenia, z => context.DbSession.Delete(z));
+                    tx.Commit();
+                }
+            }
+        }
+
         private ModulSkanow Otworz()
         {
             var modul = new ModulSkanow { Context = context };
