@@ -361,16 +361,14 @@ namespace Program.Tests
         public void CheckStatusSaysTheSellerIsAnActiveVatPayer()
         {
             var url = RejestrWLApi.Url;
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var wlUrl = $"http://127.0.0.1:{((IPEndPoint)probe.LocalEndpoint).Port}/";
-            probe.Stop();
+            // The register's stand-in where the program's configuration points the client.
+            var wlUrl = StartTests.Ustawienie("RejestrWLUrl");
             try
             {
-                using (var rejestr = new RejestrWLHost(Path.Combine(dir, "wl"), wlUrl))
+                using (var rejestr = new RejestrWLHost(Path.Combine(dir, "wl"), wlUrl + "/"))
                 {
                     rejestr.DodajPodmiot("5260001246", "BIURO TESTOWE SPÓŁKA Z OGRANICZONĄ ODPOWIEDZIALNOŚCIĄ", "Czynny");
-                    RejestrWLApi.Url = rejestr.Adres;
+                    RejestrWLApi.Url = wlUrl;
                     var faktura = new DalreFen.DaneFaktury.Faktura();
                     faktura.Kontrahent.NIP = "5260001246";
                     Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, Path.Combine(dir, "a.pdf"), DalreFen.DaneFaktury.Faktura.SerializeObject(faktura), 90, false, DaneFakturyType.Scan, context.LoginUser);

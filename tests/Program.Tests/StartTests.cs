@@ -83,6 +83,16 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>
+        /// An application setting of the program's own configuration (020_MeltalixApp.exe.config beside the tests), as
+        /// the program reads it; the tests' host (the runner, without app domains) reads the runner's configuration.
+        /// </summary>
+        internal static string Ustawienie(string klucz)
+        {
+            var config = System.Configuration.ConfigurationManager.OpenExeConfiguration(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "020_MeltalixApp.exe"));
+            return config.AppSettings.Settings[klucz]?.Value;
+        }
+
         internal static T Field<T>(object owner, string name)
         {
             for (var type = owner.GetType(); type != null; type = type.BaseType)

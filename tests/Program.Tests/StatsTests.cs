@@ -801,33 +801,28 @@ namespace Program.Tests
     </SprzedazWiersz>";
         }
 
-        private static string WolnyAdres(string sciezka)
-        {
-            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return $"http://127.0.0.1:{port}{sciezka}";
-        }
-
         [Fact]
         public void JpkAnalyserListsBadNipInactiveTaxpayerAndInvalidEuVatNumber()
         {
             var programTyp = ContextApp.PROGRAM_TYP;
             var wlUrl = RejestrWLApi.Url;
             var viesUrl = ViesApi.Adres;
+            var ukUrl = UkVatCheckerApi.Adres;
             var dir = Path.Combine(Path.GetTempPath(), Unique("stats_nip_"));
             try
             {
-                using (var rejestr = new RejestrWLHost(Path.Combine(dir, "wl"), WolnyAdres("/")))
-                using (var vies = new ViesHost(Path.Combine(dir, "vies"), WolnyAdres("/vies/")))
+                // The stand-ins where the program's configuration points the clients; VIES's answers the UK check too.
+                using (var rejestr = new RejestrWLHost(Path.Combine(dir, "wl"), StartTests.Ustawienie("RejestrWLUrl") + "/"))
+                using (var vies = new ViesHost(Path.Combine(dir, "vies"), StartTests.Ustawienie("VIES_URL")))
                 {
                     rejestr.DodajPodmiot("7740001454", "Odbiorca", "Czynny");
                     rejestr.DodajPodmiot("5260250274", "Odbiorca Dwa", "Czynny");
                     rejestr.DodajPodmiot("1234563218", "Wykreślony", "Niezarejestrowany");
                     vies.DodajNumer("DE", "811907980", "Kunde GmbH", "Hauptstraße 1\n10115 Berlin");
+                    vies.DodajNumer("GB", "123456789", "Customer Ltd", "1 High Street, London");
                     RejestrWLApi.Url = rejestr.Adres;
                     ViesApi.Adres = vies.Prefix;
+                    UkVatCheckerApi.Adres = StartTests.Ustawienie("UKVAT_URL");
                     RunOnUiThread(() =>
                     {
                         using (var main = MainWindow())
@@ -837,14 +832,15 @@ namespace Program.Tests
                             var okres = DateTime.Today.AddMonths(-1);
                             File.WriteAllText(Path.Combine(kat, "jpk.xml"), Jpk(okres,
                                 Sprzedaz("S-1", "", "5260250274", okres) + Sprzedaz("S-2", "", "7740001455", okres) + Sprzedaz("S-3", "PL", "1234563218", okres)
-                                + Sprzedaz("S-4", "DE", "811907980", okres) + Sprzedaz("S-5", "FR", "12345678901", okres)));
+                                + Sprzedaz("S-4", "DE", "811907980", okres) + Sprzedaz("S-5", "FR", "12345678901", okres)
+                                + Sprzedaz("S-6", "GB", "GB123456789", okres) + Sprzedaz("S-7", "GB", "GB987654321", okres)));
 
                             var view = Open(main, ModulesName.JPK_ANALIZATOR);
                             using (var user = new User())
                             {
                                 user.Answers[typeof(ChooseClientDirDialog)] = d => WybierzKlienta(d, login);
                                 Click(view, "Wybierz klienta");
-                                Assert.Equal(6, ((GridView)Find<GridControl>(view, "jpkGrid").MainView).RowCount);
+                                Assert.Equal(8, ((GridView)Find<GridControl>(view, "jpkGrid").MainView).RowCount);
                                 Click(view, "Analiza statusu NIP");
                                 Click(view, "Analiza statusu VAT");
                                 Assert.Empty(user.Messages);
@@ -856,11 +852,13 @@ namespace Program.Tests
                                 return ((List<JpkAnalizeResult>)First<GridControl>(First<AnalizResultControl>(tab)).DataSource).OrderBy(w => w.NrFaktury).ToList();
                             }
                             var nip = Wyniki(AnalizeType.NIP_ACTIVE);
-                            Assert.Equal(new[] { "S-2", "S-5" }, nip.Select(w => w.NrFaktury));
+                            Assert.Equal(new[] { "S-2", "S-5", "S-7" }, nip.Select(w => w.NrFaktury));
                             Assert.Equal("NIP 7740001455 jest niepoprawny.", nip[0].Message);
                             Assert.Equal("Nieważny numer VAT dla transakcji transgranicznych w obrębie UE.", nip[1].Message);
+                            Assert.Equal("Brak NIP GB987654321 w rejestrze firm Wielkiej Brytanii.", nip[2].Message);
                             var vat = Wyniki(AnalizeType.VAT_ACTIVE);
-                            Assert.Equal(new[] { "S-2", "S-3", "S-5" }, vat.Select(w => w.NrFaktury));
+                            // VIES holds no GB numbers: the VAT analysis lists both GB sales as not in VIES.
+                            Assert.Equal(new[] { "S-2", "S-3", "S-5", "S-6", "S-7" }, vat.Select(w => w.NrFaktury));
                             Assert.EndsWith("nie znajduje się w rejestrze VIES", vat[0].Message);
                             Assert.EndsWith("nie jest jest czynnym podatnikiem VAT", vat[1].Message);
                             Assert.EndsWith("nie znajduje się w rejestrze VIES", vat[2].Message);
@@ -874,6 +872,7 @@ namespace Program.Tests
                 ContextApp.PROGRAM_TYP = programTyp;
                 RejestrWLApi.Url = wlUrl;
                 ViesApi.Adres = viesUrl;
+                UkVatCheckerApi.Adres = ukUrl;
                 if (Directory.Exists(dir))
                     Directory.Delete(dir, true);
             }

@@ -4,7 +4,8 @@
 // "valid": false with "---" for a number it does not know, as VIES answers one. A country code that is no member
 // state's, or an empty number, is HTTP 400 with the error INVALID_INPUT in "errorWrappers". The numbers are kept in
 // store.json (keyed by country code and number, e.g. "DE811907980"); they are put in through DodajNumer or by editing
-// store.json.
+// store.json. It stands in for the UK VAT number check (HMRC) too: GET {prefix}organisations/vat/check-vat-number/
+// lookup/{number} answers 200 with the trader of a GB number it was given ("GB123456789"), 404 NOT_FOUND for another.
 using Newtonsoft.Json.Linq;
 using System;
 using System.IO;
@@ -42,7 +43,7 @@ namespace Vies
         public string Prefix { get; }
 
         /// <summary>
-        /// A valid VAT number of a member state, with the trader's name and address.
+        /// A valid VAT number of a member state (or of GB, for the UK check), with the trader's name and address.
         /// </summary>
         public void DodajNumer(string krajKod, string numer, string nazwa, string adres)
         {
@@ -79,10 +80,34 @@ namespace Vies
                 JObject odpowiedz;
                 try
                 {
-                    if (c.Request.HttpMethod != "POST" || !c.Request.Url.AbsolutePath.EndsWith("/check-vat-number"))
+                    var uk = "/organisations/vat/check-vat-number/lookup/";
+                    var sciezka = c.Request.Url.AbsolutePath;
+                    if (c.Request.HttpMethod == "GET" && sciezka.Contains(uk))
+                    {
+                        var numer = Normalizuj(Uri.UnescapeDataString(sciezka.Substring(sciezka.IndexOf(uk) + uk.Length)));
+                        JToken podmiot;
+                        lock (store)
+                        {
+                            podmiot = store["GB" + numer]?.DeepClone();
+                        }
+                        if (podmiot == null)
+                        {
+                            status = 404;
+                            odpowiedz = new JObject { ["code"] = "NOT_FOUND", ["message"] = "targetVrn does not match a registered company" };
+                        }
+                        else
+                        {
+                            odpowiedz = new JObject
+                            {
+                                ["target"] = new JObject { ["name"] = podmiot["name"], ["vatNumber"] = numer, ["address"] = new JObject { ["line1"] = podmiot["address"], ["countryCode"] = "GB" } },
+                                ["processingDate"] = DateTime.UtcNow.ToString("yyyy-MM-dd'T'HH:mm:ss'+00:00'")
+                            };
+                        }
+                    }
+                    else if (c.Request.HttpMethod != "POST" || !sciezka.EndsWith("/check-vat-number"))
                     {
                         status = 404;
-                        odpowiedz = Blad("INVALID_REQUEST", $"Nieznane wywołanie {c.Request.HttpMethod} {c.Request.Url.AbsolutePath}");
+                        odpowiedz = Blad("INVALID_REQUEST", $"Nieznane wywołanie {c.Request.HttpMethod} {sciezka}");
                     }
                     else
                     {

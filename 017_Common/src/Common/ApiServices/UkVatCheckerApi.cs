@@ -9,7 +9,10 @@ namespace Common.ApiServices
     /// </summary>
     public class UkVatCheckerApi
     {
-        public static string Adres { get; set; } = Environment.GetEnvironmentVariable("UKVAT_URL") ?? "https://api.service.hmrc.gov.uk/";
+        /// <summary>
+        /// The service's address: the UKVAT_URL setting (application setting, else environment), else the public service.
+        /// </summary>
+        public static string Adres { get; set; } = System.Configuration.ConfigurationManager.AppSettings["UKVAT_URL"] ?? Environment.GetEnvironmentVariable("UKVAT_URL") ?? "https://api.service.hmrc.gov.uk/";
 
         public bool CheckNip(string nip)
         {
