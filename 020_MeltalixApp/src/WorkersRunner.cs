@@ -109,9 +109,10 @@ namespace Meltalix.App
             {
                 var type = ModulesList.FindType(data.ClassName) ?? Type.GetType(data.ClassName + ", " + data.AssemblyName) ?? throw new Exception("Brak zadania " + data.ClassName);
                 var worker = (IWorker)Activator.CreateInstance(type);
-                using (var session = DbCore.GetCurrentSession())
+                var kontekst = context.KopiaZWlasnaSesja();
+                using (var session = kontekst.DbSession)
                 {
-                    worker.Init(context, session, true, data.ID, data.Name, context.ConnectionName);
+                    worker.Init(kontekst, session, true, data.ID, data.Name, context.ConnectionName);
                     worker.Start();
                 }
             }

@@ -288,6 +288,17 @@ namespace Meltalix.Business
         }
 
         /// <summary>
+        /// A copy of this context (the same user, licence and loaded settings) with a database session of its own, for
+        /// work on another thread; the caller closes that session.
+        /// </summary>
+        public ContextApp KopiaZWlasnaSesja()
+        {
+            var kopia = (ContextApp)MemberwiseClone();
+            kopia.DbSession = DbCore.GetCurrentSession();
+            return kopia;
+        }
+
+        /// <summary>
         /// NIP loses dashes and spaces, e.g. "123-456 78 90" becomes "1234567890". The trimmed
         /// document text feeds both the pattern and the length, so they agree. Needs LoginUser to
         /// be set.
