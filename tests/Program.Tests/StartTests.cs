@@ -16,6 +16,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraNavBar;
+using EZwolnienia;
+using EZwolnienia.Serwer;
 using InsERT.GT;
 using Meltalix.App;
 using Meltalix.Business;
@@ -26,6 +28,7 @@ using Meltalix.DB;
 using Meltalix.DB.Model;
 using Meltalix.Lang;
 using MeltalixServices;
+using Mt940Server;
 using NHibernate.Linq;
 using Npgsql;
 using Xunit;
@@ -338,14 +341,21 @@ namespace Program.Tests
             });
         }
 
+        /// <summary>
+        /// Five background tasks made in WorkerDataDialog and due on the same minute run together on the minute timer,
+        /// each through a session of its own: the absence report and the EOD mail go out, the recurring service is
+        /// booked, the MT940 statement and the e-ZLA certificate are downloaded; the absence task's log opens.
+        /// </summary>
         [Fact]
-        public void ABackgroundTaskMadeFromTheMainWindowSendsTheAbsenceReportOnTheMinuteTimerAndItsLogOpens()
+        public void FiveBackgroundTasksMadeFromTheMainWindowRunTogetherOnTheMinuteTimerAndTheAbsenceReportsLogOpens()
         {
             EnsureUser();
             var store = Path.Combine(Path.GetTempPath(), "start_smtp_" + Guid.NewGuid().ToString("N"));
-            var zadanie = "Raport nieobecności " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var zadanie = "Zadanie " + Guid.NewGuid().ToString("N").Substring(0, 8);
             var pracownik = "Jan Urlopowy " + Guid.NewGuid().ToString("N").Substring(0, 8);
             var odbiorca = "Maria Kierownik " + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var nrKonta = "7810901014" + new Random().Next(10000000, 99999999) + "00000001";
+            var poprzedniFk = AppLoader.LoadProgramFkTyp();
             var context = new ContextApp(null);
             context.InitDbSession(Connection());
             var s = context.DbSession;
@@ -358,52 +368,84 @@ namespace Program.Tests
                 StartDate = DateTime.Today.AddDays(-1),
                 EndDate = DateTime.Today.AddDays(2)
             };
+            // The client: a recurring service, an MT940 account and e-ZLA downloads, daily by the default schedules.
+            var klient = new Kontrahenci
+            {
+                Nazwa = "Warsztat " + zadanie, PritenoLogin = "knt_" + Guid.NewGuid().ToString("N").Substring(0, 8), NIP = ZeusTests.UniqueNip(), Aktywny = true,
+                Users = kierownik, OpiekunKadry = kierownik, Mt940Enable = true, Mt940AutoDownload = true,
+                AutoZlaDownload = true, LoginEZLA = zadanie.Replace(" ", ""), HasloELZA = Converters.Encrypt("haslo1"), HasloZipELZA = Converters.Encrypt("zip1")
+            };
+            var usluga = new UslugaCykliczna { Klient = klient, Usluga = new Cennik { Nazwa = "Prowadzenie KPiR", Wartosc = 300m, Aktywne = true }, Kwota = 30000 };
+            var harmonogram = new Harmonogram { Nazwa = "Codziennie", TypHarmonogramu = TypHarmonogramu.Mt940, HarmonogramFreq = HarmonogramFreq.Daily };
+            var eod = new EODToAccept { Uzytkownik = kierownik, Note = zadanie };
             using (var tx = s.BeginTransaction())
             {
                 s.Save(kierownik);
                 s.Save(urlop.Pracownik);
                 s.Save(urlop);
+                s.Save(klient);
+                s.Save(usluga.Usluga);
+                s.Save(usluga);
+                s.Save(harmonogram);
+                s.Save(eod);
                 tx.Commit();
             }
+            // The MT940 and e-ZLA tasks log in to the office's FK program (Optima) as the task's operator.
+            AppLoader.UpdateTypProgramuFK(ProgramFKTyp.ASTERIA_FK);
+            CDNBase.Instalacja.Biezaca.DodajOperatora("ZADANIA", "tajne");
+            var uzytkownik = s.Query<Users>().Single(u => u.Name == Db.Username);
 
             string log = null;
             try
             {
                 using (var smtp = new SmtpStub(store, 0))
+                using (var mt940 = new Mt940Host(Path.Combine(store, "mt940"), "http://127.0.0.1:18798/api/", Mt940Host.DefaultUser, Mt940Host.DefaultPassword))
+                using (var ezla = new SerwerEZla("http://127.0.0.1:18196/"))
+                using (new UstawienieProgramu(KonfiguracjaField.Def_Mt940_Harmonogram.ToString(), harmonogram.ID.ToString()))
+                using (new UstawienieProgramu(KonfiguracjaField.DefaultHarmonogram.ToString(), harmonogram.ID.ToString()))
                 using (new UstawienieProgramu("MailSystem",
                     "<MailSytemItem><MailSetting><Host>127.0.0.1</Host><Port>" + smtp.Port + "</Port><From>biuro@biuro.example</From></MailSetting>" +
                     "<Nieobecnosci>true</Nieobecnosci><NieobecnosciSendMailList>" + kierownik.ID + "</NieobecnosciSendMailList></MailSytemItem>"))
                 {
+                    mt940.AddKlient("BIURO", klient.PritenoLogin);
+                    var kontoId = mt940.AddKonto(klient.PritenoLogin, nrKonta, "Bank Testowy", new DateTime(2030, 1, 1));
+                    mt940.AddOperacja(nrKonta, DateTime.Today.AddDays(-1), 123400, "Zapłata FV 7/2024", "Hurtownia", "PL11109010140000300200000002");
+                    Mt940.Api.Constants.URL = "http://127.0.0.1:18798/api";
+                    Mt940.Api.Constants.ExpDate = DateTime.MinValue;
+                    EZlaApi.Adres = "http://127.0.0.1:18196/";
+                    ezla.DodajKonto(klient.LoginEZLA, "haslo1", "zip1", klient.NIP);
+                    ezla.DodajDokument(klient.LoginEZLA, ZeusTests.Zaswiadczenie("ZY", 7654321, "85041212345", "Jan", "Kowalski", DateTime.Today.AddDays(-1), 5));
+                    using (var tx = s.BeginTransaction())
+                    {
+                        s.Save(new KontoMt940 { Klient = klient, NrKonta = nrKonta, Mt940Id = kontoId, NazwaBanku = "Bank Testowy", DataUdostepnienia = DateTime.Today, DataWaznosciZgod = new DateTime(2030, 1, 1), AutoDownload = true });
+                        tx.Commit();
+                    }
+                    // The signed-in user's mail account, which the EOD report sends through.
+                    UserConfigWrapper.SaveConfigValue(UserConfigKey.SMTPServer, uzytkownik, "127.0.0.1");
+                    UserConfigWrapper.SaveConfigValue(UserConfigKey.SMTPPort, uzytkownik, smtp.Port);
+                    UserConfigWrapper.SaveConfigValue(UserConfigKey.SMTPNadawca, uzytkownik, "biuro@biuro.example");
+
                     RunOnUiThread(() =>
                     {
                         using (var main = AppStart.Start(Connection(), Db.Username, Db.Password))
                         {
                             main.Show();
                             Application.DoEvents();
-                            using (OnOpen<WorkerDataDialog>(dialog =>
-                            {
-                                Field<LookUpEdit>(dialog, "autoServicesEdit").EditValue = "AutoMailWorker";
-                                Field<TextEdit>(dialog, "nameEdit").Text = zadanie;
-                                Field<CheckEdit>(dialog, "serviceOnCheck").Checked = true;
-                                Field<CheckEdit>(dialog, "runWeekendCheck").Checked = true;
-                                Field<SimpleButton>(dialog, "okButton").PerformClick();
-                            }))
-                            {
-                                Assert.Equal(DialogResult.OK, main.OpenWorker(null));
-                            }
-                            Assert.Contains(Field<NavBarGroup>(main, "adminGroup").ItemLinks, l => l.Caption == "Zadanie: " + zadanie);
+                            foreach (var klasa in new[] { "AutoMailWorker", "EODReportWorker", "MeltalixMainWorker", "Mt940DownloaderWorker", "EzwolnieniaAutoWorker" })
+                                NoweZadanie(main, klasa, zadanie + " " + klasa);
+                            Assert.Contains(Field<NavBarGroup>(main, "adminGroup").ItemLinks, l => l.Caption == "Zadanie: " + zadanie + " AutoMailWorker");
 
                             // The minute timer, its first tick sooner.
                             var timer = Field<System.Windows.Forms.Timer>(main, "workersTimer");
                             timer.Tick += (o, e) => timer.Interval = 60000;
                             timer.Interval = 500;
-                            var koniec = DateTime.Now.AddMinutes(2);
-                            while (DateTime.Now < koniec && !Zakonczone(zadanie))
+                            var koniec = DateTime.Now.AddSeconds(100);
+                            while (DateTime.Now < koniec && Zakonczone(zadanie) < 5)
                             {
                                 Application.DoEvents();
                                 Thread.Sleep(50);
                             }
-                            Assert.True(Zakonczone(zadanie), "the task did not run");
+                            Assert.Equal(5, Zakonczone(zadanie));
 
                             using (OnOpen<ShowLogsDialog>(dialog =>
                             {
@@ -425,23 +467,31 @@ namespace Program.Tests
                     Assert.Contains(odbiorca, body);
                     Assert.Contains("Urlop (wypoczynkowy)", body);
                     Assert.Contains(DateTime.Now.DateToString(), body);
+                    Assert.Contains(smtp.Messages(), m => m.Contains("X-Envelope-To: <kierownik@biuro.example>") && OfficeTests.Body(m).Contains("Masz do zatwierdzenia 1 dokumentów"));
                 }
                 Assert.Contains("Wysłano e-mail \"Nieobecności\" na adres [kierownik@biuro.example, " + odbiorca + "]", log);
+                using (var session = DbCore.GetCurrentSession())
+                {
+                    Assert.DoesNotContain(session.Query<WorkerHistory>().Where(h => h.WorkerData.FrienldyName.StartsWith(zadanie)).ToList(), h => h.IsError);
+                    Assert.True(session.Get<EODToAccept>(eod.ID).IsSendMail);
+                    Assert.Equal(300m, session.Query<RejestrCzynnosciKnt>().Single(r => r.Kontrahenci.ID == klient.ID).CenaJedn);
+                    Assert.Equal(123400, session.Query<Mt940BankTransaction>().Single(t => t.KontoMt940.Klient.ID == klient.ID).Kwota);
+                    Assert.Equal("7654321", session.Query<ZusZwolnienie>().Single(z => z.Klient.ID == klient.ID).NumerZwolnienia);
+                }
             }
             finally
             {
                 using (var tx = s.BeginTransaction())
                 {
-                    foreach (var worker in s.Query<WorkerData>().Where(w => w.FrienldyName == zadanie).ToList())
-                    {
-                        foreach (var history in worker.WorkerHistory.ToList())
-                            s.Delete(history);
-                        worker.WorkerHistory.Clear();
-                        s.Delete(worker);
-                    }
+                    UsunZadania(s, zadanie);
+                    s.CreateQuery("delete UserConfig where User.ID = :id and Klucz in (:klucze)").SetInt32("id", uzytkownik.ID)
+                        .SetParameterList("klucze", new[] { UserConfigKey.SMTPServer, UserConfigKey.SMTPPort, UserConfigKey.SMTPNadawca }).ExecuteUpdate();
+                    klient.Aktywny = false;
+                    s.Delete(usluga);
                     s.Delete(urlop);
                     tx.Commit();
                 }
+                AppLoader.UpdateTypProgramuFK(poprzedniFk);
                 context.CloseDb();
                 if (Directory.Exists(store))
                     Directory.Delete(store, true);
@@ -449,15 +499,53 @@ namespace Program.Tests
         }
 
         /// <summary>
-        /// The task of that name has run (its run is recorded).
+        /// A background task made from the main window's "Nowe zadanie w tle" (WorkerDataDialog): on, daily from
+        /// midnight, weekends too, logging in to the FK program as the operator ZADANIA.
         /// </summary>
-        private static bool Zakonczone(string zadanie)
+        internal static void NoweZadanie(MainForm main, string klasa, string nazwa)
+        {
+            using (OnOpen<WorkerDataDialog>(dialog =>
+            {
+                Field<LookUpEdit>(dialog, "autoServicesEdit").EditValue = klasa;
+                Field<TextEdit>(dialog, "nameEdit").Text = nazwa;
+                Field<CheckEdit>(dialog, "serviceOnCheck").Checked = true;
+                Field<CheckEdit>(dialog, "runWeekendCheck").Checked = true;
+                Field<TextEdit>(dialog, "loginEdit").Text = "ZADANIA";
+                Field<TextEdit>(dialog, "passEdit").Text = "tajne";
+                Field<SimpleButton>(dialog, "okButton").PerformClick();
+            }))
+            {
+                Assert.Equal(DialogResult.OK, main.OpenWorker(null));
+            }
+        }
+
+        /// <summary>
+        /// Deletes the tasks of that name with their runs.
+        /// </summary>
+        internal static void UsunZadania(NHibernate.ISession s, string zadanie)
+        {
+            foreach (var worker in s.Query<WorkerData>().Where(w => w.FrienldyName.StartsWith(zadanie)).ToList())
+            {
+                foreach (var history in worker.WorkerHistory.ToList())
+                    s.Delete(history);
+                worker.WorkerHistory.Clear();
+                foreach (var klienta in s.Query<WorkerKlientHistory>().Where(h => h.WorkerData == worker).ToList())
+                    s.Delete(klienta);
+                s.Delete(worker);
+            }
+        }
+
+        /// <summary>
+        /// How many tasks of that name have run (their runs are recorded).
+        /// </summary>
+        internal static int Zakonczone(string zadanie)
         {
             using (var session = DbCore.GetCurrentSession())
             {
-                return session.Query<WorkerData>().Any(w => w.FrienldyName == zadanie && w.LastRun != null);
+                return session.Query<WorkerData>().Count(w => w.FrienldyName.StartsWith(zadanie) && w.LastRun != null);
             }
         }
+
         [Fact]
         public void TheRepositoryTaskSetOnItsScreenSendsTheClientsVatDeclarationAndSalesRegisterOnTheMinuteTimer()
         {

@@ -63,7 +63,7 @@ namespace Program.Tests
 
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
 
-        private static string UniqueNip() => "9" + new Random().Next(100000000, 999999999);
+        internal static string UniqueNip() => "9" + new Random().Next(100000000, 999999999);
 
         private static ContextApp NewContext()
         {
@@ -198,7 +198,8 @@ namespace Program.Tests
         /// ZeUS włączony: plik KEDU z katalogu obserwowanego trafia przy zadaniach w tle okna głównego (RunKeduImport)
         /// do Płatnika (zastępnik jako osobny proces P2, uruchamiany przez P2Start.exe z jego instalacji): kreator
         /// importu czyta plik, powstaje zestaw z deklaracją DRA, weryfikacja go zatwierdza, kreator wysyłki wysyła, a
-        /// wiersz PlikKedu pokazuje wysłany zestaw; plik z NIP płatnika, którego biuro nie ma, zostaje odrzucony.
+        /// wiersz PlikKedu pokazuje wysłany zestaw; plik z NIP płatnika, którego biuro nie ma, zostaje odrzucony. Zadanie
+        /// e-ZLA, uruchomione obok importu na tym samym takcie, pobiera zwolnienie klienta na własnej sesji.
         /// </summary>
         [Fact]
         public void PlikKeduZKataloguObserwowanegoTrafiaDoPlatnikaJestWeryfikowanyIWysylany()
@@ -208,6 +209,8 @@ namespace Program.Tests
             UzytkownikProgramu();
             var nip = UniqueNip();
             int kpId = 0;
+            var zadanie = Unique("ezla_");
+            var poprzedniFk = AppLoader.LoadProgramFkTyp();
             var platnicyPrzed = System.Diagnostics.Process.GetProcessesByName("P2").Select(p => p.Id).ToList();
             try
             {
@@ -232,6 +235,19 @@ namespace Program.Tests
                     var obcy = Path.Combine(dir, "dra_obcy.xml");
                     File.WriteAllText(dobry, Kedu(nip, "KLOS"));
                     File.WriteAllText(obcy, Kedu(UniqueNip(), "OBCY"));
+                    // e-ZLA: zaświadczenie klienta w zastępniku, domyślny harmonogram codzienny, zadanie loguje się do FK (Optima).
+                    var harmonogram = new Harmonogram { Nazwa = "Codziennie", TypHarmonogramu = TypHarmonogramu.Ezla, HarmonogramFreq = HarmonogramFreq.Daily };
+                    using (var session = DbCore.GetCurrentSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        session.Save(harmonogram);
+                        tx.Commit();
+                    }
+                    AppLoader.UpdateTypProgramuFK(ProgramFKTyp.ASTERIA_FK);
+                    CDNBase.Instalacja.Biezaca.DodajOperatora("ZADANIA", "tajne");
+                    EZlaApi.Adres = "http://127.0.0.1:18196/";
+                    using (var ezla = new SerwerEZla(EZlaApi.Adres))
+                    using (new StartTests.UstawienieProgramu(KonfiguracjaField.DefaultHarmonogram.ToString(), harmonogram.ID.ToString()))
                     RunOnUiThread(() =>
                     {
                         var cs = new NpgsqlConnectionStringBuilder(ConnectionString);
@@ -241,7 +257,11 @@ namespace Program.Tests
                             var user = context.LoginUser;
                             using (var tx = context.DbSession.BeginTransaction())
                             {
-                                var klient = new Kontrahenci { Nazwa = "Piekarnia Kłos", PritenoLogin = Unique("knt_"), NIP = nip, Aktywny = true, ZeusEnable = true };
+                                var klient = new Kontrahenci
+                                {
+                                    Nazwa = "Piekarnia Kłos", PritenoLogin = Unique("knt_"), NIP = nip, Aktywny = true, ZeusEnable = true,
+                                    AutoZlaDownload = true, LoginEZLA = zadanie, HasloELZA = Converters.Encrypt("haslo1"), HasloZipELZA = Converters.Encrypt("zip1")
+                                };
                                 context.DbSession.Save(klient);
                                 var kp = new KlientPlatnik { Klient = klient, NIP = nip, PlatnikSkrot = "KLOS", PlatnikId = klosId };
                                 context.DbSession.Save(kp);
@@ -256,8 +276,16 @@ namespace Program.Tests
                             UserConfigWrapper.SaveConfigValue(UserConfigKey.PlatnikPin, user, Converters.Encrypt("1234"));
                             UserConfigWrapper.SaveConfigValue(UserConfigKey.PlatnikMainFirma, user, "BIURO");
 
+                            ezla.DodajKonto(zadanie, "haslo1", "zip1", nip);
+                            ezla.DodajDokument(zadanie, Zaswiadczenie("ZY", 2345678, "85041212345", "Jan", "Kłos", DateTime.Today.AddDays(-1), 5));
+                            StartTests.NoweZadanie(main, "EzwolnieniaAutoWorker", zadanie);
+
+                            // Takt minutowy okna głównego: zadania w tle, potem import KEDU.
                             var workers = (Meltalix.App.WorkersRunner)typeof(Meltalix.App.MainForm).GetField("workers", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
+                            workers.RunDue();
                             workers.RunKeduImport();
+                            for (var koniec = DateTime.Now.AddMinutes(1); DateTime.Now < koniec && StartTests.Zakonczone(zadanie) == 0;)
+                                Thread.Sleep(100);
                         }
                     }, 5);
 
@@ -286,6 +314,11 @@ namespace Program.Tests
                         var dra = s.Query<Dra>().Where(x => x.Zestaw.Id == zestawId).ToList();
                         Assert.Equal(new[] { "01 032024 " + nip }, dra.Select(x => $"{x.I21Iddekls} {x.I22Okresdekl} {x.Nip}"));
                     }
+                    using (var session = DbCore.GetCurrentSession())
+                    {
+                        Assert.False(session.Query<WorkerHistory>().Single(h => h.WorkerData.FrienldyName == zadanie).IsError);
+                        Assert.Equal("2345678", session.Query<ZusZwolnienie>().Single(x => x.Klient.NIP == nip).NumerZwolnienia);
+                    }
                 });
             }
             finally
@@ -294,19 +327,23 @@ namespace Program.Tests
                 foreach (var p2 in System.Diagnostics.Process.GetProcessesByName("P2").Where(p => !platnicyPrzed.Contains(p.Id)))
                     p2.Kill();
                 Environment.SetEnvironmentVariable("PLATNIK_DB", null);
+                AppLoader.UpdateTypProgramuFK(poprzedniFk);
                 Microsoft.Win32.Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\Platnik", false);
                 using (var session = DbCore.GetCurrentSession())
                 using (var tx = session.BeginTransaction())
                 {
                     foreach (var pk in session.Query<PlikKedu>().Where(x => x.Klient.ID == kpId).ToList())
                         session.Delete(pk);
+                    // Zostawione, zadanie i pobieranie e-ZLA klienta działałyby w każdym następnym oknie głównym.
+                    StartTests.UsunZadania(session, zadanie);
+                    session.CreateQuery("update Kontrahenci set AutoZlaDownload = false where NIP = :nip").SetString("nip", nip).ExecuteUpdate();
                     tx.Commit();
                 }
                 Directory.Delete(dir, true);
             }
         }
 
-        private static DokumentyEzla Zaswiadczenie(string seria, long numer, string pesel, string imie, string nazwisko, DateTime od, int dni)
+        internal static DokumentyEzla Zaswiadczenie(string seria, long numer, string pesel, string imie, string nazwisko, DateTime od, int dni)
         {
             var d = new DokumentyEzla();
             d.DaneDokumentu.Seria = seria;
