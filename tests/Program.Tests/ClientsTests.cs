@@ -882,6 +882,31 @@ namespace Program.Tests
                 Assert.Equal("Yes", dane["dokRachBiuro_field"].Value);
                 Assert.Equal(string.Empty, dane["dokRachWlasny_field"].Value);
             }
+
+            // "Czynny żal PIT": the tax office picked from the dialog's list; the letter names the year and form.
+            var pit = Path.Combine(wynik, "Czynny żal PIT.pdf");
+            RunOnUiThread(() =>
+            {
+                using (var dialog = new Common.CRM.View.ReportParamDialogs.CzynnyZalPit36Dialog { Context = context, Klient = knt })
+                {
+                    dialog.Show();
+                    Application.DoEvents();
+                    var us = StartTests.Field<ComboBoxEdit>(dialog, "usEdit");
+                    Assert.Contains("Urząd Skarbowy w Zakopanem", us.Properties.Items.Cast<string>());
+                    us.Text = "Urząd Skarbowy w Zakopanem";
+                    StartTests.Field<SpinEdit>(dialog, "rokEdit").Value = 2023;
+                    StartTests.Field<ComboBoxEdit>(dialog, "formularzEdit").Text = "PIT-36L";
+                    StartTests.Field<SimpleButton>(dialog, "okButton").PerformClick();
+                    new CzynnyZalPit36Report(dialog.Param).ExportToPdf(pit);
+                }
+            });
+            Assert.Equal("1227", Common.CRM.CrmSources.USList().Single(u => u.Nazwa == "Urząd Skarbowy w Zakopanem").Kod);
+            using (var pdf = UglyToad.PdfPig.PdfDocument.Open(pit))
+            {
+                var tekst = string.Join(" ", pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
+                Assert.Contains("PIT-36L za rok 2023", tekst);
+                Assert.Contains("Naczelnika Urząd Skarbowy w Zakopanem", tekst);
+            }
         }
 
         [Fact]
