@@ -883,6 +883,42 @@ namespace Program.Tests
                 Assert.Equal(string.Empty, dane["dokRachWlasny_field"].Value);
             }
 
+            // ZAW-FA and UPL-1 on the office's FK login, as "Generuj" makes it: the office's owner is the person named.
+            using (var biuro = new BiuroOptima())
+            {
+                biuro.Baza.Dodaj<CDNPrac.PracownikClass>("CDN.Pracownicy", p =>
+                {
+                    p.Kod = "NOWAK";
+                    p.Typ = 2;
+                    p.Dane.Imie1 = "Anna";
+                    p.Dane.Nazwisko = "Nowak";
+                    p.Dane.Pesel = "80010112344";
+                    p.Dane.DataUr = new DateTime(1980, 1, 1);
+                });
+                var program = biuro.Zaloguj();
+                RunOnUiThread(() =>
+                {
+                    foreach (var dialog in new PdfFormBaseDialog[] { new ZawFaParamsDialog(knt, program), new Upl1ParamDialog(knt, program) })
+                    {
+                        dialog.Context = context;
+                        dialog.SetDefaultFileName(wynik);
+                        dialog.LoadPdfForm();
+                        dialog.CommitForm();
+                        new PdfFormReport<IPdfFormItem>().Export(dialog.Item, dialog.FileName);
+                        dialog.Dispose();
+                    }
+                });
+            }
+            using (var processor = new PdfDocumentProcessor())
+            {
+                processor.LoadDocument(Path.Combine(wynik, "ZAW-FA.pdf"));
+                var dane = processor.GetFormData();
+                Assert.Equal("Yes 80010112344 Nowak Anna", string.Join(" ", new[] { "ident_2", "field_21", "field_22", "field_23" }.Select(f => dane[f].Value)));
+                processor.LoadDocument(Path.Combine(wynik, "UPL-1.pdf"));
+                dane = processor.GetFormData();
+                Assert.Equal("80010112344 Nowak Anna 01.01.1980", string.Join(" ", new[] { "wlasPesel_field", "wlasNazwisko_field", "wlasImie_field", "wlasDataUr_field" }.Select(f => dane[f].Value)));
+            }
+
             // "Czynny żal PIT": the tax office picked from the dialog's list; the letter names the year and form.
             var pit = Path.Combine(wynik, "Czynny żal PIT.pdf");
             RunOnUiThread(() =>

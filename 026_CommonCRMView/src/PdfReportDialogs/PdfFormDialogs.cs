@@ -73,9 +73,29 @@ namespace Common.CRM.View.PdfReportDialogs
     /// </summary>
     public class ZawFaParamsDialog : PdfFormDialog<ZawFAFormItem>
     {
-        public ZawFaParamsDialog(Kontrahenci knt, IProgramFKClass program) : base(knt, "ZAW-FA") { }
+        private readonly IProgramFKClass program;
+
+        public ZawFaParamsDialog(Kontrahenci knt, IProgramFKClass program) : base(knt, "ZAW-FA")
+        {
+            this.program = program;
+        }
 
         public ZawFaParamsDialog(Kontrahenci knt) : base(knt, "ZAW-FA") { }
+
+        /// <summary>
+        /// The person given the rights: the first owner of the office's company (identified by PESEL).
+        /// </summary>
+        protected override void SetItemValues(IPdfFormItem item)
+        {
+            var wlasciciel = program?.GetWlasciciele().FirstOrDefault();
+            if (wlasciciel == null)
+                return;
+            var zaw = (ZawFAFormItem)item;
+            zaw.P20_2 = true;
+            zaw.P21 = wlasciciel.PESEL;
+            zaw.P22 = wlasciciel.Nazwisko;
+            zaw.P23 = wlasciciel.Imie;
+        }
     }
 
     /// <summary>
@@ -83,9 +103,29 @@ namespace Common.CRM.View.PdfReportDialogs
     /// </summary>
     public class Upl1ParamDialog : PdfFormDialog<Upl1FormItem>
     {
-        public Upl1ParamDialog(Kontrahenci knt, IProgramFKClass program) : base(knt, "UPL-1") { }
+        private readonly IProgramFKClass program;
+
+        public Upl1ParamDialog(Kontrahenci knt, IProgramFKClass program) : base(knt, "UPL-1")
+        {
+            this.program = program;
+        }
 
         public Upl1ParamDialog(Kontrahenci knt) : base(knt, "UPL-1") { }
+
+        /// <summary>
+        /// The attorney: the first owner of the office's company.
+        /// </summary>
+        protected override void SetItemValues(IPdfFormItem item)
+        {
+            var wlasciciel = program?.GetWlasciciele().FirstOrDefault();
+            if (wlasciciel == null)
+                return;
+            var upl = (Upl1FormItem)item;
+            upl.PeselWlasc = wlasciciel.PESEL;
+            upl.NazwiskoWlasc = wlasciciel.Nazwisko;
+            upl.ImieWlasc = wlasciciel.Imie;
+            upl.DataUrWlasc = wlasciciel.DataUrodzenia?.ToString("dd.MM.yyyy") ?? string.Empty;
+        }
     }
 
     /// <summary>
