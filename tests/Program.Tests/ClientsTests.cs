@@ -444,6 +444,12 @@ namespace Program.Tests
             var context = NewContext();
             var knt = AddClient(context, Unique("KARTA"), NewNip());
             context.InitLoginUser(NewAdmin(context));
+            var opiekun = new Users { Name = Unique("ksiegowa_") };
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                context.DbSession.Save(opiekun);
+                tx.Commit();
+            }
             RunOnUiThread(() =>
             {
                 using (var dialog = new Klient2Dialog(knt) { Context = context })
@@ -459,9 +465,28 @@ namespace Program.Tests
                     Assert.Equal(knt.Email, Pole<TextEdit>(uzytkowe, "emailEdit").Text);
                     Assert.Equal(knt.FolderPath, Pole<ButtonEdit>(uzytkowe, "scanPathEdit").Text);
                     Assert.True(Pole<ToggleSwitch>(uzytkowe, "activeEdit").IsOn);
-                    dialog.Close();
+
+                    // A new accountant from 10 March, then the card saved: the client's carer (the grid's "Opiekun").
+                    using (StartTests.OnOpen<PrzypiszOpiekunaDialog>(d =>
+                    {
+                        Pole<LookUpEdit>(d, "userEdit").EditValue = opiekun;
+                        Pole<DateEdit>(d, "odEdit").DateTime = new DateTime(2025, 3, 10);
+                        StartTests.Field<SimpleButton>(d, "okButton").PerformClick();
+                    }))
+                    {
+                        var usersEdit = Pole<LookUpEdit>(uzytkowe, "usersEdit");
+                        usersEdit.PerformClick(usersEdit.Properties.Buttons.Single(b => (string)b.Tag == "przypisz0"));
+                    }
+                    StartTests.Field<SimpleButton>(dialog, "okButton").PerformClick();
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
                 }
             });
+            using (var s = DbCore.GetCurrentSession())
+            {
+                var klient = s.Get<Kontrahenci>(knt.ID);
+                Assert.Equal(opiekun.Name, klient.Users.Name);
+                Assert.Equal(opiekun.ID, klient.Opiekun(TypOpiekuna.Ksiegowy, new DateTime(2025, 3, 10)).ID);
+            }
         }
 
         /// <summary>

@@ -592,7 +592,7 @@ namespace Common.CRM.View.Controls
             {
                 return ;
             }
-                // Only the editor value changes here. The dialog returns the chosen carer.
+                // The dialog has made the chosen carer the client's; the editor shows it.
                 editor.EditValue = dialog.Opiekun.ID;     
         }
 

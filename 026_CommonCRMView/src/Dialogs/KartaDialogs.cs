@@ -202,13 +202,7 @@ namespace Common.CRM.View.Dialogs
             Opiekun = userEdit.GetSelectedDataRow() as Users;
             if (Opiekun == null)
                 return;
-            var od = odEdit.DateTime.Date;
-            foreach (var w in knt.Opiekunowie.Where(a => a.TypOpiekuna == typ && !a.Historyczny))
-            {
-                w.DataKoncowa = od.AddDays(-1);
-                w.Historyczny = true;
-            }
-            knt.Opiekunowie.Add(new KlientOpiekun { Klient = knt, User = Opiekun, TypOpiekuna = typ, DataPoczatkowa = od, DataKoncowa = DateTime.MaxValue.Date });
+            new OpiekunWrapper(knt, Context).UpdateHistoriaOpiekuna(typ, Opiekun, odEdit.DateTime.Date);
             DialogResult = DialogResult.OK;
         }
     }
