@@ -227,7 +227,7 @@ namespace Meltalix.Mailing
                 // recipients.
                 foreach (var m in GetMails(context.MailSystem.AktywnoscAllSendMailList))
                 {
-                    SendPodsumowanieAktAllMail(t, t2, m.Value);
+                    SendPodsumowanieAktAllMail(t, t2, m.Key);
                 }
             }
             catch (Exception e)

@@ -372,7 +372,8 @@ namespace Program.Tests
                 using (var smtp = new SmtpStub(store, 0))
                 using (new UstawienieProgramu("MailSystem",
                     "<MailSytemItem><MailSetting><Host>127.0.0.1</Host><Port>" + smtp.Port + "</Port><From>biuro@biuro.example</From></MailSetting>" +
-                    "<Nieobecnosci>true</Nieobecnosci><NieobecnosciSendMailList>" + kierownik.ID + "</NieobecnosciSendMailList></MailSytemItem>"))
+                    "<Nieobecnosci>true</Nieobecnosci><NieobecnosciSendMailList>" + kierownik.ID + "</NieobecnosciSendMailList>" +
+                    "<AktywnoscKlientaAllCheck>true</AktywnoscKlientaAllCheck><AktywnoscAllSendMailList>" + kierownik.ID + "</AktywnoscAllSendMailList></MailSytemItem>"))
                 {
                     RunOnUiThread(() =>
                     {
@@ -425,6 +426,8 @@ namespace Program.Tests
                     Assert.Contains(odbiorca, body);
                     Assert.Contains("Urlop (wypoczynkowy)", body);
                     Assert.Contains(DateTime.Now.DateToString(), body);
+                    // The summary activity report goes to the same user's address.
+                    Assert.Contains("X-Envelope-To: <kierownik@biuro.example>", smtp.Messages().Single(m => OfficeTests.Body(m).Contains("Wszyscy użytkownicy")));
                 }
                 Assert.Contains("Wysłano e-mail \"Nieobecności\" na adres [kierownik@biuro.example, " + odbiorca + "]", log);
             }
