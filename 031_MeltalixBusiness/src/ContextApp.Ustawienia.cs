@@ -1,6 +1,7 @@
 using Common.Enums;
 using Common.Functions;
 using Mailer;
+using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using NHibernate.Linq;
@@ -32,6 +33,20 @@ namespace Meltalix.Business
 
             var xml = DbSession.Query<Konfiguracja>().Where(k => k.Klucz == nameof(MailSystem)).OrderBy(k => k.ID).Select(k => k.Wartosc).FirstOrDefault();
             MailSystem = string.IsNullOrEmpty(xml) ? new MailSytemItem() : Serialization.DeserializeXmlString<MailSytemItem>(xml);
+        }
+
+        /// <summary>
+        /// The office's SMS gateway account: the configuration table's rows LoginSms, HasloSms (as
+        /// Converters.Encrypt writes it) and PhoneFromSms, the sender.
+        /// </summary>
+        public void LoadSmsConfigs()
+        {
+            SmsApiParams = new SmsApiParams
+            {
+                Username = KonfiguracjaTableHelper.GetConfigValue(KonfiguracjaField.LoginSms),
+                Password = Converters.Decrypt(KonfiguracjaTableHelper.GetConfigValue(KonfiguracjaField.HasloSms)),
+                From = KonfiguracjaTableHelper.GetConfigValue(KonfiguracjaField.PhoneFromSms)
+            };
         }
 
         /// <summary>

@@ -231,6 +231,7 @@ namespace Meltalix.Business
             // Must run after Licencja is assigned, because ZeusAccess reads its TypLicencji.
             LoadZeusConfigs();
             LoadMailConfigs();
+            LoadSmsConfigs();
             LoadDokumentyConfigs();
         }
 

@@ -475,6 +475,7 @@ namespace Program.Tests
                     PodmiotNazwa = "Piekarnia Kłos",
                     PodmiotKod = "KLOS",
                     PodmiotEmail = "ksiegowosc@piekarnia.example",
+                    PodmiotTelefon = "600100200",
                     DataWystawienia = DateTime.Today.AddDays(-40),
                     TerminPlatnosci = DateTime.Today.AddDays(-26),
                     KwotaFakury = 1230m,
@@ -484,6 +485,10 @@ namespace Program.Tests
             try
             {
                 using (var smtp = new SmtpStub(store, 0))
+                // The office's SMS account, as the README sets it: three configuration rows.
+                using (new StartTests.UstawienieProgramu("LoginSms", "biuro"))
+                using (new StartTests.UstawienieProgramu("HasloSms", Converters.Encrypt("tajne")))
+                using (new StartTests.UstawienieProgramu("PhoneFromSms", "Biuro"))
                 {
                     // The user's outgoing mail settings, as the README sets them; the sign-in reads them.
                     var user = new Users { Name = Unique("ksiegowa_"), ImieNazwisko = "Anna Księgowa" };
@@ -509,7 +514,13 @@ namespace Program.Tests
                             });
                             Assert.Equal(DialogResult.OK, result);
                         }
+                        // "Wyślij SMS": the text typed, to the client's phone.
+                        using (var dialog = new SendCustomMsgDialog(TypDzialania.SMS, items) { Context = context })
+                        {
+                            Assert.Equal(DialogResult.OK, FillAndConfirm(dialog, () => Field<MemoEdit>(dialog, "trescEdit").Text = "Przypomnienie " + numer));
+                        }
                     });
+                    Assert.Contains("biuro/Biuro 600100200: Przypomnienie " + numer, SMSApi.SMSSender.Wyslane);
 
                     var mail = smtp.Messages().Single();
                     Assert.Contains("X-Envelope-To: <ksiegowosc@piekarnia.example>", mail);
@@ -522,9 +533,8 @@ namespace Program.Tests
 
                 using (var session = DbCore.GetCurrentSession())
                 {
-                    var log = session.Query<WindykacjaLog>().Single(a => a.NumerDok == numer);
+                    var log = session.Query<WindykacjaLog>().Single(a => a.NumerDok == numer && a.Akcja == TypDzialania.Email);
                     Assert.False(log.Blad);
-                    Assert.Equal(TypDzialania.Email, log.Akcja);
                     Assert.Equal(MessageTyp.MAIL, log.Message.TypWiadomosci);
                     Assert.Equal(new[] { "ksiegowosc@piekarnia.example" }, log.Message.Odbiorcy.ToArray());
                 }

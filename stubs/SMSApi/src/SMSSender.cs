@@ -1,5 +1,5 @@
 // Stand-in for the SMS gateway client (SMSApi.SMSSender): no gateway is reachable here, so a message sent with a
-// login, password and sender is only recorded, in order, in SMSSender.Wyslane ("number: text").
+// login, password and sender is only recorded, in order, in SMSSender.Wyslane ("login/sender number: text").
 using System.Collections.Generic;
 
 namespace SMSApi
@@ -50,7 +50,7 @@ namespace SMSApi
             {
                 foreach (var number in numbers)
                 {
-                    wyslane.Add(number + ": " + message);
+                    wyslane.Add(username + "/" + from + " " + number + ": " + message);
                 }
             }
             ErrorMsg = string.Empty;
