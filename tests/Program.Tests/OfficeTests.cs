@@ -181,11 +181,13 @@ namespace Program.Tests
         }
 
         /// <summary>
-        /// Ticks the letters' rows in the module's list.
+        /// Ticks the letters' rows in the module's list, and only those.
         /// </summary>
         private static void Zaznacz(KorespondecjaModule module, params KorespondencjaItem[] items)
         {
             var view = Field<DevExpress.XtraGrid.Views.Grid.GridView>(module, "mainView");
+            foreach (var h in view.GetSelectedRows())
+                view.UnselectRow(h);
             for (int h = 0; h < view.RowCount; h++)
             {
                 if (view.GetRow(h) is KorespondencjaItem row && items.Any(i => i.Przesylka.ID == row.Przesylka.ID))
@@ -337,6 +339,8 @@ namespace Program.Tests
         {
             var context = NewContext();
             var kontakty = new[] { NowyKontakt(context, Unique("Kancelaria ")), NowyKontakt(context, Unique("Hurtownia ")) };
+            var usuniety = NowyKontakt(context, Unique("Drukarnia "));
+            KorespondencjaItem wycofany = null;
             var store = Path.Combine(Path.GetTempPath(), Unique("enadawca_"));
             var przed = Wydruki();
             var pdfs = new List<string>();
@@ -359,7 +363,7 @@ namespace Program.Tests
                             Application.DoEvents();
                             var module = main.OpenModule(main.Modules.First(m => m.Name == "Korespondencja"));
                             Application.DoEvents();
-                            foreach (var kontakt in kontakty)
+                            foreach (var kontakt in kontakty.Append(usuniety))
                             {
                                 FkLogin.Confirm<PrzesylkaListDialog>(() => Kliknij(main, "Dodaj przesyłkę", "List"), dlg =>
                                 {
@@ -368,9 +372,13 @@ namespace Program.Tests
                                     Field<SpinEdit>(dlg, "masaEdit").Value = 35;
                                 });
                             }
+                            var grid = Field<DevExpress.XtraGrid.GridControl>(module, "mainGrid");
+                            // One letter taken out of e-Nadawca's buffer and kept in the list is not sent.
+                            wycofany = ((BindingSource)grid.DataSource).List.Cast<KorespondencjaItem>().Single(r => r.Kontakt.ID == usuniety.ID);
+                            Zaznacz((KorespondecjaModule)module, wycofany);
+                            FkLogin.Confirm<ClearEnvelopeOptionDialog>(() => Kliknij(main, "Usuń z E-nadawca"), dlg => Field<CheckEdit>(dlg, "usunZListyCheck").Checked = false);
                             FkLogin.Confirm<SendPrzesylkiDialog>(() => Kliknij(main, "Wyślij przesyłki"), dlg => Field<SpinEdit>(dlg, "urzadEdit").Value = 263);
 
-                            var grid = Field<DevExpress.XtraGrid.GridControl>(module, "mainGrid");
                             listy = ((BindingSource)grid.DataSource).List.Cast<KorespondencjaItem>().Where(r => kontakty.Any(k => k.ID == r.Kontakt.ID)).ToList();
                             Assert.Equal(2, listy.Count);
                             Zaznacz((KorespondecjaModule)module, listy.ToArray());
@@ -392,6 +400,8 @@ namespace Program.Tests
                         Assert.Equal(PrzesylkaStatus.Wydrukowano, saved.StatusPrzesylki);
                         numery.Add(saved.NumerPrzesylki);
                     }
+                    Assert.Null(session.Get<Przesylka>(wycofany.Przesylka.ID).DataWysylki);
+                    Assert.NotEqual(PrzesylkaStatus.Wyslano, session.Get<Przesylka>(wycofany.Przesylka.ID).StatusPrzesylki);
                 }
                 Assert.NotEqual(numery[0], numery[1]);
 

@@ -44,6 +44,8 @@ namespace Meltalix.Kancelaria.View.Dialogs
             base.OnOkClick();
             try
             {
+                // The buffer is what the sending sends: its parcels are the letters marked sent.
+                var bufor = e_nadawca.Api.getEnvelopeBufor(0, false, out _)?.Select(a => a.guid).ToArray() ?? new string[0];
                 e_nadawca.Api.sendEnvelope((int)urzadEdit.Value, true, null, 0, false, null, out _, out _, out _, out _, out var errors, out _);
                 if (errors != null && errors.Length > 0)
                 {
@@ -51,7 +53,8 @@ namespace Meltalix.Kancelaria.View.Dialogs
                     return;
                 }
                 var wyslane = Context.DbSession.Query<Przesylka>()
-                    .Where(a => a.IsENadawca && a.DataWysylki == null && a.StatusPrzesylki != PrzesylkaStatus.Anulowano).ToList();
+                    .Where(a => a.IsENadawca && a.DataWysylki == null && a.StatusPrzesylki != PrzesylkaStatus.Anulowano).ToList()
+                    .Where(a => bufor.Contains(a.Guid)).ToList();
                 using (var transaction = Context.DbSession.BeginTransaction())
                 {
                     foreach (var p in wyslane)
