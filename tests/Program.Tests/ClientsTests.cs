@@ -444,6 +444,12 @@ namespace Program.Tests
             var context = NewContext();
             var knt = AddClient(context, Unique("KARTA"), NewNip());
             context.InitLoginUser(NewAdmin(context));
+            var opiekun = new Users { Name = Unique("ksiegowa_") };
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                context.DbSession.Save(opiekun);
+                tx.Commit();
+            }
             RunOnUiThread(() =>
             {
                 using (var dialog = new Klient2Dialog(knt) { Context = context })
@@ -459,9 +465,28 @@ namespace Program.Tests
                     Assert.Equal(knt.Email, Pole<TextEdit>(uzytkowe, "emailEdit").Text);
                     Assert.Equal(knt.FolderPath, Pole<ButtonEdit>(uzytkowe, "scanPathEdit").Text);
                     Assert.True(Pole<ToggleSwitch>(uzytkowe, "activeEdit").IsOn);
-                    dialog.Close();
+
+                    // A new accountant from 10 March, then the card saved: the client's carer (the grid's "Opiekun").
+                    using (StartTests.OnOpen<PrzypiszOpiekunaDialog>(d =>
+                    {
+                        Pole<LookUpEdit>(d, "userEdit").EditValue = opiekun;
+                        Pole<DateEdit>(d, "odEdit").DateTime = new DateTime(2025, 3, 10);
+                        StartTests.Field<SimpleButton>(d, "okButton").PerformClick();
+                    }))
+                    {
+                        var usersEdit = Pole<LookUpEdit>(uzytkowe, "usersEdit");
+                        usersEdit.PerformClick(usersEdit.Properties.Buttons.Single(b => (string)b.Tag == "przypisz0"));
+                    }
+                    StartTests.Field<SimpleButton>(dialog, "okButton").PerformClick();
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
                 }
             });
+            using (var s = DbCore.GetCurrentSession())
+            {
+                var klient = s.Get<Kontrahenci>(knt.ID);
+                Assert.Equal(opiekun.Name, klient.Users.Name);
+                Assert.Equal(opiekun.ID, klient.Opiekun(TypOpiekuna.Ksiegowy, new DateTime(2025, 3, 10)).ID);
+            }
         }
 
         /// <summary>
@@ -881,6 +906,67 @@ namespace Program.Tests
                 Assert.Equal("Yes", dane["zgloszenie_field"].Value);
                 Assert.Equal("Yes", dane["dokRachBiuro_field"].Value);
                 Assert.Equal(string.Empty, dane["dokRachWlasny_field"].Value);
+            }
+
+            // ZAW-FA and UPL-1 on the office's FK login, as "Generuj" makes it: the office's owner is the person named.
+            using (var biuro = new BiuroOptima())
+            {
+                biuro.Baza.Dodaj<CDNPrac.PracownikClass>("CDN.Pracownicy", p =>
+                {
+                    p.Kod = "NOWAK";
+                    p.Typ = 2;
+                    p.Dane.Imie1 = "Anna";
+                    p.Dane.Nazwisko = "Nowak";
+                    p.Dane.Pesel = "80010112344";
+                    p.Dane.DataUr = new DateTime(1980, 1, 1);
+                });
+                var program = biuro.Zaloguj();
+                RunOnUiThread(() =>
+                {
+                    foreach (var dialog in new PdfFormBaseDialog[] { new ZawFaParamsDialog(knt, program), new Upl1ParamDialog(knt, program) })
+                    {
+                        dialog.Context = context;
+                        dialog.SetDefaultFileName(wynik);
+                        dialog.LoadPdfForm();
+                        dialog.CommitForm();
+                        new PdfFormReport<IPdfFormItem>().Export(dialog.Item, dialog.FileName);
+                        dialog.Dispose();
+                    }
+                });
+            }
+            using (var processor = new PdfDocumentProcessor())
+            {
+                processor.LoadDocument(Path.Combine(wynik, "ZAW-FA.pdf"));
+                var dane = processor.GetFormData();
+                Assert.Equal("Yes 80010112344 Nowak Anna", string.Join(" ", new[] { "ident_2", "field_21", "field_22", "field_23" }.Select(f => dane[f].Value)));
+                processor.LoadDocument(Path.Combine(wynik, "UPL-1.pdf"));
+                dane = processor.GetFormData();
+                Assert.Equal("80010112344 Nowak Anna 01.01.1980", string.Join(" ", new[] { "wlasPesel_field", "wlasNazwisko_field", "wlasImie_field", "wlasDataUr_field" }.Select(f => dane[f].Value)));
+            }
+
+            // "Czynny żal PIT": the tax office picked from the dialog's list; the letter names the year and form.
+            var pit = Path.Combine(wynik, "Czynny żal PIT.pdf");
+            RunOnUiThread(() =>
+            {
+                using (var dialog = new Common.CRM.View.ReportParamDialogs.CzynnyZalPit36Dialog { Context = context, Klient = knt })
+                {
+                    dialog.Show();
+                    Application.DoEvents();
+                    var us = StartTests.Field<ComboBoxEdit>(dialog, "usEdit");
+                    Assert.Contains("Urząd Skarbowy w Zakopanem", us.Properties.Items.Cast<string>());
+                    us.Text = "Urząd Skarbowy w Zakopanem";
+                    StartTests.Field<SpinEdit>(dialog, "rokEdit").Value = 2023;
+                    StartTests.Field<ComboBoxEdit>(dialog, "formularzEdit").Text = "PIT-36L";
+                    StartTests.Field<SimpleButton>(dialog, "okButton").PerformClick();
+                    new CzynnyZalPit36Report(dialog.Param).ExportToPdf(pit);
+                }
+            });
+            Assert.Equal("1227", Common.CRM.CrmSources.USList().Single(u => u.Nazwa == "Urząd Skarbowy w Zakopanem").Kod);
+            using (var pdf = UglyToad.PdfPig.PdfDocument.Open(pit))
+            {
+                var tekst = string.Join(" ", pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text));
+                Assert.Contains("PIT-36L za rok 2023", tekst);
+                Assert.Contains("Naczelnika Urząd Skarbowy w Zakopanem", tekst);
             }
         }
 

@@ -415,7 +415,8 @@ namespace Program.Tests
                 using (new UstawienieProgramu(KonfiguracjaField.DefaultHarmonogram.ToString(), harmonogram.ID.ToString()))
                 using (new UstawienieProgramu("MailSystem",
                     "<MailSytemItem><MailSetting><Host>127.0.0.1</Host><Port>" + smtp.Port + "</Port><From>biuro@biuro.example</From></MailSetting>" +
-                    "<Nieobecnosci>true</Nieobecnosci><NieobecnosciSendMailList>" + kierownik.ID + "</NieobecnosciSendMailList></MailSytemItem>"))
+                    "<Nieobecnosci>true</Nieobecnosci><NieobecnosciSendMailList>" + kierownik.ID + "</NieobecnosciSendMailList>" +
+                    "<AktywnoscKlientaAllCheck>true</AktywnoscKlientaAllCheck><AktywnoscAllSendMailList>" + kierownik.ID + "</AktywnoscAllSendMailList></MailSytemItem>"))
                 {
                     mt940.AddKlient("BIURO", klient.PritenoLogin);
                     var kontoId = mt940.AddKonto(klient.PritenoLogin, nrKonta, "Bank Testowy", new DateTime(2030, 1, 1));
@@ -478,6 +479,8 @@ namespace Program.Tests
                     Assert.Contains("Urlop (wypoczynkowy)", body);
                     Assert.Contains(DateTime.Now.DateToString(), body);
                     Assert.Contains(smtp.Messages(), m => m.Contains("X-Envelope-To: <kierownik@biuro.example>") && OfficeTests.Body(m).Contains("Masz do zatwierdzenia 1 dokumentów"));
+                    // The summary activity report goes to the same user's address.
+                    Assert.Contains("X-Envelope-To: <kierownik@biuro.example>", smtp.Messages().Single(m => OfficeTests.Body(m).Contains("Wszyscy użytkownicy")));
                 }
                 Assert.Contains("Wysłano e-mail \"Nieobecności\" na adres [kierownik@biuro.example, " + odbiorca + "]", log);
                 using (var session = DbCore.GetCurrentSession())
