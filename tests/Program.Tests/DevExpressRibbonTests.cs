@@ -399,6 +399,31 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheButtonsOfADialogScaledFromItsDesignerShowTheirCaptions()
+        {
+            RunOnUiThread(() =>
+            {
+                using (var dialog = new Common.Stats.View.Dialogs.RodzajWykresuDialog())
+                {
+                    ShowAndCheck(dialog, () =>
+                    {
+                        foreach (var name in new[] { "okButton", "cancelButton" })
+                        {
+                            var button = (SimpleButton)dialog.Controls.Find(name, true).Single();
+                            using (var image = new Bitmap(button.Width, button.Height))
+                            {
+                                button.DrawToBitmap(image, new Rectangle(Point.Empty, button.Size));
+                                // The caption's strokes across the button's middle (its frame and focus cues lie at its edges).
+                                var middle = Enumerable.Range(button.Width / 4, button.Width / 2).SelectMany(x => Enumerable.Range(button.Height / 2 - 2, 4).Select(y => image.GetPixel(x, y)));
+                                Assert.True(middle.Any(c => c.GetBrightness() < 0.4f), button.Text + " " + button.Size + ": no caption");
+                            }
+                        }
+                    });
+                }
+            });
+        }
+
+        [Fact]
         public void TabControlShowsTheSelectedPageAndHidesPagesThatAreNotVisible()
         {
             RunOnUiThread(() =>

@@ -145,6 +145,9 @@ namespace DevExpress.XtraEditors
         private void ApplyImage()
         {
             Image = ImageOptions.Image;
+            // Mono leaves out a caption higher than the button's inside (its height less 8 pixels), as on a dialog scaled
+            // down from its designer; laid out below an (empty) image it keeps a line's height and shows, as DevExpress's.
+            TextImageRelation = TextImageRelation.ImageAboveText;
             if (Image == null)
                 return;
             switch (ImageOptions.Location)
