@@ -1,9 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Common.Analizer.View.Dialogs;
+using Common.Enums;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
@@ -11,6 +15,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using DevExpress.XtraTab;
+using Meltalix.App;
+using Meltalix.Business;
 using Xunit;
 
 namespace Program.Tests
@@ -123,6 +129,18 @@ namespace Program.Tests
             return c.RectangleToScreen(c.ClientRectangle);
         }
 
+        /// <summary>A left click at a point of the screen, given to the control that shows there.</summary>
+        private static void ClickAt(Control window, Point point)
+        {
+            Control c = window;
+            for (Control child; (child = c.GetChildAtPoint(c.PointToClient(point), GetChildAtPointSkip.Invisible)) != null;)
+                c = child;
+            var at = c.PointToClient(point);
+            var args = new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0);
+            foreach (var name in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+                typeof(Control).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { args });
+        }
+
         private static void RunOnUiThread(Action body)
         {
             Exception error = null;
@@ -208,6 +226,48 @@ namespace Program.Tests
                         item.PerformClick();
                         Assert.Equal(1, clicks);
                     });
+                }
+            });
+        }
+
+        [Fact]
+        public void ModuleRibbonsOpenedFromTheMainWindowShowEachItemWholeAndAClickAtAnItemRunsIt()
+        {
+            StartTests.EnsureUser();
+            StartTests.RunOnUiThread(() =>
+            {
+                using (var main = AppStart.Start(StartTests.Connection(), StartTests.Db.Username, StartTests.Db.Password))
+                using (new StartTests.UstawienieProgramu(KonfiguracjaField.JpkAnalizerFolder.ToString(), Path.GetTempPath()))
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    foreach (var name in new[] { "Korespondencja", ModulesName.JPK_ANALIZATOR })
+                    {
+                        main.OpenModule(main.Modules.First(m => m.Name == name));
+                        Application.DoEvents();
+                        var strips = All(main.Ribbon).OfType<ToolStrip>().Where(s => s.Visible && s.Name.StartsWith("items:")).ToList();
+                        Assert.NotEmpty(strips);
+                        foreach (var strip in strips)
+                        {
+                            // The group lies whole in the ribbon's row of groups, each item whole in the group, beside the others.
+                            Assert.True(ScreenBounds(strip.Parent.Parent).Contains(ScreenBounds(strip)), name + ": " + strip.Name);
+                            var items = strip.Items.Cast<ToolStripItem>().Where(i => i.Available).ToList();
+                            foreach (var item in items)
+                            {
+                                Assert.True(item.Placement == ToolStripItemPlacement.Main && new Rectangle(Point.Empty, strip.ClientSize).Contains(item.Bounds)
+                                    && item.Width >= item.GetPreferredSize(Size.Empty).Width, name + ": " + item.Text + " " + item.Bounds);
+                                Assert.DoesNotContain(items, other => other != item && other.Bounds.IntersectsWith(item.Bounds));
+                            }
+                        }
+                    }
+
+                    var wybierz = FindItem(main.Ribbon, "Wybierz klienta");
+                    var point = wybierz.Owner.PointToScreen(new Point(wybierz.Bounds.X + wybierz.Width / 2, wybierz.Bounds.Y + wybierz.Height / 2));
+                    bool opened = false;
+                    using (StartTests.OnOpen<ChooseClientDirDialog>(d => { opened = true; d.Close(); }))
+                        ClickAt(main, point);
+                    Assert.True(opened, "the click at the item opens the client choice");
+                    main.Close();
                 }
             });
         }

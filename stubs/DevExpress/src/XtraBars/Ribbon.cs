@@ -561,6 +561,9 @@ namespace DevExpress.XtraBars.Ribbon
                     Name = "items:" + group.Text
                 };
                 group.ItemLinks.FillStrip(strip.Items, LinkView.Ribbon);
+                // Laid out before the group has its width, an item would go to the overflow and stay placed there.
+                foreach (ToolStripItem item in strip.Items)
+                    item.Overflow = ToolStripItemOverflow.Never;
                 Controls.Add(strip);
                 Controls.Add(caption);
                 Strip = strip;
