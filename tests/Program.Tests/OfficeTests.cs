@@ -221,13 +221,13 @@ namespace Program.Tests
         /// </summary>
         private static readonly string DrukarkaPdf = Path.Combine("/var/spool/cups-pdf", Environment.UserName);
 
-        private static List<string> Wydruki() =>
+        internal static List<string> Wydruki() =>
             Directory.Exists(DrukarkaPdf) ? Directory.GetFiles(DrukarkaPdf, "*.pdf").ToList() : new List<string>();
 
         /// <summary>
         /// The PDFs the printer wrote since przed, once they are written whole.
         /// </summary>
-        private static List<string> Wydrukowane(List<string> przed)
+        internal static List<string> Wydrukowane(List<string> przed)
         {
             var koniec = DateTime.Now.AddMinutes(1);
             while (true)

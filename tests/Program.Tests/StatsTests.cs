@@ -345,11 +345,77 @@ namespace Program.Tests
                         Assert.Equal(775.38m, rb.KosztKsiegowania);
                         Assert.Equal(Math.Round(1.0m + 4.5m + 9304.62m, 2), ra.KosztPracy);
                         Assert.Equal(300m - (0.5m + 1.5m + 775.38m), rb.Zyskownosc);
+
+                        // "Drukuj" prints the rows the screen shows: the accountant's two clients.
+                        Find<LookUpEdit>(view, "userEdit").EditValue = ksiegowa.Name;
+                        var przed = OfficeTests.Wydruki();
+                        user.Answers[typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic)] = d => ((Button)d.AcceptButton).PerformClick();
+                        Click(view, Common.Stats.Langs.Stats.Drukuj);
+                        var tekst = Wydruk(przed);
+                        Assert.Contains("9304,62", tekst);
+                        Assert.Contains("775,38", tekst);
                     }
                     main.Close();
                 }
             });
             ContextApp.PROGRAM_TYP = programTyp;
+        }
+
+        /// <summary>The text of the one print job the printer wrote since przed; the job's PDF is removed.</summary>
+        private static string Wydruk(List<string> przed)
+        {
+            var wydruk = Assert.Single(OfficeTests.Wydrukowane(przed));
+            try
+            {
+                using (var pdf = UglyToad.PdfPig.PdfDocument.Open(wydruk))
+                    return string.Join(" ", pdf.GetPages().Select(p => p.Text));
+            }
+            finally
+            {
+                File.Delete(wydruk);
+            }
+        }
+
+        [Fact]
+        public void TheScannedInvoicesChartIsPrintedFromItsPreview()
+        {
+            var programTyp = ContextApp.PROGRAM_TYP;
+            var przed = OfficeTests.Wydruki();
+            var dzien = DateTime.Today.AddDays(-2);
+            RunOnUiThread(() =>
+            {
+                using (var main = MainWindow())
+                using (var user = new User())
+                {
+                    var s = main.Context.DbSession;
+                    var klient = new Kontrahenci { Nazwa = "Klient skanów", NIP = "5260250274", PritenoLogin = Unique("skan_"), Aktywny = true };
+                    using (var tx = s.BeginTransaction())
+                    {
+                        s.Save(klient);
+                        s.Save(Dok(klient, dzien, DaneFakturyType.Scan, null, TypRejestruView.Zakup, null, null, null, true, dzien.AddHours(10)));
+                        tx.Commit();
+                    }
+
+                    // The chart of the client's scans of the last two weeks, printed by its preview's Print button.
+                    var view = Open(main, ModulesName.ILOSC_ZESKANOWANYCH_FAKTUR);
+                    StartTests.Field<BarEditItem>(view, "firmaEditor").EditValue = klient.PritenoLogin;
+                    Click(view, Common.Stats.Langs.Stats.GenerujWykres);
+                    user.Answers[typeof(PrintPreviewDialog)] = d =>
+                    {
+                        var pasek = d.Controls.OfType<ToolBar>().Single();
+                        var drukuj = pasek.Buttons.Cast<ToolBarButton>().Single(b => Equals(b.Tag, 0));
+                        typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(pasek, new object[] { new ToolBarButtonClickEventArgs(drukuj) });
+                        d.Close();
+                    };
+                    Click(view, Common.Stats.Langs.Stats.Drukuj);
+                    Assert.Empty(user.Messages);
+                    main.Close();
+                }
+            });
+            ContextApp.PROGRAM_TYP = programTyp;
+            var tekst = Wydruk(przed);
+            Assert.Contains("zeskanowanych faktur", tekst);
+            Assert.Contains(dzien.ToString("d"), tekst);
         }
 
         [Fact]

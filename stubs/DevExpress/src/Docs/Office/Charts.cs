@@ -394,7 +394,26 @@ namespace DevExpress.XtraCharts
             using (var preview = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
             {
                 document.DefaultPageSettings.Landscape = true;
-                document.PrintPage += (sender, e) => Draw(e.Graphics, e.MarginBounds);
+                document.PrintPage += (sender, e) =>
+                {
+                    // Mono places a printed text in points whatever the page unit: the page is drawn in points.
+                    e.Graphics.PageUnit = GraphicsUnit.Point;
+                    var m = e.MarginBounds;
+                    Draw(e.Graphics, Rectangle.Round(new RectangleF(m.X * 0.72f, m.Y * 0.72f, m.Width * 0.72f, m.Height * 0.72f)));
+                };
+                // Mono's preview does nothing on its Print button (the tool bar's button of tag 0): the chart goes to the
+                // printer here, past the preview's controller.
+                foreach (var toolBar in preview.Controls.OfType<ToolBar>())
+                {
+                    toolBar.ButtonClick += (sender, e) =>
+                    {
+                        if (Equals(e.Button.Tag, 0))
+                        {
+                            document.PrintController = new StandardPrintController();
+                            document.Print();
+                        }
+                    };
+                }
                 preview.ShowDialog(FindForm());
             }
         }
