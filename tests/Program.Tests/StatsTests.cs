@@ -336,6 +336,18 @@ namespace Program.Tests
                         Assert.Equal(0.96m, rb.Efektywnosc);
                         Assert.Equal(3600m, rb.Przychod);
 
+                        // "Szczegóły" of A's row shows how its costs are made up.
+                        string skanowanie = null;
+                        user.Answers[typeof(RentownoscDetailsDialog)] = d =>
+                        {
+                            skanowanie = Find<TextEdit>(d, "koszSkanowaniaCalcTxt").Text;
+                            d.Close();
+                        };
+                        rows.FocusedRowHandle = handles[a.PritenoLogin];
+                        var szczegoly = StartTests.Field<List<DevExpress.Utils.Menu.DXMenuItem>>(view, "menu_items").Single(m => m.Caption == Common.Stats.Langs.Stats.Szczegoly);
+                        typeof(DevExpress.Utils.Menu.DXMenuItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(szczegoly, null);
+                        Assert.StartsWith("2 szt. * ", skanowanie);
+
                         kosztyPrac = true;
                         Click(view, Common.Stats.Langs.Stats.GenerujWykres);
                         Assert.Empty(user.Messages);
