@@ -459,6 +459,9 @@ namespace Program.Tests
                     Assert.Equal(knt.Email, Pole<TextEdit>(uzytkowe, "emailEdit").Text);
                     Assert.Equal(knt.FolderPath, Pole<ButtonEdit>(uzytkowe, "scanPathEdit").Text);
                     Assert.True(Pole<ToggleSwitch>(uzytkowe, "activeEdit").IsOn);
+                    // The AML tab offers 022's entity kinds by code.
+                    var aml = Zakladka<Common.CRM.View.Controls.AmlView>(dialog);
+                    Assert.Equal(new object[] { "1", "2", "4", "5" }, Pole<ComboBoxEdit>(aml, "typPodmiotuEdit").Properties.Items.Cast<object>());
                     dialog.Close();
                 }
             });

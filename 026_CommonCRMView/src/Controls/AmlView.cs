@@ -2,7 +2,6 @@ using Aml;
 using Common.CRM.View.Dialogs;
 using DevExpress.XtraEditors;
 using Meltalix.DB.Model;
-using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -38,15 +37,7 @@ namespace Common.CRM.View.Controls
         {
             base.LoadControl();
             typPodmiotuEdit.Properties.Items.Clear();
-            try
-            {
-                typPodmiotuEdit.Properties.Items.AddRange(RepositoryHelper.LoadRepository(RepositoryHelper.TYPY_PODMIOTOW).Select(a => (object)a.Kod).ToArray());
-            }
-            catch (Exception ex)
-            {
-                // The GIIF list of entity kinds did not come with the AML part; the code is typed.
-                Context.AddLogEx("Brak listy typów podmiotów AML", ex);
-            }
+            typPodmiotuEdit.Properties.Items.AddRange(RepositoryHelper.LoadRepository(RepositoryHelper.TYPY_PODMIOTOW).Select(a => (object)a.Kod).ToArray());
             typPodmiotuEdit.Text = Kontrahent.TypPodmiotuAml;
             osoby.Load();
         }
