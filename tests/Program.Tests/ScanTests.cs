@@ -405,6 +405,48 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void AFileDownloadedFromTheOcrPanelIsDownloadedAgainFromItsRowsMenu()
+        {
+            // The OCR panel holds a recognised document of the client; the program downloads it and the panel marks it taken.
+            var pdf = Path.Combine(dir, "panel.pdf");
+            FakturaPdf(pdf);
+            using (var web = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString(context.Licencja.ServiceUrl + "ocr/api/add_invoice", Newtonsoft.Json.JsonConvert.SerializeObject(new
+                {
+                    Nip = klient.NIP, Indeks = FkLogin.Unique("ocr"), Xml = DalreFen.DaneFaktury.Faktura.SerializeObject(new DalreFen.DaneFaktury.Faktura()), TypeDoc = 0,
+                    DocUrl = new Uri(pdf).AbsoluteUri, DataSkanowania = DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss"), RecognaizeQual = 95, Catalog = "", Notes = ""
+                }));
+            }
+            var pobieranie = new Common.Scan.Helpers.ScanDownloaderHelper(klient, context);
+            pobieranie.Download(null, null);
+            var df = pobieranie.Faktury.Values.Single();
+            var pierwszy = df.PdfName;
+            File.Delete(pierwszy);
+
+            string komunikat = null;
+            Ui(() =>
+            {
+                using (var modul = Otworz())
+                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
+                {
+                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f =>
+                    {
+                        komunikat = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) ?? f.Text;
+                        f.Close();
+                    });
+                    timer.Start();
+                    modul.Kliknij(0, "Pobierz ponownie plik");
+                }
+            });
+            Assert.True(komunikat == null, komunikat);
+            context.DbSession.Refresh(df);
+            Assert.NotEqual(pierwszy, df.PdfName);
+            Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(df.PdfName));
+        }
+
         private ModulSkanow Otworz()
         {
             var modul = new ModulSkanow { Context = context };

@@ -2,7 +2,7 @@
 // recognised documents are given to it as JSON (POST ocr/api/add_invoice: Nip, Indeks, Xml, TypeDoc, DocUrl,
 // DataSkanowania, RecognaizeQual, Catalog, Notes) and kept in StoreDir/ocr_panel/<nip>/<indeks>.json.
 // api/invoices lists the indexes of the client's documents not yet taken (from/to compare DataSkanowania),
-// api/invoice answers one of them (404 when unknown) and api/commit marks one taken.
+// api/invoice answers a document it holds, taken or not (404 when unknown), and api/commit marks one taken.
 using System;
 using System.IO;
 using System.Linq;
@@ -42,6 +42,8 @@ namespace MeltalixServices
                     return true;
                 case "invoice":
                     var file = Path.Combine(root, query["nip"] ?? string.Empty, (query["indeks"] ?? string.Empty) + ".json");
+                    if (!File.Exists(file))
+                        file = Path.ChangeExtension(file, ".taken");
                     if (File.Exists(file))
                         Answer(ctx, 200, "application/json", File.ReadAllText(file));
                     else
