@@ -465,6 +465,9 @@ namespace Program.Tests
                     Assert.Equal(knt.Email, Pole<TextEdit>(uzytkowe, "emailEdit").Text);
                     Assert.Equal(knt.FolderPath, Pole<ButtonEdit>(uzytkowe, "scanPathEdit").Text);
                     Assert.True(Pole<ToggleSwitch>(uzytkowe, "activeEdit").IsOn);
+                    // The AML tab offers 022's entity kinds by code.
+                    var aml = Zakladka<Common.CRM.View.Controls.AmlView>(dialog);
+                    Assert.Equal(new object[] { "1", "2", "4", "5" }, Pole<ComboBoxEdit>(aml, "typPodmiotuEdit").Properties.Items.Cast<object>());
 
                     // A new accountant from 10 March, then the card saved: the client's carer (the grid's "Opiekun").
                     using (StartTests.OnOpen<PrzypiszOpiekunaDialog>(d =>
