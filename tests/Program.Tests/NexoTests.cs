@@ -176,6 +176,7 @@ namespace Program.Tests
                 EkspoatacjaPojazdu = nexo.EkspoatacjePojazdu.First(a => a.Wartosc == 1),
                 Opis = "Materiały biurowe"
             };
+            rvat.Pozycje.Add(new PozycjaVatInsertNexo(nexo, TypRejestru.Zakup, nexo.NazwyStawekVat) { IDStawkaVat = nexo.StawkaVatBySymbol(StawkaVatSymbol.Stawka_5).ID, Netto = 800m });
             rvat.Pozycje.Add(new PozycjaVatInsertNexo(nexo, TypRejestru.Zakup, nexo.NazwyStawekVat) { Netto = 100m, VAT = 23m, Brutto = 123m });
             var rvatCreator = nexo.GetRvatCreator();
             Assert.True(rvatCreator.Create(rvat), rvatCreator.Error);
@@ -189,9 +190,8 @@ namespace Program.Tests
             Assert.Equal("FV 17/03/2024", read.NumerDokumentu);
             Assert.Equal(knt.ID, read.Kontrahent.ID);
             Assert.Equal("RZ", read.Rejestr.Kod);
-            var pozycja = Assert.Single(read.Pozycje);
-            Assert.Equal(100m, pozycja.Netto);
-            Assert.Equal(23m, pozycja.VAT);
+            // Each line reads back at its own rate.
+            Assert.Equal(new[] { (800m, 40m, 840m), (100m, 23m, 123m) }, read.Pozycje.Select(p => (p.Netto, p.VAT, p.Brutto)).OrderByDescending(p => p.Netto));
         }
     }
 }

@@ -1132,10 +1132,10 @@ namespace Fk.InsertNexo
                                                         rvat_item.TypRejestru,
                                                         this.NazwyStawekVat)
                     {
-                        Netto = p.Netto,
-                        VAT = p.VAT,
+                        IDStawkaVat = p.Stawka_Id,
                         Brutto = p.Brutto,
-                        IDStawkaVat = p.Stawka_Id
+                        Netto = p.Netto,
+                        VAT = p.VAT
                     };
                     // Row DaneDodatkowe is read without a null check, unlike the record's own
                     // DaneDodatkowe.
