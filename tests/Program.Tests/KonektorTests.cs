@@ -39,7 +39,8 @@ namespace Program.Tests
     /// Online invoices and migrations (068, 065, 015): FakturyOnlinePanel downloads the online panel's invoices from
     /// its stand-in (stubs/MeltalixServices) into FakturyOnline rows and posts one into the Optima stand-in, a JPK_FA
     /// file is converted into register entries, and an EDI++ file is written from an invoice. From the main window,
-    /// the enova Konektor panel lists a document downloaded from the online panel and posts it into the enova stand-in.
+    /// the enova Konektor panel lists a document downloaded from the online panel and posts it into the enova stand-in
+    /// once.
     /// </summary>
     public class KonektorTests : IDisposable
     {
@@ -192,6 +193,33 @@ namespace Program.Tests
             }
         }
 
+        /// <summary>
+        /// The online panel holds a recognised purchase invoice of the client, which the program downloads.
+        /// </summary>
+        private void Pobierz(ContextApp context, Kontrahenci klient, params NrPozycjiClass[] pozycje)
+        {
+            var faktura = new Faktura();
+            faktura.NrFaktury.NrFaktury = "FZ/5/03/2024";
+            faktura.Data.Data = "2024-03-05";
+            faktura.Kontrahent.NIP = "526-104-08-28";
+            faktura.Kontrahent.Nazwa = "Hurtownia ABC Sp. z o.o.";
+            faktura.PozycjeFvat.PozycjaNr = pozycje;
+            var pdf = Path.Combine(store, "fz.pdf");
+            File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
+            using (var web = new WebClient { Encoding = Encoding.UTF8 })
+            {
+                web.Headers[HttpRequestHeader.ContentType] = "application/json";
+                web.UploadString(prefix + "ocr/api/add_invoice", Newtonsoft.Json.JsonConvert.SerializeObject(new
+                {
+                    Nip = klient.NIP, Indeks = Unique("ocr"), Xml = Faktura.SerializeObject(faktura), TypeDoc = 0, DocUrl = new Uri(pdf).AbsoluteUri,
+                    DataSkanowania = "06.03.2024 10:00:00", RecognaizeQual = 95, Catalog = "", Notes = ""
+                }));
+            }
+            context.LoadLicencja();
+            context.Licencja.ServiceUrl = prefix;
+            new ScanDownloaderHelper(klient, context).Download(null, null);
+        }
+
         [Fact]
         public void PanelDownloadsTwoInvoicesAndPostsOneIntoOptima()
         {
@@ -276,31 +304,8 @@ namespace Program.Tests
                 tx.Commit();
             }
 
-            // The online panel holds a recognised purchase invoice of the client, which the program downloads.
-            var faktura = new Faktura();
-            faktura.NrFaktury.NrFaktury = "FZ/5/03/2024";
-            faktura.Data.Data = "2024-03-05";
-            faktura.Kontrahent.NIP = "526-104-08-28";
-            faktura.Kontrahent.Nazwa = "Hurtownia ABC Sp. z o.o.";
-            faktura.PozycjeFvat.PozycjaNr = new[]
-            {
-                new NrPozycjiClass { LpPozycji = 1, StawkaVat = "23", KwotaNetto = 100m, KwotaVat = 23m },
-                new NrPozycjiClass { LpPozycji = 2, StawkaVat = "8", KwotaNetto = 50m, KwotaVat = 4m }
-            };
-            var pdf = Path.Combine(store, "fz.pdf");
-            File.WriteAllText(pdf, "%PDF-1.4\n%%EOF\n");
-            using (var web = new WebClient { Encoding = Encoding.UTF8 })
-            {
-                web.Headers[HttpRequestHeader.ContentType] = "application/json";
-                web.UploadString(prefix + "ocr/api/add_invoice", Newtonsoft.Json.JsonConvert.SerializeObject(new
-                {
-                    Nip = klient.NIP, Indeks = Unique("ocr"), Xml = Faktura.SerializeObject(faktura), TypeDoc = 0, DocUrl = new Uri(pdf).AbsoluteUri,
-                    DataSkanowania = "06.03.2024 10:00:00", RecognaizeQual = 95, Catalog = "", Notes = ""
-                }));
-            }
-            context.LoadLicencja();
-            context.Licencja.ServiceUrl = prefix;
-            new ScanDownloaderHelper(klient, context).Download(null, null);
+            Pobierz(context, klient, new NrPozycjiClass { LpPozycji = 1, StawkaVat = "23", KwotaNetto = 100m, KwotaVat = 23m },
+                new NrPozycjiClass { LpPozycji = 2, StawkaVat = "8", KwotaNetto = 50m, KwotaVat = 4m });
 
             OknoGlowne.Uruchom(ProgramFKTyp.ENOVA_FK, main =>
             {
@@ -320,18 +325,26 @@ namespace Program.Tests
                 Assert.Equal(177m, row.Brutto);
 
                 // Imported with the purchase definition chosen: the seller is added to enova, then the entry.
-                string zdarzenia = null;
-                ScanTests.Obsluz<ProgressWebDialog>(p => p.BeginInvoke((Action)(() =>
+                string Importuj()
                 {
-                    ((SimpleButton)ScanTests.Edit(p, "okButton")).PerformClick();
-                    zdarzenia = ScanTests.Znajdz<MemoEdit>(p).Text;
-                    p.Close();
-                })), () => ScanTests.Obsluz<ImportEnovaOptionsDlg>(dlg =>
-                {
-                    ScanTests.Znajdz<LookUpEdit>(dlg).ItemIndex = 0;
-                    dlg.BeginInvoke((Action)(() => ((SimpleButton)ScanTests.Edit(dlg, "okButton")).PerformClick()));
-                }, () => OknoGlowne.Kliknij(main, modul, Common.Konektor.Langs.Konektor.ImportujDokumenty)));
-                Assert.Contains("Dodano fakturę numer FZ/5/03/2024", zdarzenia);
+                    string zdarzenia = null;
+                    ScanTests.Obsluz<ProgressWebDialog>(p => p.BeginInvoke((Action)(() =>
+                    {
+                        ((SimpleButton)ScanTests.Edit(p, "okButton")).PerformClick();
+                        zdarzenia = ScanTests.Znajdz<MemoEdit>(p).Text;
+                        p.Close();
+                    })), () => ScanTests.Obsluz<ImportEnovaOptionsDlg>(dlg =>
+                    {
+                        ScanTests.Znajdz<LookUpEdit>(dlg).ItemIndex = 0;
+                        dlg.BeginInvoke((Action)(() => ((SimpleButton)ScanTests.Edit(dlg, "okButton")).PerformClick()));
+                    }, () => OknoGlowne.Kliknij(main, modul, Common.Konektor.Langs.Konektor.ImportujDokumenty)));
+                    return zdarzenia;
+                }
+                Assert.Contains("Dodano fakturę numer FZ/5/03/2024", Importuj());
+                // Imported again, the document is found in enova and not posted twice.
+                var drugi = Importuj();
+                Assert.Contains("Dokument FZ/5/03/2024 już istnieje.", drugi);
+                Assert.DoesNotContain("Dodano fakturę", drugi);
             });
 
             // A later login to enova reads the entry back.
@@ -340,7 +353,7 @@ namespace Program.Tests
             {
                 var marzec = new DateTime(2024, 3, 1);
                 var wpis = enova.DocumentsList(TypRejestru.Zakup, marzec).Concat(enova.DocumentsList(TypRejestru.Sprzedaz, marzec)).Single();
-                Assert.Equal("FZ/5/03/2024", wpis.NumerDokumentu);
+                Assert.Equal("FZ/5/03/2024", wpis.Dokument);
                 Assert.Equal("5261040828", wpis.Podmiot.NIP);
                 Assert.Equal(177m, wpis.Wartosc);
             }

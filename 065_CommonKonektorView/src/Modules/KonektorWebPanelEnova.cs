@@ -191,7 +191,7 @@ namespace Common.Konektor.View.Modules
         {
             var del = new RejestrVatEnovaItem()
             {
-                NumerDokumentu = f.NrFaktury.NrFaktury,
+                Dokument = f.NrFaktury.NrFaktury,
                 Podmiot = knt
             };
             // Only the code of the chosen definition is copied into a new object; with no
