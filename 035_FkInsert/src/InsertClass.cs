@@ -1412,6 +1412,7 @@ namespace Fk.Insert
                     NiePodlegaKsiegowaniu = nie_podlega_ksieg,
                     Rodzaj = rodzaj,
                     SposobOdliczenia = odliczenia,
+                    Waluta = "PLN",
                     Pozycje = pozycje
                 };
                 rvat.Podmiot.UstawNazwe(knt.adr_NazwaPelna);

@@ -179,10 +179,10 @@ namespace Common.Konektor.View.Modules
 
                         var error = string.Empty;
                         var eid = -1;
-                        // The constant 2 and the empty string are fixed arguments; the document
-                        // date fills all four date parameters.
+                        // The constant 2 is a fixed argument; the document date fills all four date
+                        // parameters and gives the VAT year and month.
                         if (insert.AddRejestrVAT(2, knt, item.Faktura.NrFaktury.NrFaktury, opis, item.Faktura.Data.DataVal.Value, kategoria,
-                            false, item.Faktura.Data.DataVal.Value, "", null, item.Faktura.Data.DataVal.Value, item.Faktura.Data.DataVal.Value,
+                            false, item.Faktura.Data.DataVal.Value, item.Faktura.Data.DataVal.Value.Year, item.Faktura.Data.DataVal.Value.Month, item.Faktura.Data.DataVal.Value, item.Faktura.Data.DataVal.Value,
                             item.Faktura.Data.DataVal.Value, false, false, rodzaj, (SposobOdliczenia)odliczenia, PrzypadekSzczegolny.NieDotyczy, pos, out error, out eid))
                         {
                             // The processed flag is saved in its own transaction only after the
