@@ -17,16 +17,21 @@ using Common.Konektor.View.Dialogs;
 using Common.Konektor.View.Modules;
 using Common.Migrations.RvatConverters.JPK32Priteno;
 using Common.Scan.Helpers;
+using Common.FK.Core;
 using Common.Settings;
 using DalreFen.DaneFaktury;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using Fk.Insert;
+using Fk.Insert.Dialogs;
 using Fk.Priteno;
 using Fk.Priteno.Classes;
+using InsERT.GT;
 using Meltalix.Business;
 using Meltalix.Business.ExternalApi;
 using Meltalix.Data.Items;
 using Meltalix.Data.ProgramFkItems;
+using Meltalix.DB;
 using Meltalix.DB.Model;
 using MeltalixServices;
 using Npgsql;
@@ -40,7 +45,7 @@ namespace Program.Tests
     /// its stand-in (stubs/MeltalixServices) into FakturyOnline rows and posts one into the Optima stand-in, a JPK_FA
     /// file is converted into register entries, and an EDI++ file is written from an invoice. From the main window,
     /// the enova Konektor panel lists a document downloaded from the online panel and posts it into the enova stand-in
-    /// once.
+    /// once; with InsERT GT, FakturyOnlinePanel adds an invoice's new buyer and the GT Konektor posts a document.
     /// </summary>
     public class KonektorTests : IDisposable
     {
@@ -362,6 +367,87 @@ namespace Program.Tests
                 Common.FK.Core.LoginFkCore.Logout(enova);
                 ContextApp.PROGRAM_TYP = typ;
                 context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void OnlineInvoiceAddsItsBuyerToInsertGtWhoseDownloadedDocumentTheGtPanelPosts()
+        {
+            const string serwer = "Host=127.0.0.1;Port=5432;Username=meltalix;Password=meltalix";
+            var context = NewContext();
+            var typ = ContextApp.PROGRAM_TYP;
+            var firma = "Gt" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var panel = new FakturyOnlinePanel { Context = context };
+            SerwerGT.UtworzPodmiot(serwer, firma, "Biuro Rachunkowe Saldo", "7740001454", 2);
+            void Zaloguj(Form dlg)
+            {
+                FkLogin.Edit<ComboBoxEdit>(dlg, "firmaEdit").Text = firma;
+                FkLogin.Edit<ComboBoxEdit>(dlg, "operatorEdit").Text = "Szef";
+                FkLogin.Edit<TextEdit>(dlg, "hasloEdit").Text = string.Empty;
+            }
+            try
+            {
+                var ustawienia = new InsertSetting { Server = "127.0.0.1", UserID = "meltalix", Password = Converters.Encrypt("meltalix") };
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.wynik_dane_logowania_insert, ustawienia.ToJson(), context.DbSession);
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.zapamietaj_dane_logowania_insert, true, context.DbSession);
+                var klient = new Kontrahenci { Nazwa = "Klient " + firma, NIP = "7740001454", PritenoLogin = firma, Aktywny = true, Kraj = "PL", FolderPath = Path.Combine(store, "klient") };
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    context.DbSession.Save(klient);
+                    tx.Commit();
+                }
+                var insert = (InsertClass)FkLogin.LoginFirm<LoginInsertBaseDialog>(ProgramFKTyp.INSERT_FK, context, firma, Zaloguj);
+
+                // "Zapisz do Insert" of Faktury online: the invoice's buyer, new to GT, is added, then the sales entry.
+                Give(Unique("inv"), "FV/1/03/2024", "7740001454", "2024-03-05", null, ("P23", 100m));
+                panel.CreateMenu("Faktury online");
+                Field(panel, "soap").SetValue(panel, NewSoap());
+                Field(panel, "program").SetValue(panel, insert);
+                ((Common.Types.MonthYearEdit)Field(panel, "okresEdit").GetValue(panel)).DateTime = new DateTime(2024, 3, 1);
+                Assert.Empty(ClosingMessageBoxes(() => Call(panel, "AfterLogin")));
+                Field(panel, "importParams").SetValue(panel, new ImportParams { RodzajZanzacznia = 0, Opis = "Sprzedaż" });
+                var progress = new Postep();
+                Assert.Empty(ClosingMessageBoxes(() => Call(panel, "ImportDocs", progress, null)));
+                Assert.Contains(Common.Konektor.Langs.Konektor.DodanoFakture + " FV/1/03/2024", progress.Labels);
+                var f = (FakturyOnline)((GridView)Field(panel, "mainView").GetValue(panel)).GetRow(0);
+                context.DbSession.Refresh(f);
+                var wpis = (RejestrVatItem)insert.GetRVatByID(f.IdFk);
+                Assert.Equal("FV/1/03/2024", wpis.NumerDokumentu);
+                Assert.Equal("5261040828", wpis.Kontrahent.NIP);
+                LoginFkCore.Logout(insert);
+
+                // From the main window, the GT Konektor posts a purchase from that contractor downloaded from the web.
+                Pobierz(context, klient, new NrPozycjiClass { LpPozycji = 1, StawkaVat = "23%", KwotaNetto = 100m, KwotaVat = 23m });
+                OknoGlowne.Uruchom(ProgramFKTyp.INSERT_FK, main =>
+                {
+                    Form modul = null;
+                    FkLogin.Confirm<LoginInsertBaseDialog>(() => modul = main.OpenModule(main.Modules.First(m => m.Name == "Konektor")), Zaloguj);
+                    Assert.Equal(1, OknoGlowne.Pole<GridView>(modul, "mainView").RowCount);
+                    string zdarzenia = null;
+                    ScanTests.Obsluz<ProgressWebDialog>(p => p.BeginInvoke((Action)(() =>
+                    {
+                        ((SimpleButton)ScanTests.Edit(p, "okButton")).PerformClick();
+                        zdarzenia = ScanTests.Znajdz<MemoEdit>(p).Text;
+                        p.Close();
+                    })), () => ScanTests.Obsluz<ImportInsertOptionsDlg>(dlg =>
+                    {
+                        // The first category and kind of transaction.
+                        foreach (var edit in dlg.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Prepend(c)).OfType<LookUpEdit>())
+                            edit.ItemIndex = 0;
+                        dlg.BeginInvoke((Action)(() => ((SimpleButton)ScanTests.Edit(dlg, "okButton")).PerformClick()));
+                    }, () => OknoGlowne.Kliknij(main, modul, Common.Konektor.Langs.Konektor.ImportujDokumenty)));
+                    Assert.Contains(string.Format(Common.Konektor.Langs.Konektor.RejestrNumerZostalDodany, "FZ/5/03/2024"), zdarzenia);
+                });
+                insert = (InsertClass)FkLogin.LoginFirm<LoginInsertBaseDialog>(ProgramFKTyp.INSERT_FK, context, firma, Zaloguj);
+                Assert.True(insert.RejestrExist("FZ/5/03/2024"));
+                LoginFkCore.Logout(insert);
+            }
+            finally
+            {
+                panel.Dispose();
+                ContextApp.PROGRAM_TYP = typ;
+                context.CloseDb();
+                SerwerGT.UsunPodmiot(serwer, firma);
             }
         }
 
