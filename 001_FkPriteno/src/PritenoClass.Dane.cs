@@ -1,4 +1,5 @@
 using CDNHeal;
+using CDNHlmn;
 using Common.Enums;
 using Fk.Priteno.Classes;
 using Meltalix.Data.Items;
@@ -28,6 +29,7 @@ namespace Fk.Priteno
             var item = new PreliminarzItem()
             {
                 ZdarzenieId = z.ID,
+                DokumentId = z.DokumentID,
                 NumerFaktury = z.NumerPelny,
                 TerminPlatnosci = z.Termin,
                 DataWystawienia = z.DataDok,
@@ -41,6 +43,19 @@ namespace Fk.Priteno
             {
                 item.PodmiotID = z.Podmiot.ID;
                 item.PodmiotNazwa = z.Podmiot.NazwaPelna;
+            }
+            if (z.Podmiot is IKontrahent knt)
+            {
+                item.PodmiotKod = knt.Akronim;
+                item.PodmiotNip = knt.Nip;
+                item.PodmiotEmail = knt.Email;
+                item.PodmiotTelefon = knt.Telefon;
+            }
+            // Kwoty netto i VAT faktury (dokumentu handlowego), której płatnością jest zdarzenie
+            if (z.DokumentTyp == 1 && GetFaktura(z.DokumentID) is IDokumentHaMag dok)
+            {
+                item.KwotaNetto = dok.RazemNetto;
+                item.KwotaVat = dok.RazemVAT;
             }
             return item;
         }

@@ -130,7 +130,7 @@ namespace Program.Tests
     /// The Optima adapter (001) against the stand-in of Optima's COM libraries and databases: a module's login through
     /// 050, a contractor and a VAT register entry made by 050's creators, both read back through PritenoClass after a
     /// new login; from the main window, Faktobot's monthly invoices posted into Optima and found there again, and the
-    /// preliminary of the office's unpaid invoices.
+    /// preliminary of the office's unpaid invoices with its debtor list, reminder and settlement.
     /// </summary>
     public class OptimaTests
     {
@@ -311,13 +311,15 @@ namespace Program.Tests
         public void PreliminarzListsTheOfficesUnpaidInvoicesSavedInOptima()
         {
             using (var biuro = new BiuroOptima())
+            using (var uslugi = new MeltalixServices.ServicesHost(Path.Combine(Path.GetTempPath(), FkLogin.Unique("uslugi_")), MeltalixServices.ServicesHost.DefaultPrefix))
             {
                 var program = biuro.Zaloguj();
-                var piekarnia = BiuroOptima.Kontrahent(program, "PIEKARNIA", "Piekarnia Kłos", BiuroOptima.NowyNip());
+                var kod = FkLogin.Unique("PIEK");
+                var piekarnia = BiuroOptima.Kontrahent(program, kod, "Piekarnia Kłos", BiuroOptima.NowyNip(), "piekarnia@klos.example");
                 var kwiaciarnia = BiuroOptima.Kontrahent(program, "KWIACIARNIA", "Kwiaciarnia Róża", BiuroOptima.NowyNip());
                 biuro.Baza.Dodaj<CDNHlmn.TowarClass>("CDN.Towary", t => { t.Kod = "OBSLUGA_KSIEGOWA"; t.Nazwa = "Obsługa księgowa"; t.Stawka = 23m; });
                 var creator = MainFakturyCreator.Init(program);
-                foreach (var (kontrahent, forma, netto) in new[] { (piekarnia, "przelew", 450m), (kwiaciarnia, "gotówka", 300m) })
+                foreach (var (kontrahent, forma, netto) in new[] { (piekarnia, "przelew", 450m), (kwiaciarnia, "gotówka", 300m), (kwiaciarnia, "przelew", 100m) })
                 {
                     var faktura = new RejestrVatItem
                     {
@@ -331,9 +333,16 @@ namespace Program.Tests
                     Assert.True(creator.Create(faktura), creator.Error);
                 }
                 LoginFkCore.Logout(program);
+                // The baker is a client of the office, under its code in the office's books.
+                using (var tx = biuro.Context.DbSession.BeginTransaction())
+                {
+                    biuro.Context.DbSession.Save(new Kontrahenci { Nazwa = "Piekarnia Kłos", NIP = piekarnia.NIP, PritenoLogin = kod, BazaBiuraKod = kod, Aktywny = true });
+                    tx.Commit();
+                }
 
                 UzytkownikOkna.RunOnUiThread(() =>
                 {
+                    using (new KontekstWatku())
                     using (var main = biuro.Start())
                     using (var user = new UzytkownikOkna())
                     {
@@ -345,13 +354,71 @@ namespace Program.Tests
                         Application.DoEvents();
                         Assert.Empty(user.Messages);
 
-                        // The cash invoice was paid when it was issued; the transfer one is due.
-                        var pozycja = Assert.Single(UzytkownikOkna.Field<BindingSource>(view, "preliminarzItemBindingSource").Cast<PreliminarzItem>());
+                        // The cash invoice was paid when it was issued; the transfer ones are due.
+                        var wiersze = UzytkownikOkna.Field<BindingSource>(view, "preliminarzItemBindingSource").Cast<PreliminarzItem>().ToList();
+                        Assert.Equal(2, wiersze.Count);
+                        var pozycja = wiersze.Single(p => p.PodmiotKod == kod);
                         Assert.Equal("FA/1/2024", pozycja.NumerFaktury);
                         Assert.Equal("Piekarnia Kłos", pozycja.PodmiotNazwa);
                         Assert.Equal(new DateTime(2024, 6, 14), pozycja.TerminPlatnosci);
                         Assert.Equal(553.50m, pozycja.KwotaPozostalo);
                         Assert.True(pozycja.PoTerminie > 0);
+
+                        // "Lista dłużników" lists the overdue client of the office with its invoice.
+                        OknoGlowne.Kliknij(main, view, "Lista dłużników");
+                        var podglad = Application.OpenForms.Cast<Form>().Single(f => f.GetType().Name == "ReportPreviewForm");
+                        var dluznik = Assert.Single((List<TelteVia.Reports.Items.DluznikItem>)UzytkownikOkna.Field<DevExpress.XtraReports.UI.XtraReport>(podglad, "report").DataSource);
+                        podglad.Close();
+                        Assert.Equal(piekarnia.NIP, dluznik.NipKnt);
+                        Assert.Equal(553.50m, Assert.Single(dluznik.Pozycje).Brutto);
+
+                        // "Wyślij e-mail" is addressed to the client, and refused for two clients' invoices.
+                        var widok = UzytkownikOkna.Field<GridView>(view, "mainView");
+                        var dane = Enumerable.Range(0, widok.RowCount).Where(h => widok.GetRow(h) is PreliminarzItem).ToList();
+                        string odbiorca = null;
+                        user.Answers[typeof(TelteVia.Windykacja.Dialogs.SendCustomMsgDialog)] = d =>
+                        {
+                            odbiorca = UzytkownikOkna.Field<TextEdit>(d, "odbiorcaEdit").Text;
+                            d.Close();
+                        };
+                        void WyslijEmail() => typeof(DevExpress.Utils.Menu.DXMenuItem).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                            .Invoke(UzytkownikOkna.Field<List<DevExpress.Utils.Menu.DXMenuItem>>(view, "menu_items").Single(m => m.Caption == "Wyślij e-mail"), null);
+                        widok.SelectRow(dane.Single(h => widok.GetRow(h) == pozycja));
+                        WyslijEmail();
+                        Assert.Equal("piekarnia@klos.example", odbiorca);
+                        widok.SelectAll();
+                        WyslijEmail();
+                        Assert.Equal(new[] { "Wybierz faktury jednego klienta." }, user.Messages);
+
+                        // "Rozlicz" tells the online platform of the paid invoice: the client's NIP and the amount paid.
+                        UzytkownikOkna.Field<CheckEdit>(view, "wgRozliczoneCheck").Checked = true;
+                        var okres = UzytkownikOkna.Field<Common.Types.DataOdDoControl>(view, "dataOdDoControl1");
+                        okres.DataOd = new DateTime(2024, 5, 1);
+                        okres.DataDo = new DateTime(2024, 5, 31);
+                        OknoGlowne.Kliknij(main, view, "Pobierz");
+                        Assert.Equal(369m, Assert.Single(UzytkownikOkna.Field<BindingSource>(view, "preliminarzItemBindingSource").Cast<PreliminarzItem>()).KwotaFakury);
+                        widok.SelectAll();
+                        var koniec = false;
+                        user.Answers[typeof(Common.Core.View.Dialogs.ProgressWithLogDialog)] = d =>
+                        {
+                            var czekaj = new Timer { Interval = 100 };
+                            czekaj.Tick += (s, e) =>
+                            {
+                                if (UzytkownikOkna.Field<SimpleButton>(d, "closeButton").Enabled)
+                                {
+                                    czekaj.Dispose();
+                                    koniec = true;
+                                    d.Close();
+                                }
+                            };
+                            czekaj.Start();
+                        };
+                        OknoGlowne.Kliknij(main, view, "Rozlicz");
+                        Assert.True(koniec);
+                        var platnosc = System.Xml.Linq.XDocument.Parse(uslugi.Stored("MeltalixService", "accountingPaymentsInsertOrUpdate").Single())
+                            .Descendants().Single(e => e.Name.LocalName == "accountingPaymentsInsertOrUpdate").Elements().ToDictionary(e => e.Name.LocalName, e => e.Value);
+                        Assert.Equal(kwiaciarnia.NIP, platnosc["company_nip"]);
+                        Assert.Equal(369m, decimal.Parse(platnosc["amount"], System.Globalization.CultureInfo.InvariantCulture));
                         main.Close();
                     }
                 });
@@ -506,9 +573,9 @@ namespace Program.Tests
         /// <summary>
         /// A contractor of the office's company, added by 050's creator.
         /// </summary>
-        public static KontrahentItem Kontrahent(PritenoClass program, string akronim, string nazwa, string nip)
+        public static KontrahentItem Kontrahent(PritenoClass program, string akronim, string nazwa, string nip, string email = "")
         {
-            var knt = new KontrahentItem(nazwa) { Akronim = akronim, NIP = nip, Ulica = "Polna", NrDomu = "7", KodPocztowy = "00950", Miejscowosc = "Warszawa", TypPodmiotu = TypPodmiotu.Firma };
+            var knt = new KontrahentItem(nazwa) { Akronim = akronim, NIP = nip, Email = email, Ulica = "Polna", NrDomu = "7", KodPocztowy = "00950", Miejscowosc = "Warszawa", TypPodmiotu = TypPodmiotu.Firma };
             var creator = program.GetPodmiotCreator();
             Assert.True(creator.Create(knt), creator.Error);
             return knt;
@@ -620,6 +687,37 @@ namespace Program.Tests
         public void Dispose()
         {
             timer.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Under Mono every window thread's WindowsFormsSynchronizationContext posts to the thread that first made one, in a
+    /// test run an earlier test's ended thread: while this stands, the awaits and BackgroundWorker completions of this
+    /// thread's windows are posted to this thread.
+    /// </summary>
+    internal sealed class KontekstWatku : System.Threading.SynchronizationContext, IDisposable
+    {
+        private readonly Control control = new Control();
+        private readonly System.Threading.SynchronizationContext poprzedni = Current;
+
+        public KontekstWatku()
+        {
+            control.CreateControl();
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            SetSynchronizationContext(this);
+        }
+
+        public override void Post(System.Threading.SendOrPostCallback d, object state) => control.BeginInvoke(d, state);
+
+        public override void Send(System.Threading.SendOrPostCallback d, object state) => control.Invoke(d, state);
+
+        public override System.Threading.SynchronizationContext CreateCopy() => this;
+
+        public void Dispose()
+        {
+            SetSynchronizationContext(poprzedni);
+            WindowsFormsSynchronizationContext.AutoInstall = true;
+            control.Dispose();
         }
     }
 }

@@ -98,6 +98,13 @@ namespace OP_KASBOLib
         string NumerPelny { get; set; }
 
         /// <summary>
+        /// The document the event is the payment of: 1 a trade document, 2 a VAT register entry; and its id.
+        /// </summary>
+        int DokumentTyp { get; }
+
+        int DokumentID { get; }
+
+        /// <summary>
         /// The day the event was settled in full (an empty date, 1899-12-30, while it is not).
         /// </summary>
         DateTime DataRoz { get; }
