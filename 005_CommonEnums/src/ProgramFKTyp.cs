@@ -11,8 +11,7 @@ namespace Common.Enums
         Priteno = 0,
         PRITENO = Priteno,
         Comarch = Priteno,
-        [Description("Priteno Plus")]
-        PritenoPlus = 1,
+        PritenoPlus = Priteno,
         [Description("Priteno Insert")]
         PritenoInsert = 2,
         [Description("InsERT GT")]

@@ -50,7 +50,8 @@ namespace Program.Tests
     /// The scan module (046) with Optima's stand-in, under Xvfb: a client's documents in its list, a PDF put in the
     /// client's folder read by the module's OCR into the entry form, and the entry posted through FakturaCoreDialog.
     /// From the main window with enova: EVA (010) sends a scanned sheet to the services stand-in and takes it back
-    /// checked, and the scan module posts an OCR'd purchase into the enova stand-in with a new contractor.
+    /// checked, and the scan module posts an OCR'd purchase into the enova stand-in with a new contractor. With Optima,
+    /// EVA's "Księguj" posts an approved document.
     /// </summary>
     public class ScanTests : IDisposable
     {
@@ -290,6 +291,82 @@ namespace Program.Tests
                 Assert.Equal("FV/9/03/2024", dokument.Faktura.NrFaktury.NrFaktury);
                 Assert.Equal(DaneFakturyStatus.Poprawiony, context.DbSession.Get<DaneFaktury>(dokument.DaneFaktury.ID).Status);
             });
+        }
+
+        [Fact]
+        public void EvaPostsAnApprovedDocumentIntoOptima()
+        {
+            // A purchase invoice the EVA checkers approved, with Optima's register and VAT rate.
+            var optima = (PritenoClass)FkLogin.Login(ProgramFKTyp.ASTERIA_FK, context, "ADMIN", "tajne", firma);
+            var stawka = optima.StawkaVatBySymbol(StawkaVatSymbol.S23).ID.ToString();
+            Common.FK.Core.LoginFkCore.Logout(optima);
+            var faktura = new DalreFen.DaneFaktury.Faktura { Rejestr = "ZAKUP" };
+            faktura.NrFaktury.NrFaktury = "FZ/8/03/2024";
+            faktura.Data.Data = "2024-03-05";
+            faktura.Kontrahent.NIP = "5260001246";
+            faktura.Kontrahent.Nazwa = "Biuro Testowe Sp. z o.o.";
+            faktura.PozycjeFvat.PozycjaNr = new[] { new DalreFen.DaneFaktury.NrPozycjiClass { LpPozycji = 1, StawkaVat = "23", StawkaVatId = stawka, KwotaNetto = 100m, KwotaVat = 23m } };
+            Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, Path.Combine(dir, "a.pdf"), DalreFen.DaneFaktury.Faktura.SerializeObject(faktura), 90, false, DaneFakturyType.Delegated, context.LoginUser);
+            var df = context.DbSession.Query<DaneFaktury>().Single(d => d.Kontrahent.ID == klient.ID);
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                df.Status = DaneFakturyStatus.Zatwierdzony;
+                context.DbSession.Update(df);
+                tx.Commit();
+            }
+            var zdarzenia = new List<string>();
+            OknoGlowne.Uruchom(ProgramFKTyp.ASTERIA_FK, main =>
+            {
+                using (new KontekstWatku())
+                {
+                    main.Context.Licencja.ServiceEvaUrl = context.Licencja.ServiceUrl + "eva/";
+                    Form modul = null;
+                    Obsluz<PritenoLoginModDlg>(dlg =>
+                    {
+                        ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
+                        ((ComboBoxEdit)Edit(dlg, "operatorEdit")).Text = "ADMIN";
+                        Edit(dlg, "hasloEdit").Text = "tajne";
+                        dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
+                    }, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.EVA)));
+                    var widok = OknoGlowne.Pole<GridView>(modul, "mainView");
+                    // With no status box ticked the list shows every document (the boxes' filter leaves out approved ones).
+                    foreach (var pole in new[] { "nowyCheck", "poprawionyCheck", "nieczytelnyCheck", "zatwierdzonyCheck", "wyslanyCheck", "wymagaUwagiCheck", "nieDoKsiegCheck" })
+                        OknoGlowne.Pole<CheckEdit>(modul, pole).Checked = false;
+                    Assert.Equal(1, widok.RowCount);
+                    widok.SelectRow(0);
+
+                    // "Księguj" posts it; the dialog is closed once its work is done.
+                    Obsluz<ExportInvoicesToFKDialog>(dlg =>
+                    {
+                        var koniec = new System.Windows.Forms.Timer { Interval = 200 };
+                        koniec.Tick += (s, e) =>
+                        {
+                            zdarzenia = ((ListBox)Znajdz<ImageListBoxControl>(dlg)).Items.Cast<object>().Select(i => i.ToString()).ToList();
+                            if (zdarzenia.Contains(Common.Scan.Langs.Scan.Alert4) && ((SimpleButton)Edit(dlg, "closeButton")).Enabled)
+                            {
+                                koniec.Dispose();
+                                dlg.Close();
+                            }
+                        };
+                        koniec.Start();
+                    }, () => OknoGlowne.Kliknij(main, modul, "Księguj"));
+                }
+            });
+            Assert.Contains(Common.Scan.Langs.Scan.DodanoFakture + " FZ/8/03/2024", zdarzenia);
+            context.DbSession.Refresh(df);
+            Assert.Equal(DaneFakturyStatus.ZatwerdzanyRecznie, df.Status);
+            var program = (PritenoClass)FkLogin.Login(ProgramFKTyp.ASTERIA_FK, context, "ADMIN", "tajne", firma);
+            try
+            {
+                var rvat = (RejestrVatItem)program.GetRVatByID(df.IdDokProgramFK);
+                Assert.Equal("FZ/8/03/2024", rvat.NumerDokumentu);
+                Assert.Equal("5260001246", rvat.Kontrahent.NIP);
+                Assert.Equal(123m, rvat.Pozycje.Sum(p => p.Brutto));
+            }
+            finally
+            {
+                Common.FK.Core.LoginFkCore.Logout(program);
+            }
         }
 
         [Fact]

@@ -99,7 +99,7 @@
                         // an error and the loop moves on. The progress bar is not stepped for it.
                         if (sd.DaneFaktury.Status != DaneFakturyStatus.Zatwierdzony)
                             throw new Exception(MainLang.ErrorDocAutoKsiegowanie);
-                        AddOne(sd, knt_creator, rvat_creator, session);
+                        AddOne(sd, rvat_creator, knt_creator, session);
 
                     }
                     catch (Exception ex)
