@@ -12,8 +12,7 @@ namespace Common.Enums
         PRITENO = Priteno,
         Comarch = Priteno,
         PritenoPlus = Priteno,
-        [Description("Priteno Insert")]
-        PritenoInsert = 2,
+        PritenoInsert = Insert,
         [Description("InsERT GT")]
         Insert = 10,
         INSERT = Insert,

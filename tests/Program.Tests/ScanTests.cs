@@ -26,7 +26,11 @@ using DalreFen.Logic.Property;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
+using Fk.Insert;
+using Fk.Insert.Classes;
+using Fk.Insert.Dialogs;
 using Fk.Priteno;
+using InsERT.GT;
 using Meltalix.App;
 using Meltalix.Business;
 using Meltalix.Data.Items;
@@ -51,7 +55,7 @@ namespace Program.Tests
     /// client's folder read by the module's OCR into the entry form, and the entry posted through FakturaCoreDialog.
     /// From the main window with enova: EVA (010) sends a scanned sheet to the services stand-in and takes it back
     /// checked, and the scan module posts an OCR'd purchase into the enova stand-in with a new contractor. With Optima,
-    /// EVA's "Księguj" posts an approved document.
+    /// EVA's "Księguj" posts an approved document; with InsERT GT, EVA shows a posted document in GT's entry form.
     /// </summary>
     public class ScanTests : IDisposable
     {
@@ -366,6 +370,79 @@ namespace Program.Tests
             finally
             {
                 Common.FK.Core.LoginFkCore.Logout(program);
+            }
+        }
+
+        [Fact]
+        public void EvaShowsADocumentPostedIntoGtInGtsPurchaseView()
+        {
+            // The client's company is a GT company of the same name, holding the purchase the scanned document was posted as.
+            const string serwer = "Host=127.0.0.1;Port=5432;Username=meltalix;Password=meltalix";
+            SerwerGT.UtworzPodmiot(serwer, firma, klient.Nazwa, klient.NIP, 2);
+            void Zaloguj(Form dlg)
+            {
+                ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
+                ((ComboBoxEdit)Edit(dlg, "operatorEdit")).Text = "Szef";
+                Edit(dlg, "hasloEdit").Text = string.Empty;
+            }
+            try
+            {
+                var ustawienia = new InsertSetting { Server = "127.0.0.1", UserID = "meltalix", Password = Converters.Encrypt("meltalix") };
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.wynik_dane_logowania_insert, ustawienia.ToJson(), context.DbSession);
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.zapamietaj_dane_logowania_insert, true, context.DbSession);
+                var insert = (InsertClass)FkLogin.LoginFirm<LoginInsertBaseDialog>(ProgramFKTyp.INSERT_FK, context, firma, Zaloguj);
+                var knt = new KontrahentInsertItem { Akronim = "BIURO", NIP = "5260001246", IsoCode = "PL", Ulica = "Prosta", NrDomu = "12", KodPocztowy = "00-850", Miejscowosc = "Warszawa", Grupa = insert.GetGrupyKh().First() };
+                knt.UstawNazwe("Biuro Testowe Sp. z o.o.");
+                Assert.True(insert.GetPodmiotCreator().Create(knt));
+                var dzien = DateTime.Today;
+                var rvat = new RejestrVatInsertItem
+                {
+                    TypRejestru = TypRejestru.Zakup, NumerDokumentu = "FV/7/06/2024", Opis = "Usługa księgowa", Uwagi = string.Empty,
+                    Podmiot = new KontrahentItem { ID = knt.ID, NIP = knt.NIP, Akronim = knt.Akronim },
+                    DataWystawienia = dzien, DataOtrzymania = dzien, DataZakDostawy = dzien, Termin = dzien, RokVat = dzien.Year, MiesiacVat = dzien.Month,
+                    EwidencjaID = insert.EwidencjeZakup.First(e => e.Nazwa == "Zakup krajowy").ID, Rodzaj = insert.Rodzaj.First(r => r.Nazwa == "Kosztowe"),
+                    Kategoria = insert.KategorieList.First(k => k.Kod == "Zakup towarów"), Waluta = "PLN", KodyJpkVat = new List<KodJPKVatItem>()
+                };
+                rvat.Pozycje.Add(new PozycjaVat(insert.NazwyStawekVat) { IDStawkaVat = insert.StawkaVatBySymbol(StawkaVatSymbol.S23).ID, Netto = 100m });
+                var rvatCreator = insert.GetRvatCreator();
+                Assert.True(rvatCreator.Create(rvat), rvatCreator.Error);
+                LoginFkCore.Logout(insert);
+                var pdf = Path.Combine(dir, "gt.pdf");
+                FakturaPdf(pdf);
+                var df = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, pdf, DalreFen.DaneFaktury.Faktura.SerializeObject(new DalreFen.DaneFaktury.Faktura()), 90, false, DaneFakturyType.Delegated, context.LoginUser);
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    df.Status = DaneFakturyStatus.Okay;
+                    df.IdDokProgramFK = rvatCreator.IdFk;
+                    tx.Commit();
+                }
+
+                // From the main window, EVA logged into GT opens the document's entry form: GT's view filled from the entry.
+                Control widokGt = null;
+                string numer = null, nip = null;
+                OknoGlowne.Uruchom(ProgramFKTyp.INSERT_FK, main =>
+                {
+                    main.Context.Licencja.ServiceEvaUrl = context.Licencja.ServiceUrl + "eva/";
+                    Form modul = null;
+                    FkLogin.Confirm<LoginInsertDialog>(() => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.EVA)), Zaloguj);
+                    foreach (var pole in new[] { "nowyCheck", "poprawionyCheck", "nieczytelnyCheck", "zatwierdzonyCheck", "wyslanyCheck", "wymagaUwagiCheck", "nieDoKsiegCheck" })
+                        OknoGlowne.Pole<CheckEdit>(modul, pole).Checked = false;
+                    OknoGlowne.Pole<GridView>(modul, "mainView").FocusedRowHandle = 0;
+                    Obsluz<FakturaCoreDialog>(dlg =>
+                    {
+                        widokGt = Znajdz<Common.Scan.View.ViewControl.Insert.BaseInsertControl>(dlg);
+                        numer = Edit(dlg, "fvatNrEdit").Text;
+                        nip = Znajdz<KontrahentInput>(dlg).SelectedKnt?.NIP;
+                        dlg.Close();
+                    }, () => OknoGlowne.Wywolaj(modul, "EditFaktura"));
+                });
+                Assert.IsType<Common.Scan.View.ViewControl.Insert.Dekret.InsertDekretZakupControl>(widokGt);
+                Assert.Equal("FV/7/06/2024", numer);
+                Assert.Equal("5260001246", nip);
+            }
+            finally
+            {
+                SerwerGT.UsunPodmiot(serwer, firma);
             }
         }
 

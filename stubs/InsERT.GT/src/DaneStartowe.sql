@@ -33,7 +33,7 @@ insert into sl_Wojewodztwo (woj_Id, woj_Nazwa) values (1, 'mazowieckie'), (2, 'm
 
 insert into kh_Parametr (khp_Id, khp_Rodzaj, khp_ZezwalajOdroczone, khp_IdRabat) values (1, 0, true, null);
 
-insert into pk_Kartoteka (kw_Id, kw_Nazwa) values (1, 'Kontrahenci - odbiorcy'), (2, 'Kontrahenci - dostawcy');
+insert into pk_Kartoteka (kw_Id, kw_Nazwa) values (1, 'Odbiorcy'), (2, 'Dostawcy');
 
 insert into pd_RokObrotowy (robr_Id, robr_Symbol, robr_DataOd, robr_DataDo)
     select r, r::text, make_date(r, 1, 1), make_timestamp(r, 12, 31, 23, 59, 59)

@@ -499,7 +499,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>A line that separates controls.</summary>
-    public class SeparatorControl : Control
+    public class SeparatorControl : Control, ISupportInitialize
     {
         public SeparatorControl()
         {
@@ -526,6 +526,14 @@ namespace DevExpress.XtraEditors
                 else
                     e.Graphics.DrawLine(pen, r.Left, Height / 2, r.Right, Height / 2);
             }
+        }
+
+        void ISupportInitialize.BeginInit()
+        {
+        }
+
+        void ISupportInitialize.EndInit()
+        {
         }
     }
 
