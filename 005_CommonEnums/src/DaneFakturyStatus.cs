@@ -11,16 +11,15 @@ namespace Common.Enums
         Nowy = 0,
         Nowa = Nowy,
         New = Nowy,
-        [Description("Nowy skan")]
-        NewScan = 1,
+        NewScan = Nowy,
         [Description("W przetworzeniu")]
-        NowyWPrzetworzeniu = 2,
+        NowyWPrzetworzeniu = 4,
         [Description("Poprawiony")]
         Poprawiony = 3,
         Poprawiona = Poprawiony,
         Corrected = Poprawiony,
         [Description("Zatwierdzony")]
-        Okay = 4,
+        Okay = 1,
         Zatwierdzony = Okay,
         Tak = Okay,
         [Description("Zatwierdzony ręcznie")]
@@ -46,9 +45,9 @@ namespace Common.Enums
         [Description("Nierozpoznany kontrahent")]
         KontrahentNieRozpoznany = 16,
         [Description("Nieczytelna")]
-        NieCzytelna = 17,
+        NieCzytelna = 2,
         [Description("Nie księgować")]
-        NieKsiegowac = 18,
+        NieKsiegowac = 100,
         Opeacja = 19,
         [Description("Pismo")]
         PritenoPismo = 20,
@@ -72,11 +71,11 @@ namespace Common.Enums
         [Description("Zakończony OCR")]
         WykonczonoOCR = 30,
         [Description("Wymaga uwagi")]
-        WymagaUwagi = 31,
+        WymagaUwagi = 103,
         [Description("Wymagana weryfikacja")]
         WymaganaWeryfikacja = 32,
         [Description("Wysłany na serwer")]
-        WysylanySerwer = 33,
+        WysylanySerwer = 102,
         [Description("Poprawiony na serwerze")]
         WysylanySerwerCorrect = 34,
         [Description("Zły NIP")]

@@ -318,6 +318,7 @@ namespace Program.Tests
                 context.DbSession.Update(df);
                 tx.Commit();
             }
+            var skan = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, Path.Combine(dir, "b.pdf"), string.Empty, 0, false, DaneFakturyType.Delegated, context.LoginUser);
             var zdarzenia = new List<string>();
             OknoGlowne.Uruchom(ProgramFKTyp.ASTERIA_FK, main =>
             {
@@ -333,10 +334,16 @@ namespace Program.Tests
                         dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
                     }, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.EVA)));
                     var widok = OknoGlowne.Pole<GridView>(modul, "mainView");
-                    // With no status box ticked the list shows every document (the boxes' filter leaves out approved ones).
-                    foreach (var pole in new[] { "nowyCheck", "poprawionyCheck", "nieczytelnyCheck", "zatwierdzonyCheck", "wyslanyCheck", "wymagaUwagiCheck", "nieDoKsiegCheck" })
-                        OknoGlowne.Pole<CheckEdit>(modul, pole).Checked = false;
-                    Assert.Equal(1, widok.RowCount);
+                    // A status box ticked alone lists the documents of its status: "Nowy" the new scan, "Zatwierdzony" the approved one.
+                    int Sam(string zaznaczone)
+                    {
+                        foreach (var pole in new[] { "nowyCheck", "poprawionyCheck", "nieczytelnyCheck", "zatwierdzonyCheck", "wyslanyCheck", "wymagaUwagiCheck", "nieDoKsiegCheck" })
+                            OknoGlowne.Pole<CheckEdit>(modul, pole).Checked = pole == zaznaczone;
+                        Assert.Equal(1, widok.RowCount);
+                        return ((ScanDataClass)widok.GetRow(0)).DaneFaktury.ID;
+                    }
+                    Assert.Equal(skan.ID, Sam("nowyCheck"));
+                    Assert.Equal(df.ID, Sam("zatwierdzonyCheck"));
                     widok.SelectRow(0);
 
                     // "Księguj" posts it; the dialog is closed once its work is done.
@@ -425,8 +432,6 @@ namespace Program.Tests
                     main.Context.Licencja.ServiceEvaUrl = context.Licencja.ServiceUrl + "eva/";
                     Form modul = null;
                     FkLogin.Confirm<LoginInsertDialog>(() => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.EVA)), Zaloguj);
-                    foreach (var pole in new[] { "nowyCheck", "poprawionyCheck", "nieczytelnyCheck", "zatwierdzonyCheck", "wyslanyCheck", "wymagaUwagiCheck", "nieDoKsiegCheck" })
-                        OknoGlowne.Pole<CheckEdit>(modul, pole).Checked = false;
                     OknoGlowne.Pole<GridView>(modul, "mainView").FocusedRowHandle = 0;
                     Obsluz<FakturaCoreDialog>(dlg =>
                     {

@@ -20,7 +20,7 @@ namespace MeltalixServices
         private const int EvaWTrakcie = 0;
         private const int EvaZrealizowano = 1;
         // DaneFakturyStatus.WysylanySerwer: a document on the service, not checked yet.
-        private const int StatusWysylanySerwer = 33;
+        private const int StatusWysylanySerwer = 102;
 
         private bool AnswerEva(HttpListenerContext ctx, string operation, string body)
         {
