@@ -582,7 +582,7 @@ namespace Program.Tests
             }
             var start = DateTime.Today.AddDays(1).AddHours(10);
             object klientWidoku = null, plikWidoku = null;
-            string odmowa = null;
+            string odmowa = null, pozaWidokiem = null;
             var otwarty = false;
             try
             {
@@ -604,6 +604,10 @@ namespace Program.Tests
                         using (var komunikaty = new System.Windows.Forms.Timer { Interval = 200 })
                         using (StartTests.OnOpen<Common.CRM.View.Dialogs.AppiontmentDialog>(dlg =>
                         {
+                            // The view fits the dialog (designed at another font than the view): its description
+                            // and file lie inside its layout.
+                            var uklad = Edit(dlg, "layoutControl1");
+                            pozaWidokiem = string.Join(" ", new[] { "opisEdit", "filePathEdit" }.Where(n => !uklad.ClientRectangle.Contains(Edit(dlg, n).Bounds)));
                             klientWidoku = ((LookUpEdit)Edit(dlg, "clientEdit")).EditValue;
                             plikWidoku = Edit(dlg, "filePathEdit").Text;
                             // OK with no event chosen is refused and the task stays open.
@@ -631,6 +635,7 @@ namespace Program.Tests
                         }
                     });
                 }
+                Assert.Equal(string.Empty, pozaWidokiem);
                 Assert.Equal(klient.ID, klientWidoku);
                 Assert.Equal(pdf, plikWidoku);
                 Assert.Equal(Meltalix.Lang.MainLang.error_form, odmowa);

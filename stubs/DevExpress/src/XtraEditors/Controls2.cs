@@ -422,6 +422,34 @@ namespace DevExpress.XtraEditors
 
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel(null);
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            // When the form around it scales, Mono only moves a user control that scales by its own font, and its
+            // layouts keep the scale of its own designer's font. They are drawn in the form's units: they take the
+            // form's scaling, to the font of this control.
+            Control form = Parent;
+            while (form != null && !(form is ContainerControl container && container.AutoScaleMode != AutoScaleMode.Inherit))
+                form = form.Parent;
+            if (specified == BoundsSpecified.Location && AutoScaleMode == AutoScaleMode.Font && form != null)
+            {
+                SizeF own = CurrentAutoScaleDimensions, its = ((ContainerControl)form).CurrentAutoScaleDimensions;
+                ScaleLayouts(this, new SizeF(factor.Width * own.Width / its.Width, factor.Height * own.Height / its.Height));
+            }
+            base.ScaleControl(factor, specified);
+        }
+
+        /// <summary>Brings the layouts among the controls to the scale given.</summary>
+        private static void ScaleLayouts(Control parent, SizeF scale)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is XtraLayout.LayoutControl layout)
+                    layout.Scale(new SizeF(scale.Width / layout.ScaleFactor.Width, scale.Height / layout.ScaleFactor.Height));
+                else
+                    ScaleLayouts(c, scale);
+            }
+        }
     }
 
     public class XtraScrollableControl : ScrollableControl

@@ -59,7 +59,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             findBox = new TextBox { Dock = DockStyle.Fill };
             findPanel = new Panel { Dock = DockStyle.Top, Height = findBox.PreferredHeight + 8, Padding = new Padding(4), Visible = false };
             findPanel.Controls.Add(findBox);
-            findPanel.Controls.Add(new Label { Text = "Znajdź:", Dock = DockStyle.Left, AutoSize = false, Width = 52, TextAlign = ContentAlignment.MiddleLeft });
+            findPanel.Controls.Add(new Label { Text = "Znajdź:", Dock = DockStyle.Left, AutoSize = true, TextAlign = ContentAlignment.MiddleLeft });
             footer = new FooterPanel(this) { Dock = DockStyle.Bottom, Visible = false };
             Controls.Add(grid);
             Controls.Add(findPanel);
