@@ -146,7 +146,7 @@ namespace Program.Tests
         /// <summary>
         /// Runs action and closes any message box it shows (the program's errors), returning their texts.
         /// </summary>
-        private static List<string> ClosingMessageBoxes(Action action)
+        internal static List<string> ClosingMessageBoxes(Action action)
         {
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };

@@ -532,26 +532,15 @@ namespace Program.Tests
                     faktura.Kontrahent.NIP = "5260001246";
                     Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, Path.Combine(dir, "a.pdf"), DalreFen.DaneFaktury.Faktura.SerializeObject(faktura), 90, false, DaneFakturyType.Scan, context.LoginUser);
                     var od = DateTime.Now.AddSeconds(-1);
-                    string komunikat = null;
+                    List<string> komunikaty = null;
                     Ui(() =>
                     {
                         using (var modul = Otworz())
-                        using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
                         {
-                            timer.Tick += (s, e) =>
-                            {
-                                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox"));
-                                if (box != null)
-                                {
-                                    komunikat = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) ?? box.Text;
-                                    box.Close();
-                                }
-                            };
-                            timer.Start();
-                            modul.Kliknij(0, Common.Scan.Langs.Scan.SprawdzStatusPodatnika);
+                            komunikaty = KonektorTests.ClosingMessageBoxes(() => modul.Kliknij(0, Common.Scan.Langs.Scan.SprawdzStatusPodatnika));
                         }
                     });
-                    Assert.Equal("Podatnik jest czynnym płatnikiem VAT", komunikat);
+                    Assert.Equal("Podatnik jest czynnym płatnikiem VAT", Assert.Single(komunikaty));
                     // The answer is recorded against the NIP.
                     Assert.True(context.DbSession.Query<NipsCheck>().Where(n => n.NIP == "5260001246" && n.DataSprawdzania >= od).ToList().Single().PlatnikVat);
                 }
@@ -582,7 +571,8 @@ namespace Program.Tests
             }
             var start = DateTime.Today.AddDays(1).AddHours(10);
             object klientWidoku = null, plikWidoku = null;
-            string odmowa = null, pozaWidokiem = null;
+            string pozaWidokiem = null;
+            List<string> odmowy = null;
             var otwarty = false;
             try
             {
@@ -601,7 +591,6 @@ namespace Program.Tests
                         }, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.SKANY)));
                         OknoGlowne.Pole<GridView>(modul, "mainView").FocusedRowHandle = 0;
                         var utworz = OknoGlowne.Pole<List<DXMenuItem>>(modul, "menu_items").Single(m => m.Caption == "Utwórz zadanie CRM");
-                        using (var komunikaty = new System.Windows.Forms.Timer { Interval = 200 })
                         using (StartTests.OnOpen<Common.CRM.View.Dialogs.AppiontmentDialog>(dlg =>
                         {
                             // The view fits the dialog (designed at another font than the view): its description
@@ -621,24 +610,14 @@ namespace Program.Tests
                             ((SimpleButton)Edit(dlg, "okButton")).PerformClick();
                         }))
                         {
-                            komunikaty.Tick += (s, e) =>
-                            {
-                                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name.Contains("MessageBox"));
-                                if (box != null)
-                                {
-                                    odmowa = (string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(box) ?? box.Text;
-                                    box.Close();
-                                }
-                            };
-                            komunikaty.Start();
-                            typeof(DXMenuItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(utworz, null);
+                            odmowy = KonektorTests.ClosingMessageBoxes(() => typeof(DXMenuItem).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(utworz, null));
                         }
                     });
                 }
                 Assert.Equal(string.Empty, pozaWidokiem);
                 Assert.Equal(klient.ID, klientWidoku);
                 Assert.Equal(pdf, plikWidoku);
-                Assert.Equal(Meltalix.Lang.MainLang.error_form, odmowa);
+                Assert.Equal(Meltalix.Lang.MainLang.error_form, Assert.Single(odmowy));
                 Assert.True(otwarty);
                 // The appointment is kept with its client, dates and its copy of the file in the office's documents.
                 var zadanie = context.DbSession.Query<Appointments>().Where(a => a.ClientId == klient.ID).ToList().Single();
@@ -681,22 +660,15 @@ namespace Program.Tests
             var pierwszy = df.PdfName;
             File.Delete(pierwszy);
 
-            string komunikat = null;
+            List<string> komunikaty = null;
             Ui(() =>
             {
                 using (var modul = Otworz())
-                using (var timer = new System.Windows.Forms.Timer { Interval = 200 })
                 {
-                    timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList().ForEach(f =>
-                    {
-                        komunikat = (string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) ?? f.Text;
-                        f.Close();
-                    });
-                    timer.Start();
-                    modul.Kliknij(0, "Pobierz ponownie plik");
+                    komunikaty = KonektorTests.ClosingMessageBoxes(() => modul.Kliknij(0, "Pobierz ponownie plik"));
                 }
             });
-            Assert.True(komunikat == null, komunikat);
+            Assert.Empty(komunikaty);
             context.DbSession.Refresh(df);
             Assert.NotEqual(pierwszy, df.PdfName);
             Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(df.PdfName));

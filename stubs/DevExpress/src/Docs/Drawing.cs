@@ -2,6 +2,7 @@
 // Fonts turn into System.Drawing fonts for the screen and into PDFsharp fonts (DevExpress.Docs.PdfFonts) for PDF.
 using System;
 using System.Drawing;
+using System.Drawing.Printing;
 
 namespace DevExpress.Drawing
 {
@@ -144,5 +145,17 @@ namespace DevExpress.Drawing.Printing
         public float Right { get; set; }
         public float Top { get; set; }
         public float Bottom { get; set; }
+    }
+
+    /// <summary>A printed page drawn in points: Mono places a printed text in points whatever the page unit.</summary>
+    internal static class PrintPageInPoints
+    {
+        /// <summary>Sets the page's unit to points and gives its margin bounds in points.</summary>
+        public static Rectangle MarginBounds(PrintPageEventArgs e)
+        {
+            e.Graphics.PageUnit = GraphicsUnit.Point;
+            var m = e.MarginBounds;
+            return Rectangle.Round(new RectangleF(m.X * 0.72f, m.Y * 0.72f, m.Width * 0.72f, m.Height * 0.72f));
+        }
     }
 }

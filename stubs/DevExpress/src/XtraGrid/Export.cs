@@ -131,10 +131,7 @@ namespace DevExpress.XtraGrid
                 document.DocumentName = string.IsNullOrEmpty(view.ViewCaption) ? view.Name : view.ViewCaption;
                 document.PrintPage += (s, e) =>
                 {
-                    // Mono places a printed text in points whatever the page unit: the page is drawn in points.
-                    e.Graphics.PageUnit = GraphicsUnit.Point;
-                    var m = e.MarginBounds;
-                    var bounds = Rectangle.Round(new RectangleF(m.X * 0.72f, m.Y * 0.72f, m.Width * 0.72f, m.Height * 0.72f));
+                    var bounds = DevExpress.Drawing.Printing.PrintPageInPoints.MarginBounds(e);
                     var font = Control.DefaultFont;
                     using (var bold = new Font(font, FontStyle.Bold))
                     {

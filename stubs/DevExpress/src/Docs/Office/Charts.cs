@@ -394,13 +394,7 @@ namespace DevExpress.XtraCharts
             using (var preview = new PrintPreviewDialog { Document = document, Width = 900, Height = 700 })
             {
                 document.DefaultPageSettings.Landscape = true;
-                document.PrintPage += (sender, e) =>
-                {
-                    // Mono places a printed text in points whatever the page unit: the page is drawn in points.
-                    e.Graphics.PageUnit = GraphicsUnit.Point;
-                    var m = e.MarginBounds;
-                    Draw(e.Graphics, Rectangle.Round(new RectangleF(m.X * 0.72f, m.Y * 0.72f, m.Width * 0.72f, m.Height * 0.72f)));
-                };
+                document.PrintPage += (sender, e) => Draw(e.Graphics, DevExpress.Drawing.Printing.PrintPageInPoints.MarginBounds(e));
                 // Mono's preview does nothing on its Print button (the tool bar's button of tag 0): the chart goes to the
                 // printer here, past the preview's controller.
                 foreach (var toolBar in preview.Controls.OfType<ToolBar>())
