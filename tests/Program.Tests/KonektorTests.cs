@@ -183,6 +183,15 @@ namespace Program.Tests
             throw new MissingFieldException(o.GetType().Name, name);
         }
 
+        /// <summary>
+        /// The texts the grid shows in a row.
+        /// </summary>
+        private static List<string> Pokazane(GridView view, int row)
+        {
+            Application.DoEvents();
+            return ScanTests.Znajdz<DataGridView>(view.GridControl).Rows[row].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue as string).ToList();
+        }
+
         private static object Call(object o, string name, params object[] args)
         {
             return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
@@ -325,6 +334,8 @@ namespace Program.Tests
                 var view = OknoGlowne.Pole<GridView>(modul, "mainView");
                 Assert.Equal(1, view.RowCount);
                 Assert.Contains("Brutto", view.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Where(c => c.Visible).Select(c => c.FieldName));
+                Assert.Contains("FZ/5/03/2024", Pokazane(view, 0));
+                Assert.Contains("Hurtownia ABC Sp. z o.o.", Pokazane(view, 0));
                 var row = (DaneWebClass)view.GetRow(0);
                 Assert.Equal("FZ/5/03/2024", row.Faktura.NrFaktury.NrFaktury);
                 Assert.Equal(177m, row.Brutto);
@@ -414,15 +425,24 @@ namespace Program.Tests
                 var wpis = (RejestrVatItem)insert.GetRVatByID(f.IdFk);
                 Assert.Equal("FV/1/03/2024", wpis.NumerDokumentu);
                 Assert.Equal("5261040828", wpis.Kontrahent.NIP);
+                // The new buyer keeps its name in GT.
+                var nabywca = insert.GetKontrahent("5261040828");
+                Assert.Equal("Hurtownia ABC Sp. z o.o.", nabywca.adr_Nazwa);
+                Assert.Equal("Hurtownia ABC Sp. z o.o.", nabywca.adr_NazwaPelna);
                 LoginFkCore.Logout(insert);
 
-                // From the main window, the GT Konektor posts a purchase from that contractor downloaded from the web.
-                Pobierz(context, klient, new NrPozycjiClass { LpPozycji = 1, StawkaVat = "23%", KwotaNetto = 100m, KwotaVat = 23m });
+                // From the main window, the GT Konektor lists a purchase from that contractor downloaded from the web, by
+                // its number and contractor, and posts it.
+                Pobierz(context, klient, new NrPozycjiClass { LpPozycji = 1, StawkaVat = "23%", KwotaNetto = 500m, KwotaVat = 115m },
+                    new NrPozycjiClass { LpPozycji = 2, StawkaVat = "8%", KwotaNetto = 100m, KwotaVat = 8m });
                 OknoGlowne.Uruchom(ProgramFKTyp.INSERT_FK, main =>
                 {
                     Form modul = null;
                     FkLogin.Confirm<LoginInsertBaseDialog>(() => modul = main.OpenModule(main.Modules.First(m => m.Name == "Konektor")), Zaloguj);
-                    Assert.Equal(1, OknoGlowne.Pole<GridView>(modul, "mainView").RowCount);
+                    var view = OknoGlowne.Pole<GridView>(modul, "mainView");
+                    Assert.Equal(1, view.RowCount);
+                    Assert.Contains("FZ/5/03/2024", Pokazane(view, 0));
+                    Assert.Contains("Hurtownia ABC Sp. z o.o.", Pokazane(view, 0));
                     string zdarzenia = null;
                     ScanTests.Obsluz<ProgressWebDialog>(p => p.BeginInvoke((Action)(() =>
                     {
@@ -439,7 +459,12 @@ namespace Program.Tests
                     Assert.Contains(string.Format(Common.Konektor.Langs.Konektor.RejestrNumerZostalDodany, "FZ/5/03/2024"), zdarzenia);
                 });
                 insert = (InsertClass)FkLogin.LoginFirm<LoginInsertBaseDialog>(ProgramFKTyp.INSERT_FK, context, firma, Zaloguj);
-                Assert.True(insert.RejestrExist("FZ/5/03/2024"));
+                int id;
+                using (var gt = InsertExt.InitEntities(insert))
+                    id = gt.vat__EwidVAT.Single(e => e.ev_NrDokumentu == "FZ/5/03/2024").ev_Id;
+                // One VAT row per rate.
+                var zakup = (RejestrVatItem)insert.GetRVatByID(id.ToString());
+                Assert.Equal(new[] { ("23", 500m, 115m), ("8", 100m, 8m) }, zakup.Pozycje.Select(p => (p.StawkaVat?.Nazwa, p.Netto, p.VAT)).OrderByDescending(p => p.Netto));
                 LoginFkCore.Logout(insert);
             }
             finally

@@ -16,9 +16,9 @@ namespace Meltalix.Data.Items
 
         public int ID { get; set; }
         public string Akronim { get; set; } = string.Empty;
-        public string Nazwa { get; private set; } = string.Empty;
-        public string Nazwa1 { get; private set; } = string.Empty;
-        public string Nazwa2 { get; private set; } = string.Empty;
+        public string Nazwa { get; set; } = string.Empty;
+        public string Nazwa1 { get; set; } = string.Empty;
+        public string Nazwa2 { get; set; } = string.Empty;
         public string NazwaSkrot => Nazwa1;
         public string Imie { get; set; } = string.Empty;
         public string Nazwisko { get; set; } = string.Empty;

@@ -95,6 +95,7 @@ namespace Meltalix.Data.ProgramFkItems
 			set
 			{
 				stawka = value;
+				id_stawka = value?.ID;
 				Oblicz();
 				ChangeValue(vat, ChangeValueType.Vat);
 			}

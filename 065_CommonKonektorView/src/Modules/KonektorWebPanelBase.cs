@@ -3,6 +3,7 @@ using Common.Konektor.Classes;
 using DalreFen.DaneFaktury;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
+using DevExpress.XtraGrid.Columns;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using NHibernate.Linq;
@@ -26,6 +27,18 @@ namespace Common.Konektor.View.Modules
 
         public KonektorWebPanelBase()
         {
+            mainView.Columns.AddRange(new GridColumn[]
+            {
+                new GridColumn { Caption = "Numer dokumentu", FieldName = "Faktura.NrFaktury.NrFaktury", Name = "colNrDok", Visible = true, VisibleIndex = 0 },
+                new GridColumn { Caption = "Data dokumentu", FieldName = "Faktura.Data.DataVal", Name = "colDataDok", Visible = true, VisibleIndex = 1 },
+                new GridColumn { Caption = "Data dostawy", FieldName = "Faktura.DataDostawy.DataVal", Name = "colDataDostawy", Visible = true, VisibleIndex = 2 },
+                new GridColumn { Caption = "Kontrahent", FieldName = "Faktura.Kontrahent.Nazwa", Name = "colKontrahent", Visible = true, VisibleIndex = 3 },
+                new GridColumn { Caption = "NIP", FieldName = "Faktura.Kontrahent.NIP", Name = "colNip", Visible = true, VisibleIndex = 4 },
+                new GridColumn { Caption = "Netto", FieldName = "Netto", Name = "colNetto", Visible = true, VisibleIndex = 5 },
+                new GridColumn { Caption = "VAT", FieldName = "VAT", Name = "colVat", Visible = true, VisibleIndex = 6 },
+                new GridColumn { Caption = "Brutto", FieldName = "Brutto", Name = "colBrutto", Visible = true, VisibleIndex = 7 },
+                new GridColumn { Caption = "Rejestr", FieldName = "NazwaRejestru", Name = "colRejestr", Visible = true, VisibleIndex = 8 }
+            });
             mainGrid.DataSource = daneWebClassBindingSource;
             mainView.OptionsSelection.MultiSelect = true;
         }
