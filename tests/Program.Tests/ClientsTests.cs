@@ -32,11 +32,13 @@ using InsERT.Moria.Sfera;
 using Common.Enums;
 using Common.Functions;
 using Common.Settings;
+using DalreFen.ExtApi;
 using Meltalix.Business;
 using Meltalix.Data.Items;
 using Meltalix.DB;
 using Meltalix.DB.Model;
 using Npgsql;
+using RejestrWL;
 using NHibernate.Linq;
 using Xunit;
 
@@ -489,6 +491,49 @@ namespace Program.Tests
                 var klient = s.Get<Kontrahenci>(knt.ID);
                 Assert.Equal(opiekun.Name, klient.Users.Name);
                 Assert.Equal(opiekun.ID, klient.Opiekun(TypOpiekuna.Ksiegowy, new DateTime(2025, 3, 10)).ID);
+            }
+        }
+
+        [Fact]
+        public void TheCardKeepsTheWhiteListsVatExemptionAndTheJpkFromAnotherProgram()
+        {
+            var context = NewContext();
+            var nip = NewNip();
+            var knt = AddClient(context, Unique("KARTA"), nip);
+            context.InitLoginUser(NewAdmin(context));
+            var wlUrl = RejestrWLApi.Url;
+            try
+            {
+                using (var rejestr = new RejestrWLHost(Path.Combine(dir, "wl"), StartTests.Ustawienie("RejestrWLUrl") + "/"))
+                {
+                    rejestr.DodajPodmiot(nip, "Piekarnia Kłos", "Zwolniony");
+                    RejestrWLApi.Url = rejestr.Adres;
+                    RunOnUiThread(() =>
+                    {
+                        using (var dialog = new Klient2Dialog(knt) { Context = context })
+                        {
+                            dialog.Show();
+                            var uzytkowe = Zakladka<Common.CRM.View.Controls.UzytkoweView>(dialog);
+                            Assert.Equal(new[] { "Sprawdzono status VAT" }, KonektorTests.ClosingMessageBoxes(() => Pole<SimpleButton>(uzytkowe, "sprawdzStatusVatBtn").PerformClick()));
+                            Pole<CheckEdit>(uzytkowe, "jpkInnyProgramCheck").Checked = true;
+                            Ok(dialog);
+                            Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                        }
+                        // Opened again from the database, the card shows both boxes on.
+                        var ponownie = NewContext();
+                        using (var dialog = new Klient2Dialog(ponownie.DbSession.Get<Kontrahenci>(knt.ID)) { Context = ponownie })
+                        {
+                            dialog.Show();
+                            var uzytkowe = Zakladka<Common.CRM.View.Controls.UzytkoweView>(dialog);
+                            Assert.True(Pole<CheckEdit>(uzytkowe, "zwolnionyZVatCheck").Checked);
+                            Assert.True(Pole<CheckEdit>(uzytkowe, "jpkInnyProgramCheck").Checked);
+                        }
+                    });
+                }
+            }
+            finally
+            {
+                RejestrWLApi.Url = wlUrl;
             }
         }
 

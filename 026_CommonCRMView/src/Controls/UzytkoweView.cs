@@ -348,6 +348,8 @@ namespace Common.CRM.View.Controls
                 Kontrahent.DzienDostarczeniaDok = (int)dostarczenieDokDzienEdit.Value;
                 Kontrahent.WindykacjaEmail = emailWindykacjaEdit.Text;
                 Kontrahent.KsefToken = ksefTokenEdit.Text;
+                Kontrahent.ZwolnionyZVAT = zwolnionyZVatCheck.Checked;
+                Kontrahent.JpkInnyProgram = jpkInnyProgramCheck.Checked;
 
                 Kontrahent.LoginEZLA = loginEzlaEdit.Text;
                 // Both passwords are encrypted again on every save, even if unchanged. The editors
