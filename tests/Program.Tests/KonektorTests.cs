@@ -192,6 +192,26 @@ namespace Program.Tests
             return ScanTests.Znajdz<DataGridView>(view.GridControl).Rows[row].Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue as string).ToList();
         }
 
+        /// <summary>
+        /// "Importuj Dokumenty" of a Konektor panel opened from the main window, its options dialog answered by opcje and
+        /// confirmed: the events that the progress dialog logs.
+        /// </summary>
+        private static string ZdarzeniaImportu<TOpcje>(Form main, Form modul, Action<TOpcje> opcje) where TOpcje : Form
+        {
+            string zdarzenia = null;
+            ScanTests.Obsluz<ProgressWebDialog>(p => p.BeginInvoke((Action)(() =>
+            {
+                ((SimpleButton)ScanTests.Edit(p, "okButton")).PerformClick();
+                zdarzenia = ScanTests.Znajdz<MemoEdit>(p).Text;
+                p.Close();
+            })), () => ScanTests.Obsluz<TOpcje>(dlg =>
+            {
+                opcje(dlg);
+                dlg.BeginInvoke((Action)(() => ((SimpleButton)ScanTests.Edit(dlg, "okButton")).PerformClick()));
+            }, () => OknoGlowne.Kliknij(main, modul, Common.Konektor.Langs.Konektor.ImportujDokumenty)));
+            return zdarzenia;
+        }
+
         private static object Call(object o, string name, params object[] args)
         {
             return o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
@@ -341,21 +361,7 @@ namespace Program.Tests
                 Assert.Equal(177m, row.Brutto);
 
                 // Imported with the purchase definition chosen: the seller is added to enova, then the entry.
-                string Importuj()
-                {
-                    string zdarzenia = null;
-                    ScanTests.Obsluz<ProgressWebDialog>(p => p.BeginInvoke((Action)(() =>
-                    {
-                        ((SimpleButton)ScanTests.Edit(p, "okButton")).PerformClick();
-                        zdarzenia = ScanTests.Znajdz<MemoEdit>(p).Text;
-                        p.Close();
-                    })), () => ScanTests.Obsluz<ImportEnovaOptionsDlg>(dlg =>
-                    {
-                        ScanTests.Znajdz<LookUpEdit>(dlg).ItemIndex = 0;
-                        dlg.BeginInvoke((Action)(() => ((SimpleButton)ScanTests.Edit(dlg, "okButton")).PerformClick()));
-                    }, () => OknoGlowne.Kliknij(main, modul, Common.Konektor.Langs.Konektor.ImportujDokumenty)));
-                    return zdarzenia;
-                }
+                string Importuj() => ZdarzeniaImportu<ImportEnovaOptionsDlg>(main, modul, dlg => ScanTests.Znajdz<LookUpEdit>(dlg).ItemIndex = 0);
                 Assert.Contains("Dodano fakturę numer FZ/5/03/2024", Importuj());
                 // Imported again, the document is found in enova and not posted twice.
                 var drugi = Importuj();
@@ -443,19 +449,12 @@ namespace Program.Tests
                     Assert.Equal(1, view.RowCount);
                     Assert.Contains("FZ/5/03/2024", Pokazane(view, 0));
                     Assert.Contains("Hurtownia ABC Sp. z o.o.", Pokazane(view, 0));
-                    string zdarzenia = null;
-                    ScanTests.Obsluz<ProgressWebDialog>(p => p.BeginInvoke((Action)(() =>
-                    {
-                        ((SimpleButton)ScanTests.Edit(p, "okButton")).PerformClick();
-                        zdarzenia = ScanTests.Znajdz<MemoEdit>(p).Text;
-                        p.Close();
-                    })), () => ScanTests.Obsluz<ImportInsertOptionsDlg>(dlg =>
+                    var zdarzenia = ZdarzeniaImportu<ImportInsertOptionsDlg>(main, modul, dlg =>
                     {
                         // The first category and kind of transaction.
                         foreach (var edit in dlg.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>().Prepend(c)).OfType<LookUpEdit>())
                             edit.ItemIndex = 0;
-                        dlg.BeginInvoke((Action)(() => ((SimpleButton)ScanTests.Edit(dlg, "okButton")).PerformClick()));
-                    }, () => OknoGlowne.Kliknij(main, modul, Common.Konektor.Langs.Konektor.ImportujDokumenty)));
+                    });
                     Assert.Contains(string.Format(Common.Konektor.Langs.Konektor.RejestrNumerZostalDodany, "FZ/5/03/2024"), zdarzenia);
                 });
                 insert = (InsertClass)FkLogin.LoginFirm<LoginInsertBaseDialog>(ProgramFKTyp.INSERT_FK, context, firma, Zaloguj);

@@ -326,13 +326,7 @@ namespace Program.Tests
                 {
                     main.Context.Licencja.ServiceEvaUrl = context.Licencja.ServiceUrl + "eva/";
                     Form modul = null;
-                    Obsluz<PritenoLoginModDlg>(dlg =>
-                    {
-                        ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
-                        ((ComboBoxEdit)Edit(dlg, "operatorEdit")).Text = "ADMIN";
-                        Edit(dlg, "hasloEdit").Text = "tajne";
-                        dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
-                    }, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.EVA)));
+                    Obsluz<PritenoLoginModDlg>(ZalogujDoOptimy, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.EVA)));
                     var widok = OknoGlowne.Pole<GridView>(modul, "mainView");
                     // A status box ticked alone lists the documents of its status: "Nowy" the new scan, "Zatwierdzony" the approved one.
                     int Sam(string zaznaczone)
@@ -582,13 +576,7 @@ namespace Program.Tests
                     {
                         main.Context.Licencja.ServiceUrl = context.Licencja.ServiceUrl;
                         Form modul = null;
-                        Obsluz<PritenoLoginModDlg>(dlg =>
-                        {
-                            ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
-                            ((ComboBoxEdit)Edit(dlg, "operatorEdit")).Text = "ADMIN";
-                            Edit(dlg, "hasloEdit").Text = "tajne";
-                            dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
-                        }, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.SKANY)));
+                        Obsluz<PritenoLoginModDlg>(ZalogujDoOptimy, () => modul = main.OpenModule(main.Modules.First(m => m.Name == ModulesName.SKANY)));
                         OknoGlowne.Pole<GridView>(modul, "mainView").FocusedRowHandle = 0;
                         var utworz = OknoGlowne.Pole<List<DXMenuItem>>(modul, "menu_items").Single(m => m.Caption == "Utwórz zadanie CRM");
                         using (StartTests.OnOpen<Common.CRM.View.Dialogs.AppiontmentDialog>(dlg =>
@@ -674,6 +662,17 @@ namespace Program.Tests
             Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(df.PdfName));
         }
 
+        /// <summary>
+        /// The login to Optima that opening a module asks for: the company, the operator and the password.
+        /// </summary>
+        private void ZalogujDoOptimy(PritenoLoginModDlg dlg)
+        {
+            ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
+            ((ComboBoxEdit)Edit(dlg, "operatorEdit")).Text = "ADMIN";
+            Edit(dlg, "hasloEdit").Text = "tajne";
+            dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
+        }
+
         private ModulSkanow Otworz()
         {
             var modul = new ModulSkanow { Context = context };
@@ -681,13 +680,7 @@ namespace Program.Tests
             loader.CreateMenu("Skany");
             loader.InitMenuLang();
             // Opening the module asks for the login to Optima: the company, the operator and the password.
-            Obsluz<PritenoLoginModDlg>(dlg =>
-            {
-                ((ComboBoxEdit)Edit(dlg, "firmaEdit")).Text = firma;
-                ((ComboBoxEdit)Edit(dlg, "operatorEdit")).Text = "ADMIN";
-                Edit(dlg, "hasloEdit").Text = "tajne";
-                dlg.BeginInvoke((Action)(() => ((SimpleButton)Edit(dlg, "okButton")).PerformClick()));
-            }, () => loader.LoadModuleFinish());
+            Obsluz<PritenoLoginModDlg>(ZalogujDoOptimy, () => loader.LoadModuleFinish());
             loader.AfterLoad();
             modul.Show();
             Application.DoEvents();
