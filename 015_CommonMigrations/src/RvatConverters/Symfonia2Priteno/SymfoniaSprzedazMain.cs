@@ -48,8 +48,8 @@ namespace Common.Migrations.RvatConverters.Symfonia2Priteno
             foreach (ResultValues v in dokument_values)
             {
                 SymfoniaDokumentSprzedazyCore symfoniaDokumentSprzedazyCore = null;
-                // Only template versions "3" and "4" are handled. Any other value leaves the
-                // document null, and LoadData below throws.
+                // Only template versions "3" and "4" are handled. Documents with any other
+                // value are skipped.
                 switch (info.WersjaSzablonu)
                 {
                     case "3":
@@ -58,6 +58,8 @@ namespace Common.Migrations.RvatConverters.Symfonia2Priteno
                     case "4":
                         symfoniaDokumentSprzedazyCore = new SymfoniaDokumentSprzedazyV4(v.CurrentLines.ToArray(), v.Lines.ToArray());
                         break;
+                    default:
+                        continue;
                 }
                 symfoniaDokumentSprzedazyCore.LoadData();
                 // The contractor is matched by ID from the "Kontrahent" blocks. With no match,
