@@ -34,7 +34,7 @@ namespace Meltalix.Utils.Wrapper
             {
                 procs = Process.GetProcessesByName("Comarch OPT!MA");
             }
-            else if (ContextApp.PROGRAM_TYP == ProgramFKTyp.RACHMISTRZ || ContextApp.PROGRAM_TYP == ProgramFKTyp.RACHMISTRZ_NEXO)
+            else if (ContextApp.PROGRAM_TYP == ProgramFKTyp.RACHMISTRZ || ContextApp.PROGRAM_TYP == ProgramFKTyp.RACHMISTRZ_NEXO || ContextApp.PROGRAM_TYP == ProgramFKTyp.RACHMISTRZ_REWIZOR)
             {
                 // Both Rachmistrz and Rewizor processes are collected, so either one can answer
                 // the hotkey.
