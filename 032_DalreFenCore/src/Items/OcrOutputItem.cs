@@ -9,14 +9,16 @@ namespace DalreFen.Core.Items
     {
         public Languages Lang { get; set; }
         /// <summary>
-        /// Average word confidence. Integer division truncates it, and a result with no words
-        /// throws.
+        /// Average word confidence, or zero when the result has no words.
         /// </summary>
         public double Quality()
         {
             List<WordItem> all = AllLines.SelectMany(c => c.Words).ToList();
 
-            return all.Sum(x => x.WordQuality) / all.Count();
+            if (all.Count == 0)
+                return 0;
+
+            return all.Sum(x => x.WordQuality) / all.Count;
 
         }
         public string ResultTXT { get; set; } = string.Empty;
