@@ -261,6 +261,7 @@ namespace Meltalix.Dashboard
             RemoveMenuItem(e.Item.Tag.ToString());
 
             doc.LoadItemData(user, session, soap);
+            (doc as XtraUserControl).Disposed += Control_Disposed;
 
             (widgetView1.AddDocument(doc as XtraUserControl) as Document).Caption = doc.ViewName;
         }
