@@ -96,17 +96,17 @@ namespace Common.JpkProgram
             var k = ProgamFk.Klienci.FirstOrDefault(x => x.Akronim == NazwaFirmy);
             return new FirmaDane()
             {
-                Nazwa1 = k.Nazwa,
-                NIP = k.NIP,
+                Nazwa1 = k?.Nazwa,
+                NIP = k?.NIP,
                 NazwaProgramFK = NazwaFirmy,
                 Active = true,
                 SqlDatabaseName = GetDatabaseName(NazwaFirmy),
-                KodPocztowy = k.KodPocztowy,
-                Miejscowosc = k.Miejscowosc,
-                Ulica = k.Ulica,
-                NrDomu = k.NrDomu,
-                NrLokalu = k.NrLokalu,
-                Poczta = k.Poczta,
+                KodPocztowy = k?.KodPocztowy,
+                Miejscowosc = k?.Miejscowosc,
+                Ulica = k?.Ulica,
+                NrDomu = k?.NrDomu,
+                NrLokalu = k?.NrLokalu,
+                Poczta = k?.Poczta,
             };
         }
 
