@@ -108,6 +108,10 @@ namespace Meltalix.Data.ProgramFkItems
 		{
 			get
 			{
+				if (stawka == null)
+				{
+					return StawkaVatMob.ZERO;
+				}
 				if (stawka.Nazwa == "NP")
 				{
 					return StawkaVatMob.NP;
