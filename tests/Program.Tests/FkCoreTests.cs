@@ -74,6 +74,9 @@ namespace Program.Tests
                 var program = LoginFkCore.Login(ProgramFKTyp.JPK_PROGRAM, context, "", "", login);
                 Assert.Equal(ProgramFKTyp.JPK, program.TypProgramu);
                 Assert.Equal("Biuro " + login, program.Firma.Nazwa1);
+                // A company that no active client has logs in too, without the client's data.
+                var bezKlienta = Unique("jpkbrak_");
+                Assert.Equal(bezKlienta, LoginFkCore.Login(ProgramFKTyp.JPK_PROGRAM, context, "", "", bezKlienta).Firma.NazwaProgramFK);
                 Assert.Contains(program.KodyJpkVat, k => k.Kod == "GTU_12" && k.Typ == JpkKodTyp.Sprzedaz);
                 Assert.Contains(program.KodyJpkVat, k => k.Kod == "MPP" && k.Typ == JpkKodTyp.Zakup);
                 Assert.Null(program.GetDeklaracjeLoader(context));

@@ -664,16 +664,24 @@ namespace Program.Tests
                             }
                         }
 
-                        // Anna closes "Aktywność klienta" and "Kanały RSS" and adds "Aktywność klienta" back from "Widoki".
+                        // Anna closes "Aktywność klienta" and "Kanały RSS" and adds "Aktywność klienta" back from "Widoki";
+                        // closed once more, it comes back from "Widoki" again.
                         Dashboard(anna, "anna", (view, widgets) =>
                         {
+                            void Zamknij(string name) => ((Button)widgets.Documents.Single(d => d.ControlName == name).Control.Parent.Controls.Find("close", true).Single()).PerformClick();
+                            void DodajZWidokow()
+                            {
+                                var widoki = (ToolStripDropDownItem)FindItem(view, "Widoki");
+                                widoki.ShowDropDown();
+                                widoki.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Aktywność klienta").PerformClick();
+                                widoki.HideDropDown();
+                            }
                             foreach (var name in new[] { "InBoxView", "RssDashboardView" })
-                                ((Button)widgets.Documents.Single(d => d.ControlName == name).Control.Parent.Controls.Find("close", true).Single()).PerformClick();
+                                Zamknij(name);
                             Assert.DoesNotContain(widgets.Documents, d => d.ControlName == "InBoxView");
-                            var widoki = (ToolStripDropDownItem)FindItem(view, "Widoki");
-                            widoki.ShowDropDown();
-                            widoki.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == "Aktywność klienta").PerformClick();
-                            widoki.HideDropDown();
+                            DodajZWidokow();
+                            Zamknij("InBoxView");
+                            DodajZWidokow();
                         });
                         Dashboard(piotr, "piotr", null);
                         Dashboard(anna, "anna2", null);
