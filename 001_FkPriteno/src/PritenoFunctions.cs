@@ -112,14 +112,14 @@ namespace Fk.Priteno
         /// </summary>
         public static string GetPritenoInstallPath()
         {
-            string value = ReadFromRegistry("CDNBase.AdoSession\\CLSID", "", "").ToString();
-            string value2 = ReadFromRegistry("CLSID\\" + value + "\\InprocServer32", "", "").ToString();
+            string clsid = ReadFromRegistry("CDNBase.AdoSession\\CLSID", "", "").ToString();
+            string path = ReadFromRegistry("CLSID\\" + clsid + "\\InprocServer32", "", "").ToString();
             // Cuts the last 12 characters, meaning the DLL file name, from that path. It throws if
             // the value is shorter than 12 characters, for example when the registration is
             // missing and the default "" comes back.
-            value2 = value2.Substring(0, value2.Length - 12);
+            path = path.Substring(0, path.Length - 12);
 
-            return value2;
+            return path;
         }
 
         /// <summary>
@@ -291,10 +291,10 @@ namespace Fk.Priteno
         /// </summary>
         public static bool IsPit5(string klient, DateTime okres, PritenoClass priteno)
         {
-            var result1 = CheckDeklaracjaExist(TypDeklarEnum.PIT_5, klient, priteno, okres);
-            var result2 = CheckDeklaracjaExist(TypDeklarEnum.PIT_5L, klient, priteno, okres);
+            var isPit5 = CheckDeklaracjaExist(TypDeklarEnum.PIT_5, klient, priteno, okres);
+            var isPit5L = CheckDeklaracjaExist(TypDeklarEnum.PIT_5L, klient, priteno, okres);
 
-            return result1 || result2;
+            return isPit5 || isPit5L;
         }
 
         public static bool IsVat27(string klient, DateTime okres, PritenoClass priteno)
