@@ -73,10 +73,10 @@ namespace Common.Scan
 
             // Web indexes are joined with '|', which is how the search API receives the document
             // list.
-            string str1 = string.Join("|",list.Select(a=>a.WebIndeks));
+            string webIndeksy = string.Join("|",list.Select(a=>a.WebIndeks));
 
             //pobierz z WEB dokuemnty w których występuje wyszukiwany tekst
-            var wynik = evaAPI.SearchInInvoices(searchText, str1);
+            var wynik = evaAPI.SearchInInvoices(searchText, webIndeksy);
 
             foreach(var id_db in wynik)
             {
