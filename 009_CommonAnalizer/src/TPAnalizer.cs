@@ -332,32 +332,32 @@ namespace Common.Analizer
             // items, and only the last match found before the break is reported.
             var s = string.Empty;
 
-            foreach (var item1 in Klient.Beneficjenci.ToList())
+            foreach (var benefKlienta in Klient.Beneficjenci.ToList())
             {
-                foreach (var item2 in listBenef)
+                foreach (var benefKontrahenta in listBenef)
                 {
                     // When several owners on the seller's side share the PESEL, the last one in
                     // the list sets the message.
-                    if (item1.PESEL.IsEqual(item2.PESEL))
+                    if (benefKlienta.PESEL.IsEqual(benefKontrahenta.PESEL))
                     {
-                        if (item1.TypOsoby == CRBRTypOsoby.BeneficjentRzeczywisty)
+                        if (benefKlienta.TypOsoby == CRBRTypOsoby.BeneficjentRzeczywisty)
                         {
-                            if (item2.TypOsoby == CRBRTypOsoby.BeneficjentRzeczywisty)
+                            if (benefKontrahenta.TypOsoby == CRBRTypOsoby.BeneficjentRzeczywisty)
                             {
                                 s = "PESEL beneficjenta rzeczywistego sprzedawcy jest taki sam jak PESEL beneficjenta rzeczywistego nabywcy.";
                             }
-                            else if (item2.TypOsoby == CRBRTypOsoby.ReprezentantSposobReprezentacji)
+                            else if (benefKontrahenta.TypOsoby == CRBRTypOsoby.ReprezentantSposobReprezentacji)
                             {
                                 s = "PESEL reprezentanta nabywcy jest taki sam jak PESEL beneficjenta rzeczywistego sprzedawcy.";
                             }
                         }
-                        else if (item1.TypOsoby == CRBRTypOsoby.ReprezentantSposobReprezentacji)
+                        else if (benefKlienta.TypOsoby == CRBRTypOsoby.ReprezentantSposobReprezentacji)
                         {
-                            if (item2.TypOsoby == CRBRTypOsoby.ReprezentantSposobReprezentacji)
+                            if (benefKontrahenta.TypOsoby == CRBRTypOsoby.ReprezentantSposobReprezentacji)
                             {
                                 s = "PESEL reprezentanta sprzedawcy jest taki sam jak PESEL reprezentanta nabywcy.";
                             }
-                            else if (item2.TypOsoby == CRBRTypOsoby.BeneficjentRzeczywisty)
+                            else if (benefKontrahenta.TypOsoby == CRBRTypOsoby.BeneficjentRzeczywisty)
                             {
                                 s = "PESEL reprezentanta sprzedawcy jest taki sam jak PESEL beneficjenta rzeczywistego nabywcy.";
                             }
