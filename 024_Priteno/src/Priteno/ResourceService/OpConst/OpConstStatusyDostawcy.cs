@@ -23,10 +23,10 @@ namespace Priteno.ResourceService.OpConst
 
         public IOpConstStatusDostawcy getItemByKey(int _itemKey)
         {
-            IOpConstStatusDostawcy local1;
-            if (this.itemsDictionary.TryGetValue(_itemKey, out local1))
+            IOpConstStatusDostawcy item;
+            if (this.itemsDictionary.TryGetValue(_itemKey, out item))
             {
-                return local1;
+                return item;
             }
             return null;
         }

@@ -37,10 +37,10 @@ namespace Priteno.ResourceService.OpConst
         /// </summary>
         public IOpConstTypHaMag getItemByKey(int _itemKey)
         {
-            IOpConstTypHaMag local1;
-            if (this.itemsDictionary.TryGetValue(_itemKey, out local1))
+            IOpConstTypHaMag item;
+            if (this.itemsDictionary.TryGetValue(_itemKey, out item))
             {
-                return local1;
+                return item;
             }
             return null;
         }
@@ -50,7 +50,7 @@ namespace Priteno.ResourceService.OpConst
             this.itemsDictionary.Clear();
             // Declared outside the try block so the catch can prefix the error message with the
             // sanitized key of the row that failed.
-            string text = string.Empty;
+            string resourceKey = string.Empty;
             try
             {
                 ResourceManager resourceManager = new ResourceManager("ResourceServer.Resources.constTypyHaMag.Resources", typeof(OpConstTypyHaMag).Assembly);
@@ -69,15 +69,15 @@ namespace Priteno.ResourceService.OpConst
                             {
                                 if (node != null)
                                 {
-                                    string str2 = XmlHelper.GetAttributeValue(node, "Opis");
+                                    string opis = XmlHelper.GetAttributeValue(node, "Opis");
                                     // Spaces and punctuation in the description become underscores
                                     // to form a resource key. For example, "Faktura VAT-1" becomes
                                     // "Faktura_VAT_1".
                                     char[] separator = new char[] { ' ', ';', ',', '+', '-', '.', '/', '!', '(', ')' };
-                                    text = StringHelper.ReplaceChars(str2, separator, "_");
+                                    resourceKey = StringHelper.ReplaceChars(opis, separator, "_");
                                     OpConstTypHaMag value = new OpConstTypHaMag {
                                         ID = Convert.ToInt32(node.Attributes["ID"].Value),
-                                        Opis = StringHelper.IsEmpty(text) ? str2 : resourceManager.GetString(text),
+                                        Opis = StringHelper.IsEmpty(resourceKey) ? opis : resourceManager.GetString(resourceKey),
                                         n_put_podmiot = Convert.ToInt32(XmlHelper.GetAttributeValue(node, "n_put_podmiot")),
                                         n_put_odbiorca = Convert.ToInt32(XmlHelper.GetAttributeValue(node, "n_put_odbiorca")),
                                         n_put_vatlink = Convert.ToInt32(XmlHelper.GetAttributeValue(node, "n_put_vatlink")),
@@ -123,7 +123,7 @@ namespace Priteno.ResourceService.OpConst
             {
                 // The wrapper keeps only the message text, not the original exception type or
                 // stack trace.
-                throw new Exception(text + " " + exception.Message);
+                throw new Exception(resourceKey + " " + exception.Message);
             }
         }
     }
