@@ -1182,26 +1182,26 @@ namespace Fk.Enova
                 }
                 else
                 {
-                    foreach (ElemEwidencjiVAT item2 in doc.NagEwidencjiVAT.Elementy)
+                    foreach (ElemEwidencjiVAT elem in doc.NagEwidencjiVAT.Elementy)
                     {
-                        item.AddPozycja(this, item2.Netto.Value, item2.VAT.Value, item2.Brutto.Value, item2.Stawka.ID);
+                        item.AddPozycja(this, elem.Netto.Value, elem.VAT.Value, elem.Brutto.Value, elem.Stawka.ID);
                     }
-                    foreach (var item3 in doc.Platnosci)
+                    foreach (var platnosc in doc.Platnosci)
                     {
                         var pozItem = new PlatnoscItem
                         {
-                            DoRozliczenia = item3.DoRozliczenia.Value,
-                            Kwota = item3.Kwota.Value,
-                            Termin = item3.Termin,
-                            TerminDni = item3.TerminDni,
-                            SposobZaplaty = SposobZaplaty.FirstOrDefault(d => d.Wartosc == item3.SposobZaplaty.ID),
-                            EwidencjaSP = EwidencjeSP.FirstOrDefault(a => a.Wartosc == item3.EwidencjaSP.ID),
+                            DoRozliczenia = platnosc.DoRozliczenia.Value,
+                            Kwota = platnosc.Kwota.Value,
+                            Termin = platnosc.Termin,
+                            TerminDni = platnosc.TerminDni,
+                            SposobZaplaty = SposobZaplaty.FirstOrDefault(d => d.Wartosc == platnosc.SposobZaplaty.ID),
+                            EwidencjaSP = EwidencjeSP.FirstOrDefault(a => a.Wartosc == platnosc.EwidencjaSP.ID),
 
                         };
                         // Any direction other than these two leaves Rodzaj at its default.
-                        if (item3.Kierunek == KierunekPlatnosci.Do_zapłaty)
+                        if (platnosc.Kierunek == KierunekPlatnosci.Do_zapłaty)
                             pozItem.Rodzaj = PlatnoscRodzaj.Naleznosc;
-                        else if (item3.Kierunek == KierunekPlatnosci.Do_zwrotu)
+                        else if (platnosc.Kierunek == KierunekPlatnosci.Do_zwrotu)
                             pozItem.Rodzaj = PlatnoscRodzaj.Zobowiazanie;
                         item.Platnosci.Add(pozItem);
                     }
