@@ -81,9 +81,9 @@ namespace Meltalix.Utils.Wrapper
                         case ProgramFKTyp.RACHMISTRZ_REWIZOR:
                             // Every matching process is queried, so invoiceResult can hold several
                             // entries.
-                            foreach (Process process4 in procs)
+                            foreach (Process process in procs)
                             {
-                                invoiceResult.Add(open_fk_pdf.GetValuesInsert(process4.Id));
+                                invoiceResult.Add(open_fk_pdf.GetValuesInsert(process.Id));
                             }
                             break;
 
