@@ -71,14 +71,14 @@ namespace Meltalix.Business.ExternalApi
                 if (returnItem.Errors != null)
                 {
                     string errors = string.Empty;
-                    foreach (Telrivan.API.Error obj in returnItem.Errors)
+                    foreach (Telrivan.API.Error error in returnItem.Errors)
                     {
-                        errors += obj.Desc + "\n";
+                        errors += error.Desc + "\n";
                     }
                     throw new Exception(errors);
                 }
-                var obj1 = JsonConvert.DeserializeObject(content);
-                string token = ((dynamic)obj1).token;
+                var parsedContent = JsonConvert.DeserializeObject(content);
+                string token = ((dynamic)parsedContent).token;
                 // The token is stored in static context, so later instances skip login and reuse
                 // it.
                 ContextApp.AiMeltalixApiToken = token;
@@ -115,9 +115,9 @@ namespace Meltalix.Business.ExternalApi
             if (returnItem.Errors != null)
             {
                 string errors = string.Empty;
-                foreach (Telrivan.API.Error obj in returnItem.Errors)
+                foreach (Telrivan.API.Error error in returnItem.Errors)
                 {
-                    errors += obj.Desc+"\n";
+                    errors += error.Desc+"\n";
                 }
                 throw new Exception(errors);
             }
