@@ -126,7 +126,7 @@ namespace Meltalix.Business.ExternalApi
             // For string the Data value is cast directly; any other type is deserialized from
             // Data's JSON text.
             if (typeof(T) == typeof(string))
-                resultItems = (T)(object)returnItem.Data;
+                resultItems = (T)returnItem.Data;
             else
                 resultItems = JsonConvert.DeserializeObject<T>(returnItem.Data.ToString());
             return resultItems;
