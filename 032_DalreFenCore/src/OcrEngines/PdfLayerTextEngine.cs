@@ -260,16 +260,16 @@ namespace DalreFen.Core.OcrEngines
         /// </summary>
         private List<Word> ClearLine(List<Word> words)
         {
-            List<Word> words2 = new List<Word>();
+            List<Word> keptWords = new List<Word>();
 
             if (words.Count == 0)
             {
-                return words2;
+                return keptWords;
             }
 
             var values = words.OrderBy(x => x.BoundingBox.BottomLeft.X).ToArray();
 
-            words2.Add(values[0]);
+            keptWords.Add(values[0]);
 
             List<double> bbx = new List<double>();
 
@@ -287,28 +287,28 @@ namespace DalreFen.Core.OcrEngines
                 }
                 // Gap values are collected here but not read afterwards.
                 bbx.Add(b1 - b2);
-                words2.Add(wordItemSecond);
+                keptWords.Add(wordItemSecond);
             }
 
-            return words2;
+            return keptWords;
         }
         /// <summary>
         /// Groups words into rows keyed by their rounded bottom edge. A word within 5 points of the
         /// current row's bottom joins that row, so bottoms of 100, 103 and 104 all share key 100.
         /// The order of the input decides which key opens a row.
         /// </summary>
-        protected Dictionary<int, List<Word>> GroupWord(List<Word> list1)
+        protected Dictionary<int, List<Word>> GroupWord(List<Word> words)
         {
-            if (list1 == null || list1.Count == 0)
+            if (words == null || words.Count == 0)
             {
                 return new Dictionary<int, List<Word>>();
             }
             Dictionary<int, List<Word>> dictPDF = new Dictionary<int, List<Word>>();
 
             double diff = 0;
-            for (int i = 0; i < list1.Count; i++)
+            for (int i = 0; i < words.Count; i++)
             {
-                double bby = list1[i].BoundingBox.Bottom;
+                double bby = words[i].BoundingBox.Bottom;
 
                 double diffPrv = bby - diff;
 
@@ -320,7 +320,7 @@ namespace DalreFen.Core.OcrEngines
                 {
                     diff = bby;
                 }
-                AddWord(dictPDF, bby, list1[i]);
+                AddWord(dictPDF, bby, words[i]);
             }
             return dictPDF;
         }
