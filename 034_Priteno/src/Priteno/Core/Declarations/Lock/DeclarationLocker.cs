@@ -42,22 +42,22 @@ public class DeclarationLocker : IDeclarationLocker
 
     public async Task<PritenoResult> LockDeclarations(DeclarationInfo declarationInfo, int year, int month)
     {
-        var result = await _databaseService.GetDeclarationLockInfo(declarationInfo, year, month);
+        var declarationLockInfos = await _databaseService.GetDeclarationLockInfo(declarationInfo, year, month);
 
         // A failed filter result ends the run before any session is opened; its messages are
         // returned as they are.
-        var result2 = _validationService.FilterOutUnlockableDeclarations(declarationInfo, result);
-        if (result2.IsFail)
+        var filterResult = _validationService.FilterOutUnlockableDeclarations(declarationInfo, declarationLockInfos);
+        if (filterResult.IsFail)
         {
             _logger.LogTrace("No declarations to lock");
-            return result2.ToConcrete();
+            return filterResult.ToConcrete();
         }
 
-        var result3 = await LockDeclarationsInternal(declarationInfo, result2.Value);
+        var lockResult = await LockDeclarationsInternal(declarationInfo, filterResult.Value);
 
         // The filter result is merged in too, so its messages stay in the output next to the
         // per-declaration ones.
-        return PritenoResult.MergeAllOk(new List<IPritenoResult> { result2, result3 });
+        return PritenoResult.MergeAllOk(new List<IPritenoResult> { filterResult, lockResult });
     }
 
     private async Task<PritenoResult> LockDeclarationsInternal(

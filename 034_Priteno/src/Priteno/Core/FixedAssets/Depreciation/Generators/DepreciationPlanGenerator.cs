@@ -1379,11 +1379,11 @@ public class DepreciationPlanGenerator : IDepreciationPlanGenerator
                 // YearMonth(1, 1) is the fallback when no period contains the month. Every element
                 // is at or after it, so nothing is summed as previous years in that case.
                 var poczatekOkresu = new YearMonth(1, 1);
-                foreach (var item2 in dicOkresyRozrachunkowe.Select(kvp => kvp.Value))
+                foreach (var okresRozrachunkowy in dicOkresyRozrachunkowe.Select(kvp => kvp.Value))
                 {
-                    if (miesiac >= item2.Start && miesiac <= item2.End)
+                    if (miesiac >= okresRozrachunkowy.Start && miesiac <= okresRozrachunkowy.End)
                     {
-                        poczatekOkresu = item2.Start;
+                        poczatekOkresu = okresRozrachunkowy.Start;
                         break;
                     }
                 }
