@@ -352,18 +352,18 @@ namespace Faktobot.Logic
                 return;
             }
 
-            foreach (var item2 in czynnosci.GroupBy(a => a.Cennik))
+            foreach (var grupa in czynnosci.GroupBy(a => a.Cennik))
             {
                 // Pieces are counted per entry; timed entries sum the duration and divide by 60,
                 // so 150 gives 2.5 as decimal division or 2 as integer division, depending on the
                 // type of CzasTrwania.
-                var ile = item2.Key.JednMiary == (int)JednostkaMiary.Sztuki ? item2.Count() : item2.Sum(x => x.CzasTrwania) / 60;
+                var ile = grupa.Key.JednMiary == (int)JednostkaMiary.Sztuki ? grupa.Count() : grupa.Sum(x => x.CzasTrwania) / 60;
 
                 item.Pozycje.Add(new PozycjaRejestruItem
                 {
-                    Netto = item2.Key.Wartosc,
+                    Netto = grupa.Key.Wartosc,
                     Ilosc = ile,
-                    NazwaTowaruUslugi = item2.Key.CennikFkKod
+                    NazwaTowaruUslugi = grupa.Key.CennikFkKod
                 });
             }
         }
@@ -385,11 +385,11 @@ namespace Faktobot.Logic
 
             decimal sumaNalZalegla = 0;
 
-            foreach (var item2 in preliminarze)
+            foreach (var preliminarz in preliminarze)
             {
-                foreach (var item3 in item2.Rozliczenia.Where(a => a.DniZwloki > 0))
+                foreach (var rozliczenie in preliminarz.Rozliczenia.Where(a => a.DniZwloki > 0))
                 {
-                    sumaNalZalegla += CalcOdsetki(item3.Kwota, item3.DniZwloki);
+                    sumaNalZalegla += CalcOdsetki(rozliczenie.Kwota, rozliczenie.DniZwloki);
                 }
             }
 
