@@ -71,14 +71,14 @@ namespace Meltalix.Business.ExternalApi
                 if (returnItem.Errors != null)
                 {
                     string errors = string.Empty;
-                    foreach (Telrivan.API.Error obj in returnItem.Errors)
+                    foreach (Telrivan.API.Error error in returnItem.Errors)
                     {
-                        errors += obj.Desc + "\n";
+                        errors += error.Desc + "\n";
                     }
                     throw new Exception(errors);
                 }
-                var obj1 = JsonConvert.DeserializeObject(content);
-                string token = ((dynamic)obj1).token;
+                var parsedContent = JsonConvert.DeserializeObject(content);
+                string token = ((dynamic)parsedContent).token;
                 // The token is stored in static context, so later instances skip login and reuse
                 // it.
                 ContextApp.AiMeltalixApiToken = token;
@@ -115,9 +115,9 @@ namespace Meltalix.Business.ExternalApi
             if (returnItem.Errors != null)
             {
                 string errors = string.Empty;
-                foreach (Telrivan.API.Error obj in returnItem.Errors)
+                foreach (Telrivan.API.Error error in returnItem.Errors)
                 {
-                    errors += obj.Desc+"\n";
+                    errors += error.Desc+"\n";
                 }
                 throw new Exception(errors);
             }
@@ -126,7 +126,7 @@ namespace Meltalix.Business.ExternalApi
             // For string the Data value is cast directly; any other type is deserialized from
             // Data's JSON text.
             if (typeof(T) == typeof(string))
-                resultItems = (T)(object)returnItem.Data;
+                resultItems = (T)returnItem.Data;
             else
                 resultItems = JsonConvert.DeserializeObject<T>(returnItem.Data.ToString());
             return resultItems;
