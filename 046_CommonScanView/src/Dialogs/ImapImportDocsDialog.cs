@@ -94,14 +94,14 @@ namespace Common.Scan.View.Dialogs
 			try
 			{
 				List<Mailer.MailMessage> mails = imapMailsListControl1.GetSelectedMails();
-				List<uint> source = mails.Select((Mailer.MailMessage x) => x.Id).ToList();
-				Dictionary<uint, List<string>> dictionary = imapDocsImporter.ImapService.GetMailAttachments(source, new string[3] { ".pdf", ".jpg", ".png" });
+				List<uint> mailIds = mails.Select((Mailer.MailMessage x) => x.Id).ToList();
+				Dictionary<uint, List<string>> attachments = imapDocsImporter.ImapService.GetMailAttachments(mailIds, new string[3] { ".pdf", ".jpg", ".png" });
 				ClientMainPathGenerator clientMainPathGenerator = new ClientMainPathGenerator(klient);
 				string destinationDir = string.Empty;
 				// Uses the finished folder when isEva is set and the working folder otherwise. The
 				// purchase or sales subtree follows zakupCheck.
 				destinationDir = ((!isEva) ? (zakupCheck.Checked ? clientMainPathGenerator.ZakupPath.TmpDirFull : clientMainPathGenerator.SprzedazPath.TmpDirFull) : (zakupCheck.Checked ? clientMainPathGenerator.ZakupPath.DoneDirFull : clientMainPathGenerator.SprzedazPath.DoneDirFull));
-				foreach (KeyValuePair<uint, List<string>> d in dictionary)
+				foreach (KeyValuePair<uint, List<string>> d in attachments)
 				{
 					// Every message in the attachment result gets an entry, so one with no copied
 					// files maps to an empty list.
@@ -109,26 +109,26 @@ namespace Common.Scan.View.Dialogs
 					foreach (string item in d.Value)
 					{
 						FileInfo fileInfo = new FileInfo(item);
-						string text = fileInfo.Extension.ToLower();
+						string extension = fileInfo.Extension.ToLower();
 						// The extension is lowercased first, so ".JPG" also converts. PDFs are
 						// copied unchanged.
-						if (text == ".jpg" || text == ".png")
+						if (extension == ".jpg" || extension == ".png")
 						{
 							// The PDF is written beside the downloaded image, e.g. "scan.png"
 							// becomes "scan.pdf".
-							string text2 = Path.ChangeExtension(item, "pdf");
+							string pdfPath = Path.ChangeExtension(item, "pdf");
 							string messageOut = null;
-							if (!PdfConverter.DoConvert(Image.FromFile(item), text2, out messageOut))
+							if (!PdfConverter.DoConvert(Image.FromFile(item), pdfPath, out messageOut))
 							{
 								// One failed conversion stops the whole import. Files copied
 								// earlier stay in place and in Files, and the dialog stays open.
 								throw new Exception(messageOut);
 							}
-							fileInfo = new FileInfo(text2);
+							fileInfo = new FileInfo(pdfPath);
 						}
-						string text3 = Path.Combine(destinationDir, fileInfo.Name);
-						fileInfo.CopyToDir(text3);
-						Files[d.Key].Add(text3);
+						string destinationPath = Path.Combine(destinationDir, fileInfo.Name);
+						fileInfo.CopyToDir(destinationPath);
+						Files[d.Key].Add(destinationPath);
 					}
 				}
 				// OK is set only after every attachment was copied.

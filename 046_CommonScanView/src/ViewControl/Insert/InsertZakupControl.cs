@@ -38,44 +38,43 @@ namespace Common.Scan.View.ViewControl.Insert
             }
 
             RejestrVatInsertCretor cretor = new RejestrVatInsertCretor(this.Insert, context_app);
-            RejestrVatInsertItem vatInsertItem1 = new RejestrVatInsertItem();
-            vatInsertItem1.EwidencjaID = ewidencja.ID;
+            RejestrVatInsertItem vatInsertItem = new RejestrVatInsertItem();
+            vatInsertItem.EwidencjaID = ewidencja.ID;
 
-            vatInsertItem1.Typ = TypRejestru.Zakup;
-            vatInsertItem1.NumerDokumentu = this.fvatNrEdit.Text;
-            vatInsertItem1.Opis = this.opisEdit.Text;
-            vatInsertItem1.Uwagi = this.uwagiEdit.Text;
-            vatInsertItem1.DataWystawienia = this.dataWystawieniaEdit.DateTime;
-            vatInsertItem1.Podmiot = this.GetKontrahent();
-            vatInsertItem1.Kategoria = this.kategoriaEdit.GetSelectedDataRow() as KategoriaKodOpisClass;
-            vatInsertItem1.OdliczajVatPoZaplaceniu = this.odliczajPoZaplaceniuEdit.Checked;
-            vatInsertItem1.DataOtrzymania = this.dataOtrzymaniaEdit.DateTime;
+            vatInsertItem.Typ = TypRejestru.Zakup;
+            vatInsertItem.NumerDokumentu = this.fvatNrEdit.Text;
+            vatInsertItem.Opis = this.opisEdit.Text;
+            vatInsertItem.Uwagi = this.uwagiEdit.Text;
+            vatInsertItem.DataWystawienia = this.dataWystawieniaEdit.DateTime;
+            vatInsertItem.Podmiot = this.GetKontrahent();
+            vatInsertItem.Kategoria = this.kategoriaEdit.GetSelectedDataRow() as KategoriaKodOpisClass;
+            vatInsertItem.OdliczajVatPoZaplaceniu = this.odliczajPoZaplaceniuEdit.Checked;
+            vatInsertItem.DataOtrzymania = this.dataOtrzymaniaEdit.DateTime;
             // Convert.ToInt32 throws on an empty or non-numeric year or month. This happens before
             // DocumentValid runs.
-            vatInsertItem1.RokVat = Convert.ToInt32(this.rokRozlEdit.Text);
-            vatInsertItem1.MiesiacVat = Convert.ToInt32(this.miesiacRozlEdit.Text);
-            vatInsertItem1.DataZakDostawy = this.dataZakupuEdit.DateTime;
-            vatInsertItem1.Termin = this.terminEdit.DateTime;
-            vatInsertItem1.TerminCheck = this.terminCheck.Checked;
-            vatInsertItem1.NiePodlegaKsiegowaniu = this.niePodlegaKsiegowaniuCheck.Checked;
-            vatInsertItem1.Rodzaj = this.rodzajEdit.GetSelectedDataRow() as DaneClass;
+            vatInsertItem.RokVat = Convert.ToInt32(this.rokRozlEdit.Text);
+            vatInsertItem.MiesiacVat = Convert.ToInt32(this.miesiacRozlEdit.Text);
+            vatInsertItem.DataZakDostawy = this.dataZakupuEdit.DateTime;
+            vatInsertItem.Termin = this.terminEdit.DateTime;
+            vatInsertItem.TerminCheck = this.terminCheck.Checked;
+            vatInsertItem.NiePodlegaKsiegowaniu = this.niePodlegaKsiegowaniuCheck.Checked;
+            vatInsertItem.Rodzaj = this.rodzajEdit.GetSelectedDataRow() as DaneClass;
             // The enum cast depends on the combo's item order: 0 full, 1 proportional, 2 no
             // deduction. Reordering the items changes the saved value.
-            vatInsertItem1.SposobOdliczenia = (SposobOdliczenia)this.odliczenieEdit.SelectedIndex;
+            vatInsertItem.SposobOdliczenia = (SposobOdliczenia)this.odliczenieEdit.SelectedIndex;
             // A null EditValue here would throw. LoadDataSources sets both special-case editors to
             // 0 for that reason.
-            vatInsertItem1.PrzypadekSzczegolny = (PrzypadekSzczegolny)przypadekSzczEdit.EditValue;
-            vatInsertItem1.PrzypadekSzczegolnyPit = (PrzypadekSzczegolnyPit)przypadekSzczPitEdit.EditValue;
-            vatInsertItem1.Waluta = this.walutaEdit.Text;
-            vatInsertItem1.VatRozliczanyPrzezUslugobiorce = this.vatRozlPrzezUslugobiorceCheck.Checked;
-            vatInsertItem1.TransakcjaVat = ewidencja.TransakcjaVat;
-            vatInsertItem1.Pozycje = this.pozycjaVatBindingSource.List.Cast<PozycjaVat>().ToList();
+            vatInsertItem.PrzypadekSzczegolny = (PrzypadekSzczegolny)przypadekSzczEdit.EditValue;
+            vatInsertItem.PrzypadekSzczegolnyPit = (PrzypadekSzczegolnyPit)przypadekSzczPitEdit.EditValue;
+            vatInsertItem.Waluta = this.walutaEdit.Text;
+            vatInsertItem.VatRozliczanyPrzezUslugobiorce = this.vatRozlPrzezUslugobiorceCheck.Checked;
+            vatInsertItem.TransakcjaVat = ewidencja.TransakcjaVat;
+            vatInsertItem.Pozycje = this.pozycjaVatBindingSource.List.Cast<PozycjaVat>().ToList();
 
-            vatInsertItem1.KodyJpkVat = this.kodyJpkInput.SelectedKodyJpk;
-            vatInsertItem1.OznaczenieDokumentu = this.oznaczenieLookUpEdit.EditValue?.ToString();
+            vatInsertItem.KodyJpkVat = this.kodyJpkInput.SelectedKodyJpk;
+            vatInsertItem.OznaczenieDokumentu = this.oznaczenieLookUpEdit.EditValue?.ToString();
 
-            RejestrVatInsertItem vatInsertItem2 = vatInsertItem1;
-            if (!this.DocumentValid(vatInsertItem2))
+            if (!this.DocumentValid(vatInsertItem))
             {
                 return false;
             }
@@ -83,13 +82,13 @@ namespace Common.Scan.View.ViewControl.Insert
             // DataZaplaty keeps the item's default.
             if (this.odliczajPoZaplaceniuEdit.Checked)
             {
-                vatInsertItem2.DataZaplaty = this.dataZaplatyEdit.DateTime;
+                vatInsertItem.DataZaplaty = this.dataZaplatyEdit.DateTime;
             }
 
             // This runs after validation and before Create, so any correction it applies is part
             // of the saved item.
-            this.KorektaVoid(vatInsertItem2);
-            if (cretor.Create(vatInsertItem2))
+            this.KorektaVoid(vatInsertItem);
+            if (cretor.Create(vatInsertItem))
             {
                 // id_wpis and data_faktury are set only after a successful insert. They hold the
                 // purchase entry, not the linked sales entry.
@@ -109,7 +108,7 @@ namespace Common.Scan.View.ViewControl.Insert
                     // The clone is edited as a sales entry. It has its own register, VAT
                     // transaction, no payment date, no purchase type, and every line's RodzajID
                     // reset to 0. Note that Pozycje.ForEach changes whatever list the clone holds.
-                    RejestrVatInsertItem p = (RejestrVatInsertItem)vatInsertItem2.Clone();
+                    RejestrVatInsertItem p = (RejestrVatInsertItem)vatInsertItem.Clone();
                     EwidencjaItem eve = ((InsertClass)program).EwidencjeSprzedaz.FirstOrDefault(q => q.ID == ewPowiazane[ewidencja.ID])
                         ?? throw new Exception(MainLang.error_no_get_sales_retrieve);
 
@@ -199,7 +198,7 @@ namespace Common.Scan.View.ViewControl.Insert
             ewidencjaEdit.Properties.ForceInitialize();
             // Register 2 is selected by default after the data source is bound. ForceInitialize
             // lets the value resolve right away.
-            this.ewidencjaEdit.EditValue = (object)2;
+            this.ewidencjaEdit.EditValue = 2;
             this.SetRodzajItemSource(this.Insert.RodzajPozycjeZakup);
             this.rodzajEdit.Properties.DataSource = Insert.Rodzaj;
             this.rodzajEdit.Properties.ForceInitialize();
@@ -212,9 +211,9 @@ namespace Common.Scan.View.ViewControl.Insert
             this.przypadekSzczPitEdit.EditValue = 0;
 
             //dotyczy pozycji vat
-            List<KodJPKVatItem> list1 = Insert.GetKodyJpkByType(JpkKodRodzaj.StandardowyVat, TypRejestru.Zakup);
-            list1.AddRange(Insert.GetKodyJpkByType(JpkKodRodzaj.ZwolnionyVat, TypRejestru.Zakup));
-            kodyJpkInput.SetKodyJpkSource(list1);
+            List<KodJPKVatItem> kodyJpk = Insert.GetKodyJpkByType(JpkKodRodzaj.StandardowyVat, TypRejestru.Zakup);
+            kodyJpk.AddRange(Insert.GetKodyJpkByType(JpkKodRodzaj.ZwolnionyVat, TypRejestru.Zakup));
+            kodyJpkInput.SetKodyJpkSource(kodyJpk);
 
             //dotyczy dokumentu vat
             this.oznaczenieLookUpEdit.Properties.DataSource = Insert.GetKodyJpkByType(JpkKodRodzaj.Oznaczenie, TypRejestru.Zakup);
@@ -355,18 +354,18 @@ namespace Common.Scan.View.ViewControl.Insert
             Faktura faktura = base.NewFaktura();
             if (this.rodzajEdit.GetSelectedDataRow() is DaneClass selectedDataRow)
             {
-                faktura.RodzajId = (object)selectedDataRow.Wartosc;
+                faktura.RodzajId = selectedDataRow.Wartosc;
             }
             // The selected index is saved, and OnSetScanSource restores it through Text. The two
             // forms differ.
-            faktura.Odliczenia = (object)this.odliczenieEdit.SelectedIndex;
-            if (this.przypadekSzczEdit.GetSelectedDataRow() is DaneClass selectedDataRow1)
+            faktura.Odliczenia = this.odliczenieEdit.SelectedIndex;
+            if (this.przypadekSzczEdit.GetSelectedDataRow() is DaneClass przypadekRow)
             {
-                faktura.PrzypadekSzczegolny = (object)selectedDataRow1.Wartosc;
+                faktura.PrzypadekSzczegolny = przypadekRow.Wartosc;
             }
-            if (this.przypadekSzczPitEdit.GetSelectedDataRow() is DaneClass selectedDataRow2)
+            if (this.przypadekSzczPitEdit.GetSelectedDataRow() is DaneClass przypadekPitRow)
             {
-                faktura.Items.Add(new ValuesItems { Name = przypadekSzczPitEdit.Name, Item = selectedDataRow2.Wartosc });
+                faktura.Items.Add(new ValuesItems { Name = przypadekSzczPitEdit.Name, Item = przypadekPitRow.Wartosc });
             }
             return faktura;
         }
@@ -382,11 +381,11 @@ namespace Common.Scan.View.ViewControl.Insert
             }
             if (di.PrzypadekSzczegVAT.HasValue)
             {
-                this.przypadekSzczEdit.EditValue = (object)di.PrzypadekSzczegVAT.Value;
+                this.przypadekSzczEdit.EditValue = di.PrzypadekSzczegVAT.Value;
             }
             if (di.Rodzaj.HasValue)
             {
-                this.rodzajEdit.EditValue = (object)di.Rodzaj.Value;
+                this.rodzajEdit.EditValue = di.Rodzaj.Value;
             }
         }
     }
