@@ -13,7 +13,7 @@ namespace TelteVia.Windykacja
         {
             using (ITransaction transaction = session.BeginTransaction())
             {
-                SzablonWindykacji val2 = new SzablonWindykacji
+                SzablonWindykacji copy = new SzablonWindykacji
                 {
                     Nazwa = nazwa,
                     Nieaktywny = false,
@@ -24,9 +24,9 @@ namespace TelteVia.Windykacja
                 };
                 // The save and commit run in their own transaction, so the caller's session must
                 // not already have one open.
-                session.Save((object)val2);
+                session.Save(copy);
                 transaction.Commit();
-                return val2;
+                return copy;
             }
         }
 
