@@ -25,12 +25,12 @@ namespace Lordaza.Schema1_3.Helpers
             // returned empty, and templates must cope with every key being absent.
             if (SchemaInstance.Item.GetType() == typeof(JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp))
             {
-                var item = (JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp)SchemaInstance.Item;
-                vars.AddVar("nazwaFirmy", item.P_1.P_1A.NazwaFirmy);
+                var wprowadzenie = (JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp)SchemaInstance.Item;
+                vars.AddVar("nazwaFirmy", wprowadzenie.P_1.P_1A.NazwaFirmy);
                 vars.AddVar("dataDo", SchemaInstance.Naglowek.OkresDo);
                 vars.AddVar("dataOd", SchemaInstance.Naglowek.OkresOd);
-                vars.AddVar("nip", item.P_1.P_1C);
-                vars.AddVar("krs", item.P_1.P_1D);
+                vars.AddVar("nip", wprowadzenie.P_1.P_1C);
+                vars.AddVar("krs", wprowadzenie.P_1.P_1D);
                 // The year is taken from the start of the period, so a period that crosses a year
                 // boundary is labelled with its first year.
                 vars.AddVar("rok", SchemaInstance.Naglowek.OkresOd.Year);
@@ -43,30 +43,30 @@ namespace Lordaza.Schema1_3.Helpers
         }
         public override JednostkaDane GetFirmaData()
         {
-            var item = this.SchemaInstance;
-            if (item.Item.GetType() == typeof(JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaInna))
+            var jednostka = this.SchemaInstance;
+            if (jednostka.Item.GetType() == typeof(JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaInna))
             {
-                var item2 = (JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaInna)item.Item;
+                var wprowadzenie = (JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaInna)jednostka.Item;
                 // For this unit kind the NIP is read from P_1D. The JednostkaOp branch below and
                 // GetDaneGlowne read it from P_1C instead, so the two branches are not
                 // interchangeable.
                 return new JednostkaDane
                 {
-                    NIP = item2.P_1.P_1D,
-                    NazwaFirmy = item2.P_1.P_1A.NazwaFirmy,
-                    DataSprOd = item2.P_3.DataOd,
-                    DataSprDo = item2.P_3.DataDo,
+                    NIP = wprowadzenie.P_1.P_1D,
+                    NazwaFirmy = wprowadzenie.P_1.P_1A.NazwaFirmy,
+                    DataSprOd = wprowadzenie.P_3.DataOd,
+                    DataSprDo = wprowadzenie.P_3.DataDo,
                 };
             }
-            else if (item.Item.GetType() == typeof(JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp))
+            else if (jednostka.Item.GetType() == typeof(JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp))
             {
-                var item2 = (JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp)item.Item;
+                var wprowadzenie = (JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp)jednostka.Item;
                 return new JednostkaDane
                 {
-                    NIP = item2.P_1.P_1C,
-                    NazwaFirmy = item2.P_1.P_1A.NazwaFirmy,
-                    DataSprOd = item2.P_3.DataOd,
-                    DataSprDo = item2.P_3.DataDo
+                    NIP = wprowadzenie.P_1.P_1C,
+                    NazwaFirmy = wprowadzenie.P_1.P_1A.NazwaFirmy,
+                    DataSprOd = wprowadzenie.P_3.DataOd,
+                    DataSprDo = wprowadzenie.P_3.DataDo
                 };
             }
             // Reached only when Item is neither of the two unit kinds handled above; a subclass of
@@ -187,32 +187,32 @@ namespace Lordaza.Schema1_3.Helpers
             dataKrs = jednostka.Naglowek.OkresOd;
             if (jednostka.Item.GetType() == typeof(JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp))
             {
-                var itemJed = (JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp)jednostka.Item;
-                vars.AddVar("miejscowosc", itemJed.P_1.P_1B.Adres.Miejscowosc);
+                var wprowadzenie = (JednostkaOpWprowadzenieDoSprawozdaniaFinansowegoJednostkaOp)jednostka.Item;
+                vars.AddVar("miejscowosc", wprowadzenie.P_1.P_1B.Adres.Miejscowosc);
                 // The street prefix "ul. " is always added, even when Ulica is empty, giving text
                 // such as "ul.  12" with a double space.
-                var ulica = "ul. " + itemJed.P_1.P_1B.Adres.Ulica + " " + itemJed.P_1.P_1B.Adres.NrDomu;
+                var ulica = "ul. " + wprowadzenie.P_1.P_1B.Adres.Ulica + " " + wprowadzenie.P_1.P_1B.Adres.NrDomu;
                 // A flat number is appended only when present, e.g. "ul. Polna 5/3". Without one
                 // it stays "ul. Polna 5".
-                if (!string.IsNullOrEmpty(itemJed.P_1.P_1B.Adres.NrLokalu))
+                if (!string.IsNullOrEmpty(wprowadzenie.P_1.P_1B.Adres.NrLokalu))
                 {
-                    ulica += "/" + itemJed.P_1.P_1B.Adres.NrLokalu;
+                    ulica += "/" + wprowadzenie.P_1.P_1B.Adres.NrLokalu;
                 }
                 vars.AddVar("ulica", ulica);
             }
             if (jednostka.Item1.GetType() == typeof(BilansJednostkaOp))
             {
-                var itemJed1 = (BilansJednostkaOp)jednostka.Item1;
+                var bilans = (BilansJednostkaOp)jednostka.Item1;
                 // Total assets for the protocol come from KwotaA, the same column as "suma1" in
                 // the notes.
-                vars.AddVar("kwota", itemJed1.Aktywa.KwotaA);
+                vars.AddVar("kwota", bilans.Aktywa.KwotaA);
             }
             if (jednostka.Item2.GetType() == typeof(RZiSJednostkaOp))
             {
-                var itemJed2 = (RZiSJednostkaOp)jednostka.Item2;
+                var rzis = (RZiSJednostkaOp)jednostka.Item2;
                 // The amount passed to the protocol is the O line, the same value as "wynikNetto"
                 // in the notes.
-                vars.AddVar("kwotaZysk", itemJed2.O.KwotaA);
+                vars.AddVar("kwotaZysk", rzis.O.KwotaA);
             }
         }
 
