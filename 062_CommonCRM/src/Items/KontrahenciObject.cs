@@ -73,10 +73,10 @@ public class KontrahenciObject
     /// </summary>
     public bool InsertKontrahent(string login_FK, Users user, bool scan_sale, bool update, bool check_exist, bool addWithountNip, bool addToEva)
     {
-        string text = KonfiguracjaTableHelper.ClientPath;
+        string clientPath = KonfiguracjaTableHelper.ClientPath;
         // An empty client path only asks for confirmation; answering yes continues, and folder
         // creation is then skipped with an event.
-        if (string.IsNullOrEmpty(text) && CommonDialogs.MessageBoxYesNo(MainLang.customer_path_empty + " " + MainLang.customer_add_quest) == System.Windows.Forms.DialogResult.No)
+        if (string.IsNullOrEmpty(clientPath) && CommonDialogs.MessageBoxYesNo(MainLang.customer_path_empty + " " + MainLang.customer_add_quest) == System.Windows.Forms.DialogResult.No)
         {
             this.TypBledu = TypBledu.Critical;
             return false;
@@ -90,7 +90,7 @@ public class KontrahenciObject
                 {
                     Message = program.Error.Message;
                 }
-                return InsertKontrahentFromFirma(firmaDane, text, user, scan_sale, update, check_exist, addWithountNip, addToEva);
+                return InsertKontrahentFromFirma(firmaDane, clientPath, user, scan_sale, update, check_exist, addWithountNip, addToEva);
             }
             Message = string.Format(MainLang.error_login_to_company, login_FK) + " " + program.Error?.ToString();
             return false;
@@ -130,7 +130,7 @@ public class KontrahenciObject
         }
         // Captured before the branches below, so it marks a new record even after update is
         // recomputed.
-        bool flag = !update;
+        bool isNew = !update;
         if (kontrahenci == null & update)
         {
             Message = string.Format(MainLang.customer_name_no_database, firma.NazwaProgramFK);
@@ -146,8 +146,8 @@ public class KontrahenciObject
             kontrahenci = new Kontrahenci();
         }
         // The folder name falls back to the cleaned login when there is no tax ID.
-        string text = (!string.IsNullOrEmpty(firma.NIP)) ? firma.NIP : Tools.ClearStr(firma.NazwaProgramFK);
-        if (flag)
+        string folderName = (!string.IsNullOrEmpty(firma.NIP)) ? firma.NIP : Tools.ClearStr(firma.NazwaProgramFK);
+        if (isNew)
         {
             if (context.LoginUser != null)
             {
@@ -165,13 +165,13 @@ public class KontrahenciObject
         }
         if (Directory.Exists(client_path))
         {
-            string docs_dir = Path.Combine(client_path, text);
+            string docs_dir = Path.Combine(client_path, folderName);
             // If another client already owns this folder, the name becomes tax ID plus login with
             // spaces, dots and commas replaced by underscores.
             if (context.DbSession.Query<Kontrahenci>().Count((Kontrahenci q) => q.FolderPath.Equals(docs_dir) && q.PritenoLogin != firma.NazwaProgramFK) > 0)
             {
-                text = firma.NIP + "_" + firma.NazwaProgramFK.Replace(" ", "_").Replace(".", "_").Replace(",", "_");
-                docs_dir = Path.Combine(client_path, text);
+                folderName = firma.NIP + "_" + firma.NazwaProgramFK.Replace(" ", "_").Replace(".", "_").Replace(",", "_");
+                docs_dir = Path.Combine(client_path, folderName);
             }
             kontrahenci.FolderPath = docs_dir;
             if (!Directory.Exists(kontrahenci.FolderPath))
@@ -213,15 +213,14 @@ public class KontrahenciObject
         if (Directory.Exists(KonfiguracjaTableHelper.DocumentsPath))
         {
             string path = Tools.ClearStr(firma.NazwaProgramFK);
-            string text2 = Path.Combine(KonfiguracjaTableHelper.DocumentsPath, path);
+            string folderDokumentow = Path.Combine(KonfiguracjaTableHelper.DocumentsPath, path);
             // The documents folder is assigned only when it is newly created; an existing folder
             // leaves FolderDokumentow unchanged.
-            if (!Directory.Exists(text2))
+            if (!Directory.Exists(folderDokumentow))
             {
-                Directory.CreateDirectory(text2);
-                kontrahenci.FolderDokumentow = text2;
-                text2 = Path.Combine(text2, "SzablonyDocs");
-                Directory.CreateDirectory(text2);
+                Directory.CreateDirectory(folderDokumentow);
+                kontrahenci.FolderDokumentow = folderDokumentow;
+                Directory.CreateDirectory(Path.Combine(folderDokumentow, "SzablonyDocs"));
                 this.AddEvent(string.Format(MainLang.customer_directory_add, firma.NazwaProgramFK));
             }
         }
@@ -239,7 +238,7 @@ public class KontrahenciObject
                 kontrahenci.ValidateEntity<Kontrahenci>();
                 context.DbSession.SaveOrUpdate(kontrahenci);
                 transaction.Commit();
-                if (flag)
+                if (isNew)
                 {
                     this.AddEvent(string.Format(MainLang.customer_add, kontrahenci.PritenoLogin));
                     binding?.Add(kontrahenci);
