@@ -159,9 +159,9 @@ namespace Common.Konektor
                 // A person without an ID is looked up by name; with an ID, the ID itself serves as
                 // the acronym.
                 case Identyfikator.PESELPOL:
-                    var item2 = new KontrahentItem();
-                    item2.UstawNazwe(f.NazwaKnt);
-                    var akronim = string.IsNullOrEmpty(idenfyfikator) ? item2.Nazwa : idenfyfikator;
+                    var osoba = new KontrahentItem();
+                    osoba.UstawNazwe(f.NazwaKnt);
+                    var akronim = string.IsNullOrEmpty(idenfyfikator) ? osoba.Nazwa : idenfyfikator;
                     kontrahent = programFK.GetKontrahentItemByAkronim(akronim);
                     sposobDodaniaKnt = SposobDodaniaKnt.PeselPusty;
                     break;
@@ -184,11 +184,11 @@ namespace Common.Konektor
                 return;
             }
 
-            var item3 = programFK.FakturyOnlineToRvatItem(f, kontrahent, importParams);
+            var rvatItem = programFK.FakturyOnlineToRvatItem(f, kontrahent, importParams);
 
             // The local flag is set only after the register entry is created, so a failed entry
             // stays BrakDk and is offered again.
-            if (creator_rvat.Create(item3) == true)
+            if (creator_rvat.Create(rvatItem) == true)
             {
                 using (ITransaction transaction = session.BeginTransaction())
                 {
