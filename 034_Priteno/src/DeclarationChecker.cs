@@ -6,9 +6,8 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Priteno.Results.Abstraction;
-using XAxqixggAyfScJmRaNS;
 
-namespace wqjZneglhThnqlQHVma;
+namespace Priteno.Core.Declarations.Edeclaration.Checkers;
 
 /// <summary>
 /// The preliminary declaration validator checker.

@@ -5,7 +5,7 @@ using Priteno.Core.Declarations.Edeclaration.Checkers.Resources;
 using Priteno.Results.Messages;
 using SmartFormat;
 
-namespace XAxqixggAyfScJmRaNS;
+namespace Priteno.Core.Declarations.Edeclaration.Checkers;
 
 /// <summary>
 /// The edeclaration validation checker messages producer.

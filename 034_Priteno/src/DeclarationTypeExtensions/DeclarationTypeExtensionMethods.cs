@@ -42,12 +42,12 @@ namespace DeclarationTypeExtensions
         {
             // All services are scoped, so one message factory instance is shared within a scope by
             // the validator and other users.
-            services.AddScoped<Declarations.Calculate.Checks.IDeclarationCheck, wqjZneglhThnqlQHVma.DeclarationChecker>();
+            services.AddScoped<Declarations.Calculate.Checks.IDeclarationCheck, Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationChecker>();
             services.AddScoped<Messaging.Contracts.IPayloadProcessor, DeclarationCommandHandlers.EdeclarationCommandHandler>();
             services.AddScoped<IEdeclarationService, EdeclarationServices.EdeclarationService>();
             services.AddScoped<Declarations.Calculate.Validation.IDeclarationMessages, DeclarationMessages.DeclarationMessageFormatter>();
             services.AddScoped<DeclarationResultMessages.SendDeclarationMessages>();
-            services.AddScoped<XAxqixggAyfScJmRaNS.DeclarationMessageFactory>();
+            services.AddScoped<Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory>();
             services.AddScoped<ReceiveUpoMessages.ReceiveUpoMessageFactory>();
             services.AddScoped<DeclarationErrorMessages.ErrorMessageFactory>();
             return services;

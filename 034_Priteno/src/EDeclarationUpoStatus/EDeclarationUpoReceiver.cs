@@ -9,12 +9,12 @@ namespace EDeclarationUpoStatus {
 
 		private readonly ReceiveUpoMessages.ReceiveUpoMessageFactory upoMessages;
 
-		private readonly XAxqixggAyfScJmRaNS.DeclarationMessageFactory declarationMessages;
+		private readonly Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory declarationMessages;
 
 		public EDeclarationUpoReceiver(System.IServiceProvider serviceProvider) {
 			logger = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<Microsoft.Extensions.Logging.ILogger<EDeclarationUpoReceiver>>(serviceProvider);
 			upoMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<ReceiveUpoMessages.ReceiveUpoMessageFactory>(serviceProvider);
-			declarationMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<XAxqixggAyfScJmRaNS.DeclarationMessageFactory>(serviceProvider);
+			declarationMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory>(serviceProvider);
 		}
 
 		public System.Threading.Tasks.Task<Priteno.Results.PritenoResult> ExecuteAsync(CDNDeklaracje.EDeklaracjaClass eDeclaration, CDNDeklaracje.IDeklaracja2 declaration) {

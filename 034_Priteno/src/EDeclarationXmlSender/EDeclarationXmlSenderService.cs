@@ -9,14 +9,14 @@ namespace EDeclarationXmlSender {
 
 		private readonly DeclarationResultMessages.SendDeclarationMessages sendMessages;
 
-		private readonly XAxqixggAyfScJmRaNS.DeclarationMessageFactory declarationMessages;
+		private readonly Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory declarationMessages;
 
 		private readonly string xmlPath;
 
 		public EDeclarationXmlSenderService(string xmlPath, System.IServiceProvider serviceProvider) {
 			logger = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<Microsoft.Extensions.Logging.ILogger<EDeclarationXmlSenderService>>(serviceProvider);
 			this.xmlPath = xmlPath;
-			declarationMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<XAxqixggAyfScJmRaNS.DeclarationMessageFactory>(serviceProvider);
+			declarationMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory>(serviceProvider);
 			sendMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<DeclarationResultMessages.SendDeclarationMessages>(serviceProvider);
 		}
 
@@ -46,7 +46,7 @@ namespace EDeclarationXmlSender {
 		/// 2) gets a warning, and one already holding status 200 is blocked with an information
 		/// message; both come back as Fail results.
 		/// </summary>
-		public static System.Func<Priteno.Results.PritenoResult>[] CreateResultDelegates(CDNDeklaracje.IDeklaracja2 declaration, XAxqixggAyfScJmRaNS.DeclarationMessageFactory statusMessages) {
+		public static System.Func<Priteno.Results.PritenoResult>[] CreateResultDelegates(CDNDeklaracje.IDeklaracja2 declaration, Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory statusMessages) {
 			return new System.Func<Priteno.Results.PritenoResult>[] {
 				() => {
 					if (declaration.EDekl_StatusPrzetwarzania != ProcessingStatus) {

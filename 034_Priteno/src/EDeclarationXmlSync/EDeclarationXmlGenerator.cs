@@ -9,14 +9,14 @@ namespace EDeclarationXmlSync {
 
 		private readonly DeclarationResultMessages.SendDeclarationMessages sendMessages;
 
-		private readonly XAxqixggAyfScJmRaNS.DeclarationMessageFactory declarationMessages;
+		private readonly Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory declarationMessages;
 
 		private readonly Priteno.Core.Abstractions.IPritenoDbConnectionFactory connectionFactory;
 
 		private byte[] xmlBytes;
 
 		public EDeclarationXmlGenerator(System.IServiceProvider serviceProvider) {
-			declarationMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<XAxqixggAyfScJmRaNS.DeclarationMessageFactory>(serviceProvider);
+			declarationMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory>(serviceProvider);
 			logger = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<Microsoft.Extensions.Logging.ILogger<EDeclarationXmlGenerator>>(serviceProvider);
 			sendMessages = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<DeclarationResultMessages.SendDeclarationMessages>(serviceProvider);
 			connectionFactory = Microsoft.Extensions.DependencyInjection.ServiceProviderServiceExtensions.GetRequiredService<Priteno.Core.Abstractions.IPritenoDbConnectionFactory>(serviceProvider);

@@ -1,4 +1,4 @@
-namespace o1i4fgeCuAC7yiyYoKV
+namespace JpkSending
 {
     internal class DeclarationIdParam<TDeclarationId>
     {

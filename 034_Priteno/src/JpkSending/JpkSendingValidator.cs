@@ -8,14 +8,14 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading.Tasks;
 
-namespace o1i4fgeCuAC7yiyYoKV
+namespace JpkSending
 {
     internal class JpkSendingValidator
     {
         private readonly IDbConnection connection;
-        private readonly XAxqixggAyfScJmRaNS.DeclarationMessageFactory messageFactory;
+        private readonly Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory messageFactory;
 
-        public JpkSendingValidator(IDbConnection connection, XAxqixggAyfScJmRaNS.DeclarationMessageFactory messageFactory)
+        public JpkSendingValidator(IDbConnection connection, Priteno.Core.Declarations.Edeclaration.Checkers.DeclarationMessageFactory messageFactory)
         {
             this.messageFactory = messageFactory;
             this.connection = connection;

@@ -15,9 +15,7 @@ using Dapper;
 using Newtonsoft.Json;
 using DeclarationErrorMessages;
 using DeclarationResultMessages;
-using XAxqixggAyfScJmRaNS;
-using o1i4fgeCuAC7yiyYoKV;
-using shZedVewaeaN6sHhi3u = o1i4fgeCuAC7yiyYoKV.JpkSendingValidator;
+using Priteno.Core.Declarations.Edeclaration.Checkers;
 
 namespace JpkSending
 {
@@ -139,7 +137,7 @@ namespace JpkSending
             }
 
             // Reuses the same open connection, which is disposed when this method returns.
-            return await new shZedVewaeaN6sHhi3u(connection, _declarationMessageFactory).ValidateAsync(jpkData);
+            return await new JpkSendingValidator(connection, _declarationMessageFactory).ValidateAsync(jpkData);
         }
 
         private Task<JpkSendingValidationData> GetJpkSendingValidationData(int jpkId, IDbConnection connection)

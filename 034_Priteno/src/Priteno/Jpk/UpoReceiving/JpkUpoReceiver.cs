@@ -11,7 +11,7 @@ using Priteno.Results;
 using Priteno.Results.Abstraction;
 using CDNDeklaracje;
 using ReceiveUpoMessages;
-using XAxqixggAyfScJmRaNS;
+using Priteno.Core.Declarations.Edeclaration.Checkers;
 
 namespace Priteno.Jpk.UpoReceiving
 {
