@@ -36,7 +36,7 @@ namespace Fk.Priteno.Creators
 
                 // The duplicate check runs only when a NIP is given. Documents for counterparties
                 // without a NIP are never checked here.
-                if (!string.IsNullOrEmpty(rejestr_vat.Kontrahent.NIP) && ProgramFK.DocumetnExist(rejestr_vat.NumerDokumentu, rejestr_vat.Kontrahent.NIP, rejestr_vat.TypRejestru == TypRejestru.SPRZEDAZ))
+                if (!rejestr_vat.Edit && !string.IsNullOrEmpty(rejestr_vat.Kontrahent.NIP) && ProgramFK.DocumetnExist(rejestr_vat.NumerDokumentu, rejestr_vat.Kontrahent.NIP, rejestr_vat.TypRejestru == TypRejestru.SPRZEDAZ))
                     throw new Exception(MainLang.DocumentExist);
 
 
