@@ -2297,7 +2297,7 @@ namespace Fk.Priteno
         public static StawkaVatSymbol GetStawka(string v)
         {
             // The symbol is upper-cased and commas become dots, so "23,00 %" matches "23.00 %".
-            // Unknown symbols, including NP, give ZW.
+            // Unknown symbols give ZW.
             v = v.ToUpper().Replace(",", ".");
             switch (v)
             {
@@ -2311,6 +2311,8 @@ namespace Fk.Priteno
                     return StawkaVatSymbol.Stawka0;
                 case "ZW":
                     return StawkaVatSymbol.StawkaZW;
+                case "NP":
+                    return StawkaVatSymbol.StawkaNP;
                 default:
                     return StawkaVatSymbol.StawkaZW;
             }
@@ -2383,7 +2385,7 @@ namespace Fk.Priteno
                     ID = rs.Fields["LPL_LplId"].Value.ToInt(),
                     Kod = rs.Fields["LPL_NumerPelny"].Value.ToString(),
                     Nazwa = rs.Fields["LPL_NumerPelny"].Value.ToString(),
-                    Zamknieta = !string.IsNullOrEmpty(rs.Fields["LPL_Zamknieta"].Value.ToString())
+                    Zamknieta = this.ValueToBool(rs.Fields["LPL_Zamknieta"].Value.ToString())
                 };
 
                 list.Add(one);
