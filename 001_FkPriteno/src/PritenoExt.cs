@@ -274,10 +274,10 @@ namespace Fk.Priteno
                 rejestr.KategoriaOpis = kategoria?.Opis;
             }
 
-            // For invoices in PLN the PLN amounts are always used. For other currencies the
-            // currency amounts are used when present, otherwise the line falls back to the PLN
-            // amounts.
-            var t1 = f.Waluta.ToUpper().Equals("PLN");
+            // For invoices in PLN, or with no currency (the register then has none), the PLN
+            // amounts are always used. For other currencies the currency amounts are used when
+            // present, otherwise the line falls back to the PLN amounts.
+            var t1 = string.IsNullOrEmpty(f.Waluta) || f.Waluta.ToUpper().Equals("PLN");
             foreach (var it in f.PozycjeVatOnline)
             {
                 decimal netto = (it.WartoscNettoWaluta != null && !t1) ? it.WartoscNettoWaluta.Value : it.WartoscNetto.Value;
