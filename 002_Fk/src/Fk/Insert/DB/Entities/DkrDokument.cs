@@ -118,11 +118,11 @@ namespace Fk.Insert.DB.Entities
         public virtual SlKategoria SlKategoria { get; set; }
 
         /// <summary>
-        /// Lines are keyed by dkr_IdDokumentu without Inverse, so this side also writes that key
+        /// Lines are keyed by dko_IdDokumentu without Inverse, so this side also writes that key
         /// after inserting lines; the set starts empty, never null, on a new document.
         /// </summary>
         [Bag(Name = "DkrPozycja", Table = "dkr_Pozycja")]
-        [Key(Column = "dkr_IdDokumentu")]
+        [Key(Column = "dko_IdDokumentu")]
         [OneToMany(ClassType = typeof(DkrPozycja))]
         public virtual ICollection<DkrPozycja> DkrPozycja { get; set; } = new HashSet<DkrPozycja>();
     }
