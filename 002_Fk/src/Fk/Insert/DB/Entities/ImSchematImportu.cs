@@ -37,7 +37,7 @@ namespace Fk.Insert.DB.Entities
         /// sid_IdSchematImportu column, so set ImSchematImportu on each template to link it.
         /// </summary>
         [Bag(Name = "ImSchematImportuPozDekretu", Table = "im_SchematImportuPozDekretu", Cascade = "none", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "si_Id")]
+        [Key(Column = "sid_IdSchematImportu")]
         [OneToMany(ClassType = typeof(ImSchematImportuPozDekretu))]
         public virtual ICollection<ImSchematImportuPozDekretu> ImSchematImportuPozDekretu { get; set; }
     }
