@@ -22,15 +22,15 @@ namespace Fk.Insert.DB.Entities
 
 		/// <summary>
 		/// KhpIdWojewodztwo and KhpIdPanstwo share their columns with Province and SlPanstwo, so
-		/// setting both the int and the object writes one column twice.
+		/// the ints are read-only and the column is written through the object.
 		/// </summary>
 		[Property(Column = "khp_Grupa")]
 		public virtual int? KhpGrupa { get; set; }
 
-		[Property(Column = "khp_IdWojewodztwo")]
+		[Property(Column = "khp_IdWojewodztwo", Insert = false, Update = false)]
 		public virtual int? KhpIdWojewodztwo { get; set; }
 
-		[Property(Column = "khp_IdPanstwo")]
+		[Property(Column = "khp_IdPanstwo", Insert = false, Update = false)]
 		public virtual int? KhpIdPanstwo { get; set; }
 
 		[Property(Column = "khp_IdRabat")]
@@ -57,7 +57,7 @@ namespace Fk.Insert.DB.Entities
 		/// different entity types.
 		/// </summary>
 		[ManyToOne(Name = nameof(KhParametr2), ClassType = typeof(KhParametr), Column =
-				"khp_IdKategoriaKH")]
+				"khp_IdKategoriaKH", Insert = false, Update = false)]
 		public virtual KhParametr KhParametr2 { get; set; }
 
 		[ManyToOne(Name = nameof(SlKategoria), ClassType = typeof(SlKategoria), Column =
