@@ -54,10 +54,10 @@ namespace Fk.Insert.DB.Entities
 		public virtual KhKontrahent KhKontrahent { get; set; }
 
 		/// <summary>
-		/// Keyed on kpr_Id, the entry's own id, not on kpr_IdDokImport, which KprKsiega2 uses.
+		/// Keyed on kpr_IdDokImport, the column KprKsiega2 uses, so it holds the entries linking to this one.
 		/// </summary>
 		[Bag(Name = nameof(KprKsiega1), Inverse = true, Cascade = "all")]
-		[Key(Column = "kpr_Id")]
+		[Key(Column = "kpr_IdDokImport")]
 		[OneToMany(ClassType = typeof(KprKsiega))]
 		public virtual ICollection<KprKsiega> KprKsiega1 { get; set; }
 
