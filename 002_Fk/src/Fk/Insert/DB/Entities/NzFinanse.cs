@@ -50,10 +50,10 @@ namespace Fk.Insert.DB.Entities
 		public virtual AdrHistoria AdrHistoria { get; set; }
 
 		/// <summary>
-		/// Keyed on nzf_Id, not on nzf_IdObiektu, which NzFinanse2 uses.
+		/// Keyed on nzf_IdObiektu, the same column NzFinanse2 uses.
 		/// </summary>
 		[Bag(Name = nameof(NzFinanse1), Inverse = true, Cascade = "all")]
-		[Key(Column = "nzf_Id")]
+		[Key(Column = "nzf_IdObiektu")]
 		[OneToMany(ClassType = typeof(NzFinanse))]
 		public virtual ICollection<NzFinanse> NzFinanse1 { get; set; }
 
