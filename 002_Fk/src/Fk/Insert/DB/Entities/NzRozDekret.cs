@@ -13,10 +13,10 @@ namespace Fk.Insert.DB.Entities
 	public class NzRozDekret
 	{
 		/// <summary>
-		/// nzd_IdDekretu is both the generated id and the required NzFinanse column, so the row's
-		/// id is the finance entry's id.
+		/// The row's own generated id, nzd_Id; nzd_IdDekretu holds the DkrPozycja line and
+		/// nzd_IdRozrachunku the finance entry.
 		/// </summary>
-		[Id(Name = nameof(NzdIdDekretu), Column = "nzd_IdDekretu")]
+		[Id(Name = nameof(NzdIdDekretu), Column = "nzd_Id")]
 		[Generator(1, Class = "native")]
 		public virtual int NzdIdDekretu { get; set; }
 
@@ -33,11 +33,11 @@ namespace Fk.Insert.DB.Entities
 		public virtual bool? NzdPomniejsza { get; set; }
 
 		[ManyToOne(Name = nameof(DkrPozycja), ClassType = typeof(DkrPozycja), Column =
-				"nzd_IdRozrachunku", NotNull = true)]
+				"nzd_IdDekretu", NotNull = true)]
 		public virtual DkrPozycja DkrPozycja { get; set; }
 
 		[ManyToOne(Name = nameof(NzFinanse), ClassType = typeof(NzFinanse), Column =
-				"nzd_IdDekretu", NotNull = true)]
+				"nzd_IdRozrachunku", NotNull = true)]
 		public virtual NzFinanse NzFinanse { get; set; }
 	}
 }
