@@ -74,7 +74,7 @@ namespace Fk.Insert.DB.Entities
 		public virtual ICollection<NzFinanse> NzFinanse { get; set; }
 
 		[Bag(Name = nameof(PdRokObrotowy), Inverse = true, Cascade = "all")]
-		[Key(Column = "uz_Id")]
+		[Key(Column = "robr_IdZamykajacego")]
 		[OneToMany(ClassType = typeof(PdRokObrotowy))]
 		public virtual ICollection<PdRokObrotowy> PdRokObrotowy { get; set; }
 	}
