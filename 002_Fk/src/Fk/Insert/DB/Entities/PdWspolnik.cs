@@ -66,12 +66,12 @@ namespace Fk.Insert.DB.Entities
         public virtual PdWspolnik PdWspolnik2 { get; set; }
 
         [Bag(Name = "PdWspolnikPodatek", Inverse = true, Cascade = "all")]
-        [Key(Column = "pw_Id")]
+        [Key(Column = "pwr_IdWspolnika")]
         [OneToMany(ClassType = typeof(PdWspolnikPodatek))]
         public virtual ICollection<PdWspolnikPodatek> PdWspolnikPodatek { get; set; }
 
         [Bag(Name = "PdWspolnikSkladka", Inverse = true, Cascade = "all")]
-        [Key(Column = "pw_Id")]
+        [Key(Column = "pws_IdWspolnika")]
         [OneToMany(ClassType = typeof(PdWspolnikSkladka))]
         public virtual ICollection<PdWspolnikSkladka> PdWspolnikSkladka { get; set; }
 
