@@ -14,11 +14,10 @@ namespace Fk.Insert.DB.Entities
         public virtual int PwrId { get; set; }
 
         /// <summary>
-        /// Shares pwr_IdWspolnika with the PdWspolnik reference below; two mappings writing one
-        /// column usually make NHibernate reject the mapping or write the column twice, so set both
-        /// to agree.
+        /// Shares pwr_IdWspolnika with the PdWspolnik reference below; the reference writes the
+        /// column and this property is read-only.
         /// </summary>
-        [Property(Column = "pwr_IdWspolnika", NotNull = true)]
+        [Property(Column = "pwr_IdWspolnika", NotNull = true, Insert = false, Update = false)]
         public virtual int PwrIdWspolnika { get; set; }
 
         /// <summary>
