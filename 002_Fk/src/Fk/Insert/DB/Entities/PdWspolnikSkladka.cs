@@ -38,7 +38,7 @@ namespace Fk.Insert.DB.Entities
         [ManyToOne(
             Name = "PdWspolnik",
             ClassType = typeof(PdWspolnik),
-            Column = "pws_IdWspolnika", NotNull = true)]
+            Column = "pws_IdWspolnika", NotNull = true, Insert = false, Update = false)]
         public virtual PdWspolnik PdWspolnik { get; set; }
 
         /// <summary>
