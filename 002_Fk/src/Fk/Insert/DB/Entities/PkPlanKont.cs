@@ -15,7 +15,7 @@ namespace Fk.Insert.DB.Entities
         /// <summary>
         /// Same column as PdRokObrotowy below; both must name the same fiscal year.
         /// </summary>
-        [Property(Column = "ko_IdRokuObrotowego", NotNull = true)]
+        [Property(Column = "ko_IdRokuObrotowego", NotNull = true, Insert = false, Update = false)]
         public virtual int KoIdRokuObrotowego { get; set; }
 
         [Property(Column = "ko_Nr", NotNull = true)]
