@@ -109,14 +109,14 @@ namespace Fk.Insert.DB.Entities
 
         /// <summary>
         /// Counterpart of RbRachBankowy.SlKategoria, which uses the column rb_IdKategorii; this bag
-        /// keys on kat_Id instead.
+        /// keys on that column too.
         /// </summary>
         [Bag(Name = "RbRachBankowy",
                 Table = "rb__RachBankowy",
                 Cascade = "none",
                 Lazy = CollectionLazy.False,
                 Inverse = true)]
-        [Key(Column = "kat_Id")]
+        [Key(Column = "rb_IdKategorii")]
         [OneToMany(ClassType = typeof(RbRachBankowy))]
         public virtual ICollection<RbRachBankowy> RbRachBankowy { get; set; }
 
