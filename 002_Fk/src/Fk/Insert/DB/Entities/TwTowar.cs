@@ -129,7 +129,7 @@ namespace Fk.Insert.DB.Entities
         /// <summary>
         /// This reference reads the same tw_Id column as the identifier.
         /// </summary>
-        [ManyToOne(Column = "tw_Id", Name = "ParentTowar", ClassType = typeof(TwTowar))]
+        [ManyToOne(Column = "tw_Id", Name = "ParentTowar", ClassType = typeof(TwTowar), Insert = false, Update = false)]
         public virtual TwTowar ParentTowar { get; set; }
     }
 }
