@@ -17,10 +17,10 @@ namespace Fk.Insert.DB.Entities
         public virtual int DvId { get; set; }
 
         /// <summary>
-        /// This column is also written through the VatEwidVat reference below. The number and the
+        /// This column is written through the VatEwidVat reference below. The number and the
         /// reference should point at the same register entry.
         /// </summary>
-        [Property(Column = "dv_IdEwidVAT", NotNull = true)]
+        [Property(Column = "dv_IdEwidVAT", NotNull = true, Insert = false, Update = false)]
         public virtual int DvIdEwidVat { get; set; }
 
         [Property(Column = "dv_Typ", NotNull = true)]
