@@ -17,8 +17,8 @@ namespace Fk.Insert.DB.Entities
         public virtual int VjsId { get; set; }
 
         /// <summary>
-        /// The key is written both through this number and through the VatEwidVat reference at the
-        /// bottom, so the two must agree.
+        /// The key is written through this number only; the VatEwidVat reference at the bottom
+        /// reads the same column.
         /// </summary>
         [Property(Column = "vjs_IdEwidVAT", NotNull = true)]
         public virtual int VjsIdEwidVat { get; set; }
@@ -125,7 +125,7 @@ namespace Fk.Insert.DB.Entities
         /// Cascade none means saving a marking never saves or updates its register entry. The entry
         /// must already be persisted or saved on its own.
         /// </summary>
-        [ManyToOne(ClassType = typeof(VatEwidVat), Column = "vjs_IdEwidVAT", Cascade = "none")]
+        [ManyToOne(ClassType = typeof(VatEwidVat), Column = "vjs_IdEwidVAT", Cascade = "none", Insert = false, Update = false)]
         public virtual VatEwidVat VatEwidVat { get; set; }
     }
 }
