@@ -14,8 +14,8 @@ namespace Fk.Insert.DB.Entities
         public virtual int Id { get; set; }
 
         /// <summary>
-        /// The same column is also written through the VatEwidVat reference below, so both must
-        /// name one entry.
+        /// The same column is also read through the VatEwidVat reference below, which does not
+        /// write it, so both must name one entry.
         /// </summary>
         [Property(Column = "vjz_IdEwidVAT", NotNull = true)]
         public virtual int IdEwidVat { get; set; }
@@ -32,7 +32,7 @@ namespace Fk.Insert.DB.Entities
         /// <summary>
         /// Cascade none leaves the register entry untouched when a purchase marking is saved.
         /// </summary>
-        [ManyToOne(ClassType = typeof(VatEwidVat), Column = "vjz_IdEwidVAT", Cascade = "none")]
+        [ManyToOne(ClassType = typeof(VatEwidVat), Column = "vjz_IdEwidVAT", Cascade = "none", Insert = false, Update = false)]
         public virtual VatEwidVat VatEwidVat { get; set; }
     }
 }
