@@ -98,17 +98,23 @@ namespace Common.Scan
         {
             context.ShowWaiter("Rozliczanie dokumentu", "Proszę czekać");
 
-            RozliczZapisKBByRvatResult ret =
-                zdarzeniaBnkManager.RozliczZapisKBByRvat(
-                    new RozliczZapisKBParamCore(),
-                    item.ID_Wpis,
-                    idsKB
-                );
+            RozliczZapisKBByRvatResult ret;
+            try
+            {
+                ret =
+                    zdarzeniaBnkManager.RozliczZapisKBByRvat(
+                        new RozliczZapisKBParamCore(),
+                        item.ID_Wpis,
+                        idsKB
+                    );
 
-            SetDaneFakturyStatusRozlKB(item, ret.StautsRozl);
-
-            // Waiter is closed only when settling succeeds; an exception leaves it shown.
-            context.CloseWaiter();
+                SetDaneFakturyStatusRozlKB(item, ret.StautsRozl);
+            }
+            finally
+            {
+                // Waiter is closed whether settling succeeds or throws.
+                context.CloseWaiter();
+            }
 
             return string.Join(
                 "<br/>",
