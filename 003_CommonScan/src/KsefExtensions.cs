@@ -119,8 +119,8 @@ namespace Common.Scan
             if (invoice.OdwrotneObciazenie)
                 faktura.Items.Add(new ValuesItems { Name = "OO", Item = true });
 
-            // The VAT summary has no case for K_7, so such a row keeps the default rate of the
-            // enum.
+            // The VAT summary maps each rate to its code; a rate without a case keeps the default
+            // rate of the enum.
             foreach (PozycjaFvat item in invoice.PozycjeWgVAT)
             {
                 NrPozycjiClass pozycjaVatNr = new();
@@ -135,6 +135,9 @@ namespace Common.Scan
                         break;
                     case StawkaVat.K_8:
                         pozycjaVatNr.StawkaVatMob = StawkaVatMob.V_8;
+                        break;
+                    case StawkaVat.K_7:
+                        pozycjaVatNr.StawkaVatMob = StawkaVatMob.V_7;
                         break;
                     case StawkaVat.K_23:
                         pozycjaVatNr.StawkaVatMob = StawkaVatMob.V_23;
