@@ -171,21 +171,21 @@ namespace Common.Scan
 
             if (faktura_old.NrFaktury?.NrFaktury == faktura.NrFaktury?.NrFaktury)
                 wynik += 0.15m;
-            else if (faktura.NrFaktury.NrFaktury.Length > 0)
+            else if (faktura.NrFaktury?.NrFaktury?.Length > 0)
             {
                 // The invoice-number share is split per character of the new number. For example,
                 // 3 of 5 matching characters add 0.15/5*3 = 0.09.
                 var w2 = 0.15m / faktura.NrFaktury.NrFaktury.Length;
                 for (int i = 0; i < faktura.NrFaktury.NrFaktury.Length; i++)
                 {
-                    if (faktura_old.NrFaktury.NrFaktury.Length > i && faktura.NrFaktury.NrFaktury[i] == faktura_old.NrFaktury.NrFaktury[i])
+                    if (faktura_old.NrFaktury?.NrFaktury?.Length > i && faktura.NrFaktury.NrFaktury[i] == faktura_old.NrFaktury.NrFaktury[i])
                         wynik += w2;
                 }
             }
 
             // Equal dates score only when they are real dates, so two unread MinValue dates do not
             // count as a match.
-            if (faktura_old.Data?.DataVal == faktura.Data?.DataVal && faktura.Data.DataVal != DateTime.MinValue)                
+            if (faktura_old.Data?.DataVal == faktura.Data?.DataVal && faktura.Data != null && faktura.Data.DataVal != DateTime.MinValue)
                 wynik += 0.1m;
 
             if (faktura.Platnosc?.Platnosc == faktura_old.Platnosc?.Platnosc)
