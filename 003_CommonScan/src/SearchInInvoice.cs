@@ -58,7 +58,7 @@ namespace Common.Scan
         }
 
         /// <summary>
-        /// Any API failure is swallowed, leaving an empty or partial result.
+        /// Any API failure is passed on to the caller.
         /// </summary>
         public static List<DaneFaktury> SearchEva(ContextApp context, List<DaneFaktury> list, string searchText)
         {
@@ -88,6 +88,7 @@ namespace Common.Scan
             }
             catch (Exception)
             {
+                throw;
                 
             }
             
