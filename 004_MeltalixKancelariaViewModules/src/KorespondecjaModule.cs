@@ -392,23 +392,21 @@ namespace Meltalix.Kancelaria.View.Modules
         }
 
         /// <summary>
-        /// The status change runs once, after the last page has been sent to the printer. It marks
-        /// the rows selected at that moment as printed, not just the rows that were in the
-        /// document.
+        /// Runs once, after the last page has been sent to the printer. It marks the rows that were
+        /// in the document as printed; letters still in Utworzono_ENadawca keep that status.
         /// </summary>
-        private void PdfViewer_PrintPage(object? sender, DevExpress.Pdf.PdfPrintPageEventArgs e)
+        private void MarkPrinted(List<KorespondencjaItem> rows)
         {
-            if (!e.HasMorePages)
+            using var transaction = Context.DbSession.BeginTransaction();
+            foreach (var item in rows)
             {
-                var rows = GetSelectedRows();
-                using var transaction = Context.DbSession.BeginTransaction();
-                foreach (var item in rows)
+                if (item.Przesylka.StatusPrzesylki != PrzesylkaStatus.Utworzono_ENadawca)
                 {
                     item.Przesylka.StatusPrzesylki = PrzesylkaStatus.Wydrukowano;
-                    Context.DbSession.Update(item.Przesylka);
                 }
-                transaction.Commit();
+                Context.DbSession.Update(item.Przesylka);
             }
+            transaction.Commit();
         }
 
         private void BarButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
@@ -477,13 +475,14 @@ namespace Meltalix.Kancelaria.View.Modules
                 using var pdfViewer = new DevExpress.XtraPdfViewer.PdfViewer();
                 pdfViewer.LoadDocument(new MemoryStream(bytes));
                 pdfViewer.ShowPrintStatusDialog = true;
-                pdfViewer.PrintPage += this.PdfViewer_PrintPage;
+                var printed = forPrint;
+                pdfViewer.PrintPage += (s, a) => { if (!a.HasMorePages) MarkPrinted(printed); };
                 pdfViewer.Print();
                 pdfViewer.CloseDocument();
             }
 
             forPrint = rows.Where(z => z.Przesylka.IsENadawca == true).ToList();
-            if(e_nadawca != null)
+            if(e_nadawca != null && forPrint.Count > 0)
             {
                 PrintFromEnadawca(forPrint);
             }
@@ -531,9 +530,9 @@ namespace Meltalix.Kancelaria.View.Modules
                 using var pdfViewer = new DevExpress.XtraPdfViewer.PdfViewer();
                 pdfViewer.LoadDocument(mem);
                 pdfViewer.ShowPrintStatusDialog = true;
-                // The PrintPage handler runs here as well, so after printing, the current
-                // selection is marked Wydrukowano a second time.
-                pdfViewer.PrintPage += this.PdfViewer_PrintPage;
+                // The PrintPage handler runs here as well, so after printing, these letters are
+                // marked Wydrukowano again, keeping the Utworzono_ENadawca status as above.
+                pdfViewer.PrintPage += (s, a) => { if (!a.HasMorePages) MarkPrinted(rows); };
                 pdfViewer.Print();
                 pdfViewer.CloseDocument();
             }
@@ -545,21 +544,27 @@ namespace Meltalix.Kancelaria.View.Modules
 
         private void RepositoryItemButtonEdit1_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            var rows=GetSelectedRows();
+            var rows = mainView.GetFocusedRow() is KorespondencjaItem focused ? new List<KorespondencjaItem> { focused } : new List<KorespondencjaItem>();
             if (rows.Count==0)
             {
                 return;
             }
-            // Only the first selected row's scan is opened, through the shell's default program
-            // for that file type.
+            // The scan of the row whose button was clicked is opened, through the shell's default
+            // program for that file type.
             if (!File.Exists(rows[0].Przesylka.ScanPath))
             {
                 CommonDialogs.MessageBoxError("Brak pliku " + rows[0].Przesylka.ScanPath);
                 return;
             }
             Context.ShowWaiter("Otwieranie pliku", "Proszę czekać");
-            System.Diagnostics.Process.Start(rows[0].Przesylka.ScanPath);
-            Context.CloseWaiter();
+            try
+            {
+                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(rows[0].Przesylka.ScanPath) { UseShellExecute = true });
+            }
+            finally
+            {
+                Context.CloseWaiter();
+            }
         }
 
         private void MainView_RowClick(object sender, RowClickEventArgs e)
