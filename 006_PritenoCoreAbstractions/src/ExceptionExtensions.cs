@@ -15,7 +15,8 @@ public static class ExceptionExtensions
     {
         // A non-empty friendly message means the failure is already explained to the user, so it
         // is logged as information rather than as an error.
-        if (string.IsNullOrEmpty(exception.GetComUserFriendlyMessage()))
+        if (exception.GetComUserFriendlyMessage() is var friendly &&
+            (string.IsNullOrEmpty(friendly) || friendly == MainResources.UnexpectedError))
             logger.LogError(exception, logMessage ?? "Log Priteno Exception", args);
         else
             logger.LogInformation(exception, logMessage ?? "Log Priteno Exception", args);
