@@ -67,12 +67,13 @@ namespace DalreFen.Analizers.Items
                         {
                             // A supplied _res is reused for every new date, so several dates can
                             // share one result item.
-                            if (_res == null)
+                            var item = _res;
+                            if (item == null)
                             {
                                 var positionItem = SearchPosition(m_date.Value, line);
-                                _res = new ResultFakturaItem(line, positionItem, dt);
+                                item = new ResultFakturaItem(line, positionItem, dt);
                             }
-                            daty.Add(dt.Value, _res);
+                            daty.Add(dt.Value, item);
                         }
                     }
                 }
