@@ -102,7 +102,7 @@ namespace DalreFen.Analizers.Items
             dictJpkVatCode.Add("MR_T", new string[] { "MR_?T" });
             dictJpkVatCode.Add("MR_UZ", new string[] { "MR_?UZ" });
             dictJpkVatCode.Add("I_42", new string[] { "I_?42" });
-            dictJpkVatCode.Add("I_63 ", new string[] { "I_?63 " });
+            dictJpkVatCode.Add("I_63", new string[] { "I_?63" });
             dictJpkVatCode.Add("B_SPV", new string[] { "B_?SPV" });
             dictJpkVatCode.Add("B_SPV_DOSTAWA", new string[] { "B_?SPV_?DOSTAWA" });
             dictJpkVatCode.Add("B_MPV_PROWIZJA", new string[] { "B_?MPV_?PROWIZJA" });
