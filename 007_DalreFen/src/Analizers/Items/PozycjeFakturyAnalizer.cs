@@ -146,15 +146,14 @@ namespace DalreFen.Analizers.Items
             _pozycje.AddRange(Faktura.PozycjeFvat.PozycjaNr);
 
             int i = 0;
-            // The bound counts only lines with a positive net, but the index walks the full list
-            // in order. Which lines get visited therefore depends on where the non-positive
-            // entries sit.
-            while (i < kwotyFvat.Pozycje.Where(a => a.Netto > 0).ToList().Count)
+            // The index walks the full list in order, and lines with a non-positive net are
+            // skipped.
+            while (i < kwotyFvat.Pozycje.Count)
             {
                 // A candidate is skipped when an existing line has the same rate and an equal or
                 // larger net, so repeated pages or passes do not duplicate a line. Lines already
                 // in Faktura.PozycjeFvat are kept and compared too.
-                if (!_pozycje.Any(x => x.StawkaVatMob == kwotyFvat.Pozycje[i].StawkaVatMob && x.KwotaNetto >= kwotyFvat.Pozycje[i].Netto))
+                if (kwotyFvat.Pozycje[i].Netto > 0 && !_pozycje.Any(x => x.StawkaVatMob == kwotyFvat.Pozycje[i].StawkaVatMob && x.KwotaNetto >= kwotyFvat.Pozycje[i].Netto))
                 {
                     var pozycja = new NrPozycjiClass()
                     {
@@ -717,7 +716,10 @@ namespace DalreFen.Analizers.Items
 
             // An amount counts only when it repeats within one line, as net equals gross under
             // reverse charge.
-            if (FindKwotyInLine(line).Count(x => x == kwota) > 1)
+            var finder = new CurrencyFinder();
+            finder.SearchAmounts(line);
+
+            if (finder.Kwoty.Count(x => x == kwota) > 1)
             {
                 result.Add(kwota);
             }
