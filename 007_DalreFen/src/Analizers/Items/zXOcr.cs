@@ -46,9 +46,11 @@ namespace DalreFen.Analizers.Items
              */
             List<LineItem> terminLines = SearchByPattern();
             Dictionary<DateTime, ResultFakturaItem> daty = new Dictionary<DateTime, ResultFakturaItem>();
+            bool fromLabel = false;
             if (terminLines.Count > 0)
             {
                 daty = SearchDatesInLines(terminLines);
+                fromLabel = daty.Count > 0;
             }
 
             if (daty.Count == 0)
@@ -56,9 +58,9 @@ namespace DalreFen.Analizers.Items
                 daty = SearchDatesInLines(Lines);
             }
 
-            // A single date found is taken to be the invoice date itself, so the due date is
-            // copied from the invoice date along with its position.
-            if (daty.Count == 1)
+            // A single date found outside the due-date label lines is taken to be the invoice date
+            // itself, so the due date is copied from the invoice date along with its position.
+            if (daty.Count == 1 && !fromLabel)
             {
                 Faktura.Termin.Name = data_fvat.Data;
                 Faktura.Termin.SetPosition(data_fvat.GetPositionItem());
@@ -67,7 +69,7 @@ namespace DalreFen.Analizers.Items
             else
             {
                 ResultFakturaItem termin = null;
-                if (daty.Count > 1)
+                if (daty.Count > 1 || fromLabel)
                 {
                     // Stays null when only zero dates were found, which leads to the fallback
                     // below.
