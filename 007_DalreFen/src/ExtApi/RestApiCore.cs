@@ -29,16 +29,19 @@ namespace DalreFen.ExtApi
         {
             ResponseResult result = new ResponseResult();
             // For GET the model must be a Dictionary<string, string>; its pairs become the query
-            // string, unescaped.
+            // string, escaped.
             if (method == Method.Get && model != null)
             {
                 var parametry = (Dictionary<string, string>)model;
                 url += "?";
                 foreach (var par in parametry)
                 {
-                    // Pairs are appended without an '&' separator, so only a single parameter
-                    // forms a valid query.
-                    url += $"{par.Key}={par.Value}";
+                    // Pairs are escaped and separated by '&'.
+                    if (!url.EndsWith("?"))
+                    {
+                        url += "&";
+                    }
+                    url += $"{Uri.EscapeDataString(par.Key)}={Uri.EscapeDataString(par.Value ?? string.Empty)}";
                 }
             }
 
