@@ -43,8 +43,8 @@ namespace DalreFen.Helpers
             if (Words.Count > 1)
             {
                 // With several words the width runs from the first word's left edge to the last
-                // word's left edge, so the last word's own width is left out.
-                width = Words[Words.Count - 1].X - Words[0].X;
+                // word's right edge, so the last word's own width is included.
+                width = Words[Words.Count - 1].X + Words[Words.Count - 1].Width - Words[0].X;
             }
 
             pos.Init(Words[0].PageWidth, Words[0].PageHeight,
