@@ -418,8 +418,7 @@ namespace DalreFen.Lang
             get
             {
                 // Several entries hold more than one spelling separated by "; ". Whether the
-                // separator is split or the text is matched as a whole depends on the analyser;
-                // the September entry has no separator.
+                // separator is split or the text is matched as a whole depends on the analyser.
                 return new Dictionary<int, string>()
                 {
                     { 1,"Januar; Jan"},
@@ -430,7 +429,7 @@ namespace DalreFen.Lang
                     { 6,"Juni"},
                     { 7,"Juli"},
                     { 8,"August"},
-                    { 9,"SeptemberSep"},
+                    { 9,"September; Sep"},
                     { 10,"Oktober"},
                     { 11,"November; Nov"},
                     { 12,"Dezember"}
