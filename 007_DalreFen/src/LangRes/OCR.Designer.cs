@@ -26,7 +26,7 @@ namespace DalreFen.LangRes {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DravaLin.LangRes.OCR", typeof(OCR).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("DalreFen.LangRes.OCR", typeof(OCR).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
