@@ -58,9 +58,12 @@ namespace Zeus.Utils
                             transaction.Commit();
                             klient.PlikiKedu.Remove(pk);
                         }
-                        // May add null when no set exists for the period, so callers must allow
-                        // null entries in the result.
-                        result.Add(PobierzZestawZPlatnika(okres, session, klient, okresStr));
+                        // Adds nothing when no set exists for the period.
+                        var nowy = PobierzZestawZPlatnika(okres, session, klient, okresStr);
+                        if (nowy != null)
+                        {
+                            result.Add(nowy);
+                        }
                         continue;
                     }
                     var dra = platnikClass.GetMainDraFromZestaw(zestaw.Id);
