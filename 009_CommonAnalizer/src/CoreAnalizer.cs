@@ -95,10 +95,13 @@ namespace Common.Analizer
                 session.Query<Beneficjent>().Where(x => x.NIPKontrahenta == nip).ToList().ForEach(x => session.Delete(x));
                 if (knt != null)
                     knt.Beneficjenci.Clear();
-                // Returns from inside the using block without Commit, so the transaction is
-                // disposed uncommitted.
+                // With no register entries, the deletions are committed before returning from
+                // inside the using block.
                 if (d.InformacjeOSpolkachIBeneficjentach.Count == 0)
+                {
+                    tx.Commit();
                     return result;
+                }
                 foreach (var item in d.InformacjeOSpolkachIBeneficjentach)
                 {
                     foreach (var bn in item.ListaBeneficjentow)
