@@ -32,8 +32,8 @@ namespace Common.Analizer
         {
             foreach (var item in jpkItem.Items)
             {
-                if (item.DataZakupu.Year != jpkItem.Rok)
-                    if (item.DataZakupu.Month != jpkItem.Miesiac)
+                if (item.DataZakupu.Year != jpkItem.Rok
+                    || item.DataZakupu.Month != jpkItem.Miesiac)
                         ResultsItems.Add(CreateItem(item.NazwaKontahenta,item.NipKontrahenta,item.NumerDokumentu,item.KodyJpk,$"Data sprzedaży {item.DataZakupu:dd-MM-yyyy} sugeruje, że dokument pownien być ujęty w deklaracji za miesiąc {DateExtension.GetMonthName(item.DataZakupu.Month)}. "));
             }
         }
