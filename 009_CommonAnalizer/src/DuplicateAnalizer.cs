@@ -93,7 +93,7 @@ namespace Common.Analizer
             var importedItem = new JpkImport().ImportJpk(jpkFileklient.FilePath);
             foreach (var analizKnt in analizJpk.Items.Where(x => x.TypRejestru == typRejestru))
             {
-                foreach (var item in importedItem.Items.Where(a => a.NipKontrahenta == analizKnt.NipKontrahenta && analizKnt.TypRejestru == typRejestru))
+                foreach (var item in importedItem.Items.Where(a => a.NipKontrahenta == analizKnt.NipKontrahenta && a.TypRejestru == typRejestru))
                 {
                     // An exact match ignoring case is reported once, and no other document for
                     // this counterparty is checked.
