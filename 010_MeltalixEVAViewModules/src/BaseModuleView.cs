@@ -1263,7 +1263,7 @@ namespace Meltalix.EVA.View.Modules
             {
                 base.Context.ShowWaiter($"{EVA.TrwaOtwieranieAplikacji}", "Proszę czekać");
 
-                Process.Start(Path.Combine(Application.StartupPath, "MeltalixReader.exe"), d.DaneFaktury.PdfName);
+                Process.Start(Path.Combine(Application.StartupPath, "MeltalixReader.exe"), "\"" + d.DaneFaktury.PdfName + "\"");
             }
             catch (Exception ex)
             {
@@ -1461,6 +1461,7 @@ namespace Meltalix.EVA.View.Modules
                 using (var trans = base.Context.DbSession.BeginTransaction())
                 {
                     base.Context.ShowWaiter($"{EVA.TrwaPrzenoszenie}", "Proszę czekać");
+                    var moved = new List<KeyValuePair<Common.Scan.ScanDataClass, string>>();
                     try
                     {
                         // A separate API session is used for the move instead of the module one.
@@ -1479,6 +1480,7 @@ namespace Meltalix.EVA.View.Modules
                                      pathGenerator.SprzedazPath.DoneDirFull;
                             path = Path.Combine(path, f.Name);
                             f.MoveTo(path);
+                            moved.Add(new KeyValuePair<Common.Scan.ScanDataClass, string>(item, item.DaneFaktury.PdfName));
                             item.DaneFaktury.PdfName = path;
                             base.Context.AddLog("Przesieniono plik " + f.Name + " do klienta " + d.Client.PritenoLogin);
                             base.Context.DbSession.Update(item.DaneFaktury);
@@ -1488,6 +1490,12 @@ namespace Meltalix.EVA.View.Modules
                     }
                     catch (Exception ex)
                     {
+                        foreach (var m in moved)
+                        {
+                            if (File.Exists(m.Key.DaneFaktury.PdfName))
+                                File.Move(m.Key.DaneFaktury.PdfName, m.Value);
+                            m.Key.DaneFaktury.PdfName = m.Value;
+                        }
                         CommonDialogs.MessageBoxError(ex);
                     }
                     finally { base.Context.CloseWaiter(); }
@@ -1554,11 +1562,22 @@ namespace Meltalix.EVA.View.Modules
 
             base.Context.ShowWaiter(EVA.PobieranieDokumentu, "Proszę czekać");
 
-            foreach (var item in rows)
+            try
             {
-                GetAgainOneDocumentFromEva(item);
+                foreach (var item in rows)
+                {
+                    GetAgainOneDocumentFromEva(item);
+                }
             }
-            base.Context.CloseWaiter();
+            catch (Exception ex)
+            {
+                base.Context.CloseWaiter();
+                CommonDialogs.MessageBoxError(ex);
+            }
+            finally
+            {
+                base.Context.CloseWaiter();
+            }
             mainView.RefreshData();
         }
 
