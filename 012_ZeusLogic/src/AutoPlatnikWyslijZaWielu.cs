@@ -54,6 +54,8 @@ namespace Zeus.Logic
             // carry over.
             FatalError = false;
             Error = string.Empty;
+            bladMsg = string.Empty;
+            findOkno8 = false;
             wyslijZestDlg = IntPtr.Zero;
             GetPlatnikMainWindowsHandle();
             ZalogujDoFirmy(biuroPlatnik.Platnik.ID);
@@ -249,7 +251,7 @@ namespace Zeus.Logic
         {
             // trzeba zaczekać na okno krok 3
             // ale może być otwarte okno "Aktualizacja obszarów ZUS i US"
-            IntPtr w = SearchWindows("Kreator wysyłania zestawów do ZUS – krok 2 / 10", "TfKreatorWysylki", 10);
+            IntPtr w = SearchWindows("Kreator grupowego wysyłania zestawów do ZUS - krok 2 / 10", "TfKreatorWysylki", 10);
             var lst = GetChildsByClass(w, "TPanel");
             foreach (var pWin in lst)
             {
@@ -418,9 +420,19 @@ namespace Zeus.Logic
             }
             wyslijZestDlg = w;
             IntPtr panel = User32Ext.FindWindowEx(w, IntPtr.Zero, "TPanel", "");
-            // The checkbox is found by its full caption, including the count "0", so it only
-            // matches when the window shows that exact text.
-            FindCheckBoxAndCheck(panel, "Zgadzam się na wykorzystanie wprowadzonego PIN-u do złożenia podpisu na 0 zestawach wskazanych do wysyłki.");
+            // The checkbox caption contains the number of sets, so the full caption is read from
+            // the child window whose text starts with the consent wording.
+            string zgodaCaption = "Zgadzam się na wykorzystanie wprowadzonego PIN-u do złożenia podpisu na 0 zestawach wskazanych do wysyłki.";
+            for (IntPtr c = User32Ext.FindWindowEx(panel, IntPtr.Zero, (string)null, (string)null); c != IntPtr.Zero; c = User32Ext.FindWindowEx(panel, c, (string)null, (string)null))
+            {
+                string txt = GetWindowTextRaw(c);
+                if (txt != null && txt.StartsWith("Zgadzam się na wykorzystanie wprowadzonego PIN-u"))
+                {
+                    zgodaCaption = txt;
+                    break;
+                }
+            }
+            FindCheckBoxAndCheck(panel, zgodaCaption);
             IntPtr pinWindow = User32Ext.FindWindowEx(panel, IntPtr.Zero, "TEdit", "EDIT_PIN");
             User32Ext.SendMessage(pinWindow, (int)WM.WM_SETTEXT, 0, platnikOptions.Pin);
             Wait1Sec();
@@ -440,6 +452,7 @@ namespace Zeus.Logic
 
         #region Krok 7
         bool findOkno8 = false;
+        readonly object krok8Lock = new object();
         private void KreatorDialogStep7()
         {
             // czekam na okno krok 7
@@ -472,8 +485,8 @@ namespace Zeus.Logic
                     return;
                 Wait1Sec();
             }
-            // Step 8 is also run from here, so when both threads reach it the wizard may be
-            // advanced twice. findOkno8 only stops step 7's own loop.
+            // Step 8 is also run from here; it is handled only by the thread that reaches it
+            // first.
             KreatorDialogStep8();
         }
         #endregion Krok 7
@@ -488,7 +501,12 @@ namespace Zeus.Logic
             IntPtr w = SearchWindows(captions["Okno8"], "TfKreatorWysylki", 30);
             if (w == IntPtr.Zero)
                 return;
-            findOkno8 = true;
+            lock (krok8Lock)
+            {
+                if (findOkno8)
+                    return;
+                findOkno8 = true;
+            }
             wyslijZestDlg = w;
             IntPtr b = User32Ext.FindWindowEx(w, IntPtr.Zero, "TCorelButton", "&Dalej >");
             User32Ext.PostMessage(b, (int)WM.WM_LBUTTONDOWNUP, IntPtr.Zero, IntPtr.Zero);
