@@ -39,7 +39,7 @@ namespace Common.Migrations.Classes
             }
             else
             {
-                k.Akronim = knt.Nazwa;
+                k.Akronim = knt.Nip;
             }
             k.UstawNazwe(knt.Nazwa);
             k.Email = knt.Email;
