@@ -41,7 +41,7 @@ namespace Common.Migrations.RvatConverters.JPK32Priteno
                         NIP = dokument.NrKontrahenta,
                     },
                     RozliczacWDeklaracjiVat = true,
-                    DataZaplaty = dokument.DataWystawienia,
+                    DataWystawienia = dokument.DataWystawienia,
                 };
 
                 rejestr.Kontrahent.UstawNazwe(dokument.NazwaKontrahenta);
