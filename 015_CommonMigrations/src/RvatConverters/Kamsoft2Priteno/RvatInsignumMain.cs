@@ -167,7 +167,7 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
             foreach (var x in jpk.GetType().GetProperties())
             {
                 var val = x.GetValue(jpk);
-                if (val != null && string.IsNullOrEmpty(val.ToString()) && val.ToString() == "0")
+                if (val != null && !string.IsNullOrEmpty(val.ToString()) && val.ToString() != "0")
                 {
                     kody_vat.Add(new KodJPKVatItem
                     {
