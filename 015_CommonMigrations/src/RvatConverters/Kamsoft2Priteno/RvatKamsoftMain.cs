@@ -208,7 +208,7 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
                 decimal netto = Converters.StringToDecimal(rvat.NettoZw);
                 // Exempt and 0% lines carry zero VAT and zero gross, so gross is not taken as
                 // equal to net here.
-                rejestr.AddPozycja(netto, 0, 0, (int) stawka.ID, StawkiVAT.ZW, this.program.NazwyStawekVat);
+                rejestr.AddPozycja(netto, 0, 0, stawka == null ? 0 : (int) stawka.ID, StawkiVAT.ZW, this.program.NazwyStawekVat);
             }
 
             if (!rvat.Netto23.Equals("-"))
@@ -225,7 +225,7 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
                 decimal vat = Converters.StringToDecimal(rvat.Vat23);
 
                 // Gross is net plus VAT, for example 100.00 + 23.00 = 123.00.
-                rejestr.AddPozycja(netto, vat, netto + vat, (int)stawka.ID, StawkiVAT.TwentyThree, this.program.NazwyStawekVat);
+                rejestr.AddPozycja(netto, vat, netto + vat, stawka == null ? 0 : (int)stawka.ID, StawkiVAT.TwentyThree, this.program.NazwyStawekVat);
             }
 
             if (!rvat.Netto8.Equals("-"))
@@ -241,7 +241,7 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
                 decimal netto = Converters.StringToDecimal(rvat.Netto8);
                 decimal vat = Converters.StringToDecimal(rvat.Vat8);
 
-                rejestr.AddPozycja(netto, vat, netto + vat, (int)stawka.ID, StawkiVAT.Eight, this.program.NazwyStawekVat);
+                rejestr.AddPozycja(netto, vat, netto + vat, stawka == null ? 0 : (int)stawka.ID, StawkiVAT.Eight, this.program.NazwyStawekVat);
             }
 
             if (!rvat.Netto5.Equals("-"))
@@ -257,7 +257,7 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
                 decimal netto = Converters.StringToDecimal(rvat.Netto5);
                 decimal vat = Converters.StringToDecimal(rvat.Vat5);
 
-                rejestr.AddPozycja(netto, vat, netto + vat, (int)stawka.ID, StawkiVAT.Five, this.program.NazwyStawekVat);
+                rejestr.AddPozycja(netto, vat, netto + vat, stawka == null ? 0 : (int)stawka.ID, StawkiVAT.Five, this.program.NazwyStawekVat);
             }
 
             if (!rvat.Netto0.Equals("-"))
@@ -271,7 +271,7 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
                 }
 
                 decimal netto = Converters.StringToDecimal(rvat.Netto0);
-                rejestr.AddPozycja(netto, 0, 0, (int)stawka.ID, StawkiVAT.Zero, this.program.NazwyStawekVat);
+                rejestr.AddPozycja(netto, 0, 0, stawka == null ? 0 : (int)stawka.ID, StawkiVAT.Zero, this.program.NazwyStawekVat);
             }
         }
     }
