@@ -122,11 +122,11 @@ namespace Common.Migrations.RvatConverters.Symfonia2Priteno
         /// <returns></returns>
         public override RejestrVatItem GetRejestrVatItem(Meltalix.Data.Interfaces.IProgramFKClass program)
         {
-            // The issue date from the file goes into DataZaplaty. DataWystawienia is not set here.
+            // The issue date from the file goes into DataWystawienia.
             RejestrVatItem rejestr_item = new RejestrVatItem
             {
                 NumerDokumentu = NumerDok,
-                DataZaplaty = Data,
+                DataWystawienia = Data,
                 TypRejestru = Common.Enums.TypRejestru.Sprzedaz,
                 Kontrahent = KontrahentItem,
                 FormaPlatnosci = FormaPlatnosci,
