@@ -1,6 +1,7 @@
 using Common.Functions;
 using Common.UI;
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 
@@ -63,9 +64,9 @@ namespace Common.Migrations.Symfonia
         {
             if (t == typeof(decimal))
             {
-                // The dot is turned into a comma, so "12.50" parses as 12,50 only where the
-                // current culture uses a comma decimal separator.
-                return Convert.ToDecimal(v.ToString().Replace('.', ','));
+                // A comma is turned into a dot and the value is parsed with the invariant culture,
+                // so "12.50" and "12,50" both parse as 12.50 whatever the current culture.
+                return Convert.ToDecimal(v.ToString().Replace(',', '.'), CultureInfo.InvariantCulture);
             }
 
             if(t == typeof(DateTime))
