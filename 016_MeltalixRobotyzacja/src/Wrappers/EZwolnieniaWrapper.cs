@@ -178,12 +178,16 @@ public class EZwolnieniaWrapper(ContextApp contextApp, List<EZlaItem> items) : P
                 Typ = d.GetZwolnienieTypInt(item.TypPracownika == TypPracownika.wlasciciel)
             };
             var rsAdd = kadryFk.AddNieobecnosc(ndb, false);
-            // The status is set to import finished even when AddNieobecnosc reports failure, and
-            // the result still counts as a success, with the payroll message appended.
+            // The status is set to import finished only when AddNieobecnosc succeeds; otherwise the
+            // result fails with the payroll message appended.
+            if (!rsAdd.Success)
+            {
+                rs.Msg = $"Nie dodano zwolnienia dla pracownika {item.ImieNazwisko}\n{rsAdd.Msg}";
+                AddEvent(progress, new ProgressItem(ProgressDialogFlag.item_error) { Label = rs.Msg });
+                return rs;
+            }
             UpdateZwolnienieStatus(d, k);
             rs.Msg = $"Dodano zwolnienie dla pracownika {item.ImieNazwisko}";
-            if (!rsAdd.Success)
-                rs.Msg += $"\n{rsAdd.Msg}";
             rs.Success = true;
             
             AddEvent(progress, new ProgressItem(ProgressDialogFlag.item_progress) { Label = rs.Msg });
