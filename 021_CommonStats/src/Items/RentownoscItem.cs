@@ -180,6 +180,7 @@ namespace Common.Stats.Items
             KosztRejestracji = decimal.Zero;
             CzasPracyPoprawianie = decimal.Zero;
             KosztPracyRCP = decimal.Zero;
+            CzasRCPMinut = 0;
             KosztKsiegowania = decimal.Zero;
             KosztRejestracjiCalcTxt = string.Empty;
             KosztPracyRCPCalcTxt = string.Empty;
