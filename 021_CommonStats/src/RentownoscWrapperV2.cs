@@ -190,8 +190,9 @@ namespace Common.Stats
             // keeps it on the analysed months.
             var addMonthRcp = rentownoscWgMiesCzynn ? 0 : 1; //jeżeli ustawllone w konfi papiści rentownosc to ma nie przesuwać miesiącu
             //o miesiąc jak jest sprawdzanie za miesiąc czynności
+            var endRcp = addMonthRcp == 0 ? end : end.AddMonths(addMonthRcp).LastMonthDay().EndDay();
             var rcp = context.DbSession.Query<RejestrPracy>().Where(a => a.Kontrahenci.ID == r.Klient.ID
-            && a.Start >= start.AddMonths(addMonthRcp) && a.Stop <= end.AddMonths(addMonthRcp)).ToList();
+            && a.Start >= start.AddMonths(addMonthRcp) && a.Stop <= endRcp).ToList();
             r.CzasRCPMinut = rcp.Sum(z => z.CzasTrwaniaMin);
             //grupowanie RCP wg użytkowników
             foreach (var item in rcp.GroupBy(x => x.Users))
@@ -216,7 +217,7 @@ namespace Common.Stats
             //koszt pracy z danego miesiąca lub ostatniego dostępnego 
             var val = user.WynagrodzeniaPrac.Where(a => ((a.DataDo >= start && a.DataOd <= end) ||
             (!a.DataDo.HasValue && start >= a.DataOd)))
-                     .ToList().Sum(x => x.Kwota);
+                     .OrderByDescending(x => x.DataOd).Select(x => x.Kwota).FirstOrDefault();
             // With no matching salary records this returns 0, so that work is priced at zero but
             // its time is still counted.
             return val / 60;
