@@ -147,9 +147,9 @@ namespace Aml.Controllers
                     {
                         zleceniodawcy.Add(GetTOsobaPrawna(zleceniodawca, upowaznioneo));
                     }
-                    else
+                    else if (zleceniodawca.OsobyUpowaznioneAml.FirstOrDefault() is OsobaUpowaznionaAml osobaZleceniodawcy)
                     {
-                        zleceniodawcy.Add(GetTOsobaFizyczna(zleceniodawca.OsobyUpowaznioneAml.FirstOrDefault(), upowaznioneo));
+                        zleceniodawcy.Add(GetTOsobaFizyczna(osobaZleceniodawcy, upowaznioneo));
                     }
                 }
 
@@ -158,8 +158,8 @@ namespace Aml.Controllers
                 ZalneNex.GIIF.eGIIF2.Beneficjent beneficjent = null;
                 Kontrahenci beneficjenci = t.Beneficjent;
                 // The beneficiary is always built from the first authorised person, so a
-                // beneficiary with none throws an index exception.
-                if (beneficjenci != null)
+                // beneficiary with none is left out.
+                if (beneficjenci != null && beneficjenci.OsobyUpowaznioneAml.Any())
                 {
                     if (beneficjenci.IsOsobaPrawda())
                     {
