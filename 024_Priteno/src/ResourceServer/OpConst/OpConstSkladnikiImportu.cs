@@ -130,7 +130,7 @@ namespace ResourceServer.OpConst
                                 {
                                     Lp = item.GetChildText("LP").ParseInt(),
                                     Licencje = item.GetChildText("Licencje").ToString(),
-                                    Opis = tResourceManager == null || sKey.IsBlank() ? val : tResourceManager.GetString(sKey),
+                                    Opis = tResourceManager == null || sKey.IsBlank() ? val : (tResourceManager.GetString(sKey) ?? val),
                                     AkronimSkryptu = item.GetChildText("AkronimSkryptu"),
                                     Aktywny = item.GetChildText("Aktywny").ParseInt(),
                                     UpdateBazyKonfiguracyjnej = item.GetChildText("UpdateBazyKonfiguracyjnej").ParseInt()
