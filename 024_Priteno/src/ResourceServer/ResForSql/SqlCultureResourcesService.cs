@@ -132,10 +132,21 @@ namespace ResourceServer.ResForSql
             // UpdateBatch sends them together.
             recordset.CursorLocation = CursorLocationEnum.adUseClient;
             string query = "TRUNCATE TABLE " + sqlTableName + ";SELECT * FROM " + sqlTableName;
-            recordset.Open(query, o, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
-            // Rows are only buffered here. Nothing reaches the table until UpdateBatch.
-            FillRecordset(ref recordset);
-            recordset.UpdateBatch(AffectEnum.adAffectAll);
+            // The truncate and the batch insert share one transaction, as in the SqlClient path.
+            o.BeginTrans();
+            try
+            {
+                recordset.Open(query, o, CursorTypeEnum.adOpenKeyset, LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
+                // Rows are only buffered here. Nothing reaches the table until UpdateBatch.
+                FillRecordset(ref recordset);
+                recordset.UpdateBatch(AffectEnum.adAffectAll);
+                o.CommitTrans();
+            }
+            catch
+            {
+                o.RollbackTrans();
+                throw;
+            }
         }
 
         /// <summary>
