@@ -75,8 +75,8 @@ namespace Fk.Enova
                         zal.NumerDokumentu = reje.Dokument;
                         zal.DataDokumentu = (Soneta.Types.Date)reje.DataWystawienia;
                         zal.DataOperacji = (Soneta.Types.Date)reje.DataOperacji;
-                        // The contractor is looked up by code in its own separate session.
-                        zal.Podmiot = ((EnovaClass)this.Program).Enova.GetKontrahentByAkronim(reje.Podmiot.Akronim);
+                        // The contractor is looked up by code in its own separate session and then taken into this session.
+                        zal.Podmiot = s.Get(((EnovaClass)this.Program).Enova.GetKontrahentByAkronim(reje.Podmiot.Akronim));
                         zal.Opis = reje.Opis;
                         zal.DataZaewidencjonowania = (Soneta.Types.Date)reje.DataZaewidencjonowania;
                         if (reje.RodzajPodmiotu != null)
