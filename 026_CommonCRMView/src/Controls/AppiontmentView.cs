@@ -279,15 +279,15 @@ namespace Common.CRM.View.Controls
 
             var zs = Context.DbSession.Query<ZdarzeniaSlownik>().FirstOrDefault(q => q.LabelId == label.Wartosc);
 
-            // The overlap check runs only when the dictionary entry for this label has Walidacja
-            // set; a missing entry (zs null) skips it.
-            if (zs?.Walidacja ?? false)
+            // The overlap check runs only for new tasks and only when the dictionary entry for
+            // this label has Walidacja set; a missing entry (zs null) skips it.
+            if (IsNewAppointment && (zs?.Walidacja ?? false))
             {
                 // Overlap test per label: a stored task clashes when the new start or the new end
                 // falls inside [StartDate, EndDate). Example: existing 10:00–11:00, new
                 // 10:30–12:00 matches by start. A new task that fully encloses an existing one
-                // (9:00–12:00) matches neither condition. An edited task is compared against its
-                // own stored row as well.
+                // (9:00–12:00) matches neither condition. Edited tasks are not checked, since
+                // their label and dates are read-only.
                 var listResult = Context.DbSession.Query<Appointments>().Where(x => (x.Label == zs.LabelId) && ((edtStartDate.DateTime >= x.StartDate && edtStartDate.DateTime < x.EndDate) || (edtEndDate.DateTime >= x.StartDate && edtEndDate.DateTime < x.EndDate))).ToList();
                 if (listResult.Count > 0)
                 {
@@ -348,9 +348,10 @@ namespace Common.CRM.View.Controls
                 apt.Reminders.Add(reminder);
             }
 
-            // Adds the appointment to the scheduler storage on each save, for new and existing
-            // tasks alike.
-            control.DataStorage.Appointments.Add(apt);
+            // Adds the appointment to the scheduler storage when creating; an existing task is
+            // already stored.
+            if (IsNewAppointment)
+                control.DataStorage.Appointments.Add(apt);
         }
 
         #endregion
