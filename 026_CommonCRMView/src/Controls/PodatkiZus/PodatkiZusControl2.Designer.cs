@@ -43,7 +43,8 @@ namespace Common.CRM.View.Controls.PodatkiZus
 
 		private void TabControlWspolnicy_CloseButtonClick(object sender, EventArgs e)
 		{
-			this.tabControlWspolnicy.TabPages.Remove(this.tabControlWspolnicy.SelectedTabPage);
+			XtraTabPage page = ((e as DevExpress.XtraTab.ViewInfo.ClosePageButtonEventArgs)?.Page as XtraTabPage) ?? this.tabControlWspolnicy.SelectedTabPage;
+			this.tabControlWspolnicy.TabPages.Remove(page);
 		}
 
 		private void BtnAddWspolnik_Click(object sender, EventArgs e)
@@ -137,7 +138,7 @@ namespace Common.CRM.View.Controls.PodatkiZus
 			base.LoadDB(p, session);
 			this.podatekPit4Control.Pit4US = p.Pit4US;
 			this.podatekVatControl1.VatUS = p.VatUS;
-			this.podatekVatControl1.VatZasada = p.VatZasada.Value;
+			this.podatekVatControl1.VatZasada = p.VatZasada.GetValueOrDefault();
 			checkFunduszEmerytur.Checked = p.FunduszEmeryturPomostowych.GetValueOrDefault() == 1;
 			this.raportGusCheck.Checked = p.RaportGUS.GetValueOrDefault();
 			this.pfronControl1.LoadData(p);
