@@ -547,7 +547,7 @@ namespace Common.CRM.View.Controls
             var rows = mainView.GetSelectedRows();
             var param = new UpdateKlientParamItem()
             {
-                Klienci = rows.Select(x => mainView.GetRow(x) as Kontrahenci).ToList(),
+                Klienci = rows.Select(x => mainView.GetRow(x) as Kontrahenci).Where(x => x != null).ToList(),
                 GusUpdate = upd.PobierzZGUS,
                 Program = program
             };
