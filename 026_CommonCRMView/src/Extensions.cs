@@ -79,13 +79,16 @@ namespace Common.CRM.View
             if (obj == null)
                 return string.Empty;
             CennikFkWybierzDialog dialog = new CennikFkWybierzDialog(obj) { Context = context };
-            // On cancel this returns before any logout, unlike the other two helpers.
+            // On cancel this logs out and returns empty, like the other two helpers.
             if (dialog.ShowDialog() != System.Windows.Forms.DialogResult.OK)
             {
+                obj.Wyloguj();
                 return string.Empty;
             }
 
-            return dialog.CennikKod;
+            string cennikKod = dialog.CennikKod;
+            obj.Wyloguj();
+            return cennikKod;
         }
 
 
