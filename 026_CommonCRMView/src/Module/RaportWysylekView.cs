@@ -42,16 +42,22 @@ namespace Common.CRM.View.Module
             if (program == null)  return;
             
             Context.ShowWaiter(MainLang.LoadingData, "Proszę czekać");
+            try
+            {
             
-            var contoller = new RaportWysylekController(Context.DbSession);
+                var contoller = new RaportWysylekController(Context.DbSession);
 
-            raportWysylekItemBindingSource.DataSource = contoller.GetItems(okresEdit.DateTime, program, niegotowyCheck.Checked, doWyslaniaCheck.Checked, wyslanyCheck.Checked, potwierdzonyCheck.Checked, (opiekunEdit.GetSelectedDataRow() as UserExt));
+                raportWysylekItemBindingSource.DataSource = contoller.GetItems(okresEdit.DateTime, program, niegotowyCheck.Checked, doWyslaniaCheck.Checked, wyslanyCheck.Checked, potwierdzonyCheck.Checked, (opiekunEdit.GetSelectedDataRow() as UserExt));
+            }
+            finally
+            {
 
-            // The session is only needed while the controller reads the items, so it is closed
-            // right after.
-            program.Wyloguj();
+                // The session is only needed while the controller reads the items, so it is closed
+                // right after.
+                program.Wyloguj();
 
-            Context.CloseWaiter();
+                Context.CloseWaiter();
+            }
         }
 
         protected override void LoadData()
