@@ -183,7 +183,7 @@ namespace Meltalix.Utils
                     if (!cr.Success)
                         throw cr.Exception;
 
-                    Savers.AddDaneFaktury(context.DbSession, genPath.Kontrahent, fi.FullName, ebf, 100, isSale, DaneFakturyType.WyciagKonta, null, DateTime.Now);
+                    Savers.AddDaneFaktury(context.DbSession, genPath.Kontrahent, cr.File, ebf, 100, isSale, DaneFakturyType.WyciagKonta, null, DateTime.Now);
                 }
             }
             catch (Exception ex)
