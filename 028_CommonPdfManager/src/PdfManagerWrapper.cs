@@ -43,8 +43,13 @@ namespace Common.PdfManager
             {
                 // One timestamp for all groups, so the counter alone keeps names distinct, e.g.
                 // scan_05032024_141500_0.pdf and _1.pdf.
-                var nam = string.Format("scan_{0:ddMMyyyy}_{1:HHmmss}_{2}.pdf", dt, dt, counter++);
-                nam = Path.Combine(this.dest_dir, nam);
+                string nam;
+                do
+                {
+                    nam = string.Format("scan_{0:ddMMyyyy}_{1:HHmmss}_{2}.pdf", dt, dt, counter++);
+                    nam = Path.Combine(this.dest_dir, nam);
+                }
+                while (File.Exists(nam));
                 PdfMerger.Merge(i.Value.OrderBy(a => a.PageNumber).Select(v => v.FilePath).ToList(), nam);
                 this.ResultFiles.Add(nam);
                 // Sources are deleted only after their group merged, since a throwing Merge skips
