@@ -25,9 +25,9 @@ namespace Meltalix.Business.ExternalApi
         {
             try
             {
-                var options = new RestClientOptions(url) { Authenticator = new JwtAuthenticator(ContextApp.AiMeltalixApiToken) };
-                // The authenticator set in the initialiser is replaced when a token exists and is
-                // kept when it is empty.
+                var options = new RestClientOptions(url);
+                // The authenticator is set only when a token exists and is left unset when it is
+                // empty.
                 if (!string.IsNullOrEmpty(ContextApp.AiMeltalixApiToken))
                 {
                     options.Authenticator = new JwtAuthenticator(ContextApp.AiMeltalixApiToken);
