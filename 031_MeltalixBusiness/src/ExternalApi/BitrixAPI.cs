@@ -125,19 +125,19 @@ namespace Meltalix.Business.ExternalApi
                 if (!string.IsNullOrEmpty(field.KntField))
                 {
                     // First() throws when the mapped property name does not exist on the
-                    // contractor type, and value.ToString() throws when the property is null.
+                    // contractor type; a null property is sent as an empty string.
                     var value = props.First(x => x.Name == field.KntField)
                           .GetValue(kontrahent);
                     if (field.BitrixField.IsMultiple)
                     {
                         // Multi-value CRM fields take a list of entries; only the first entry is
                         // filled and is marked as a work value.
-                        request.AddParameter("FIELDS[" + field.BitrixField.Key + "][0][VALUE]", value.ToString(), true);
+                        request.AddParameter("FIELDS[" + field.BitrixField.Key + "][0][VALUE]", Convert.ToString(value), true);
                         request.AddParameter("FIELDS[" + field.BitrixField.Key + "][0][VALUE_TYPE]", "WORK", true);
                     }
                     else
                     {
-                        request.AddParameter("FIELDS[" + field.BitrixField.Key + "]",value.ToString(), true);
+                        request.AddParameter("FIELDS[" + field.BitrixField.Key + "]",Convert.ToString(value), true);
                     }
                 }
             }
