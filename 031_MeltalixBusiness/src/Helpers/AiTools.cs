@@ -81,9 +81,9 @@ namespace Meltalix.Business.Helpers
         {
             using (var trans = context_app.DbSession.BeginTransaction())
             {
-                // The OcrResults folder is not created here, so writing fails if it does not
-                // already exist.
+                // The OcrResults folder is created here if it does not already exist.
                 DirectoryInfo folder = new DirectoryInfo(Path.Combine(dane.Kontrahent.FolderPath, "OcrResults"));
+                folder.Create();
 
                 for (int i = 0; i < ocrResult.Count; i++)
                 {
