@@ -37,8 +37,8 @@ namespace Meltalix.Business.Worker
                     worker = new WorkerData();
                     worker.Name = name;
                     worker.AddDate = DateTime.Now;
-                    // Adding a job without a logged-in user leaves UserAdd empty, but line 47
-                    // still reads LoginUser.Name, so the whole call requires a logged-in user.
+                    // Adding a job without a logged-in user leaves UserAdd empty, and EditUser
+                    // below is left empty in the same way.
                     worker.UserAdd = context.LoginUser != null ? context.LoginUser.Name : "";
                 }
 
@@ -51,7 +51,7 @@ namespace Meltalix.Business.Worker
                 // Stored as ticks, so 02:30 is kept as 90,000,000,000.
                 worker.StartTime = start_time.Ticks;
                 worker.EditDate = DateTime.Now;
-                worker.EditUser = context.LoginUser.Name;
+                worker.EditUser = context.LoginUser != null ? context.LoginUser.Name : "";
                 worker.UserFk = userFk;
                 worker.PassFk = Converters.Encrypt(passFk);
                 worker.FreqType = freqType;
