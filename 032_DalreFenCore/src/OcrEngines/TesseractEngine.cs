@@ -230,7 +230,7 @@ namespace DalreFen.Core.OcrEngines
             int currentLine = tess.Top + tess.Height;
             int currentNr = 0;
             List<LineItem> colections = new List<LineItem>();
-            LineItem lineItem = new LineItem();
+            LineItem lineItem = new LineItem() { PageNumber = pageNr, LineNumer = currentNr };
             foreach (var item in list)
             {
                 // Em dashes are turned into plain hyphens.
@@ -242,10 +242,10 @@ namespace DalreFen.Core.OcrEngines
                 if (item.Top > currentLine)
                 {
                     colections.Add(lineItem);
+                    currentNr++;
                     lineItem = new LineItem() { PageNumber = pageNr, LineNumer = currentNr };
                     tess = item;
                     currentLine = item.Top + item.Height;
-                    currentNr++;
                 }
                 lineItem.AddWord(word);
             }
