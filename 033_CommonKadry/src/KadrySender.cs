@@ -153,10 +153,14 @@ namespace Common.Kadry
             // All civil-law contracts of the selected employees are sent as one flat list; an
             // employee without contracts adds nothing.
             var listaUmow = lista.SelectMany(z => z.UmowyZlecenie).ToList();
-            // Here no End progress report is sent before returning.
+            // With nothing to send, the dialog still receives an End report so it can close.
             if (listaUmow.Count == 0)
             {
                 AddEvent(KadrySendEventType.End, "Brak pracowników do wysłania");
+                if (progress != null)
+                {
+                    progress.Report(new ProgressItem(ProgressDialogFlag.End) { Value = 0, Label = "" });
+                }
                 return;
             }
 
