@@ -76,16 +76,15 @@ namespace DeclarationCommandHandlers
 
         /// <summary>
         /// The executor gets a new EDeklaracjaClass carrying the application login. The login is
-        /// cleared and the session saved right after ExecuteAsync returns its task, which may be
-        /// before that task has finished.
+        /// cleared and the session saved once the task from ExecuteAsync has finished.
         /// </summary>
-        private Task<PritenoResult> ExecuteDeclarationAsync(IPritenoSession session, IDeclarationExecutor executor, IDeklaracja2 declaration)
+        private async Task<PritenoResult> ExecuteDeclarationAsync(IPritenoSession session, IDeclarationExecutor executor, IDeklaracja2 declaration)
         {
             EDeklaracjaClass eDeklaracjaClass = new EDeklaracjaClass
             {
                 Login = _application.Login
             };
-            Task<PritenoResult> result = executor.ExecuteAsync(eDeklaracjaClass, declaration);
+            PritenoResult result = await executor.ExecuteAsync(eDeklaracjaClass, declaration);
             ResetLoginAndSave(session, eDeklaracjaClass);
             return result;
         }
