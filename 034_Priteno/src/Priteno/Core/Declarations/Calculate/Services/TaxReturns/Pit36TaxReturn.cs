@@ -89,13 +89,14 @@ namespace Priteno.Core.Declarations.Calculate.Services.TaxReturns
                 return PritenoResult.Fail(_resources.Warn.TaxReturnForOwnerAlreadyCalculated(owner.DeclarationName, owner.Name));
             }
 
+            var isSecondTaxReturnNeeded = await IsSecondTaxReturnNeeded(owner);
             var calculationResult = new List<PritenoResult>
             {
                 await _declarationCalculationHelper.CalculateTaxReturnForOwner(owner, _calculatedYear, _calculatedMonth, _lockAfterCalculation)
             };
             // The second return is added only for linear owners who need it and whose return is
             // not yet calculated; the extra argument 31 selects that second return to the helper.
-            if (await IsSecondTaxReturnNeeded(owner))
+            if (isSecondTaxReturnNeeded)
             {
                 calculationResult.Add(await _declarationCalculationHelper.CalculateTaxReturnForOwner(owner, _calculatedYear, _calculatedMonth, _lockAfterCalculation, 31));
             }
