@@ -29,7 +29,7 @@ namespace Priteno.Core.Declarations.Lock.Resources
 		/// </summary>
 		public InformationDto DraPrepareForOwnerSuccess(string ownerName, string draId)
 		{
-			return new InformationDto(DeclarationLockInformationResources.DraPrepareSuccess.FormatNamed(ownerName, draId));
+			return new InformationDto(DeclarationLockInformationResources.DraPrepareSuccess.FormatNamed(draId, ownerName));
 		}
 
 		public InformationDto DraPrepareSuccess(string draId)
