@@ -211,9 +211,9 @@ namespace Priteno.Core.Declarations
         /// * YearMonth2 (int) - Rok i miesiąc zaliczki jako koniec zakresu zbioru poszukiwanego.
         /// * EmployeeId (int) - Id pracownika dla którego pobierana jest informacja.
         /// </summary>
-        public const string LastCalculatedAdvancePaymentType = " SELECT ISNULL((SELECT TOP 1 DkN_TypDeklar FROM CDN.DeklNag "
+        public const string LastCalculatedAdvancePaymentType = " SELECT CASE WHEN COUNT(DISTINCT DkN_TypDeklar) = 1 THEN MAX(DkN_TypDeklar) ELSE 0 END FROM CDN.DeklNag "
                                                                     + " WHERE DkN_TypDeklar IN (@DeclarationType1, @DeclarationType2) AND DkN_RokMiesiac BETWEEN @YearMonth1 AND @YearMonth2"
-                                                                    + " AND DkN_PraID = @EmployeeId), 0)";
+                                                                    + " AND DkN_PraID = @EmployeeId";
 
         /// <summary>
         /// Zlicza pracowników do wyliczenia deklaracji DRA.
@@ -224,7 +224,7 @@ namespace Priteno.Core.Declarations
         public const string EmployeesCount
             = " DECLARE @dateStart DATETIME = DATEFROMPARTS(@Year, @Month, 1);"
             + " DECLARE @dateEnd DATETIME = EOMONTH(@dateStart);"
-            + " SELECT COUNT(PRE_PraId) FROM CDN.PracEtaty"
+            + " SELECT COUNT(DISTINCT PRE_PraId) FROM CDN.PracEtaty"
             + " LEFT JOIN CDN.PracKod ON PRE_PraId = PRA_PraId"
             + " WHERE PRA_Archiwalny = 0"
             + " AND PRE_DataOd <= @dateEnd AND PRE_DataDo >= @dateStart "
