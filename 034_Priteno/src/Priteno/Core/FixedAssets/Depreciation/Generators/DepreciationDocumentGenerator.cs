@@ -115,15 +115,23 @@ namespace Priteno.Core.FixedAssets.Depreciation.Generators
 
             // The asset is loaded in this session, but the document is saved in a separate session
             // opened in CreateDocuments.
-            using (IPritenoSession session = this._pritenoApplication.CreateSession())
+            try
             {
-                _srodekTrwaly = session.CreateObject<SrodekTrwaly>(id);
+                using (IPritenoSession session = this._pritenoApplication.CreateSession())
+                {
+                    _srodekTrwaly = session.CreateObject<SrodekTrwaly>(id);
 
-                _logger
-                        .LogInformation("Generacja odpisu amortyzacji dla {AssetType} {AssetName} za miesiąc {YearMonth}",
-                        p.AssetKind == AssetType.NormalAsset ? "środka trwałego" : "wartosci niematerialnej/prawnej", _srodekTrwaly.FullDisplayIdent, docYM.ToString());
+                    _logger
+                            .LogInformation("Generacja odpisu amortyzacji dla {AssetType} {AssetName} za miesiąc {YearMonth}",
+                            p.AssetKind == AssetType.NormalAsset ? "środka trwałego" : "wartosci niematerialnej/prawnej", _srodekTrwaly.FullDisplayIdent, docYM.ToString());
 
-                return this.GenerateSingle();
+                    return this.GenerateSingle();
+                }
+            }
+            catch (Exception e)
+            {
+                this._logger.LogError(e, "Failed to load fixed asset {FixedAssetId}", id);
+                return PritenoResult<IDokumentST>.Fail().With(new ErrorDto(e.Message));
             }
         }
 
