@@ -165,6 +165,7 @@ public class DepreciationPlanGenerator : IDepreciationPlanGenerator
         // The instance keeps per-call state in fields, so the mode flag and the period are reset
         // at the start of every call.
         doGenerowaniaZDokumentu = false;
+        ymDokumentuZmieniajacegoRodzajDzialalnosci = null;
 
         okresGeneracji = yearMonthRange;
         parametryDodatkowe = depreciationAdditionalParameters;
@@ -323,7 +324,7 @@ public class DepreciationPlanGenerator : IDepreciationPlanGenerator
             };
 
             // Sprawdzenie podstawowych atrybutów warunkujących brak generacji
-            if (!SprawdzWarunkiGeneracji(new YearMonth(okresGeneracji.From.Year, okresGeneracji.To.Month), out var komunikatChyba))
+            if (!SprawdzWarunkiGeneracji(new YearMonth(fromModYear, fromModMonth), out var komunikatChyba))
             {
                 logger.LogError(komunikatChyba);
                 return PritenoResult<DepreciationPlan>.Fail(new ErrorDto(komunikatChyba));
@@ -339,7 +340,7 @@ public class DepreciationPlanGenerator : IDepreciationPlanGenerator
                 return PritenoResult<DepreciationPlan>.Fail(new ErrorDto(komunikatChyba));
             }
 
-            PritenoResult<DepreciationPlanElem> aktualnyResult = GenerujPozycjePlanu(okres, okresGeneracji.From, planAmo);
+            PritenoResult<DepreciationPlanElem> aktualnyResult = GenerujPozycjePlanu(okres, new YearMonth(fromModYear, fromModMonth), planAmo);
 
             if (aktualnyResult.IsFail)
             {
@@ -382,6 +383,8 @@ public class DepreciationPlanGenerator : IDepreciationPlanGenerator
             UwzglednijSezonowosc(okres, srodekTrwaly.Sezonowy != 0, srodekTrwaly.SezonowyBil != 0);
         }
 
+        slownikZawieszeniaAmo.Clear();
+        slownikZawieszeniaAmoBil.Clear();
         if (srodekTrwaly.ZawieszenieAmoKst != 0 || srodekTrwaly.ZawieszenieAmoBil != 0)
         {
             UwzglednijZawieszenia(okres, srodekTrwaly.ZawieszenieAmoKst != 0, srodekTrwaly.ZawieszenieAmoBil != 0);
@@ -863,6 +866,7 @@ public class DepreciationPlanGenerator : IDepreciationPlanGenerator
                     loggerFactory);
                 break;
             case DepreciationMethod.DoNotDepreciate:
+                wyliczaczDlaAmortyzacjiDoKosztow = null;
                 break;
         }
 
