@@ -55,10 +55,12 @@ namespace Fk.Insert.Creators
                     // CreateDekret returns null when Edit is set. In that case the entry is not
                     // linked to a posting.
                     if (dkr != null)
+                    {
                         this.CreatePowiazanie(ev.ev_Id, dkr.dkr_Id);
 
-                    //Dodajemy rozrachunki
-                    this.AddRozrachunek(dkr);
+                        //Dodajemy rozrachunki
+                        this.AddRozrachunek(dkr);
+                    }
                 }                
                 // The ID is set only after every step has passed, so a failed call leaves the
                 // caller's item unchanged.
