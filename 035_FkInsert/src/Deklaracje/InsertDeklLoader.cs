@@ -70,7 +70,7 @@ namespace Fk.Insert.Deklaracje
                             // The identifier is read from field 1 of the declaration.
                             // FirstOrDefault returns null when that field is absent.
                             var rec = d.dekl_Pole.FirstOrDefault(c => c.dp_NrPola == 1);
-                            p.AddZmienna("ident_wlasciciela", rec.dp_Wartosc);
+                            p.AddZmienna("ident_wlasciciela", rec?.dp_Wartosc);
 
                             p.UrzadSkarbowy = d.dekl_Pole.GetWartoscPolaStr(9);
 
@@ -85,7 +85,7 @@ namespace Fk.Insert.Deklaracje
                             p.DeklaracjaItem = d.GetPit36LDane(wz.dw_WersjaOryg);
 
                             var rec2 = d.dekl_Pole.FirstOrDefault(c => c.dp_NrPola == 1);
-                            p.AddZmienna("ident_wlasciciela", rec2.dp_Wartosc);
+                            p.AddZmienna("ident_wlasciciela", rec2?.dp_Wartosc);
 
                             p.UrzadSkarbowy = d.dekl_Pole.GetWartoscPolaStr(5);
 
@@ -99,7 +99,7 @@ namespace Fk.Insert.Deklaracje
                             p.Typ = TypDeklaracji.f38;
                             p.DeklaracjaItem = d.GetPit5Dane(wz.dw_WersjaOryg);
                             var rec6 = d.dekl_Pole.FirstOrDefault(c => c.dp_NrPola == 1);
-                            p.AddZmienna("ident_wlasciciela", rec6.dp_Wartosc);
+                            p.AddZmienna("ident_wlasciciela", rec6?.dp_Wartosc);
                             p.UrzadSkarbowy = d.dekl_Pole.GetWartoscPolaStr(5);
 
                             AddItemToList(d, wz.dw_DeklNazwa, wz.dw_WersjaOryg, p);
@@ -112,7 +112,7 @@ namespace Fk.Insert.Deklaracje
                             p.DeklaracjaItem = d.GetPit4RDane(wz.dw_WersjaOryg);
 
                             var rec4 = d.dekl_Pole.FirstOrDefault(c => c.dp_NrPola == 1);
-                            p.AddZmienna("ident_wlasciciela", rec4.dp_Wartosc);
+                            p.AddZmienna("ident_wlasciciela", rec4?.dp_Wartosc);
 
                             p.UrzadSkarbowy = d.dekl_Pole.GetWartoscPolaStr(5);
 
@@ -140,7 +140,7 @@ namespace Fk.Insert.Deklaracje
                             p.DeklaracjaItem = d.GetPPEDane();
 
                             var rec7 = d.dekl_Pole.FirstOrDefault(c => c.dp_NrPola == 1);
-                            p.AddZmienna("ident_wlasciciela", rec7.dp_Wartosc);
+                            p.AddZmienna("ident_wlasciciela", rec7?.dp_Wartosc);
 
                             AddItemToList(d, wz.dw_DeklNazwa, wz.dw_WersjaOryg, p);
                             nrIdentyfikacyjnyWlas = true;
@@ -242,7 +242,7 @@ namespace Fk.Insert.Deklaracje
                     p.Status = "Zatwierdzony";
                     p.Rok = ws.pws_Rok;
                     p.Miesiac = ws.pws_Miesiac;
-                    p.DataRealizacji = ws.pws_DataKsiegowania.Value.ToString("dd-MM-yyyy");
+                    p.DataRealizacji = ws.pws_DataKsiegowania?.ToString("dd-MM-yyyy");
                     p.DataDeklaracji = new DateTime(p.Rok, p.Miesiac, 1);
                     p.NazwaBazy = Program.Firma.NazwaProgramFK;
 
