@@ -626,13 +626,14 @@ namespace Fk.Insert
                             SqlCommand command1 = new SqlCommand(string.Format(
     @"SELECT CONVERT( BIT, CASE WHEN EXISTS(SELECT name, value FROM ::fn_listextendedproperty( NULL, NULL, NULL, NULL, NULL, NULL, NULL ) WHERE name = 'inspdm' and convert(sysname, value) = 'true' ) "
     + "THEN 1 ELSE 0 END )"), connection);
-                            // The reader is not closed, so the next "use" on the same connection
-                            // can fail and that database is skipped by the catch.
-                            var dataReader = command1.ExecuteReader();
-                            dataReader.Read();
-                            if ((bool)dataReader.GetValue(0))
+                            // The reader is closed before the next "use" on the same connection.
+                            using (var dataReader = command1.ExecuteReader())
                             {
-                                databases.Add(row[0].ToString());
+                                dataReader.Read();
+                                if ((bool)dataReader.GetValue(0))
+                                {
+                                    databases.Add(row[0].ToString());
+                                }
                             }
                         }
                         catch (Exception e)
@@ -1753,9 +1754,7 @@ namespace Fk.Insert
                 spr.vjs_MR_T = ls.Contains("MR_T");
                 spr.vjs_MR_UZ = ls.Contains("MR_UZ");
                 spr.vjs_I_42 = ls.Contains("I_42");
-                // This code includes a trailing space, so it matches only codes that include that
-                // space.
-                spr.vjs_I_63 = ls.Contains("I_63 ");
+                spr.vjs_I_63 = ls.Contains("I_63");
                 spr.vjs_B_SPV = ls.Contains("B_SPV");
                 spr.vjs_B_SPV_DOSTAWA = ls.Contains("B_SPV_DOSTAWA");
                 spr.vjs_B_MPV_PROWIZJA = ls.Contains("B_MPV_PROWIZJA");
