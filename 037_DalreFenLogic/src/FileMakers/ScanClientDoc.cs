@@ -200,6 +200,8 @@ namespace DalreFen.Logic.FileMakers
             if (isMulti && i == all - 1)
             {
                 DalreFen.Logic.Functions.AddDbError(session, "", gen.Kontrahent.ID, "Moduł OCR nie znalazł strony SKANTOP. Sprawdź pliki", Common.Enums.OcrErrorType.BrakSkantop);
+                fileToMerge.Clear();
+                isMulti = false;
             }
         }
 
@@ -241,10 +243,11 @@ namespace DalreFen.Logic.FileMakers
                 // A name clash in the Done folder gets a _yyyyMMdd suffix; a second clash on the
                 // same day fails inside MergePdfs.
                 if (File.Exists(output)) output = Path.Combine(Path.GetDirectoryName(output), $"{Path.GetFileNameWithoutExtension(output)}_{DateTime.Now.ToString("yyyyMMdd")}.pdf");
-                // On merge failure fileToMerge is not cleared, so those pages are merged again
+                // On merge failure fileToMerge is cleared, so those pages are not merged
                 // with the next document.
                 if (!ScanExt.MergePdfs(gen.DoneDirFull, output, fileToMerge))
                 {
+                    fileToMerge.Clear();
                     return null;
                 }                
                 var df = Meltalix.DB.Savers.AddDaneFaktury(session, gen.Kontrahent, output, "", 0, gen.IsSale, DaneFakturyType.Scan, osoba_user);
