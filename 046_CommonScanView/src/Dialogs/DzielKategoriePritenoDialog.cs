@@ -51,8 +51,8 @@ namespace Common.Scan.View.Dialogs
 
                 // VAT and gross are rounded to 2 places separately. For example, 10.05 net at a
                 // WartoscProcent of 0.23 gives 2.3115, so 2.31 VAT and 12.36 gross.
-                vat = Math.Round(netto * stawka.WartoscProcent, 2);
-                brutto = Math.Round(vat + netto, 2);
+                vat = Math.Round(netto * stawka.WartoscProcent, 2, MidpointRounding.AwayFromZero);
+                brutto = Math.Round(vat + netto, 2, MidpointRounding.AwayFromZero);
 
                 var p = new PozycjaClass(priteno)
                 {
