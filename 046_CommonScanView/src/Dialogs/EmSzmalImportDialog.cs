@@ -144,9 +144,10 @@ namespace Common.Scan.View.Dialogs
                 foreach (var _zakres in listToGet)
                 {
                     DateRange zakres = new DateRange(_zakres.Start, _zakres.End);
+                    bool more;
                     // Each pass sends one request for at most a 7-day piece. If the piece is
-                    // longer than 7 days, it is cut to Start..Start+7. The loop repeats while the
-                    // remaining piece is still longer than 7 days.
+                    // longer than 7 days, it is cut to Start..Start+7. The loop repeats while
+                    // part of the period is still left to fetch.
                     do
                     {
                         if (zakres.Days > 7)
@@ -201,12 +202,13 @@ namespace Common.Scan.View.Dialogs
                         // The next piece starts the day after the one just fetched and runs to the
                         // end of the period. This keeps consecutive requests from overlapping by a
                         // day.
-                        if (zakres.End < _zakres.End)
+                        more = zakres.End < _zakres.End;
+                        if (more)
                         {
                             zakres = new DateRange(zakres.End.AddDays(1), _zakres.End);
                         }
 
-                    } while (zakres.Days > 7);
+                    } while (more);
 
                     // The whole accumulated list is cached under the requested period, not only
                     // the part fetched for that period.
@@ -288,11 +290,17 @@ namespace Common.Scan.View.Dialogs
         }
         private void GetSecondAuth()
         {
-            Context.ShowWaiter(MainLang.GetAuthData, "Proszę czekać", null);
-            // The waiter stays up for 8 seconds before the authentication dialog opens.
-            Thread.Sleep(8000);
-            new EmSzmalSecondAuthentication(Context.DbSession).ShowDialog();
-            Context.CloseWaiter();
+            try
+            {
+                Context.ShowWaiter(MainLang.GetAuthData, "Proszę czekać", null);
+                // The waiter stays up for 8 seconds before the authentication dialog opens.
+                Thread.Sleep(8000);
+                new EmSzmalSecondAuthentication(Context.DbSession).ShowDialog();
+            }
+            finally
+            {
+                Context.CloseWaiter();
+            }
         }
 
         private List<BankTransaction> GetExistTransaction(DateRange zakresDat)
@@ -405,8 +413,8 @@ namespace Common.Scan.View.Dialogs
             // under this one.
             selectedBank = accountsEdit.GetSelectedDataRow() as BankAccount;
 
-            loginEdit.Text = selectedBank.ProviderLogin;
-            passEdit.Text = Common.Functions.Converters.Decrypt(selectedBank.ProviderPassword);
+            loginEdit.Text = selectedBank?.ProviderLogin;
+            passEdit.Text = selectedBank == null ? "" : Common.Functions.Converters.Decrypt(selectedBank.ProviderPassword);
 
             transactionBindingSource.DataSource = new List<BankTransaction>();
         }
