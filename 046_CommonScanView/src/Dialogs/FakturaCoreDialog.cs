@@ -110,7 +110,7 @@ namespace Common.Scan.View.Dialogs
 
             // A processed document that is not in edit mode is opened for preview only.
             // GetDataFromFK also disables the save buttons in that case.
-            Text += (edit ? " [Tryb edycji]" : (data.DaneFaktury.PrzetworzonoPlik.Value ? " [Tylko do podglądu]" : " [Nowy wpis]"));
+            Text += (edit ? " [Tryb edycji]" : (data.DaneFaktury.PrzetworzonoPlik.GetValueOrDefault() ? " [Tylko do podglądu]" : " [Nowy wpis]"));
 
             var screens = Screen.AllScreens;
             // The "show in two windows" header button is offered only when more than one screen is
@@ -709,6 +709,7 @@ namespace Common.Scan.View.Dialogs
             }
             catch (Exception ex)
             {
+                Context.CloseWaiter();
                 CommonDialogs.MessageBoxError(ex);
             }
         }
