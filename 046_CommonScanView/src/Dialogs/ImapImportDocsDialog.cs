@@ -105,7 +105,7 @@ namespace Common.Scan.View.Dialogs
 				{
 					// Every message in the attachment result gets an entry, so one with no copied
 					// files maps to an empty list.
-					Files.Add(d.Key, new List<string>());
+					Files[d.Key] = new List<string>();
 					foreach (string item in d.Value)
 					{
 						FileInfo fileInfo = new FileInfo(item);
