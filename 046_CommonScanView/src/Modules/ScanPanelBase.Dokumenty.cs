@@ -121,9 +121,8 @@ namespace Common.Scan.View.Modules
                     case "PoprawItem":
                     case "OpenPritenoItem":
                     case "StatusVat":
-                        // PrzetworzonoPlik.Value throws if the flag is null; the cases below use
-                        // GetValueOrDefault and treat null as unprocessed.
-                        menu_items[i].Enabled = d.DaneFaktury.PrzetworzonoPlik.Value;
+                        // A null flag is treated as unprocessed, as in the cases below.
+                        menu_items[i].Enabled = d.DaneFaktury.PrzetworzonoPlik.GetValueOrDefault();
                         break;
 
                     case "NieprzetworzonyFlag":
