@@ -263,17 +263,19 @@ namespace Common.Scan.View.Modules
                     Cursor.Current = Cursors.WaitCursor;
                     foreach (var row in list)
                     {
-                        string name = row.DaneFaktury.PdfName;
-                        // Each record is deleted in the session, then its file is removed from
-                        // disk and the row is dropped from the grid. All of this happens before
-                        // the commit at the end.
+                        // Each record is deleted in the session first. Its file is removed from
+                        // disk and the row is dropped from the grid only after the commit.
                         Context.DbSession.Delete(row.DaneFaktury);
+                    }
+                    trans.Commit();
+                    foreach (var row in list)
+                    {
+                        string name = row.DaneFaktury.PdfName;
                         if (File.Exists(name))
                             File.Delete(name);
                         scanDataClassBindingSource.Remove(row);
                         Context.AddLog("Usunięto plik (pernamentnie): " + name);
                     }
-                    trans.Commit();
                     // The grid is rebound after the loop so it reflects the removed rows.
                     mainGrid.DataSource = scanDataClassBindingSource;
                     CommonDialogs.MessageBoxInfo(MainLang.rows_delete);
@@ -652,6 +654,7 @@ namespace Common.Scan.View.Modules
             }
             catch (Exception ex)
             {
+                Context.CloseWaiter();
                 CommonDialogs.MessageBoxError(ex);
             }
         }
