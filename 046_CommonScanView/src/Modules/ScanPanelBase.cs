@@ -177,7 +177,7 @@ namespace Common.Scan.View.Modules
 
             if (eodMojeCheck.Checked)
             {
-                ops.Add(new BinaryOperator("DaneFaktury.DoAkceptacji", Context.LoginUser.Name, BinaryOperatorType.GreaterOrEqual)); // przypisanie do usera
+                ops.Add(new ContainsOperator("DaneFaktury.DoAkceptacji", new BinaryOperator("Uzytkownik.Name", Context.LoginUser.Name))); // przypisanie do usera
             }
 
             // The old filter is cleared first, so when no condition is selected the grid shows

@@ -456,6 +456,29 @@ namespace DevExpress.Data.Filtering
         }
     }
 
+    /// <summary>True when some item of a collection property meets the condition ([Collection][condition]).</summary>
+    public class ContainsOperator : CriteriaOperator
+    {
+        public ContainsOperator(string collectionProperty, CriteriaOperator condition)
+        {
+            CollectionProperty = new OperandProperty(collectionProperty);
+            Condition = condition;
+        }
+
+        public OperandProperty CollectionProperty { get; set; }
+        public CriteriaOperator Condition { get; set; }
+
+        public override object Evaluate(object row)
+        {
+            return CollectionProperty.Evaluate(row) is IEnumerable items && items.Cast<object>().Any(i => ReferenceEquals(Condition, null) || Condition.Fit(i));
+        }
+
+        public override string ToString()
+        {
+            return CollectionProperty + "[" + Condition + "]";
+        }
+    }
+
     /// <summary>Reads the criteria text: Or/And/Not, comparisons, [properties], 'strings', #dates#, numbers,
     /// ?-parameters, Is Null, In (...) and the functions Contains/StartsWith/EndsWith/IsNullOrEmpty/Upper/Lower/Len/Trim.</summary>
     internal class CriteriaParser
