@@ -325,10 +325,10 @@ namespace Common.Scan.View.ViewControl
 
             decimal proc = percent / 100;
 
-            // Split rounds the first line's VAT to whole units (AwayFromZero) but its net to 2
-            // decimals; e.g. VAT 23.45 at 50% gives 12, net 100.01 gives 50.00 (banker's rounding
+            // Split rounds the first line's VAT (AwayFromZero) and its net to 2
+            // decimals; e.g. VAT 23.45 at 50% gives 11.73, net 100.01 gives 50.00 (banker's rounding
             // keeps the even 50.00 over 50.01).
-            poz.KwotaVat = Math.Round(poz.KwotaVat * proc, MidpointRounding.AwayFromZero);
+            poz.KwotaVat = Math.Round(poz.KwotaVat * proc, 2, MidpointRounding.AwayFromZero);
             poz.KwotaNetto = Math.Round(poz.KwotaNetto * proc, 2);
             poz.Podzielono = true;
             poz.OdliczeniaID = 1;
@@ -346,7 +346,7 @@ namespace Common.Scan.View.ViewControl
 
             pozDod.OdliczeniaID = 0;
             // VAT balance goes to the first line, not the copy: first = original VAT minus copy
-            // VAT, so the two VAT amounts always sum to the original, e.g. 23.45 - 12 = 11.45.
+            // VAT, so the two VAT amounts always sum to the original, e.g. 23.45 - 11.73 = 11.72.
             poz.KwotaVat = origVat - pozDod.KwotaVat;
 
             pozycjaClassBindingSource.Add(pozDod);
