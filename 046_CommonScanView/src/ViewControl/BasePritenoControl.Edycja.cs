@@ -404,7 +404,7 @@ namespace Common.Scan.View.ViewControl
                         // percent sign, not by value.
                         return this.Priteno.NazwyStawekVat.FirstOrDefault(t => t.Nazwa == "0.00  %");
                     default:
-                        var nazwa = poz.StawkaVat;
+                        var nazwa = poz.StawkaVat.ToLower();
                         return this.Priteno.NazwyStawekVat.FirstOrDefault(t => t.Nazwa.ToLower() == nazwa);
                 }
             }
@@ -464,8 +464,6 @@ namespace Common.Scan.View.ViewControl
                 return;
             }
 
-            this.flyoutPanel1.HidePopup();
-
             switch (e.Button.Tag.ToString())
             {
                 case "add":
@@ -475,6 +473,8 @@ namespace Common.Scan.View.ViewControl
                     CreateKontrahentAuto();
                     break;
             }
+
+            this.flyoutPanel1.HidePopup();
         }
 
         public override void CreateKontrahentAuto()
