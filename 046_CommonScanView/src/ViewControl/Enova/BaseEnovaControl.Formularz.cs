@@ -112,11 +112,13 @@ namespace Common.Scan.View.ViewControl.Enova
                 poz.PozycjaValueEventHandler += Poz_PozycjaValueEventHandler;
             }
 
-            wartoscEdit.Text = faktura.PozycjeFvat.BruttoRazem.ToString("F");
+            // A correction's total is negated like its lines.
+            var bruttoRazem = faktura.IsKorekta ? -faktura.PozycjeFvat.BruttoRazem : faktura.PozycjeFvat.BruttoRazem;
+            wartoscEdit.Text = bruttoRazem.ToString("F");
 
             var platn = new Fk.Enova.Classes.PlatnoscItem()
             {
-                Kwota = faktura.PozycjeFvat.BruttoRazem
+                Kwota = bruttoRazem
             };
 
             // Only the two register types set a kind; any other type keeps the PlatnoscItem
