@@ -373,9 +373,9 @@ namespace Common.Scan.View.ViewControl.Enova
             decimal netto = poz.KwotaNetto;
             decimal vat = poz.KwotaVat;
             decimal p = percent / 100;
-            // VAT is rounded to a whole unit, away from zero, while net is rounded to two
-            // decimals. Example: VAT 23.45 at 50% gives 11.725, which rounds to 12.
-            poz.KwotaVat = Math.Round(poz.KwotaVat * p, MidpointRounding.AwayFromZero);
+            // VAT is rounded to two decimals, away from zero, and net is rounded to two
+            // decimals. Example: VAT 23.45 at 50% gives 11.725, which rounds to 11.73.
+            poz.KwotaVat = Math.Round(poz.KwotaVat * p, 2, MidpointRounding.AwayFromZero);
             poz.KwotaNetto = Math.Round(poz.KwotaNetto * p, 2);
             poz.Podzielono = true;
             // The two halves get deduction ids 0 and 1, so one part can be recorded with deduction
@@ -443,12 +443,10 @@ namespace Common.Scan.View.ViewControl.Enova
             Cursor.Current = Cursors.WaitCursor;
             try
             {
-                // A confirmation is asked only when both the year and the month differ from the
-                // working period. A date in another year but the same month, or in another month
-                // of the same year, passes without a question.
-                if (dataWystawieniaEdit.DateTime.Year != okres_roboczy.Year)
+                // A confirmation is asked when either the year or the month differs from the
+                // working period.
+                if (dataWystawieniaEdit.DateTime.Year != okres_roboczy.Year || dataWystawieniaEdit.DateTime.Month != okres_roboczy.Month)
                 {
-                    if ((dataWystawieniaEdit.DateTime.Month != okres_roboczy.Month))
                     {
                         if (CommonDialogs.MessageBoxYesNo(MainLang.doc_date_no_period_quest) == DialogResult.No)
                             return false;
