@@ -25,7 +25,7 @@ namespace Common.Scan.View.ViewControl.Insert
             try
             {
                 // Master-detail mode is switched off while the currency lines are rebuilt. On
-                // failure it is not switched back on, and the waiter is not closed here.
+                // failure it is switched back on, and the waiter is closed, in the catch.
                 this.pozycjeView.OptionsDetail.EnableMasterViewMode = false;
                 if (!dataKursyEdit.Enabled)
                     return;
@@ -36,6 +36,8 @@ namespace Common.Scan.View.ViewControl.Insert
             }
             catch (Exception ex)
             {
+                context_app.CloseWaiter();
+                this.pozycjeView.OptionsDetail.EnableMasterViewMode = true;
                 Common.UI.CommonDialogs.MessageBoxError(ex);
                 this.kursLabel.Text = "Brak";
             }
