@@ -159,11 +159,11 @@ namespace Common.Scan.View.ViewControl.Insert
             kontoItemBindingSource.Add(razem);
 
             // Per-rate VAT rows are made only when the register has more than one VAT account.
-            // Each VAT line gets its own row, with the account matched by rate id, or an empty
+            // Each VAT rate gets its own row, with the account matched by rate id, or an empty
             // account if none matches. Otherwise a single VAT row is made with an empty account.
             if (vatKonta != null && vatKonta.Count() > 1)
             {
-                foreach (var poz in pozycjaVatBindingSource.List.Cast<PozycjaVat>().ToList())
+                foreach (var poz in pozycjaVatBindingSource.List.Cast<PozycjaVat>().GroupBy(x => (int)x.IdStawka).Select(g => g.First()).ToList())
                 {
                     var kon = vatKonta.FirstOrDefault(x => x.IdSTawkiVat.HasValue && x.IdSTawkiVat.Value == (int)poz.IdStawka);
                     var vat = new KontoItem(kon == null ? "" : kon.Konto, 0, stroonaVat)
@@ -278,7 +278,7 @@ namespace Common.Scan.View.ViewControl.Insert
                         // that have sub-lines. A positive sum replaces Kwota, and the earlier
                         // total stays in KwotaWaluta. A sum of zero or less is written to
                         // KwotaWaluta, and Kwota keeps the plain total.
-                        var totalVatWal = listVat.Where(x => (int)x.IdStawka == konto.IdStawkaVat && x.PozycjeWaluta.Count > 0).Sum(x => x.PozycjeWaluta.FirstOrDefault().Vat);
+                        var totalVatWal = listVat.Where(x => (int)x.IdStawka == konto.IdStawkaVat && x.PozycjeWaluta != null && x.PozycjeWaluta.Count > 0).Sum(x => x.PozycjeWaluta.FirstOrDefault().Vat);
                         if (totalVatWal > 0)
                         {
                             konto.Kwota = totalVatWal;
@@ -302,7 +302,7 @@ namespace Common.Scan.View.ViewControl.Insert
 
         private int? GetStawka(string konto)
         {
-            return Insert.KontaKsiegowe.FirstOrDefault(x => x.Konto.Equals(konto)).IdSTawkiVat;
+            return Insert.KontaKsiegowe.FirstOrDefault(x => x.Konto.Equals(konto))?.IdSTawkiVat;
         }
 
         /// <summary>
@@ -391,10 +391,9 @@ namespace Common.Scan.View.ViewControl.Insert
                 nrDekretuTextEdit1.Text = fkDekret.dkr_Numer.ToString();
                 kursLabel.Text = fkDekret.dkr_KursDokumentu.ToString();
 
-                // The stored register is added to the combo items and selected at index 0. It is
-                // selected only if it is the first item.
+                // The stored register is added to the combo items and selected.
                 typDekretuComboBoxEdit1.Properties.Items.Add(fkDekret.dkr_Rejestr);
-                typDekretuComboBoxEdit1.SelectedIndex = 0;
+                typDekretuComboBoxEdit1.SelectedItem = fkDekret.dkr_Rejestr;
 
                 foreach (var poz in fkDekret.dkr_Pozycja)
                 {
@@ -757,17 +756,21 @@ namespace Common.Scan.View.ViewControl.Insert
         }
 
         /// <summary>
-        /// Only the first per-rate VAT row is updated, whatever the rate of the changed line. Its
-        /// amount is overwritten only while posting is unlocked.
+        /// Only the per-rate VAT row of the changed line's rate is updated; a line moved to a rate
+        /// without a row takes over the row whose rate no line has any more. Its amount is
+        /// overwritten with that rate's VAT total only while posting is unlocked.
         /// </summary>
         private void RefreshKontoVat(IPozycjaVat p, bool withKwota)
         {
-            var konto = kontoItemBindingSource.List.Cast<KontoItem>()
-                .FirstOrDefault(a => a.Typ == KontoItemType.StawkVat);
+            var pozycje = pozycjaVatBindingSource.List.Cast<PozycjaVat>().ToList();
+            var konta = kontoItemBindingSource.List.Cast<KontoItem>().Where(a => a.Typ == KontoItemType.StawkVat).ToList();
+            var konto = konta.FirstOrDefault(a => a.IdStawkaVat == (int)p.IdStawka)
+                ?? konta.FirstOrDefault(a => a.IdStawkaVat.HasValue && !pozycje.Any(x => (int)x.IdStawka == a.IdStawkaVat));
 
             if (konto != null)
             {
-                if (withKwota) konto.Kwota = p.KwotaVat;
+                konto.IdStawkaVat = (int)p.IdStawka;
+                if (withKwota) konto.Kwota = pozycje.Where(x => (int)x.IdStawka == (int)p.IdStawka).Sum(x => x.KwotaVat);
                 var stawkaKonto = Insert.KontaKsiegowe.FirstOrDefault(x => x.IdSTawkiVat.HasValue && x.IdSTawkiVat.Value == (int)p.IdStawka);
                 if (stawkaKonto != null)
                 {
