@@ -119,6 +119,7 @@ namespace Common.Scan.View.ViewControl.InsertNexo.Controls
             // it.
             rvat.OdliczajVatPoZaplacie = naliczajVatPoZaplacieCheck.Checked ? true : false;
             rvat.ProporcjaBazowa = proporcjaBazowaCheck.Checked ? true : false;
+            rvat.WplywNaRozliczenieVat = wplywNaRozliczenieVatCheck.Checked ? true : false;
             // GetSelectedDataRow returns null when nothing is selected, so Transakcja, Rejestr and
             // TypDokumentuJpk may be null here.
             rvat.Transakcja = transakcjaEdit.GetSelectedDataRow() as Common.InsertNexo.Items.TransakcjaVatNexoItem;
@@ -228,9 +229,9 @@ namespace Common.Scan.View.ViewControl.InsertNexo.Controls
             f.Items.Add(new DalreFen.DaneFaktury.ValuesItems() { Name = wplywNaRozliczenieVatCheck.Name, Item = wplywNaRozliczenieVatCheck.Checked });
             f.RozliczajWDeklaracjiVAT = wplywNaRozliczenieVatCheck.Checked ? true : false;
             f.Items.Add(new DalreFen.DaneFaktury.ValuesItems() { Name = transakcjaEdit.Name, Item = this.transakcjaEdit.EditValue });
-            // Throws if no register is selected, because EditValue is null. ValidateData does not
-            // check the register.
-            f.Rejestr = this.rejestrEdit.EditValue.ToString();
+            // If no register is selected, EditValue is null and Rejestr is left null. ValidateData
+            // does not check the register.
+            f.Rejestr = this.rejestrEdit.EditValue?.ToString();
 
             this.walutaControl1.NewFaktura(f);
 
