@@ -108,7 +108,7 @@ namespace Common.Scan.View.ViewControl.InsertNexo.Controls {
 
         /// <summary>
         /// Fetches the rate for the selected currency on the rate date. PLN is fixed at 1.0000 with
-        /// no lookup; if the service call fails, kursEdit keeps its previous value.
+        /// no lookup; if the service call fails, kursEdit is cleared.
         /// </summary>
         private void Pobierz() {
             if (this.walutaEdit.EditValue == null) {
@@ -128,7 +128,7 @@ namespace Common.Scan.View.ViewControl.InsertNexo.Controls {
                 this.kursEdit.Text = res.Kurs.DecimalToString("n4");
             }
             catch {
-
+                this.kursEdit.Text = string.Empty;
             }
         }
     }
