@@ -129,7 +129,7 @@ public partial class PritenoZakupControl : BasePritenoControl
         VAT dokument = null;
         List<PozycjaClass> source = pozycjaClassBindingSource.List.Cast<PozycjaClass>().ToList();
         var rejestr = string.Empty;
-        List<PozycjaClass> tmp_source = null;
+        List<PozycjaClass> tmp_source = new List<PozycjaClass>();
         KategoriaKodOpisClass kategoria = kategoriaEdit.GetSelectedDataRow() as KategoriaKodOpisClass;
         KategoriaKodOpisClass kategoria_kpr = null;
         string kategoria_kpr_opis = string.Empty;
