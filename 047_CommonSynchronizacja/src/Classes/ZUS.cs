@@ -93,6 +93,7 @@ public class ZUS
 				P_X_5 = "X",
 				P_XI_1 = ""
 			};
+			return true;
 		}
 
 		return false;
