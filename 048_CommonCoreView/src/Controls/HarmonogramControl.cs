@@ -85,7 +85,8 @@ namespace Common.Core.View.Controls
             {
                 // The frequency column shows a readable text built from the whole row rather than
                 // the raw HarmonogramFreq value; empty cells are skipped by the null check above.
-                e.DisplayText = (harmonogramView.GetRow(e.RowHandle) as Harmonogram).ToFrindlyName();
+                if (harmonogramView.GetRow(e.RowHandle) is Harmonogram harm)
+                    e.DisplayText = harm.ToFrindlyName();
             }
         }
 
