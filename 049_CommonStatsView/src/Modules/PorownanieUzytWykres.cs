@@ -102,6 +102,8 @@ namespace Common.Stats.View.Modules
 			System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
 			Context.ShowWaiter("Generowanie raportu", "Proszę czekać");
+			try
+			{
 			//Pobranie użytkowników
 			List<string> employees = GetUsers();
 
@@ -156,8 +158,11 @@ namespace Common.Stats.View.Modules
 			// The monthly chart is rebuilt from the users that passed the nonzero filter, so both
 			// tabs show the same people.
 			StatByMonth(stat_by_month);
-
-			Context.CloseWaiter();
+			}
+			finally
+			{
+				Context.CloseWaiter();
+			}
 		}
 
 		/// <summary>
