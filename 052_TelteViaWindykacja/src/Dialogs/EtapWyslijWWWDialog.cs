@@ -76,7 +76,7 @@ namespace TelteVia.Windykacja.Dialogs
 
 		protected override void IsFormValid2()
 		{
-			if (wydrukCheck.Checked && wydrukEdit.EditValue == null)
+			if (wydrukCheck.Checked && !(wydrukEdit.GetSelectedDataRow() is DaneClass))
 				m_ErrorProvider.SetError(wydrukEdit, "Wybierz wydruku");
 		}
 
