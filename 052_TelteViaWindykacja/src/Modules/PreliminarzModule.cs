@@ -244,19 +244,24 @@ namespace TelteVia.Windykacja.Modules
         {
             Context.ShowWaiter("Pobieranie danych", "Proszę czekać", Context.MainForm);
 
-            // This replaces the whole data source, so the grid grouping is set again afterwards
-            // and every group is expanded.
-            preliminarzItemBindingSource.DataSource = program.LoadPrzeliminarzData(new LoadPreliminarzParams()
+            try
             {
-                DokumentTyp = Common.Enums.DokumentTyp.Faktura,
-                Rozliczone = wgRozliczoneCheck.Checked,
-                DataFrom = dataOdDoControl1.DataOd,
-                DataTo = dataOdDoControl1.DataDo,
-            });
-            colPodmiotNazwa.GroupIndex = 0;
-            mainView.ExpandAllGroups();
-
-            Context.CloseWaiter();
+                // This replaces the whole data source, so the grid grouping is set again afterwards
+                // and every group is expanded.
+                preliminarzItemBindingSource.DataSource = program.LoadPrzeliminarzData(new LoadPreliminarzParams()
+                {
+                    DokumentTyp = Common.Enums.DokumentTyp.Faktura,
+                    Rozliczone = wgRozliczoneCheck.Checked,
+                    DataFrom = dataOdDoControl1.DataOd,
+                    DataTo = dataOdDoControl1.DataDo,
+                });
+                colPodmiotNazwa.GroupIndex = 0;
+                mainView.ExpandAllGroups();
+            }
+            finally
+            {
+                Context.CloseWaiter();
+            }
         }
 
         void DniEdit_EditValueChanged(object sender, EventArgs e)
