@@ -34,7 +34,15 @@ public sealed class PritenoApplication : IPritenoApplication
         Connect(credentials.ConfigurationDatabaseName, credentials.ConfigurationDatabaseServer);
 
         //Then, login to company database
-        LoginToCompany(credentials.CompanyName, credentials.OperatorName, credentials.Password ?? string.Empty, credentials.Modules);
+        try
+        {
+            LoginToCompany(credentials.CompanyName, credentials.OperatorName, credentials.Password ?? string.Empty, credentials.Modules);
+        }
+        catch
+        {
+            Disconnect();
+            throw;
+        }
     }
 
     private void Connect(string dbName, string serwerName)
