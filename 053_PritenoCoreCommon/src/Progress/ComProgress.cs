@@ -20,6 +20,7 @@ namespace Priteno.Core.Common.Progress
         private readonly IServiceScopeFactory _scopeFactory;
         private ComProgressResultBranch _root;
         private ComProgressResultBranch _current;
+        private readonly List<ComProgressResultBranch> _roots = new List<ComProgressResultBranch>();
 
         public ComProgress(IServiceScopeFactory scopeFactory)
         {
@@ -39,16 +40,22 @@ namespace Priteno.Core.Common.Progress
 
             var pritenoLogsService = scope.ServiceProvider.GetRequiredService<IPritenoLogsService>();
 
-            pritenoLogsService.Add(_root.State switch
+            foreach (var root in _roots)
             {
-                ComProgressResultState.Warning => new WarningDto(_root.Text),
-                ComProgressResultState.Failure => new ErrorDto(_root.Text),
-                _ => new InformationDto(_root.Text),
-            });
-            // Breadth-first: the root comes first, then each level in order, so nested messages
+                pritenoLogsService.Add(root.State switch
+                {
+                    ComProgressResultState.Warning => new WarningDto(root.Text),
+                    ComProgressResultState.Failure => new ErrorDto(root.Text),
+                    _ => new InformationDto(root.Text),
+                });
+            }
+            // Breadth-first: the roots come first, then each level in order, so nested messages
             // follow all messages of shallower levels.
             var queue = new Queue<ComProgressResultBranch>();
-            queue.Enqueue(_root);
+            foreach (var root in _roots)
+            {
+                queue.Enqueue(root);
+            }
 
             while (queue.Count > 0)
             {
@@ -144,12 +151,17 @@ namespace Priteno.Core.Common.Progress
         private void ActionStarted(string name)
         {
             // A new action becomes a child of the current one. With no current action it starts a
-            // new top-level node, but only the first one becomes _root, so later top-level actions
-            // are never flattened.
+            // new top-level node, and every top-level node is kept for flattening.
+            var isTopLevel = _current == null;
             _current = _current?.AddChild<ComProgressResultBranch>(name) ?? new ComProgressResultBranch
             {
                 Text = name,
             };
+
+            if (isTopLevel)
+            {
+                _roots.Add(_current);
+            }
 
             _root ??= _current;
         }
