@@ -18,8 +18,8 @@ internal class FileAssemblyUpdater : IAssemblyLookup
     }
 
     /// <summary>
-    /// Reads the library from the current working directory, not the executable's folder, so the
-    /// result depends on where the process was started.
+    /// Reads the library from the executable's folder, so the result does not depend on where the
+    /// process was started.
     /// </summary>
     public Result GetLookupResult(string assemblyName)
     {
@@ -65,6 +65,6 @@ internal class FileAssemblyUpdater : IAssemblyLookup
 
     private string GetEntryDirectory()
     {
-        return Directory.GetCurrentDirectory();
+        return System.AppContext.BaseDirectory;
     }
 }
