@@ -30,9 +30,9 @@ namespace Common.JpkProgram
 
         public void UpdateKlient(KontrahentItem k)
         {
-            if (Klienci.Any(x => x.Akronim == k.Akronim))
+            if (!Klienci.Any(x => x.Akronim == k.Akronim))
             {
-                throw new Exception($"Istnieje już klient z kodem {k.Akronim}");
+                throw new Exception($"Nie istnieje klient z kodem {k.Akronim}");
             }
 
             var u = Klienci.FirstOrDefault(x => x.Akronim == k.Akronim);
