@@ -263,7 +263,7 @@ namespace Lordaza.Schema1_3.Helpers
             // 2
             vars.Add("kapitalKrs", jit.Bilans.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA);
             // 3
-            decimal jedenUdzial = jit.Bilans.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA.ToInt() / 100;
+            decimal jedenUdzial = jit.Bilans.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA.ToInt() / 100m;
             vars.Add("jedenUdzial", jedenUdzial);
             // 4
             decimal val = jit.Bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaA.ToInt() - jit.Bilans.Pasywa.Pasywa_A.Pasywa_A_II.KwotaB.ToInt();
