@@ -159,13 +159,13 @@ public class JednostkaMalaExt : SchemaHelperCore<JednostkaMala>
             if (p.Item.GetType() == typeof(RZiSJednostkaInnaRZiSPor))
             {
                 var r = (RZiSJednostkaInnaRZiSPor)p.Item;
-                vars.Add("kwotaZysk", r.J.KwotaA);
+                vars.Add("kwotaZysk", r.L.KwotaA);
             }
 
             if (p.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
             {
                 var r = (RZiSJednostkaInnaRZiSKalk)p.Item;
-                vars.Add("kwotaZysk", r.J.KwotaA);
+                vars.Add("kwotaZysk", r.O.KwotaA);
             }
         }
         else if (jednostka.Item2.GetType() == typeof(RZiSJednostkaMala))
@@ -299,7 +299,7 @@ public class JednostkaMalaExt : SchemaHelperCore<JednostkaMala>
     }
 
     /// <summary>
-    /// Fills the revenue and cost note. "wynikPodatkowy" is set equal to the financial result H,
+    /// Fills the revenue and cost note. "wynikPodatkowy" is set equal to the financial result (H, or I or L for JednostkaInna),
     /// and "roznica" is fixed at "0,00". The note therefore always shows no difference between
     /// accounting and tax result.
     /// </summary>
@@ -346,8 +346,8 @@ public class JednostkaMalaExt : SchemaHelperCore<JednostkaMala>
                 vars.Add("sprzedazKrajowa", r.A.KwotaA);
                 vars.Add("sprzedazProdUsl", r.A.A_I.KwotaA);
                 vars.Add("sprzedazTowarow", r.A.A_IV.KwotaA);
-                vars.Add("wynikFinansowy", r.H.KwotaA);
-                kwotaHwynikFinansowy = r.H.KwotaA;
+                vars.Add("wynikFinansowy", r.I.KwotaA);
+                kwotaHwynikFinansowy = r.I.KwotaA;
             }
             else if (p.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
             {
@@ -355,8 +355,8 @@ public class JednostkaMalaExt : SchemaHelperCore<JednostkaMala>
                 var r = (RZiSJednostkaInnaRZiSKalk)p.Item;
                 vars.Add("sprzedazKrajowa", r.A.KwotaA);
                 vars.Add("sprzedazProdUsl", r.A.A_I.KwotaA);
-                vars.Add("wynikFinansowy", r.H.KwotaA);
-                kwotaHwynikFinansowy = r.H.KwotaA;
+                vars.Add("wynikFinansowy", r.L.KwotaA);
+                kwotaHwynikFinansowy = r.L.KwotaA;
             }
         }
 
