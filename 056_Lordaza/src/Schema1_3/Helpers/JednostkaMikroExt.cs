@@ -185,19 +185,20 @@ namespace Lordaza.Schema1_3.Helpers
             }
 
             // A micro income statement (RZiSJednostkaMikro) matches neither branch, so "kwotaZysk"
-            // is not added for it. In each variant the profit is taken from position J.
+            // is not added for it. For the small-entity variants the profit is taken from position
+            // J, and for the other-entity variants from position L (comparative) or O (cost-of-sales).
             if (jednostka.Item2.GetType() == typeof(RZiSJednostkaInna))
             {
                 var j = (RZiSJednostkaInna)jednostka.Item2;
                 if (j.Item.GetType() == typeof(RZiSJednostkaInnaRZiSPor))
                 {
                     var y = (RZiSJednostkaInnaRZiSPor)j.Item;
-                    vars.Add("kwotaZysk", y.J.KwotaA);
+                    vars.Add("kwotaZysk", y.L.KwotaA);
                 }
                 else if (j.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
                 {
                     var y = (RZiSJednostkaInnaRZiSKalk)j.Item;
-                    vars.Add("kwotaZysk", y.J.KwotaA);
+                    vars.Add("kwotaZysk", y.O.KwotaA);
                 }
             }
             else if (jednostka.Item2.GetType() == typeof(RZiSJednostkaMala))
