@@ -87,6 +87,18 @@ namespace Lordaza.Schema1_3.JM {
             }
             set {
                 this._rp = value;
+                this.rpFieldSpecified = true;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RPSpecified {
+            get {
+                return this.rpFieldSpecified;
+            }
+            set {
+                this.rpFieldSpecified = value;
             }
         }
     }
