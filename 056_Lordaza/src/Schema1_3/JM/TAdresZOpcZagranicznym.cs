@@ -13,7 +13,7 @@ namespace Lordaza.Schema1_3.JM
         private TAdresZagraniczny2 _adresPrzedsiebiorcyZagranicznego;
 
         public TAdresZOpcZagranicznym() {
-            this._adresPrzedsiebiorcyZagranicznego = new TAdresZagraniczny2();
+            this._adresPrzedsiebiorcyZagranicznego = null;
             this._adres = new TAdresPolski2();
         }
         
