@@ -32,8 +32,11 @@ namespace DalreFen.WyciagBnk.PositionReader
                 else
                 {
                     nameAndAddress = gr.Split(new string[] { "\n" }, System.StringSplitOptions.RemoveEmptyEntries).ToList();
-                    newPozycja.NazwaKontrahenta = nameAndAddress[0];
-                    nameAndAddress.RemoveAt(0);
+                    if (nameAndAddress.Count > 0)
+                    {
+                        newPozycja.NazwaKontrahenta = nameAndAddress[0];
+                        nameAndAddress.RemoveAt(0);
+                    }
                     gr = string.Join("\n", nameAndAddress);
                 }
                 // Rebuilds the group without the extracted name lines, keeping the final line at
