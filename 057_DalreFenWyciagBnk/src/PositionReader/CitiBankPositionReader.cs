@@ -155,9 +155,11 @@ namespace DalreFen.WyciagBnk.PositionReader
         private DateTime GetData(string v)
         {
             var tab = v.Split('/');
-            // Takes the year of the period start, so a statement spanning New Year puts January
-            // entries in the wrong year. Non-numeric parts throw.
-            return new DateTime(WyciagBankowy.Okres.OkresOd.Year, Convert.ToInt32(tab[1]), Convert.ToInt32(tab[0]));
+            // Takes the year of the period start, or the next year for months before the start
+            // month, so a statement spanning New Year dates January entries correctly. Non-numeric parts throw.
+            var month = Convert.ToInt32(tab[1]);
+            var year = WyciagBankowy.Okres.OkresOd.Year + (month < WyciagBankowy.Okres.OkresOd.Month ? 1 : 0);
+            return new DateTime(year, month, Convert.ToInt32(tab[0]));
         }
         private decimal GetAmonut(string v)
         {
