@@ -644,7 +644,7 @@ namespace DalreFen.WyciagBnk.PositionReader
             // When walking backwards, the index passed for the first check points at the entry
             // just before the last one, so the balance it is checked against comes from its
             // neighbour in the walk direction.
-            this.CheckKwotaPo(saldoPoczatkowe, start, od ? 0 : this.Pozycje.Count - 2, saldoKoncowe);
+            this.CheckKwotaPo(saldoPoczatkowe, start, od ? 1 : this.Pozycje.Count - 2, saldoKoncowe);
             for (int i = 1; i < this.Pozycje.Count; i++)
             {
                 var nrPozycji = od ? i : this.Pozycje.Count - 1 - i;
