@@ -98,6 +98,7 @@ namespace DalreFen.WyciagBnk
                 {
                     return; // wszystko OK
                 }
+                wyciag.PozStartListaPozycji = null;
             }
         }
 
@@ -132,7 +133,7 @@ namespace DalreFen.WyciagBnk
                             .ToList();
 
             //wczytujemy tablice z pozycjami
-            positionReader.Analize(linesPoz, ri.Blocks, this.wyciag.SaldoPoczatkowe, this.wyciag.SaldoPoczatkowe);
+            positionReader.Analize(linesPoz, ri.Blocks, this.wyciag.SaldoPoczatkowe, this.wyciag.SaldoKoncowe);
             this.wyciag.IloscPozycji = positionReader.PozycjeCountMap;
 
             // The period is filled from transaction dates only when the header analysis did not
@@ -174,7 +175,9 @@ namespace DalreFen.WyciagBnk
                     return obj;
                 }
             }
-            return new PositionReader.PositionReader();
+            var defaultReader = new PositionReader.PositionReader();
+            defaultReader.Init(this.wyciag.Waluta, this.lang);
+            return defaultReader;
         }
 
         /// <summary>
