@@ -332,7 +332,7 @@ namespace Fk.MojeBiuro
             {
                 case "ACCESS DENIED":
                     throw new Exception(MainLang.AccessDenied);
-                case "AUTH ":
+                case "AUTH":
                     throw new Exception(MainLang.Auth);
                 case "FATAL":
                     throw new Exception(MainLang.Fatal);
