@@ -426,9 +426,9 @@ namespace Meltalix.Mailing
 
                 var errorMessage = string.Empty;
 
-                // The inbox query uses a date three days back, while the subject line names
-                // yesterday. The date passed to getInboxListEx is formatted as yyyy-MM-dd.
-                var d = DateTime.Today.AddDays(-3);
+                // The inbox query uses yesterday's date, the same day the subject line
+                // names. The date passed to getInboxListEx is formatted as yyyy-MM-dd.
+                var d = DateTime.Today.AddDays(-1);
                 var date = d.ToString("yyyy-MM-dd");
 
                 var k = DataLoaders.LoadKontrahenci(Session, true).ToList();
