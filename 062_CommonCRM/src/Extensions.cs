@@ -151,7 +151,7 @@ namespace Common.CRM
                 q => q.TypOpiekuna == typOpiekuna && !q.Historyczny);
 
 
-            if (nowy_opiekun != null)
+            if (nowy_opiekun != null && nowy_opiekun != user)
             {
                 // No open history row exists yet, so one is created for the current adviser,
                 // starting at the client's creation date or a year back, and is closed right
@@ -177,9 +177,8 @@ namespace Common.CRM
             switch (typOpiekuna)
             {
                 case TypOpiekuna.TypUsers:
-                    // Returns before the new row is saved; the previous open row has already been
-                    // closed above, so assigning the same adviser again leaves no open row for
-                    // this type.
+                    // Returns before the new row is saved; the open row is left untouched above
+                    // when the same adviser is assigned again, so it stays current for this type.
                     if (klient.Users == user)
                         return;
                     klient.Users = user;
