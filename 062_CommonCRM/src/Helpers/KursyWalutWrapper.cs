@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Net;
 using Meltalix.Business;
@@ -44,7 +45,7 @@ namespace Common.CRM.Helpers
                     if (response.StatusCode != HttpStatusCode.OK)
                         return false;
                     dynamic data = JsonConvert.DeserializeObject(response.Content);
-                    kurs = new MainKursy { DataKursu = date  ,
+                    kurs = new MainKursy { DataKursu = date.Date  ,
                         NrTabeli = data[0].no,
                         Tabela = data[0].table,
                     };
@@ -58,7 +59,7 @@ namespace Common.CRM.Helpers
                             KodWaluty = item.code,
                             Waluta = item.currency,
                             Kurs =
-                                Convert.ToDecimal(item.mid.ToString().Replace(".", ","))
+                                Convert.ToDecimal(item.mid.ToString(CultureInfo.InvariantCulture), CultureInfo.InvariantCulture)
                         };
                         m.MainKursy = kurs;
                         kurs.KursyWalut.Add(m);
