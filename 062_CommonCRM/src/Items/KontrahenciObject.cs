@@ -264,7 +264,7 @@ public class KontrahenciObject
 
     /// <summary>
     /// Moves the client's documents folder to one named by login and repoints each file record at
-    /// the new folder by file name alone; the files themselves are not moved.
+    /// the new folder by file name alone; files still in the old location are moved there.
     /// </summary>
     public static string UpdateDocumentsPath(Kontrahenci knt, ISession session)
     {
@@ -281,6 +281,10 @@ public class KontrahenciObject
             {
                 FileInfo fileInfo = new FileInfo(item.SciezkaPliku);
                 string sciezkaPliku = Path.Combine(path, fileInfo.Name);
+                if (fileInfo.Exists && !File.Exists(sciezkaPliku))
+                {
+                    File.Move(fileInfo.FullName, sciezkaPliku);
+                }
                 item.SciezkaPliku = sciezkaPliku;
             }
             transaction.Commit();
