@@ -220,13 +220,13 @@ namespace Common.Konektor.View.Modules
             IKontrahentItem knt = null;
             // Dashes and spaces are removed before validation, so "123-456-32-18" and "1234563218"
             // both match the same contractor.
-            string nip = f.NIPKnt.Replace("-", "").Replace(" ", "");
+            string nip = (f.NIPKnt ?? "").Replace("-", "").Replace(" ", "");
             // Lookup order: a valid NIP, then a PESEL, then any other non-empty identifier treated
             // as a foreign NIP, and finally the name alone.
             if (NipValidator.IsValidNIP(nip))
             {
                 knt = program.KontrahenciList.FirstOrDefault(a => a.NIP == nip);
-            } else if (PeselValidator.ValidatePesel(f.NIPKnt))
+            } else if (PeselValidator.ValidatePesel(f.NIPKnt ?? ""))
             {
                 knt = program.KontrahenciList.FirstOrDefault(a => a.PESEL == nip);
                 sposobDodaniaKnt = SposobDodaniaKnt.Pesel;
