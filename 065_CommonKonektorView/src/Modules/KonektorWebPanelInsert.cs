@@ -96,10 +96,12 @@ namespace Common.Konektor.View.Modules
             // The dictionary starts empty, so callers get no keys at all when no register row
             // matches.
             var wartosci = new Dictionary<string, decimal>();
+            if (!id_dok.HasValue)
+                return wartosci;
             using (var session = InsertExt.InitEntities((InsertClass) program))
             {
-                // Reading id_dok.Value throws when id_dok is null; this version has no early
-                // return for that case.
+                // Reading id_dok.Value is safe here; a null id_dok has already returned the empty
+                // dictionary above.
                 var row = session.vat__EwidVAT.FirstOrDefault(t => t.ev_Id == id_dok.Value);
                 if (row != null)
                 {
