@@ -22,14 +22,16 @@ namespace Common.PDF
                 Compression = CompressionMethod.JPEG
             };
 
-            MagickImageCollection pages = new MagickImageCollection();
-            pages.Read(file, readSettings);
-
-            foreach (MagickImage page in pages.Cast<MagickImage>())
+            using (MagickImageCollection pages = new MagickImageCollection())
             {
-                // Each page goes through Base64 JPEG text on its way to a System.Drawing image.
-                Image image = Common.Functions.Tools.Base64ToImage(page.ToBase64(MagickFormat.Jpeg));
-                images.Add(image);
+                pages.Read(file, readSettings);
+
+                foreach (MagickImage page in pages.Cast<MagickImage>())
+                {
+                    // Each page goes through Base64 JPEG text on its way to a System.Drawing image.
+                    Image image = Common.Functions.Tools.Base64ToImage(page.ToBase64(MagickFormat.Jpeg));
+                    images.Add(image);
+                }
             }
 
             return images;
