@@ -59,9 +59,9 @@ namespace Common.PDF
 
                 using (GhostscriptRasterizer rasterizer = new GhostscriptRasterizer())
                 {
-                    // ReadWrite access makes this fail when the source file is read-only or open
-                    // elsewhere without write sharing.
-                    using (FileStream fileStream = new FileStream(old_file, FileMode.Open, FileAccess.ReadWrite))
+                    // Read access with shared read/write lets read-only files and files open
+                    // elsewhere be converted.
+                    using (FileStream fileStream = new FileStream(old_file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
                         rasterizer.Open(fileStream);
 
@@ -82,11 +82,11 @@ namespace Common.PDF
                 }
 
                 err = string.Empty;
-                // The result of this call is not checked, so this method returns true even when
+                // The result of this call is returned, so this method returns false when
                 // writing the new PDF fails; err and file_name then carry the failure.
-                DoConvert(bitmaps, dest_dir, out err, out file_name);
+                bool written = DoConvert(bitmaps, dest_dir, out err, out file_name);
 
-                return true;
+                return written;
             }
             catch (System.IO.FileLoadException e)
             {
@@ -191,14 +191,15 @@ namespace Common.PDF
 
                         // Images use the milliseconds instead of n to tell names apart.
                         file = Path.Combine(dir, $"{defaultFileName}_{DateTime.Now:ddMMyyyy}_{DateTime.Now:hhmmss}_{DateTime.Now.Millisecond}{surfix}.pdf");
-                        Bitmap img = new Bitmap(fi.FullName);
+                        using (Bitmap img = new Bitmap(fi.FullName))
+                        {
+                            ExportPdfOnePage exportPdfOnePage = new ExportPdfOnePage(dir);
+                            int _author;
+                            // A missing author is recorded as -1.
+                            _author = author ?? -1;
 
-                        ExportPdfOnePage exportPdfOnePage = new ExportPdfOnePage(dir);
-                        int _author;
-                        // A missing author is recorded as -1.
-                        _author = author ?? -1;
-
-                        exportPdfOnePage.Export(img, lang, _author, file);
+                            exportPdfOnePage.Export(img, lang, _author, file);
+                        }
                         result.File = file;
                         break;
 
