@@ -21,11 +21,11 @@ namespace Common.PDF
         }
 
         /// <summary>
-        /// Dispose does nothing; the file handle is released only by Close.
+        /// Dispose releases the file handle, as Close does.
         /// </summary>
         public void Dispose()
         {
-
+            Close();
         }
 
 
