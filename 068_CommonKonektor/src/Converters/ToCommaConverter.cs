@@ -116,15 +116,15 @@ namespace Common.Konektor.Converters
                             // VAT is computed from the summed net per rate, not summed from the
                             // lines, e.g. 100.10 × 0.23 = 23.023 → 23.02.
                             txt += string.Format("0,{0},{1},{2},", "23.00", kv.Value.ToString().Replace(",", "."),
-                                Math.Round((kv.Value * 0.23M), 2).ToString().Replace(",", "."));
+                                Math.Round((kv.Value * 0.23M), 2, MidpointRounding.AwayFromZero).ToString().Replace(",", "."));
                             break;
                         case StawkaVatSymbol.Obnizona1: //8%
                             txt += string.Format("0,{0},{1},{2},", "8.00", kv.Value.ToString().Replace(",", "."),
-                                Math.Round((kv.Value * 0.08M), 2).ToString().Replace(",", "."));
+                                Math.Round((kv.Value * 0.08M), 2, MidpointRounding.AwayFromZero).ToString().Replace(",", "."));
                             break;
                         case StawkaVatSymbol.Obnizona2: //5%
                             txt += string.Format("0,{0},{1},{2},", "5.00", kv.Value.ToString().Replace(",", "."),
-                                Math.Round((kv.Value * 0.05M), 2).ToString().Replace(",", "."));
+                                Math.Round((kv.Value * 0.05M), 2, MidpointRounding.AwayFromZero).ToString().Replace(",", "."));
                             break;
                         case StawkaVatSymbol.Zero: //0%
                             txt += string.Format("0,{0},{1},{2},", "0.00", kv.Value.ToString().Replace(",", "."), 0);
