@@ -162,10 +162,6 @@ namespace Common.Konektor.Converters
 
                 converter.AddValues(naglowek, zawartosci);
                 i++;
-
-                // The service status is set per invoice before the file is written, so a failed
-                // write still leaves invoices marked.
-                SetOnlineStatus(item.Id_mob);
             }
 
             converter.DoConvert();
@@ -175,6 +171,10 @@ namespace Common.Konektor.Converters
             // 1250.
             sw.Write(converter.Result.Replace("\n", "\r\n"));
             sw.Close();
+
+            // The service status is set per invoice only after the file has been written.
+            foreach (var item in faktury_online)
+                SetOnlineStatus(item.Id_mob);
 
         }
 
