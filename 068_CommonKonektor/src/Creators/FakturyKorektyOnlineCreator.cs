@@ -148,8 +148,9 @@ namespace Common.Konektor.Creators
                 }
                 catch (Exception ex)
                 {
-                    // Unlike FakturyOnlineCreator, the session is not cleared here, so entities
-                    // from a failed invoice stay attached to it.
+                    // As in FakturyOnlineCreator, the session is cleared here, so entities
+                    // from a failed invoice do not stay attached to it.
+                    context.DbSession.Clear();
                     CommonDialogs.MessageBoxError(ex);
                 }
             }
