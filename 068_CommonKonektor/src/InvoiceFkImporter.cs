@@ -274,8 +274,10 @@ namespace Common.Konektor
                 case SposobDodaniaKnt.PeselPusty:
                     item.TypPodmiotu = TypPodmiotu.OsobaFizyczna;
                     item.AddByType = AddByType.AkronimPusty;
-                    // Persons without an ID all share the acronym from the import settings.
-                    item.Akronim = importParams.AkronimOsFizyczna;
+                    // Persons without an ID all share the acronym from the import settings; with an
+                    // ID, the ID itself serves as the acronym.
+                    var idOsoby = f.NIPKnt.Replace("-", "").Replace(" ", "");
+                    item.Akronim = string.IsNullOrEmpty(idOsoby) ? importParams.AkronimOsFizyczna : idOsoby;
                     item.UstawImieNazwisko(f.NazwaKnt);
                     break;
                 case SposobDodaniaKnt.NipPusty:
