@@ -35,8 +35,8 @@ namespace Fk.InsertNexo.Creators
                 var rvatId = Convert.ToInt32(item.RvatId);
                 var document = rvatRepo.Dane.Wszystkie().FirstOrDefault(a => a.Id == rvatId);
 
-                // When no entry has this id, nothing is attached, yet the method still returns
-                // true.
+                // When no entry has this id, nothing is attached and the failure is reported
+                // through Error.
                 if (document != null)
                 {
 
@@ -51,6 +51,10 @@ namespace Fk.InsertNexo.Creators
                             throw new Exception(attachment.WypiszBledy());
                         }
                     }
+                }
+                else
+                {
+                    throw new Exception("No VAT register entry with id " + rvatId + ".");
                 }
                 return true;
             }
