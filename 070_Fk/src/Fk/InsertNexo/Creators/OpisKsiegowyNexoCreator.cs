@@ -26,9 +26,11 @@ namespace Fk.InsertNexo.Creators
                 {
                     point.Dane.Tekst = item.Kod;
                     point.Dane.Uwagi = item.Nazwa;
-                    // The result of Zapisz is not checked, so a rejected save still sets IdFk and
-                    // returns true.
-                    point.Zapisz();
+                    // A rejected save leaves IdFk unset and returns false, its errors in Error.
+                    if (!point.Zapisz())
+                    {
+                        throw new Exception(point.WypiszBledy());
+                    }
 
                     IdFk = point.Dane.Id.ToString();
                 }
