@@ -134,7 +134,7 @@ namespace Fk.InsertNexo.Creators
                         // full VAT deduction for vehicles.
                         if (rvat.EkspoatacjaPojazdu?.Wartosc != 1)
                         {
-                            zapis.Dane.PelneOdliczenieVATPojazdow = rvat.EkspoatacjaPojazdu.Wartosc == 3;
+                            zapis.Dane.PelneOdliczenieVATPojazdow = rvat.EkspoatacjaPojazdu?.Wartosc == 3;
                             // UjecieWKosztach.Value throws when it is null inside this branch.
                             zapis.Dane.SposobNaliczaniaKwotyDoOdliczenia = Convert.ToByte(rvat.UjecieWKosztach.Value);
                             zapis.Dane.NieDotyczyPaliwa = rvat.NieDotyczyPaliwa;
@@ -170,7 +170,7 @@ namespace Fk.InsertNexo.Creators
 
                     // Because ekspoatacjapojazdu is set whenever code 2 reaches the branch above,
                     // this condition can never be true as written.
-                    if (rvat.TypRejestru == TypRejestru.Zakupu && rvat.EkspoatacjaPojazdu.Wartosc == 2 && ekspoatacjapojazdu == false)
+                    if (rvat.TypRejestru == TypRejestru.Zakupu && rvat.EkspoatacjaPojazdu?.Wartosc == 2 && ekspoatacjapojazdu == false)
                     {
                         zapis.Dane.SposobNaliczaniaKwotyDoOdliczenia = 1;
                     }
