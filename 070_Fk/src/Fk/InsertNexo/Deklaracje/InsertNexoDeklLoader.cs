@@ -74,7 +74,6 @@ namespace Fk.InsertNexo.Deklaracje
                         p.ImieNazwisko = name1 + " " + name2;
                         p.DeklaracjaItem = dek.GetPit5Dane();
                         p.AddZmienna("kwartal", false);
-                        p.TypFormularza = "5";
                         break;
                     case "VAT-9M":
                         p.RodzajSzablonu = RodzajSzablonu.Forma2015Z315;
