@@ -57,8 +57,8 @@ namespace Fk.InsertNexo
 
             AddKodJpk(i, program, f.KodyGTU, f.ProceduryVat);
             // Unlike the check above, this compares case-insensitively, so "pln" counts as PLN
-            // here. A null currency throws at this point.
-            bool walutaPln = f.Waluta.ToUpper().Equals("PLN");
+            // here. A null or empty currency counts as PLN.
+            bool walutaPln = string.IsNullOrEmpty(f.Waluta) || f.Waluta.ToUpper().Equals("PLN");
             // Lines are grouped by VAT rate, so the register gets one entry per rate. For example,
             // two 23% lines of 100 and 50 net give one entry with net 150.
             foreach (IGrouping<StawkaVatSymbol?, Meltalix.DB.Model.PozycjeVatOnline> v in f.PozycjeVatOnline.GroupBy(a => a.StawkaVat))
