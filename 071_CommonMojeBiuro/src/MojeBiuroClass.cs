@@ -54,15 +54,14 @@ namespace Common.MojeBiuro
             string apiKey = Converters.Decrypt(KonfiguracjaTableHelper.GetConfigValue(KonfiguracjaField.MB_ApiKey));
             mBRestApi = new MBRestApi(url, apiKey);
 
-            // Kod values are sent to the service as is; the fourth code keeps its trailing space,
-            // so it matches only where that exact string is expected. Rodzaj 1 marks the vehicle
+            // Kod values are sent to the service as is. Rodzaj 1 marks the vehicle
             // categories.
             KategorieList = new List<KategoriaKodOpisClass>()
             {
                 new KategoriaKodOpisClass(){ID=1,Kod="vehicle_fuel",Opis="Zakup paliwa do pojazdu",Rodzaj = 1},
                 new KategoriaKodOpisClass(){ID=2,Kod="cost",Opis="Inne wydatki związane z działalnością gospodarczą",Rodzaj = 0},
                 new KategoriaKodOpisClass(){ID=3,Kod="purchase_trade_goods",Opis="Zakup tow. handlowych oraz materiałów podst.",Rodzaj = 0},
-                new KategoriaKodOpisClass(){ID=4,Kod="vehicle_expense ",Opis="Inne wydatki związane z bieżącym użytkowaniem pojazdu",Rodzaj = 1},
+                new KategoriaKodOpisClass(){ID=4,Kod="vehicle_expense",Opis="Inne wydatki związane z bieżącym użytkowaniem pojazdu",Rodzaj = 1},
             };
         }
         #region IProgramFkClass
