@@ -30,6 +30,7 @@ namespace Lordaza.Logic.Krs
 
             string wspSt = string.Empty;
             var imieNazwiskoWspolnikow = new List<string>();
+            if (crbrRoot.InformacjeOSpolkachIBeneficjentach != null)
             foreach (var info in crbrRoot.InformacjeOSpolkachIBeneficjentach)
             {
                 foreach (var w in info.ListaBeneficjentow)
