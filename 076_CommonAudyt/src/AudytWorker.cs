@@ -89,6 +89,10 @@ namespace Common.Audyt
             {
                 Log.Error($"{Meltalix.Lang.MainLang.error} :[DoWork][{k.PritenoLogin}] ", ex);
             }
+            finally
+            {
+                session.Dispose();
+            }
 
             ocr = null;
         }
@@ -110,7 +114,7 @@ namespace Common.Audyt
             if (fk == null)
             {
                 result.IsError = true;
-                result.ErrorMsg = fk.Error.Message;
+                result.ErrorMsg = $"Nie udało się zalogować do programu FK [{k.PritenoLogin}]";
                 return result;
             }
             // Reloads the client from the database after the login step, so later reads see its
