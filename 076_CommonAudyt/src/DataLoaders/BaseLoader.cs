@@ -115,8 +115,8 @@ namespace Common.Audyt.DataLoaders
         /// <summary>
         /// Upserts the check for one entry: a new record takes the id, kind, counterparty, date and
         /// period once, while note, checked flag, error flag and check date are overwritten on
-        /// every save. A failed commit is swallowed, so the caller's count can include rows that
-        /// were not written.
+        /// every save. A failed commit is passed on to the caller, so the caller's count only
+        /// includes rows that were written.
         /// </summary>
         protected void InsertPoprawny(int id_dok, bool poprawny, RodzajZapisu r, string notatka, bool error, DateTime data_dok, string okres)
         {
@@ -149,6 +149,7 @@ namespace Common.Audyt.DataLoaders
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
