@@ -98,12 +98,12 @@ namespace Common.Audyt.DataLoaders
                     {
                         r.ReadOnly = true;
                     }
-                    // Both branches add the row, so is_error does not filter anything here.
+                    // With is_error set, only entries flagged with an OCR error are added.
                     if (is_error && r.OcrError)
                     {
                         AddToSource(r, niesprawdzone);
                     }
-                    else
+                    else if (!is_error)
                     {
                         AddToSource(r, niesprawdzone);
                     }
