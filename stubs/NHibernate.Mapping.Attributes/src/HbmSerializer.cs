@@ -82,6 +82,13 @@ namespace NHibernate.Mapping.Attributes
             var generator = member.GetCustomAttribute<GeneratorAttribute>(true);
             w.WriteStartElement("generator", MappingNamespace);
             w.WriteAttributeString("class", generator?.Class ?? "assigned");
+            foreach (var param in member.GetCustomAttributes<ParamAttribute>(true).OrderBy(a => a.Position))
+            {
+                w.WriteStartElement("param", MappingNamespace);
+                w.WriteAttributeString("name", param.Name);
+                w.WriteString(param.Content);
+                w.WriteEndElement();
+            }
             w.WriteEndElement();
             w.WriteEndElement();
         }
@@ -101,6 +108,7 @@ namespace NHibernate.Mapping.Attributes
                 w.WriteAttributeString("scale", p.Scale.ToString());
             if (p.NotNull)
                 w.WriteAttributeString("not-null", "true");
+            WriteInsertUpdate(w, p.Insert, p.Update);
             w.WriteEndElement();
         }
 
@@ -115,7 +123,16 @@ namespace NHibernate.Mapping.Attributes
                 w.WriteAttributeString("not-null", "true");
             Attr(w, "cascade", m.Cascade?.ToLowerInvariant());
             Attr(w, "foreign-key", m.ForeignKey);
+            WriteInsertUpdate(w, m.Insert, m.Update);
             w.WriteEndElement();
+        }
+
+        private static void WriteInsertUpdate(XmlWriter w, bool insert, bool update)
+        {
+            if (!insert)
+                w.WriteAttributeString("insert", "false");
+            if (!update)
+                w.WriteAttributeString("update", "false");
         }
 
         private static void WriteBag(XmlWriter w, Type type, MemberInfo member)

@@ -103,6 +103,26 @@ namespace NHibernate.Mapping.Attributes
         public int Precision { get; set; }
         public int Scale { get; set; }
         public bool NotNull { get; set; }
+        public bool Insert { get; set; } = true;
+        public bool Update { get; set; } = true;
+    }
+
+    /// <summary>
+    /// A parameter of the id's generator, e.g. the property of a "foreign" generator.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = true)]
+    public class ParamAttribute : BaseAttribute
+    {
+        public ParamAttribute()
+        {
+        }
+
+        public ParamAttribute(int position) : base(position)
+        {
+        }
+
+        public string Name { get; set; }
+        public string Content { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
@@ -122,6 +142,8 @@ namespace NHibernate.Mapping.Attributes
         public bool NotNull { get; set; }
         public string Cascade { get; set; }
         public string ForeignKey { get; set; }
+        public bool Insert { get; set; } = true;
+        public bool Update { get; set; } = true;
     }
 
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]
