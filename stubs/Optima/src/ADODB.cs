@@ -51,6 +51,16 @@ namespace ADODB
         /// null where it has none.
         /// </summary>
         Func<string, List<Dictionary<string, object>>> Odczyt { get; }
+
+        /// <summary>
+        /// Opens a transaction: what UpdateBatch hands on after it stays until CommitTrans, or is undone by
+        /// RollbackTrans. Returns the nesting level.
+        /// </summary>
+        int BeginTrans();
+
+        void CommitTrans();
+
+        void RollbackTrans();
     }
 
     public class ConnectionClass : Connection
@@ -60,6 +70,27 @@ namespace ADODB
         public Dictionary<string, List<Dictionary<string, object>>> Zapisane { get; } = new Dictionary<string, List<Dictionary<string, object>>>();
 
         public Func<string, List<Dictionary<string, object>>> Odczyt { get; set; }
+
+        private readonly Stack<Dictionary<string, List<Dictionary<string, object>>>> _transakcje = new Stack<Dictionary<string, List<Dictionary<string, object>>>>();
+
+        public int BeginTrans()
+        {
+            _transakcje.Push(new Dictionary<string, List<Dictionary<string, object>>>(Zapisane));
+            return _transakcje.Count;
+        }
+
+        public void CommitTrans()
+        {
+            _transakcje.Pop();
+        }
+
+        public void RollbackTrans()
+        {
+            var przed = _transakcje.Pop();
+            Zapisane.Clear();
+            foreach (var zrodlo in przed)
+                Zapisane[zrodlo.Key] = zrodlo.Value;
+        }
 
         /// <summary>
         /// The rows of a query's result as the recordset takes them.
