@@ -58,6 +58,14 @@ namespace Soneta.Business
 
         internal IEnumerable<Row> Rows => Database.Rows.Concat(added.ToArray());
 
+        /// <summary>
+        /// This session's row with the ID of a row read in another session; null when it sees none.
+        /// </summary>
+        public TRow Get<TRow>(TRow row) where TRow : Row
+        {
+            return row == null ? null : Rows.OfType<TRow>().FirstOrDefault(r => r.ID == row.ID);
+        }
+
         internal void AddRow(Row row)
         {
             if (readOnly)
