@@ -46,16 +46,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage Page { get; private set; }
     }
 
-    public class ClosePageButtonEventArgs : EventArgs
-    {
-        public ClosePageButtonEventArgs(XtraTabPage page)
-        {
-            Page = page;
-        }
-
-        public XtraTabPage Page { get; private set; }
-    }
-
     public class PageAppearance
     {
         public AppearanceObject Header { get; } = new AppearanceObject();
@@ -283,7 +273,7 @@ namespace DevExpress.XtraTab
                     close.Click += (s, e) =>
                     {
                         Select(p);
-                        CloseButtonClick?.Invoke(this, new ClosePageButtonEventArgs(p));
+                        CloseButtonClick?.Invoke(this, new ViewInfo.ClosePageButtonEventArgs(p));
                     };
                     header.Items.Add(close);
                 }
@@ -309,5 +299,18 @@ namespace DevExpress.XtraTab
             if (selected != null)
                 selected.Bounds = new Rectangle(0, h, Width, Math.Max(0, Height - h));
         }
+    }
+}
+
+namespace DevExpress.XtraTab.ViewInfo
+{
+    public class ClosePageButtonEventArgs : EventArgs
+    {
+        public ClosePageButtonEventArgs(XtraTabPage page)
+        {
+            Page = page;
+        }
+
+        public XtraTabPage Page { get; private set; }
     }
 }
