@@ -38,7 +38,7 @@ namespace Fk.Insert.DB.Entities
                Cascade = "none",
                Lazy = CollectionLazy.False,
                Inverse = true)]
-        [Key(Column = "kat_Id")]
+        [Key(Column = "si_IdKategoriiVAT")]
         [OneToMany(ClassType = typeof(ImSchematImportu))]
         public virtual ICollection<ImSchematImportu> ImSchematImportu { get; set; }
 
@@ -47,7 +47,7 @@ namespace Fk.Insert.DB.Entities
                 Cascade = "none",
                 Lazy = CollectionLazy.False,
                 Inverse = true)]
-        [Key(Column = "kat_Id")]
+        [Key(Column = "sid_IdKategoriiPozycji")]
         [OneToMany(ClassType = typeof(ImSchematImportuPozDekretu))]
         public virtual ICollection<ImSchematImportuPozDekretu> ImSchematImportuPozDekretu { get; set; }
 
@@ -94,7 +94,7 @@ namespace Fk.Insert.DB.Entities
                Cascade = "none",
                Lazy = CollectionLazy.False,
                Inverse = true)]
-        [Key(Column = "kat_Id")]
+        [Key(Column = "khp_IdKategoriaKH")]
         [OneToMany(ClassType = typeof(KhParametr))]
         public virtual ICollection<KhParametr> KhParametr { get; set; }
 
@@ -103,7 +103,7 @@ namespace Fk.Insert.DB.Entities
                Cascade = "none",
                Lazy = CollectionLazy.False,
                Inverse = true)]
-        [Key(Column = "kat_Id")]
+        [Key(Column = "pws_IdKategorii")]
         [OneToMany(ClassType = typeof(PdWspolnikSkladka))]
         public virtual ICollection<PdWspolnikSkladka> PdWspolnikSkladka { get; set; }
 
@@ -128,7 +128,7 @@ namespace Fk.Insert.DB.Entities
                Cascade = "none",
                Lazy = CollectionLazy.False,
                Inverse = true)]
-        [Key(Column = "kat_Id")]
+        [Key(Column = "dkr_IdKategorii")]
         [OneToMany(ClassType = typeof(DkrDokument))]
         public virtual ICollection<DkrDokument> DkrDokument { get; set; }
     }
