@@ -70,11 +70,11 @@ namespace Fk.Insert.DB.Entities
         [ManyToOne(ClassType = typeof(PdRokObrotowy), Column = "dko_IdRoku", Cascade = "none")]
         public virtual PdRokObrotowy PdRokObrotowy { get; set; }
         /// <summary>
-        /// Loaded eagerly with every line, and Inverse means the nz_RozDekret rows own the dko_Id
-        /// link, so adding to this list alone stores nothing.
+        /// Loaded eagerly with every line, and Inverse means the nz_RozDekret rows own the
+        /// nzd_IdDekretu link, so adding to this list alone stores nothing.
         /// </summary>
         [Bag(Name = "NzRozDekret", Table = "nz_RozDekret", Cascade = "none", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "dko_Id")]
+        [Key(Column = "nzd_IdDekretu")]
         [OneToMany(ClassType = typeof(NzRozDekret))]
         public virtual ICollection<NzRozDekret> NzRozDekret { get; set; }
         /// <summary>
