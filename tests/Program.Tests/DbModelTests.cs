@@ -155,6 +155,23 @@ namespace Program.Tests
                 var tables = TablesOf(schema).Select(t => t.ToLowerInvariant()).ToList();
                 Assert.Contains("kh__kontrahent", tables);
                 Assert.Contains("dkr__dokument", tables);
+
+                // NHibernate accepts the mappings, and a partner's tax setting is read back through its bag.
+                using (var factory = cfg.BuildSessionFactory())
+                {
+                    int id;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var wspolnik = new Fk.Insert.DB.Entities.PdWspolnik { PwImie = "Jan", PwNazwisko = "Nowak" };
+                        session.Save(wspolnik);
+                        session.Save(new Fk.Insert.DB.Entities.PdWspolnikPodatek { PdWspolnik = wspolnik, PwrWartosc = 19 });
+                        tx.Commit();
+                        id = wspolnik.PwId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal(19, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(id).PdWspolnikPodatek.Single().PwrWartosc);
+                }
             });
         }
     }
