@@ -314,6 +314,12 @@ namespace Program.Tests
                 Assert.Equal("5261040828", read.Kontrahent.NIP);
                 Assert.Equal(new[] { 50m, 100m }, read.Pozycje.Select(p => p.Netto).OrderBy(n => n));
                 Assert.Equal(177m, read.Pozycje.Sum(p => p.Brutto));
+
+                // An online invoice with no currency code becomes a register entry too.
+                var bezWaluty = new FakturyOnline { Numer = "FV/3/03/2024", DataWystawienia = new DateTime(2024, 3, 5), DataSprzedazy = new DateTime(2024, 3, 5) };
+                bezWaluty.PozycjeVatOnline.Add(new PozycjeVatOnline { StawkaVat = StawkaVatSymbol.S23, WartoscNetto = 100m, WartoscVat = 23m, WartoscBrutto = 123m });
+                var rvat = (RejestrVatItem)bezWaluty.CreateRvatPriteno(program, read.Kontrahent, new ImportParams { NazwaRejestru = "SPRZEDAŻ" });
+                Assert.Equal(123m, rvat.Pozycje.Single().Brutto);
             }
             finally
             {
