@@ -98,7 +98,7 @@ namespace Common.Migrations.RvatConverters.Symfonia2Priteno
             RejestrVatItem r = new RejestrVatItem()
             {
                 NumerDokumentu = NumerDok,
-                DataZaplaty = Data,
+                DataWystawienia = Data,
                 TypRejestru = RodzajDok.Trim().Equals("zakupu") ? TypRejestru.Zakupu : TypRejestru.Sprzedazy,
                 Kontrahent = KontrahentItem,
                 FormaPlatnosci = FormaPlatnosci,
