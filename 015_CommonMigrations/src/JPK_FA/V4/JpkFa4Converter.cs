@@ -35,7 +35,7 @@ namespace Common.Migrations.JPK_FA.V4 {
                 rej.Kontrahent.NIP = s.P_5B;
                 rej.RozliczacWDeklaracjiVat = true;
 
-                rej.DataZaplaty = s.P_1;
+                rej.DataWystawienia = s.P_1;
 
                 rej.Kontrahent.UstawNazwe(s.P_3A);
 
