@@ -514,7 +514,7 @@ namespace Program.Tests
                 Assert.Equal(new[] { "FV/1/2024", "FV/2/2024" }, migracja.Rejestry.Select(r => r.NumerDokumentu));
                 var r1 = migracja.Rejestry[0];
                 Assert.Equal(TypRejestru.Sprzedaz, r1.TypRejestru);
-                Assert.Equal(new DateTime(2024, 3, 5), r1.DataZaplaty);
+                Assert.Equal(new DateTime(2024, 3, 5), r1.DataWystawienia);
                 Assert.Equal("5261040828", r1.Kontrahent.NIP);
                 Assert.Equal("Hurtownia ABC", r1.Kontrahent.Akronim);
                 Assert.Equal(2, r1.Pozycje.Count);
