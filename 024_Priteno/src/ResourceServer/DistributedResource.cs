@@ -20,21 +20,31 @@ namespace ResourceServer
             Recordset oRs = new RecordsetClass();
             oRs.CursorLocation = CursorLocationEnum.adUseClient;
             // The TRUNCATE and SELECT run as one batch, so the table is emptied as soon as Open
-            // runs, before any resource is read. A failure afterwards leaves it empty, since
-            // UpdateBatch is never reached.
+            // runs, before any resource is read. A failure afterwards rolls the truncate back,
+            // since it shares one transaction with UpdateBatch.
             string cmd_initTable =
                 "TRUNCATE TABLE " 
                 + TableName + "; " 
                 + Environment.NewLine + "SELECT * FROM "
                 + TableName + ";";
 
-            // A client-side cursor with batch-optimistic locking keeps new rows local until
-            // UpdateBatch sends them all at once.
-            oRs.Open(cmd_initTable, conn, 
-                CursorTypeEnum.adOpenKeyset, 
-                LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
-            ProcessDistributedResources(ref oRs);
-            oRs.UpdateBatch(AffectEnum.adAffectAll);
+            conn.BeginTrans();
+            try
+            {
+                // A client-side cursor with batch-optimistic locking keeps new rows local until
+                // UpdateBatch sends them all at once.
+                oRs.Open(cmd_initTable, conn, 
+                    CursorTypeEnum.adOpenKeyset, 
+                    LockTypeEnum.adLockBatchOptimistic, (int)CommandTypeEnum.adCmdText);
+                ProcessDistributedResources(ref oRs);
+                oRs.UpdateBatch(AffectEnum.adAffectAll);
+                conn.CommitTrans();
+            }
+            catch
+            {
+                conn.RollbackTrans();
+                throw;
+            }
         }
         protected virtual void ProcessDistributedResources(ref Recordset oRs)
 		{
