@@ -194,7 +194,7 @@ namespace Fk.Enova.Creators
 
                         // The partner is looked up by code, so it has to exist already, for
                         // example from PodmiotEnovaCreator.
-                        vat_row.Podmiot = ((EnovaClass)Program).Enova.GetKontrahentByAkronim(vat_i.Podmiot.Akronim);
+                        vat_row.Podmiot = session.Get(((EnovaClass)Program).Enova.GetKontrahentByAkronim(vat_i.Podmiot.Akronim));
                         vat_row.Opis = vat_i.Opis;
                         vat_row.DataZaewidencjonowania = vat_i.DataZaewidencjonowania;
                         if (vat_i.RodzajPodmiotu != null)
