@@ -271,7 +271,9 @@ namespace Common.Kadry
                     // Each absence is added on its own, so one failing absence does not stop the
                     // rest for the same employee; such failures are reported to progress only, not
                     // as events.
-                    kadryFk.AddNieobecnosc(n, false);
+                    var rsAdd = kadryFk.AddNieobecnosc(n, false);
+                    if (!rsAdd.Success)
+                        throw new Exception(rsAdd.Msg);
                     string msg = "Dodano nieobecnośći dla pracownika " + p.ImieNazwisko + " [od " + ExtApiTools.Date2String(n.Od) + " do " + ExtApiTools.Date2String(n.Do) + "]";
                     if (progress != null)
                     {
