@@ -534,6 +534,24 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void SymfoniaAmountsKeepTheirDecimalPointInAnyCulture()
+        {
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                var rejestr = new Common.Migrations.RvatConverters.Symfonia2Priteno.SymfoniaRejestrV4(new[] { "netto = 12.50", "vat = 2,88" });
+                rejestr.LoadData();
+                Assert.Equal(12.50m, rejestr.Netto1);
+                Assert.Equal(2.88m, rejestr.Vat1);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultura;
+            }
+        }
+
+        [Fact]
         public void OnlineInvoiceIsWrittenToAnEppFile()
         {
             var context = NewContext();
