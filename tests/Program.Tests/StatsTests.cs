@@ -254,6 +254,10 @@ namespace Program.Tests
                         s.Save(w2);
                         ksiegowa.WynagrodzeniaPrac.Add(w1);
                         pomoc.WynagrodzeniaPrac.Add(w2);
+                        // Her earlier 30 zł rate, overlapping the 60 zł one until the end of March, no longer counts.
+                        var w0 = new WynagrodzeniePrac { User = ksiegowa, DataOd = new DateTime(2021, 1, 1), DataDo = new DateTime(2023, 3, 31), Kwota = 30 };
+                        s.Save(w0);
+                        ksiegowa.WynagrodzeniaPrac.Add(w0);
 
                         a = new Kontrahenci { Nazwa = "Klient A", NIP = "5260250274", PritenoLogin = Unique("a_"), Aktywny = true, Users = ksiegowa };
                         b = new Kontrahenci { Nazwa = "Klient B", NIP = "7740001454", PritenoLogin = Unique("b_"), Aktywny = true, Users = ksiegowa };
