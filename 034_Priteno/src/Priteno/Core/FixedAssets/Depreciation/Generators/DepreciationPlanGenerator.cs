@@ -378,6 +378,8 @@ public class DepreciationPlanGenerator : IDepreciationPlanGenerator
 
     private void UwzglednijSezonowoscIZawieszenia(YearMonthRange okres)
     {
+        slownikSezonKosztowe.Clear();
+        slownikSezonBilansowe.Clear();
         if (srodekTrwaly.Sezonowy != 0 || srodekTrwaly.SezonowyBil != 0)
         {
             UwzglednijSezonowosc(okres, srodekTrwaly.Sezonowy != 0, srodekTrwaly.SezonowyBil != 0);
@@ -909,6 +911,7 @@ public class DepreciationPlanGenerator : IDepreciationPlanGenerator
                     loggerFactory);
                 break;
             case DepreciationMethod.DoNotDepreciate:
+                wyliczaczDlaAmortyzacjiDoCelowDoch = null;
                 break;
         }
 
