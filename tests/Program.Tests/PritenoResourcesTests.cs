@@ -118,6 +118,8 @@ namespace Program.Tests
         {
             var locked = new DeclarationLockInformationResourceWrapper().DeclarationForOwnerLocked("PIT-36", "Jan Kowalski", false);
             Assert.Equal("Zablokowano deklarację PIT-36 właściciela Jan Kowalski.", locked.Message);
+            var dra = new DeclarationLockInformationResourceWrapper().DraPrepareForOwnerSuccess("Jan Kowalski", "01032024");
+            Assert.Equal("Przygotowano deklarację DRA do wysłania: 01032024.", dra.Message);
 
             var logs = new PritenoLogsService();
             new FixedAssetsResourceWrapper(logs, Smart.CreateDefaultSmartFormat()).AddDepreciationMonthOutsideAccountingPeriodsError(new YearMonth(2024, 3));
