@@ -88,6 +88,36 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PurchasePagesWithoutAStopMarkerAreNotMergedIntoTheSalesDocument()
+        {
+            var id = Klient(out var folder);
+            new ZXing.BarcodeWriter { Format = ZXing.BarcodeFormat.QR_CODE, Options = { Width = 400, Height = 400 } }
+                .Write("SKANSTART").Save(Path.Combine(folder, "a_start.png"), System.Drawing.Imaging.ImageFormat.Png);
+            Directory.CreateDirectory(Path.Combine(folder, "Sale"));
+            FakturaPdf(Path.Combine(folder, "Sale", "sprzedaz.pdf"));
+            using (var session = DbCore.GetCurrentSession())
+            {
+                try
+                {
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.OcrPageSeparator, true, session);
+                    var maker = new InvoiceFileMaker();
+                    var klient = session.Get<Kontrahenci>(id);
+                    klient.ScanSale = true;
+                    maker.Init(klient, session);
+                    maker.ReadCurrentClient();
+                    maker.ClearTmp();
+                }
+                finally
+                {
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.OcrPageSeparator, false, session);
+                }
+                var df = session.Query<DaneFaktury>().Single(d => d.Kontrahent.ID == id);
+                using (var pdf = UglyToad.PdfPig.PdfDocument.Open(df.PdfName))
+                    Assert.Equal(1, pdf.NumberOfPages);
+            }
+        }
+
+        [Fact]
         public void ServiceWorkReadsTheClientsScanIntoOcrResults()
         {
             var id = Klient(out var folder);
