@@ -1745,7 +1745,7 @@ namespace Meltalix.EVA.View.Modules
                     case "PoprawItem":
                     case "OpenPritenoItem":
                     case "StatusVat":
-                        menu_items[i].Enabled = data.DaneFaktury.PrzetworzonoPlik.Value; break;
+                        menu_items[i].Enabled = data.DaneFaktury.PrzetworzonoPlik.GetValueOrDefault(); break;
                     case "NieprzetworzonyFlag":
                         menu_items[i].Enabled = data.DaneFaktury.PrzetworzonoPlik.GetValueOrDefault()
                             && data.ID_Wpis == -1;
