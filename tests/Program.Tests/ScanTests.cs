@@ -183,6 +183,35 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void TheMyDocumentsFilterShowsOnlyTheDocumentsGivenTheUserToAccept()
+        {
+            var xml = DalreFen.DaneFaktury.Faktura.SerializeObject(new DalreFen.DaneFaktury.Faktura());
+            var moj = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, Path.Combine(dir, "a.pdf"), xml, 90, false, DaneFakturyType.Scan, context.LoginUser);
+            var obcy = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, Path.Combine(dir, "b.pdf"), xml, 80, false, DaneFakturyType.Scan, context.LoginUser);
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                var inny = new Users { Name = FkLogin.Unique("inny_"), Rules = context.LoginUser.Rules };
+                context.DbSession.Save(inny);
+                foreach (var (df, user) in new[] { (moj, context.LoginUser), (obcy, inny) })
+                {
+                    var eod = new EODToAccept { DaneFaktury = df, Uzytkownik = user, Note = string.Empty };
+                    context.DbSession.Save(eod);
+                    df.DoAkceptacji.Add(eod);
+                }
+                tx.Commit();
+            }
+            Ui(() =>
+            {
+                using (var modul = Otworz())
+                {
+                    OknoGlowne.Pole<CheckEdit>(modul, "eodMojeCheck").Checked = true;
+                    Assert.Equal(1, modul.Widok.RowCount);
+                    Assert.Equal(moj.PdfName, ((ScanDataClass)modul.Widok.GetRow(0)).DaneFaktury.PdfName);
+                }
+            });
+        }
+
+        [Fact]
         public void PdfFromDiskIsReadIntoTheEntryForm()
         {
             var df = Zeskanuj();
