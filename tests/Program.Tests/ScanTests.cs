@@ -212,6 +212,28 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void ADocumentWithoutTheProcessedFlagOpensAsANewEntry()
+        {
+            var df = Zeskanuj();
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                df.PrzetworzonoPlik = null;
+                tx.Commit();
+            }
+            Ui(() =>
+            {
+                using (var modul = Otworz())
+                {
+                    WFormularzu(modul, dlg =>
+                    {
+                        Assert.EndsWith("[Nowy wpis]", dlg.Text);
+                        dlg.Close();
+                    });
+                }
+            });
+        }
+
+        [Fact]
         public void PdfFromDiskIsReadIntoTheEntryForm()
         {
             var df = Zeskanuj();
