@@ -78,13 +78,13 @@ namespace Common.Audyt.DataLoaders
                     {
                         z.ReadOnly = true;
                     }
-                    // Both branches add the row, so is_error does not filter.
+                    // With is_error set, only entries flagged with an OCR error are added.
                     if (is_error && z.OcrError)
                     {
 
                        AddToSource(z,niesprawdzone);
                     }
-                    else
+                    else if (!is_error)
                     {
                         AddToSource(z,niesprawdzone);
                     }
