@@ -34,6 +34,7 @@ namespace Lordaza.Logic.Krs
 			var czlonkowieZarzadu = string.Empty;
 			// The numbering runs across all beneficiary groups without restarting per group.
 			var i = 1;
+			if (crbrRoot.InformacjeOSpolkachIBeneficjentach != null)
 			foreach (var w in crbrRoot.InformacjeOSpolkachIBeneficjentach)
 			{
 				foreach (var z in w.ListaBeneficjentow)
