@@ -29,6 +29,7 @@ namespace Lordaza.Logic.Krs
 
 			var wspolnicy = string.Empty;
 			var wspolnicyImieNazwisko = new List<string>();
+			if (crbrRoot.InformacjeOSpolkachIBeneficjentach != null)
 			foreach (var w in crbrRoot.InformacjeOSpolkachIBeneficjentach)
 			{
 				foreach (var z in w.ListaBeneficjentow)
