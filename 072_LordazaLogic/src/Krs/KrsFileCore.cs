@@ -134,8 +134,9 @@ namespace Lordaza.Logic.Krs
         {
             List<string> ri = new List<string>();
 
-            // Throws if the CRBR data has no list, for example when it is the empty root used
-            // after a fetch error.
+            // CRBR data without a list, for example the empty root used after a fetch error,
+            // gives an empty list.
+            if (crbrRoot.InformacjeOSpolkachIBeneficjentach != null)
             foreach (var info in crbrRoot.InformacjeOSpolkachIBeneficjentach)
             {
                 foreach (var w in info.ListaBeneficjentow)
