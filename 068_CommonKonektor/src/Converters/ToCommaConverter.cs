@@ -139,13 +139,13 @@ namespace Common.Konektor.Converters
                 // Strips the trailing comma left by the last field.
                 txt = txt.TrimEnd(',');
                 tw.WriteLine(txt);
-
-                // Each invoice is marked on the service as soon as its line is written, before the
-                // file is closed.
-                SetOnlineStatus(item.Id_mob);
             }
 
             tw.Close();
+
+            // The service status is set per invoice only after the file has been written.
+            foreach (var item in faktury_online)
+                SetOnlineStatus(item.Id_mob);
 
         }
 
