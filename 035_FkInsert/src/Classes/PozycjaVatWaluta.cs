@@ -11,7 +11,7 @@ namespace Fk.Insert.Classes
         public PozycjaVatWaluta(decimal stawka, decimal kurs, decimal netto)
         {
             Netto = Math.Round(netto * kurs, 2);
-            Vat = Math.Round(Netto * stawka / 100, 2);
+            Vat = Math.Round(Netto * stawka / 100, 2, MidpointRounding.AwayFromZero);
             Brutto = Netto + Vat;
         }
     }
