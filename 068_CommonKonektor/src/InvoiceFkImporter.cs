@@ -126,8 +126,8 @@ namespace Common.Konektor
             IKontrahentItem kontrahent = null;
 
             // Dashes and spaces are stripped so "123-456-78-90" matches a stored "1234567890"; a
-            // null NIPKnt throws here.
-            string idenfyfikator = f.NIPKnt.Replace("-", "").Replace(" ", "");
+            // null NIPKnt counts as empty.
+            string idenfyfikator = (f.NIPKnt ?? "").Replace("-", "").Replace(" ", "");
 
             switch (f.Identyfikator)
             {
@@ -276,7 +276,7 @@ namespace Common.Konektor
                     item.AddByType = AddByType.AkronimPusty;
                     // Persons without an ID all share the acronym from the import settings; with an
                     // ID, the ID itself serves as the acronym.
-                    var idOsoby = f.NIPKnt.Replace("-", "").Replace(" ", "");
+                    var idOsoby = (f.NIPKnt ?? "").Replace("-", "").Replace(" ", "");
                     item.Akronim = string.IsNullOrEmpty(idOsoby) ? importParams.AkronimOsFizyczna : idOsoby;
                     item.UstawImieNazwisko(f.NazwaKnt);
                     break;
