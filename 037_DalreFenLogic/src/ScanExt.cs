@@ -45,12 +45,14 @@ namespace DalreFen.Logic
                     case ".tif":
                     case ".tiff":
                     case ".png":
-                        // The Image is not disposed, so the source file may stay open when Delete
-                        // runs below.
-                        Image img = Image.FromFile(fileNew.FullName);
-                        string err = String.Empty;
-                        if (!PdfConverter.DoConvert(img, fileNewName, out err))
-                            throw new Exception($"Błąd konwersji pliku graficznego {fileNew.FullName} na PDF");
+                        // The Image is disposed before Delete runs below, so the source file is
+                        // no longer open.
+                        using (Image img = Image.FromFile(fileNew.FullName))
+                        {
+                            string err = String.Empty;
+                            if (!PdfConverter.DoConvert(img, fileNewName, out err))
+                                throw new Exception($"Błąd konwersji pliku graficznego {fileNew.FullName} na PDF");
+                        }
                         break;
                     default:
                         throw new Exception($"Nieobsługiwany format pliku: {fileNew.Extension}");
