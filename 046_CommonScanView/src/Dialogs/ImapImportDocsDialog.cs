@@ -118,11 +118,14 @@ namespace Common.Scan.View.Dialogs
 							// becomes "scan.pdf".
 							string pdfPath = Path.ChangeExtension(item, "pdf");
 							string messageOut = null;
-							if (!PdfConverter.DoConvert(Image.FromFile(item), pdfPath, out messageOut))
+							using (Image image = Image.FromFile(item))
 							{
-								// One failed conversion stops the whole import. Files copied
-								// earlier stay in place and in Files, and the dialog stays open.
-								throw new Exception(messageOut);
+								if (!PdfConverter.DoConvert(image, pdfPath, out messageOut))
+								{
+									// One failed conversion stops the whole import. Files copied
+									// earlier stay in place and in Files, and the dialog stays open.
+									throw new Exception(messageOut);
+								}
 							}
 							fileInfo = new FileInfo(pdfPath);
 						}
