@@ -1,6 +1,7 @@
 using InsERT.Moria.ModelDanych;
 using Meltalix.Data.DeklItems;
 using System;
+using System.Globalization;
 using System.Linq;
 
 namespace Fk.InsertNexo.Deklaracje
@@ -82,14 +83,14 @@ namespace Fk.InsertNexo.Deklaracje
         }
 
         /// <summary>
-        /// Dots become commas before Convert.ToDecimal, which parses with the current culture. A
+        /// Commas become dots before Convert.ToDecimal, which parses with the invariant culture. A
         /// missing field or unparsable text gives zero.
         /// </summary>
         public static decimal GetPoleDekDec(this Deklaracja d, string pole)
         {
             try
             {
-                return Convert.ToDecimal(d.Pola.FirstOrDefault(a => a.Numer == pole).Wartosc.Replace(".", ","));
+                return Convert.ToDecimal(d.Pola.FirstOrDefault(a => a.Numer == pole).Wartosc.Replace(",", "."), CultureInfo.InvariantCulture);
             }
             catch
             {
