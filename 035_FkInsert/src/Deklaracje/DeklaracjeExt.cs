@@ -2,6 +2,7 @@ using Fk.Insert.DB.V180;
 using Meltalix.Data.DeklItems;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 
 namespace Fk.Insert.Deklaracje
@@ -193,15 +194,15 @@ namespace Fk.Insert.Deklaracje
         }
 
         /// <summary>
-        /// A missing field gives 0. Dots are replaced by commas before Convert.ToDecimal, which
-        /// uses the current culture, so "12.50" becomes "12,50" and parses as 12.5 only where comma
-        /// is the decimal separator. A value that does not parse throws FormatException.
+        /// A missing field gives 0. Commas are replaced by dots before Convert.ToDecimal, which
+        /// uses the invariant culture, so "12,50" and "12.50" both parse as 12.5 in any culture. A
+        /// value that does not parse throws FormatException.
         /// </summary>
         private static decimal GetWartoscPola(ICollection<dekl_Pole> pola, int nr_pola)
         {
             dekl_Pole pole = pola.FirstOrDefault(p => p.dp_NrPola == nr_pola);
             if (pole != null)
-                return Convert.ToDecimal(pole.dp_Wartosc.Replace(".", ","));
+                return Convert.ToDecimal(pole.dp_Wartosc.Replace(",", "."), CultureInfo.InvariantCulture);
 
             return 0;
         }
