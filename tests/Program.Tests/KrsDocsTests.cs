@@ -109,6 +109,24 @@ namespace Program.Tests
             Assert.Contains("Miejscowość: Warszawa", tekst);
         }
 
+        [Fact]
+        public void WithoutCrbrTheMinutesAreStillMade()
+        {
+            var plik = Path.Combine(dir, "5260001246.xml");
+            File.WriteAllText(plik, Sprawozdanie1_2);
+            var context = new ContextApp(null);
+            var controller = new SprawozdaniaKrsController(context);
+            controller.LoadFile(plik);
+            // Nothing answers here, so the CRBR fetch fails and the documents are made without owners.
+            Common.ApiServices.CrbrRestApi.Adres = "http://127.0.0.1:18797/crbr/";
+
+            var manager = new KrsDokumentManager();
+            manager.Init(new DateTime(2024, 6, 20), controller.DaneJednostki.NIP, context);
+            manager.GenerateDocumentsSpolki(dir, controller.SchemaHelper, ExportType.Docx, controller.TypJednostkiKrs,
+                new SpolkaParams() { Protokol = true, ProtokolUchwalaDlaSpolJednoOsob = true });
+            Assert.Equal(2, manager.KrsFiles.Count(File.Exists));
+        }
+
         /// <summary>
         /// Reads the statement as the document screen does and makes the minutes with resolutions in DOCX;
         /// returns the document's text.
