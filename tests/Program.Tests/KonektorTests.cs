@@ -582,6 +582,10 @@ namespace Program.Tests
                 var dir = Path.Combine(store, "epp");
                 Directory.CreateDirectory(dir);
 
+                // A missing folder fails the write, and the invoice is not marked taken.
+                Assert.ThrowsAny<IOException>(() => new ToEppConverter(new List<FakturyOnline> { faktura }, context, NewSoap()).DoConvert(firma, Path.Combine(dir, "brak"), "SPRZEDAZ"));
+                Assert.Empty(host.Stored("MeltalixService", "setInvoiceStatus"));
+
                 var converter = new ToEppConverter(new List<FakturyOnline> { faktura }, context, NewSoap());
                 converter.DoConvert(firma, dir, "SPRZEDAZ");
 
