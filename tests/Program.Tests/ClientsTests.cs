@@ -492,6 +492,9 @@ namespace Program.Tests
                 Assert.Equal(opiekun.Name, klient.Users.Name);
                 Assert.Equal(opiekun.ID, klient.Opiekun(TypOpiekuna.Ksiegowy, new DateTime(2025, 3, 10)).ID);
             }
+            // The same carer again from 1 April keeps the carer's open row in the history.
+            new Common.CRM.OpiekunWrapper(knt, context).UpdateHistoriaOpiekuna(TypOpiekuna.TypUsers, opiekun, new DateTime(2025, 4, 1));
+            Assert.Single(knt.Opiekunowie, q => q.TypOpiekuna == TypOpiekuna.TypUsers && !q.Historyczny);
         }
 
         [Fact]
