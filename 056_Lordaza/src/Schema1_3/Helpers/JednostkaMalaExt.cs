@@ -276,13 +276,13 @@ public class JednostkaMalaExt : SchemaHelperCore<JednostkaMala>
                 var r = (RZiSJednostkaInnaRZiSKalk)p.Item;
                 vars.Add("przychodyZeSprzedazy", r.A.KwotaA);
                 vars.Add("kosztyDzialalnosci", r.B.KwotaA);
-                vars.Add("przychodyOperacyjne", r.D.KwotaA);
-                vars.Add("kosztyOperacyjne", r.E.KwotaA);
-                vars.Add("przychodyFinansowe", r.G.KwotaA);
-                vars.Add("kosztyFinansowe", r.H.KwotaA);
-                vars.Add("wynikBrutto", r.I.KwotaA);
-                vars.Add("podatekDochodowy", r.J.KwotaA);
-                vars.Add("wynikNetto", r.L.KwotaA);
+                vars.Add("przychodyOperacyjne", r.G.KwotaA);
+                vars.Add("kosztyOperacyjne", r.H.KwotaA);
+                vars.Add("przychodyFinansowe", r.J.KwotaA);
+                vars.Add("kosztyFinansowe", r.K.KwotaA);
+                vars.Add("wynikBrutto", r.L.KwotaA);
+                vars.Add("podatekDochodowy", r.M.KwotaA);
+                vars.Add("wynikNetto", r.O.KwotaA);
             }
 
             if (jednostka.Item1.GetType() == typeof(BilansJednostkaMala))
