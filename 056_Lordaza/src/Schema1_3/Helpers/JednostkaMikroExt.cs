@@ -314,13 +314,13 @@ namespace Lordaza.Schema1_3.Helpers
 
                     vars.Add("przychodyZeSprzedazy", rzis_kalk.A.KwotaA);
                     vars.Add("kosztyDzialalnosci", rzis_kalk.B.KwotaA);
-                    vars.Add("przychodyOperacyjne", rzis_kalk.D.KwotaA);
-                    vars.Add("kosztyOperacyjne", rzis_kalk.E.KwotaA);
-                    vars.Add("przychodyFinansowe", rzis_kalk.G.KwotaA);
-                    vars.Add("kosztyFinansowe", rzis_kalk.H.KwotaA);
-                    vars.Add("wynikBrutto", rzis_kalk.I.KwotaA);
-                    vars.Add("podatekDochodowy", rzis_kalk.J.KwotaA);
-                    vars.Add("wynikNetto", rzis_kalk.L.KwotaA);
+                    vars.Add("przychodyOperacyjne", rzis_kalk.G.KwotaA);
+                    vars.Add("kosztyOperacyjne", rzis_kalk.H.KwotaA);
+                    vars.Add("przychodyFinansowe", rzis_kalk.J.KwotaA);
+                    vars.Add("kosztyFinansowe", rzis_kalk.K.KwotaA);
+                    vars.Add("wynikBrutto", rzis_kalk.L.KwotaA);
+                    vars.Add("podatekDochodowy", rzis_kalk.M.KwotaA);
+                    vars.Add("wynikNetto", rzis_kalk.O.KwotaA);
                 }
 
                 if (jednostka.Item1.GetType() == typeof(BilansJednostkaMala))
