@@ -15,7 +15,7 @@ namespace Lordaza.Schema1_3.JMikro {
         private TAdresZagraniczny2 _adresPrzedsiebiorcyZagranicznego;
         
         public TAdresZOpcZagranicznym() {
-            this._adresPrzedsiebiorcyZagranicznego = new TAdresZagraniczny2();
+            this._adresPrzedsiebiorcyZagranicznego = null;
             this._adres = new TAdresPolski2();
         }
 
