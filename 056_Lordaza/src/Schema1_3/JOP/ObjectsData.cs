@@ -490,7 +490,7 @@ namespace Lordaza.Schema1_3.JOP
 
         public TAdresZOpcZagranicznym()
         {
-            this._adresPrzedsiebiorcyZagranicznego = new TAdresZagraniczny2();
+            this._adresPrzedsiebiorcyZagranicznego = null;
             this._adres = new TAdresPolski2();
         }
 
