@@ -16,7 +16,7 @@ namespace Lordaza.Schema1_2.JOP
         private TAdresZagraniczny2 _adresPrzedsiebiorcyZagranicznego;
         
         public TAdresZOpcZagranicznym() {
-            this._adresPrzedsiebiorcyZagranicznego = new TAdresZagraniczny2();
+            this._adresPrzedsiebiorcyZagranicznego = null;
             this._adres = new TAdresPolski2();
         }
 
