@@ -33,6 +33,17 @@ namespace Lordaza.Schema1_3.JMikro {
             }
             set {
                 this._rp = value;
+                this.rpFieldSpecified = true;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool RPSpecified {
+            get {
+                return this.rpFieldSpecified;
+            }
+            set {
+                this.rpFieldSpecified = value;
             }
         }
     }
