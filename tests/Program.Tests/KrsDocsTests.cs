@@ -128,6 +128,24 @@ namespace Program.Tests
         }
 
         /// <summary>
+        /// A small company's statement with the other-entity income statement: the profit is the net result,
+        /// L in the comparative layout and O in the cost-of-sales one, not J.
+        /// </summary>
+        [Theory]
+        [InlineData("RZiSPor", "<jin:J><dtsf:KwotaA>90</dtsf:KwotaA></jin:J><jin:L><dtsf:KwotaA>410</dtsf:KwotaA></jin:L>")]
+        [InlineData("RZiSKalk", "<jin:J><dtsf:KwotaA>7</dtsf:KwotaA></jin:J><jin:L><dtsf:KwotaA>500</dtsf:KwotaA></jin:L><jin:O><dtsf:KwotaA>410</dtsf:KwotaA></jin:O>")]
+        public void Schema1_3ResolutionGivesTheNetResultOfTheOtherEntityIncomeStatement(string uklad, string pozycje)
+        {
+            var xml = Sprawozdanie1_3.Replace(
+                "<RZiSJednostkaMala><jma:RZiSPor><jma:J><dtsf:KwotaA>42000.10</dtsf:KwotaA><dtsf:KwotaB>30000.00</dtsf:KwotaB></jma:J></jma:RZiSPor></RZiSJednostkaMala>",
+                "<RZiSJednostkaInna xmlns:jin=\"http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaInnaStruktury\">" +
+                $"<jin:{uklad}>{pozycje}</jin:{uklad}></RZiSJednostkaInna>");
+            var tekst = Uchwala(xml, typeof(Lordaza.Schema1_3.JM.JednostkaMala), TypJednostkiKrs.Mala,
+                "Mała Firma S.A.", "6760002345", "KRS 2024", "MAŁA 0000067890");
+            Assert.Contains("Wynik finansowy: 410,00", tekst);
+        }
+
+        /// <summary>
         /// Reads the statement as the document screen does and makes the minutes with resolutions in DOCX;
         /// returns the document's text.
         /// </summary>
