@@ -159,6 +159,23 @@ namespace Program.Tests
             }
         }
 
+        [Fact]
+        public void ComProgressLogsTheMessagesOfASecondTopLevelAction()
+        {
+            using (var provider = CreateProvider(new FakeOptimaDatabase()))
+            using (var scope = provider.CreateScope())
+            {
+                var progress = scope.ServiceProvider.GetRequiredService<Priteno.Core.Abstractions.Progress.IComProgress>();
+                progress.WillAction("Import 1");
+                progress.ActionCompleted("Import 1");
+                progress.WillAction("Import 2");
+                progress.SendMessage(CDNLib.ProgressMessageFlagsEnum.PMF_MSG_ERROR, "Brak kontrahenta");
+                progress.ActionCompleted("Import 2");
+
+                Assert.Equal("Brak kontrahenta", Assert.Single(progress.FlattenIntoPritenoLogs().Errors).Message);
+            }
+        }
+
         /// <summary>
         /// Answers the queries the declaration calculation sends to Optima's database.
         /// </summary>
