@@ -99,7 +99,8 @@ namespace Common.CRM.View.Controls
             }
             foreach (var row in rows)
             {
-                knts.Add((mainView.GetRow(row) as Kontrahenci));
+                if (mainView.GetRow(row) is Kontrahenci knt)
+                    knts.Add(knt);
             }
             return knts;
         }
@@ -497,8 +498,8 @@ namespace Common.CRM.View.Controls
         }
 
         /// <summary>
-        /// The same as SelectedKnts, except that rows which are not clients are left out instead of
-        /// added as null. The focused row is used only when no checked row is a client.
+        /// The same as SelectedKnts, except that the focused row is used whenever no checked row is
+        /// a client.
         /// </summary>
         List<Kontrahenci> SelectedKontrahenci()
         {
@@ -615,7 +616,7 @@ namespace Common.CRM.View.Controls
                 return new List<Kontrahenci>();
             }
             var rows = mainView.GetSelectedRows();
-            var knt = rows.Select(x => mainView.GetRow(x) as Kontrahenci).ToList();
+            var knt = rows.Select(x => mainView.GetRow(x) as Kontrahenci).Where(x => x != null).ToList();
             return knt;
         }
 
