@@ -79,6 +79,9 @@ namespace Program.Tests
 
             Assert.True(ok, fileOcr.Error);
             Assert.Contains(fileOcr.Results, r => r.OcrEngine == OcrEngine.Tesseract && !r.IsError);
+            // Each line read has its page and its own number, in reading order.
+            var linie = fileOcr.Results.First(r => r.OcrEngine == OcrEngine.Tesseract).Lines;
+            Assert.Equal(Enumerable.Range(0, linie.Count).Select(n => (1, n)), linie.Select(l => (l.PageNumber, l.LineNumer)));
             Assert.Equal(NipSprzedawcy, fileOcr.Faktura.Kontrahent.NIP);
             Assert.Equal(NumerFaktury, fileOcr.Faktura.NrFaktury.NrFaktury);
             Assert.Equal(1230.00M, fileOcr.Faktura.PozycjeFvat.PozycjaNr.Sum(p => p.KwotaBrutto));
