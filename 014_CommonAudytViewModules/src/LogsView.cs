@@ -77,14 +77,20 @@ namespace Common.Audyt.View.Modules
             // included; for an end of 10 May, entries up to 11 May 00:00 match.
             var data_do = dataDoEdit.DateTime.Date.AddDays(1);
             Context.ShowWaiter(Langs.Audyt.TrwaPobieranieDanych, "Proszę czekać");
-            audytLogsBindingSource.Clear();
-            // The range is inclusive at both ends, so an entry stamped exactly at midnight after
-            // the end day is also listed.
-            foreach (var log in Context.DbSession.Query<AudytLogs>().Where(r => r.LogDate >= data_od && r.LogDate <= data_do).OrderBy(q => q.LogDate).ToList())
+            try
             {
-                audytLogsBindingSource.Add(log);
+                audytLogsBindingSource.Clear();
+                // The range is inclusive at both ends, so an entry stamped exactly at midnight after
+                // the end day is also listed.
+                foreach (var log in Context.DbSession.Query<AudytLogs>().Where(r => r.LogDate >= data_od && r.LogDate <= data_do).OrderBy(q => q.LogDate).ToList())
+                {
+                    audytLogsBindingSource.Add(log);
+                }
             }
-            Context.CloseWaiter();
+            finally
+            {
+                Context.CloseWaiter();
+            }
         }
 
         /// <summary>
