@@ -70,6 +70,8 @@ namespace Common.Stats.View.Modules {
             }
 
             Context.ShowWaiter("Pobieranie danych", "Proszę czekać");
+            try
+            {
 
             DateTime okres = CustomDateTime.FirstMonthDay((DateTime)this.edit_okres.EditValue);
 
@@ -114,8 +116,11 @@ namespace Common.Stats.View.Modules {
                     this.iloscEtatowUmowZlecenItemBindingSource.Add(item);
                 }
             }
-
-            Context.CloseWaiter();
+            }
+            finally
+            {
+                Context.CloseWaiter();
+            }
         }
 
         protected void ExportExcel2_ItemClick(object sender, ItemClickEventArgs e)
