@@ -80,11 +80,17 @@ public partial class RentownoscReportView : WykresBaseLoginFKPanel
     private void LoadClients()
     {
         Context.ShowWaiter(Langs.Stats.PobieranieListyKlientow, "Proszę czekać");
-        foreach (Kontrahenci k in DataLoaders.LoadKontrahenci(Context.DbSession, true, false))
+        try
         {
-            AddToSource(k);
+            foreach (Kontrahenci k in DataLoaders.LoadKontrahenci(Context.DbSession, true, false))
+            {
+                AddToSource(k);
+            }
         }
-        Context.CloseWaiter();
+        finally
+        {
+            Context.CloseWaiter();
+        }
     }
     protected override void PrintWykres()
     {
