@@ -459,15 +459,21 @@ namespace Common.CRM.View.Controls
                 return;
             }
             contextApp.ShowWaiter("Trwa aktualizacja folderów dokumentów", "Proszę czekać");
-            foreach (var row in rows)
+            try
             {
-                Kontrahenci knt = mainView.GetRow(row) as Kontrahenci;
-                if (knt != null)
+                foreach (var row in rows)
                 {
-                    KontrahenciObject.UpdateDocumentsPath(knt, contextApp.DbSession);
+                    Kontrahenci knt = mainView.GetRow(row) as Kontrahenci;
+                    if (knt != null)
+                    {
+                        KontrahenciObject.UpdateDocumentsPath(knt, contextApp.DbSession);
+                    }
                 }
             }
-            contextApp.CloseWaiter();
+            finally
+            {
+                contextApp.CloseWaiter();
+            }
             CommonDialogs.MessageBoxInfo(MainLang.update_finish);
         }
 
