@@ -763,13 +763,18 @@ namespace Common.Konektor.View.Modules
 
             // The grid is always filled from the local database, not from the download result, so
             // earlier downloads still show when the service fails.
-            List<FakturyOnline> lista = LoadFromDb(k);
-            if (lista.Count == 0) {
-                CommonDialogs.MessageBoxInfo(string.Format(MainLang.customer_no_doc, k.PritenoLogin));
+            try
+            {
+                List<FakturyOnline> lista = LoadFromDb(k);
+                if (lista.Count == 0) {
+                    CommonDialogs.MessageBoxInfo(string.Format(MainLang.customer_no_doc, k.PritenoLogin));
+                }
+                fakturyOnlineBindingSource.DataSource = lista;
             }
-            fakturyOnlineBindingSource.DataSource = lista;
-
-            Context.CloseWaiter();
+            finally
+            {
+                Context.CloseWaiter();
+            }
 
         }
 
