@@ -362,16 +362,16 @@ namespace Common.Scan.View.Modules
             {
                 Context.ShowWaiter(MainLang.TrwaPrzenoszenie, "Proszę czekać");
                 var id = dlg.Client.ID;
-                foreach (var sel in selected_list)
-                {
-                    // Every selected document is pointed at the same client loaded by the ID
-                    // chosen in the dialog.
-                    sel.DaneFaktury.Kontrahent = Context.DbSession.Get<Kontrahenci>(id);
-                    Context.DbSession.Update(sel.DaneFaktury);
-                }
-
                 try
                 {
+                    foreach (var sel in selected_list)
+                    {
+                        // Every selected document is pointed at the same client loaded by the ID
+                        // chosen in the dialog.
+                        sel.DaneFaktury.Kontrahent = Context.DbSession.Get<Kontrahenci>(id);
+                        Context.DbSession.Update(sel.DaneFaktury);
+                    }
+
                     trans.Commit();
                     // The list is reloaded after the commit because moved documents belong to
                     // another client's folder.
