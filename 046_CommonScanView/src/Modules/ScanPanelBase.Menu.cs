@@ -124,7 +124,7 @@ namespace Common.Scan.View.Modules
                 try
                 {
                     Context.ShowWaiter(MainLang.TrwaOtwieranieAplikacji, "Proszę czekać");
-                    Process.Start(Path.Combine(Application.StartupPath, "MeltalixReader.exe"), row.DaneFaktury.PdfName);
+                    Process.Start(Path.Combine(Application.StartupPath, "MeltalixReader.exe"), "\"" + row.DaneFaktury.PdfName + "\"");
                 }
                 catch (Exception ex)
                 {
