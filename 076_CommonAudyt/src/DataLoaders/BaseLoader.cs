@@ -86,7 +86,7 @@ namespace Common.Audyt.DataLoaders
             string sciezka = GetDocumentPath(id_program_fk);
             if (!string.IsNullOrEmpty(sciezka))
             {
-                Process.Start(Path.Combine(Application.StartupPath, "MeltalixReader.exe"), sciezka);
+                Process.Start(Path.Combine(Application.StartupPath, "MeltalixReader.exe"), "\"" + sciezka + "\"");
             }
             else
             {
