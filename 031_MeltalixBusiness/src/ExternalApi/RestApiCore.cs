@@ -36,8 +36,8 @@ namespace Meltalix.Business.ExternalApi
                 url += "?";
                 foreach (var i in dict)
                 {
-                    // Keys and values are added unencoded, e.g. {a:1,b:2} gives url?a=1&b=2.
-                    url += (url.EndsWith("?") ? string.Empty : "&") + i.Key + "=" + i.Value;
+                    // Keys and values are escaped, e.g. {a:1,b:2} gives url?a=1&b=2.
+                    url += (url.EndsWith("?") ? string.Empty : "&") + Uri.EscapeDataString(i.Key) + "=" + Uri.EscapeDataString(i.Value ?? string.Empty);
                 }
             }
 
