@@ -57,6 +57,8 @@ namespace Program.Tests
             Assert.Equal(NipSprzedawcy, faktura.Kontrahent.NIP);
             Assert.Equal(NumerFaktury, faktura.NrFaktury.NrFaktury);
             Assert.Equal(1230.00M, faktura.PozycjeFvat.PozycjaNr.Sum(p => p.KwotaBrutto));
+            // The one date on the "termin płatności" line is the due date, not the invoice date.
+            Assert.Equal(DateTime.Today.AddDays(-6).ToString("dd-MM-yyyy"), faktura.Termin.Name);
         }
 
         [Fact]
