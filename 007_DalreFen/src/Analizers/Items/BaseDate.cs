@@ -107,8 +107,8 @@ namespace DalreFen.Analizers.Items
                     foreach (var m1 in m.Value.Split(';'))
                     {
                         // Month names come from the language as ';'-separated variants and are
-                        // compared case-insensitively via ToLower.
-                        if (l.Text.ToLower().IndexOf(m1) > -1)
+                        // compared case-insensitively, both sides lowered.
+                        if (l.Text.ToLower().IndexOf(m1.ToLower()) > -1)
                         {
                             // The month name is put into the regex unescaped, so regex characters
                             // in translations would change its meaning.
@@ -118,7 +118,7 @@ namespace DalreFen.Analizers.Items
                             {
                                 // "12 marca 2020" becomes "12/3/2020" before parsing, given that
                                 // the key is the month number.
-                                var dt = m_str.Value.ToLower().Replace(m1, m.Key.ToString()).Replace(" ", "/").String2Dt();
+                                var dt = m_str.Value.ToLower().Replace(m1.ToLower(), m.Key.ToString()).Replace(" ", "/").String2Dt();
                                 if (dt != null)
                                 {
                                     if (dt > start_date && dt < DateTime.Now)
@@ -144,7 +144,7 @@ namespace DalreFen.Analizers.Items
             {
                 foreach (var m1 in m.Value.Split(';'))
                 {
-                    if (line.Text.ToLower().IndexOf(m1) > -1)
+                    if (line.Text.ToLower().IndexOf(m1.ToLower()) > -1)
                     {
                         Regex rg_str = new Regex($@"\d+[\s]?{m1}[\s]?\d+", RegexOptions.IgnoreCase);
                         var m_str = rg_str.Match(line.Text);
