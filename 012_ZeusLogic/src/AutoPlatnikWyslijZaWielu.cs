@@ -423,7 +423,7 @@ namespace Zeus.Logic
             // The checkbox caption contains the number of sets, so the full caption is read from
             // the child window whose text starts with the consent wording.
             string zgodaCaption = "Zgadzam się na wykorzystanie wprowadzonego PIN-u do złożenia podpisu na 0 zestawach wskazanych do wysyłki.";
-            for (IntPtr c = User32Ext.FindWindowEx(panel, IntPtr.Zero, (string)null, (string)null); c != IntPtr.Zero; c = User32Ext.FindWindowEx(panel, c, (string)null, (string)null))
+            for (IntPtr c = User32Ext.FindWindowEx(panel, IntPtr.Zero, null, null); c != IntPtr.Zero; c = User32Ext.FindWindowEx(panel, c, null, null))
             {
                 string txt = GetWindowTextRaw(c);
                 if (txt != null && txt.StartsWith("Zgadzam się na wykorzystanie wprowadzonego PIN-u"))
