@@ -314,6 +314,12 @@ namespace Program.Tests
                 Assert.Equal("5261040828", read.Kontrahent.NIP);
                 Assert.Equal(new[] { 50m, 100m }, read.Pozycje.Select(p => p.Netto).OrderBy(n => n));
                 Assert.Equal(177m, read.Pozycje.Sum(p => p.Brutto));
+
+                // An online invoice with no currency code becomes a register entry too.
+                var bezWaluty = new FakturyOnline { Numer = "FV/3/03/2024", DataWystawienia = new DateTime(2024, 3, 5), DataSprzedazy = new DateTime(2024, 3, 5) };
+                bezWaluty.PozycjeVatOnline.Add(new PozycjeVatOnline { StawkaVat = StawkaVatSymbol.S23, WartoscNetto = 100m, WartoscVat = 23m, WartoscBrutto = 123m });
+                var rvat = (RejestrVatItem)bezWaluty.CreateRvatPriteno(program, read.Kontrahent, new ImportParams { NazwaRejestru = "SPRZEDAŻ" });
+                Assert.Equal(123m, rvat.Pozycje.Single().Brutto);
             }
             finally
             {
@@ -508,7 +514,7 @@ namespace Program.Tests
                 Assert.Equal(new[] { "FV/1/2024", "FV/2/2024" }, migracja.Rejestry.Select(r => r.NumerDokumentu));
                 var r1 = migracja.Rejestry[0];
                 Assert.Equal(TypRejestru.Sprzedaz, r1.TypRejestru);
-                Assert.Equal(new DateTime(2024, 3, 5), r1.DataZaplaty);
+                Assert.Equal(new DateTime(2024, 3, 5), r1.DataWystawienia);
                 Assert.Equal("5261040828", r1.Kontrahent.NIP);
                 Assert.Equal("Hurtownia ABC", r1.Kontrahent.Akronim);
                 Assert.Equal(2, r1.Pozycje.Count);
@@ -524,6 +530,24 @@ namespace Program.Tests
             {
                 program.Wyloguj();
                 context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void SymfoniaAmountsKeepTheirDecimalPointInAnyCulture()
+        {
+            var kultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+            try
+            {
+                var rejestr = new Common.Migrations.RvatConverters.Symfonia2Priteno.SymfoniaRejestrV4(new[] { "netto = 12.50", "vat = 2,88" });
+                rejestr.LoadData();
+                Assert.Equal(12.50m, rejestr.Netto1);
+                Assert.Equal(2.88m, rejestr.Vat1);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = kultura;
             }
         }
 
@@ -557,6 +581,10 @@ namespace Program.Tests
                 var firma = new FirmaDane { NazwaProgramFK = "Firma1", Nazwa1 = "Biuro Rachunkowe", NIP = "7740001454", Ulica = "Polna", NrDomu = "1", KodPocztowy = "00-950", Miejscowosc = "Warszawa" };
                 var dir = Path.Combine(store, "epp");
                 Directory.CreateDirectory(dir);
+
+                // A missing folder fails the write, and the invoice is not marked taken.
+                Assert.ThrowsAny<IOException>(() => new ToEppConverter(new List<FakturyOnline> { faktura }, context, NewSoap()).DoConvert(firma, Path.Combine(dir, "brak"), "SPRZEDAZ"));
+                Assert.Empty(host.Stored("MeltalixService", "setInvoiceStatus"));
 
                 var converter = new ToEppConverter(new List<FakturyOnline> { faktura }, context, NewSoap());
                 converter.DoConvert(firma, dir, "SPRZEDAZ");

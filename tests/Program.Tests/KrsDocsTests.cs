@@ -109,6 +109,42 @@ namespace Program.Tests
             Assert.Contains("Miejscowość: Warszawa", tekst);
         }
 
+        [Fact]
+        public void WithoutCrbrTheMinutesAreStillMade()
+        {
+            var plik = Path.Combine(dir, "5260001246.xml");
+            File.WriteAllText(plik, Sprawozdanie1_2);
+            var context = new ContextApp(null);
+            var controller = new SprawozdaniaKrsController(context);
+            controller.LoadFile(plik);
+            // Nothing answers here, so the CRBR fetch fails and the documents are made without owners.
+            Common.ApiServices.CrbrRestApi.Adres = "http://127.0.0.1:18797/crbr/";
+
+            var manager = new KrsDokumentManager();
+            manager.Init(new DateTime(2024, 6, 20), controller.DaneJednostki.NIP, context);
+            manager.GenerateDocumentsSpolki(dir, controller.SchemaHelper, ExportType.Docx, controller.TypJednostkiKrs,
+                new SpolkaParams() { Protokol = true, ProtokolUchwalaDlaSpolJednoOsob = true });
+            Assert.Equal(2, manager.KrsFiles.Count(File.Exists));
+        }
+
+        /// <summary>
+        /// A small company's statement with the other-entity income statement: the profit is the net result,
+        /// L in the comparative layout and O in the cost-of-sales one, not J.
+        /// </summary>
+        [Theory]
+        [InlineData("RZiSPor", "<jin:J><dtsf:KwotaA>90</dtsf:KwotaA></jin:J><jin:L><dtsf:KwotaA>410</dtsf:KwotaA></jin:L>")]
+        [InlineData("RZiSKalk", "<jin:J><dtsf:KwotaA>7</dtsf:KwotaA></jin:J><jin:L><dtsf:KwotaA>500</dtsf:KwotaA></jin:L><jin:O><dtsf:KwotaA>410</dtsf:KwotaA></jin:O>")]
+        public void Schema1_3ResolutionGivesTheNetResultOfTheOtherEntityIncomeStatement(string uklad, string pozycje)
+        {
+            var xml = Sprawozdanie1_3.Replace(
+                "<RZiSJednostkaMala><jma:RZiSPor><jma:J><dtsf:KwotaA>42000.10</dtsf:KwotaA><dtsf:KwotaB>30000.00</dtsf:KwotaB></jma:J></jma:RZiSPor></RZiSJednostkaMala>",
+                "<RZiSJednostkaInna xmlns:jin=\"http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2025/01/01/JednostkaInnaStruktury\">" +
+                $"<jin:{uklad}>{pozycje}</jin:{uklad}></RZiSJednostkaInna>");
+            var tekst = Uchwala(xml, typeof(Lordaza.Schema1_3.JM.JednostkaMala), TypJednostkiKrs.Mala,
+                "Mała Firma S.A.", "6760002345", "KRS 2024", "MAŁA 0000067890");
+            Assert.Contains("Wynik finansowy: 410,00", tekst);
+        }
+
         /// <summary>
         /// Reads the statement as the document screen does and makes the minutes with resolutions in DOCX;
         /// returns the document's text.

@@ -99,7 +99,8 @@ namespace Common.CRM.View.Controls
             }
             foreach (var row in rows)
             {
-                knts.Add((mainView.GetRow(row) as Kontrahenci));
+                if (mainView.GetRow(row) is Kontrahenci knt)
+                    knts.Add(knt);
             }
             return knts;
         }
@@ -458,15 +459,21 @@ namespace Common.CRM.View.Controls
                 return;
             }
             contextApp.ShowWaiter("Trwa aktualizacja folderów dokumentów", "Proszę czekać");
-            foreach (var row in rows)
+            try
             {
-                Kontrahenci knt = mainView.GetRow(row) as Kontrahenci;
-                if (knt != null)
+                foreach (var row in rows)
                 {
-                    KontrahenciObject.UpdateDocumentsPath(knt, contextApp.DbSession);
+                    Kontrahenci knt = mainView.GetRow(row) as Kontrahenci;
+                    if (knt != null)
+                    {
+                        KontrahenciObject.UpdateDocumentsPath(knt, contextApp.DbSession);
+                    }
                 }
             }
-            contextApp.CloseWaiter();
+            finally
+            {
+                contextApp.CloseWaiter();
+            }
             CommonDialogs.MessageBoxInfo(MainLang.update_finish);
         }
 
@@ -497,8 +504,8 @@ namespace Common.CRM.View.Controls
         }
 
         /// <summary>
-        /// The same as SelectedKnts, except that rows which are not clients are left out instead of
-        /// added as null. The focused row is used only when no checked row is a client.
+        /// The same as SelectedKnts, except that the focused row is used whenever no checked row is
+        /// a client.
         /// </summary>
         List<Kontrahenci> SelectedKontrahenci()
         {
@@ -547,7 +554,7 @@ namespace Common.CRM.View.Controls
             var rows = mainView.GetSelectedRows();
             var param = new UpdateKlientParamItem()
             {
-                Klienci = rows.Select(x => mainView.GetRow(x) as Kontrahenci).ToList(),
+                Klienci = rows.Select(x => mainView.GetRow(x) as Kontrahenci).Where(x => x != null).ToList(),
                 GusUpdate = upd.PobierzZGUS,
                 Program = program
             };
@@ -615,7 +622,7 @@ namespace Common.CRM.View.Controls
                 return new List<Kontrahenci>();
             }
             var rows = mainView.GetSelectedRows();
-            var knt = rows.Select(x => mainView.GetRow(x) as Kontrahenci).ToList();
+            var knt = rows.Select(x => mainView.GetRow(x) as Kontrahenci).Where(x => x != null).ToList();
             return knt;
         }
 

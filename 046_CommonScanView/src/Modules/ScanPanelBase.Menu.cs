@@ -124,7 +124,7 @@ namespace Common.Scan.View.Modules
                 try
                 {
                     Context.ShowWaiter(MainLang.TrwaOtwieranieAplikacji, "Proszę czekać");
-                    Process.Start(Path.Combine(Application.StartupPath, "MeltalixReader.exe"), row.DaneFaktury.PdfName);
+                    Process.Start(Path.Combine(Application.StartupPath, "MeltalixReader.exe"), "\"" + row.DaneFaktury.PdfName + "\"");
                 }
                 catch (Exception ex)
                 {
@@ -263,17 +263,19 @@ namespace Common.Scan.View.Modules
                     Cursor.Current = Cursors.WaitCursor;
                     foreach (var row in list)
                     {
-                        string name = row.DaneFaktury.PdfName;
-                        // Each record is deleted in the session, then its file is removed from
-                        // disk and the row is dropped from the grid. All of this happens before
-                        // the commit at the end.
+                        // Each record is deleted in the session first. Its file is removed from
+                        // disk and the row is dropped from the grid only after the commit.
                         Context.DbSession.Delete(row.DaneFaktury);
+                    }
+                    trans.Commit();
+                    foreach (var row in list)
+                    {
+                        string name = row.DaneFaktury.PdfName;
                         if (File.Exists(name))
                             File.Delete(name);
                         scanDataClassBindingSource.Remove(row);
                         Context.AddLog("Usunięto plik (pernamentnie): " + name);
                     }
-                    trans.Commit();
                     // The grid is rebound after the loop so it reflects the removed rows.
                     mainGrid.DataSource = scanDataClassBindingSource;
                     CommonDialogs.MessageBoxInfo(MainLang.rows_delete);
@@ -360,16 +362,16 @@ namespace Common.Scan.View.Modules
             {
                 Context.ShowWaiter(MainLang.TrwaPrzenoszenie, "Proszę czekać");
                 var id = dlg.Client.ID;
-                foreach (var sel in selected_list)
-                {
-                    // Every selected document is pointed at the same client loaded by the ID
-                    // chosen in the dialog.
-                    sel.DaneFaktury.Kontrahent = Context.DbSession.Get<Kontrahenci>(id);
-                    Context.DbSession.Update(sel.DaneFaktury);
-                }
-
                 try
                 {
+                    foreach (var sel in selected_list)
+                    {
+                        // Every selected document is pointed at the same client loaded by the ID
+                        // chosen in the dialog.
+                        sel.DaneFaktury.Kontrahent = Context.DbSession.Get<Kontrahenci>(id);
+                        Context.DbSession.Update(sel.DaneFaktury);
+                    }
+
                     trans.Commit();
                     // The list is reloaded after the commit because moved documents belong to
                     // another client's folder.
@@ -652,6 +654,7 @@ namespace Common.Scan.View.Modules
             }
             catch (Exception ex)
             {
+                Context.CloseWaiter();
                 CommonDialogs.MessageBoxError(ex);
             }
         }

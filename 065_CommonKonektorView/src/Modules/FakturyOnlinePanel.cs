@@ -220,13 +220,13 @@ namespace Common.Konektor.View.Modules
             IKontrahentItem knt = null;
             // Dashes and spaces are removed before validation, so "123-456-32-18" and "1234563218"
             // both match the same contractor.
-            string nip = f.NIPKnt.Replace("-", "").Replace(" ", "");
+            string nip = (f.NIPKnt ?? "").Replace("-", "").Replace(" ", "");
             // Lookup order: a valid NIP, then a PESEL, then any other non-empty identifier treated
             // as a foreign NIP, and finally the name alone.
             if (NipValidator.IsValidNIP(nip))
             {
                 knt = program.KontrahenciList.FirstOrDefault(a => a.NIP == nip);
-            } else if (PeselValidator.ValidatePesel(f.NIPKnt))
+            } else if (PeselValidator.ValidatePesel(f.NIPKnt ?? ""))
             {
                 knt = program.KontrahenciList.FirstOrDefault(a => a.PESEL == nip);
                 sposobDodaniaKnt = SposobDodaniaKnt.Pesel;
@@ -763,13 +763,18 @@ namespace Common.Konektor.View.Modules
 
             // The grid is always filled from the local database, not from the download result, so
             // earlier downloads still show when the service fails.
-            List<FakturyOnline> lista = LoadFromDb(k);
-            if (lista.Count == 0) {
-                CommonDialogs.MessageBoxInfo(string.Format(MainLang.customer_no_doc, k.PritenoLogin));
+            try
+            {
+                List<FakturyOnline> lista = LoadFromDb(k);
+                if (lista.Count == 0) {
+                    CommonDialogs.MessageBoxInfo(string.Format(MainLang.customer_no_doc, k.PritenoLogin));
+                }
+                fakturyOnlineBindingSource.DataSource = lista;
             }
-            fakturyOnlineBindingSource.DataSource = lista;
-
-            Context.CloseWaiter();
+            finally
+            {
+                Context.CloseWaiter();
+            }
 
         }
 

@@ -185,19 +185,20 @@ namespace Lordaza.Schema1_3.Helpers
             }
 
             // A micro income statement (RZiSJednostkaMikro) matches neither branch, so "kwotaZysk"
-            // is not added for it. In each variant the profit is taken from position J.
+            // is not added for it. For the small-entity variants the profit is taken from position
+            // J, and for the other-entity variants from position L (comparative) or O (cost-of-sales).
             if (jednostka.Item2.GetType() == typeof(RZiSJednostkaInna))
             {
                 var j = (RZiSJednostkaInna)jednostka.Item2;
                 if (j.Item.GetType() == typeof(RZiSJednostkaInnaRZiSPor))
                 {
                     var y = (RZiSJednostkaInnaRZiSPor)j.Item;
-                    vars.Add("kwotaZysk", y.J.KwotaA);
+                    vars.Add("kwotaZysk", y.L.KwotaA);
                 }
                 else if (j.Item.GetType() == typeof(RZiSJednostkaInnaRZiSKalk))
                 {
                     var y = (RZiSJednostkaInnaRZiSKalk)j.Item;
-                    vars.Add("kwotaZysk", y.J.KwotaA);
+                    vars.Add("kwotaZysk", y.O.KwotaA);
                 }
             }
             else if (jednostka.Item2.GetType() == typeof(RZiSJednostkaMala))
@@ -313,13 +314,13 @@ namespace Lordaza.Schema1_3.Helpers
 
                     vars.Add("przychodyZeSprzedazy", rzis_kalk.A.KwotaA);
                     vars.Add("kosztyDzialalnosci", rzis_kalk.B.KwotaA);
-                    vars.Add("przychodyOperacyjne", rzis_kalk.D.KwotaA);
-                    vars.Add("kosztyOperacyjne", rzis_kalk.E.KwotaA);
-                    vars.Add("przychodyFinansowe", rzis_kalk.G.KwotaA);
-                    vars.Add("kosztyFinansowe", rzis_kalk.H.KwotaA);
-                    vars.Add("wynikBrutto", rzis_kalk.I.KwotaA);
-                    vars.Add("podatekDochodowy", rzis_kalk.J.KwotaA);
-                    vars.Add("wynikNetto", rzis_kalk.L.KwotaA);
+                    vars.Add("przychodyOperacyjne", rzis_kalk.G.KwotaA);
+                    vars.Add("kosztyOperacyjne", rzis_kalk.H.KwotaA);
+                    vars.Add("przychodyFinansowe", rzis_kalk.J.KwotaA);
+                    vars.Add("kosztyFinansowe", rzis_kalk.K.KwotaA);
+                    vars.Add("wynikBrutto", rzis_kalk.L.KwotaA);
+                    vars.Add("podatekDochodowy", rzis_kalk.M.KwotaA);
+                    vars.Add("wynikNetto", rzis_kalk.O.KwotaA);
                 }
 
                 if (jednostka.Item1.GetType() == typeof(BilansJednostkaMala))
