@@ -39,23 +39,10 @@ namespace Common.CRM.View.Reports
                 richEditServer.RtfText = this.trescText.Rtf;
                 // A missing form type leaves [formularz] blank.
                 this.trescText.Rtf = richEditServer.RtfText
-                                                    .Replace("[US]", EscapeRtf(item.UrzadSkarbowy))
+                                                    .Replace("[US]", RtfValue.Escape(item.UrzadSkarbowy))
                                                     .Replace("[rok]", $"{item.RokZeznania}")
                                                     .Replace("[formularz]", item.TypFormularza ?? "");
             }
-        }
-
-        private static string EscapeRtf(string text)
-        {
-            if (string.IsNullOrEmpty(text)) return text;
-            var sb = new StringBuilder(text.Length);
-            foreach (char c in text)
-            {
-                if (c == '\\' || c == '{' || c == '}') sb.Append('\\').Append(c);
-                else if (c > 127) sb.Append("\\u").Append((int)(short)c).Append('?');
-                else sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         protected override void Dispose(bool disposing)

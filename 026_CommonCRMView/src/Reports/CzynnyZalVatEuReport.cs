@@ -41,26 +41,9 @@ namespace Common.CRM.View.Reports
                 richEditServer.RtfText = this.trescText.Rtf;
                 // [okres] gets the month name and year of Okres; its day is ignored.
                 this.trescText.Rtf = richEditServer.RtfText
-                                                    .Replace("[US]", EscapeRtf(item.UrzadSkarbowy))
-                                                    .Replace("[okres]", EscapeRtf($"{item.Okres.GetMonthName()} {item.Okres.Year}"));
+                                                    .Replace("[US]", RtfValue.Escape(item.UrzadSkarbowy))
+                                                    .Replace("[okres]", RtfValue.Escape($"{item.Okres.GetMonthName()} {item.Okres.Year}"));
             }
-        }
-
-        private static string EscapeRtf(string text)
-        {
-            if (string.IsNullOrEmpty(text))
-                return string.Empty;
-            var sb = new StringBuilder();
-            foreach (char c in text)
-            {
-                if (c == '\\' || c == '{' || c == '}')
-                    sb.Append('\\').Append(c);
-                else if (c > 127)
-                    sb.Append("\\u").Append((int)(short)c).Append('?');
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         protected override void Dispose(bool disposing)
