@@ -18,7 +18,6 @@ namespace Priteno.Core.Common.Progress
         /// become leaves, and _current walks back up as actions finish.
         /// </summary>
         private readonly IServiceScopeFactory _scopeFactory;
-        private ComProgressResultBranch _root;
         private ComProgressResultBranch _current;
         private readonly List<ComProgressResultBranch> _roots = new List<ComProgressResultBranch>();
 
@@ -29,7 +28,7 @@ namespace Priteno.Core.Common.Progress
 
         public PritenoLogs FlattenIntoPritenoLogs()
         {
-            if (_root == null)
+            if (_roots.Count == 0)
             {
                 return PritenoLogs.Empty();
             }
@@ -40,6 +39,9 @@ namespace Priteno.Core.Common.Progress
 
             var pritenoLogsService = scope.ServiceProvider.GetRequiredService<IPritenoLogsService>();
 
+            // Breadth-first: the roots come first, then each level in order, so nested messages
+            // follow all messages of shallower levels.
+            var queue = new Queue<ComProgressResultBranch>();
             foreach (var root in _roots)
             {
                 pritenoLogsService.Add(root.State switch
@@ -48,12 +50,6 @@ namespace Priteno.Core.Common.Progress
                     ComProgressResultState.Failure => new ErrorDto(root.Text),
                     _ => new InformationDto(root.Text),
                 });
-            }
-            // Breadth-first: the roots come first, then each level in order, so nested messages
-            // follow all messages of shallower levels.
-            var queue = new Queue<ComProgressResultBranch>();
-            foreach (var root in _roots)
-            {
                 queue.Enqueue(root);
             }
 
@@ -162,8 +158,6 @@ namespace Priteno.Core.Common.Progress
             {
                 _roots.Add(_current);
             }
-
-            _root ??= _current;
         }
 
         private void UpdateCurrent(ComProgressResultState state)
