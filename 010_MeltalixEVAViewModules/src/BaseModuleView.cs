@@ -1568,15 +1568,13 @@ namespace Meltalix.EVA.View.Modules
                 {
                     GetAgainOneDocumentFromEva(item);
                 }
+                base.Context.CloseWaiter();
             }
             catch (Exception ex)
             {
+                // The waiter is closed before the error box so the two don't overlap.
                 base.Context.CloseWaiter();
                 CommonDialogs.MessageBoxError(ex);
-            }
-            finally
-            {
-                base.Context.CloseWaiter();
             }
             mainView.RefreshData();
         }
