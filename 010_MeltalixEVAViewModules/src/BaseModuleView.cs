@@ -906,6 +906,7 @@ namespace Meltalix.EVA.View.Modules
             }
             catch (Exception ex)
             {
+                base.Context.CloseWaiter();
                 CommonDialogs.MessageBoxError(ex);
             }
         }
