@@ -447,10 +447,8 @@ namespace Common.Scan.View.ViewControl.Enova
                 // working period.
                 if (dataWystawieniaEdit.DateTime.Year != okres_roboczy.Year || dataWystawieniaEdit.DateTime.Month != okres_roboczy.Month)
                 {
-                    {
-                        if (CommonDialogs.MessageBoxYesNo(MainLang.doc_date_no_period_quest) == DialogResult.No)
-                            return false;
-                    }
+                    if (CommonDialogs.MessageBoxYesNo(MainLang.doc_date_no_period_quest) == DialogResult.No)
+                        return false;
                 }
                 // kontrahent is dereferenced here without a null check, so this relies on
                 // CheckForm having run first. Without it, the resulting exception is caught below,
