@@ -63,8 +63,6 @@ namespace Common.Scan
         public static List<DaneFaktury> SearchEva(ContextApp context, List<DaneFaktury> list, string searchText)
         {
             List<DaneFaktury> result = new List<DaneFaktury>();
-            try
-            {
             //stwórz słownik wszystkich dokumentów
             //link webowy lub internetowa lista dokumentów z panelu operatora (lista ID web)
             EvaAPI evaAPI = new EvaAPI(context.Licencja.ServiceEvaUrl);
@@ -85,13 +83,6 @@ namespace Common.Scan
                 result.Add(found);
             }
 
-            }
-            catch (Exception)
-            {
-                throw;
-                
-            }
-            
             return result;
         }
     }

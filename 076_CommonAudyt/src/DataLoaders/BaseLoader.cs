@@ -143,14 +143,7 @@ namespace Common.Audyt.DataLoaders
                 ok.CheckDate = DateTime.Today;
                 ok.IsError = error;
                 context.DbSession.SaveOrUpdate(ok);
-                try
-                {
-                    tx.Commit();
-                }
-                catch
-                {
-                    throw;
-                }
+                tx.Commit();
             }
         }
 
