@@ -13,10 +13,10 @@ public static class ExceptionExtensions
     public static void LogPritenoException(this ILogger logger, Exception exception, string? logMessage = null,
         params object[] args)
     {
-        // A non-empty friendly message means the failure is already explained to the user, so it
-        // is logged as information rather than as an error.
-        if (exception.GetComUserFriendlyMessage() is var friendly &&
-            (string.IsNullOrEmpty(friendly) || friendly == MainResources.UnexpectedError))
+        // A friendly message other than the generic fallback means the failure is already
+        // explained to the user, so it is logged as information rather than as an error.
+        var friendly = exception.GetComUserFriendlyMessage();
+        if (string.IsNullOrEmpty(friendly) || friendly == MainResources.UnexpectedError)
             logger.LogError(exception, logMessage ?? "Log Priteno Exception", args);
         else
             logger.LogInformation(exception, logMessage ?? "Log Priteno Exception", args);
