@@ -14,6 +14,8 @@ using Fk.InsertNexo.Dialogs;
 using Fk.InsertNexo.UI.Dialogs;
 using Meltalix.Business;
 using Meltalix.Data.Items;
+using Meltalix.Data.ProgramFkItems;
+using InsERT.Moria.Sfera;
 using InsERT.Mox;
 using Meltalix.App;
 using Meltalix.DB;
@@ -192,6 +194,23 @@ namespace Program.Tests
             Assert.Equal("RZ", read.Rejestr.Kod);
             // Each line reads back at its own rate.
             Assert.Equal(new[] { (800m, 40m, 840m), (100m, 23m, 123m) }, read.Pozycje.Select(p => (p.Netto, p.VAT, p.Brutto)).OrderByDescending(p => p.Netto));
+
+            // A sales invoice of two lines (050's invoice creator, as Faktobot posts it) gets one deferred payment.
+            var faktura = new RejestrVatItem
+            {
+                DataOperacji = new DateTime(2024, 3, 31),
+                Termin = new DateTime(2024, 4, 14),
+                DefDokumentu = new DefDokumentuFk { Symbol = "FS" },
+                Kontrahent = knt,
+                Magazyn = new ValueItem { Id = nexo.Sfera.Magazyny().Dane.Pierwszy(m => m.Symbol == "MAG").Id }
+            };
+            faktura.Pozycje.Add(new PozycjaRejestruItem { NazwaTowaruUslugi = "USLUGA", Ilosc = 1, Netto = 450m });
+            faktura.Pozycje.Add(new PozycjaRejestruItem { NazwaTowaruUslugi = "TOWAR", Ilosc = 2, Netto = 50m });
+            var fakturaCreator = MainFakturyCreator.Init(nexo);
+            Assert.True(fakturaCreator.Create(faktura), fakturaCreator.Error);
+            var dokument = Login(context, firma).Sfera.DokumentySprzedazy().Dane.Pierwszy(d => d.Id == faktura.ID);
+            Assert.Equal(2, dokument.Pozycje.Count);
+            Assert.Equal(new[] { new DateTime(2024, 4, 14) }, dokument.Platnosci.Where(p => p.Odroczona).Select(p => p.Termin));
         }
     }
 }

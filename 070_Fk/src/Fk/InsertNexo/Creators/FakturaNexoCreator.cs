@@ -57,10 +57,8 @@ namespace Fk.InsertNexo.Creators
                         var product = catalog.Dane.Wszystkie().Where(t => t.Symbol == i.NazwaTowaruUslugi).First();
                         var pos = invoice.Pozycje.Dodaj(product, i.Ilosc, product.JednostkaSprzedazy);
                         pos.Cena.NettoPrzedRabatem = i.Netto;
-                        // This runs once per line item, so a record with three lines adds three
-                        // deferred payments due on the same date.
-                        invoice.Platnosci.DodajPlatnoscOdroczona(item.Termin.Value);
                     }
+                    invoice.Platnosci.DodajPlatnoscOdroczona(item.Termin.Value);
 
                     if (invoice.Zapisz())
                     {
