@@ -1557,9 +1557,9 @@ namespace Fk.Insert
                     {
                         foreach (var poz in korygowany.vat_DaneVAT)
                         {
-                            // First() throws when the new entry has no line with a rate used in
-                            // the corrected document.
-                            var pz = rvat.Pozycje.First(x => (int)x.IDStawkaVat == poz.dv_IdStawkiVAT);
+                            // A rate of the corrected document that the new entry has no line
+                            // for is skipped.
+                            var pz = rvat.Pozycje.FirstOrDefault(x => (int)x.IDStawkaVat == poz.dv_IdStawkiVAT);
 
                             if (pz != null)
                             {

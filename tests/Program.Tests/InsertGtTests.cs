@@ -98,6 +98,34 @@ namespace Program.Tests
                 Assert.Equal(kontrahent.ID, wpis.Kontrahent.ID);
                 Assert.Equal(123m, Assert.Single(wpis.Pozycje).Brutto);
 
+                // A correction of FZ 7/2025 (23 %) whose only line is at 8 % is saved with that line as given.
+                var korekta = new RejestrVatInsertItem
+                {
+                    TypRejestru = TypRejestru.Zakup,
+                    NumerDokumentu = "FZK 1/2025",
+                    Korekta = true,
+                    DokumentKorygowany = "FZ 7/2025",
+                    Opis = "Korekta stawki",
+                    Uwagi = string.Empty,
+                    Podmiot = new KontrahentItem { ID = knt.ID, NIP = knt.NIP, Akronim = knt.Akronim },
+                    DataWystawienia = okres,
+                    DataOtrzymania = okres,
+                    DataZakDostawy = okres,
+                    Termin = okres.AddDays(14),
+                    RokVat = okres.Year,
+                    MiesiacVat = okres.Month,
+                    EwidencjaID = rvat.EwidencjaID,
+                    Rodzaj = rvat.Rodzaj,
+                    SposobOdliczenia = SposobOdliczenia.Opodatkowane,
+                    Kategoria = rvat.Kategoria,
+                    Waluta = "PLN",
+                    KodyJpkVat = new List<KodJPKVatItem>()
+                };
+                korekta.Pozycje.Add(new PozycjaVat(insert.NazwyStawekVat) { IDStawkaVat = insert.StawkaVatBySymbol(StawkaVatSymbol.S8).ID, Netto = 20m });
+                var korektaCreator = insert.GetRvatCreator();
+                Assert.True(korektaCreator.Create(korekta), korektaCreator.Error);
+                Assert.Equal(20m, Assert.Single(((RejestrVatItem)insert.GetRVatByID(korektaCreator.IdFk)).Pozycje).Netto);
+
                 var converter = new EppConverter
                 {
                     Info = new EppInfo { Program = "MELTALIX", KodIdentNadawcy = "MELTALIX", NadawcaShort = insert.Firma.NazwaProgramFK, NadawcaName = insert.Firma.Nazwa1, NIP = insert.Firma.NIP, DaneDataStart = okres, DaneDataStop = okres }
