@@ -147,16 +147,15 @@ namespace SyraFen.View.Configurations
             {
                 using (var trans = context.DbSession.BeginTransaction())
                 {
-                    // The file is removed before the database delete. If Delete or Commit then
-                    // throws, the file is gone while the row remains. The catch below only reports
-                    // the error.
-                    if (File.Exists(szablon.SzablonFilePath)) File.Delete(szablon.SzablonFilePath);
-
+                    // The file is removed only after the database delete is committed, so a failed
+                    // Delete or Commit leaves both the row and its file. The catch below reports the
+                    // error.
                     context.DbSession.Delete(szablon);
                     trans.Commit();
 
                     // The row is removed from the binding source only after a successful commit.
                     szablonDokumentuBindingSource.Remove(szablon);
+                    if (File.Exists(szablon.SzablonFilePath)) File.Delete(szablon.SzablonFilePath);
                 }
                 CommonDialogs.MessageBoxInfo("Szablon został usunięty");
             }
