@@ -4,6 +4,7 @@ using System.IO;
 using Meltalix.App;
 using Priteno.Base.Abstractions.ListDefinitions;
 using Priteno.Common;
+using Priteno.Common.ListDefinitions.Handel;
 using Priteno.Common.ListDefinitions.Slowniki;
 using Xunit;
 
@@ -29,6 +30,11 @@ namespace Program.Tests
             var converter = TypeDescriptor.GetConverter(typeof(ProcedureId));
             Assert.Equal(ProcedureId.KntLista, converter.ConvertFrom("KntLista"));
             Assert.Equal(ProcedureId.None, converter.ConvertFrom("NieMaTakiej"));
+
+            // The stock list's key is a column of the items table its FROM builds on.
+            IListDefinition zasoby = new ZasListDefinition();
+            Assert.StartsWith("CDN.Towary A ", zasoby.GetFrom());
+            Assert.Contains("A." + zasoby.GetKeyField() + " ", zasoby.GetFrom());
         }
     }
 }

@@ -14,9 +14,9 @@ namespace Priteno.Common.ListDefinitions.Handel
         /// <returns>Nazwa pola z kluczem</returns>
         public override string GetKeyField()
         {
-            // The key column names a TraNag column although GetFrom builds on CDN.Towary; any
+            // The key column is the item id of CDN.Towary, the table GetFrom builds on; any
             // change to either must keep them consistent with what the procedure returns.
-            return "TrN_TrNID";
+            return "Twr_TwrId";
         }
 
         /// <summary>
