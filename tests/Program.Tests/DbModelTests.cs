@@ -128,7 +128,7 @@ namespace Program.Tests
                             Temat = "Płatność",
                             Odbiorcy = new List<string> { "a@b.pl" }
                         };
-                        var log = new WindykacjaLog { Data = new DateTime(2024, 5, 6), NumerDok = "FV 1/2024", Message = message };
+                        var log = new WindykacjaLog { Data = new DateTime(2024, 5, 6), NumerDok = "FV 1/2024", DokumentTyp = 1, Message = message };
                         message.WindykacjaLog.Add(log);
                         session.Save(message);
                         tx.Commit();
@@ -140,7 +140,13 @@ namespace Program.Tests
                         Assert.Equal("Płatność", message.Temat);
                         Assert.Equal(new[] { "a@b.pl" }, message.Odbiorcy);
                         Assert.Equal("FV 1/2024", message.WindykacjaLog.Single().NumerDok);
+                        Assert.Equal(1, message.WindykacjaLog.Single().DokumentTyp);
                     }
+
+                    // A row written before the document type had its column loads with 0.
+                    Execute($"update {schema}.WindykacjaLog set DokumentTyp = null");
+                    using (var session = factory.OpenSession())
+                        Assert.Equal(0, session.Get<WindykacjaMessage>(messageId).WindykacjaLog.Single().DokumentTyp);
                 }
             });
         }

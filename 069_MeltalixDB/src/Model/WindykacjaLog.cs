@@ -29,9 +29,10 @@ namespace Meltalix.DB.Model
         [ManyToOne(ClassType = typeof(Kontrahenci), Column = "KontrahentId")]
         public virtual Kontrahenci Podmiot { get; set; }
         /// <summary>
-        /// Has no mapping attribute, so NHibernate does not persist this value and it is lost on
-        /// reload.
+        /// Nullable column, added to an existing table by the schema update; rows written before it
+        /// existed load with 0.
         /// </summary>
+        [Property()]
         public virtual int DokumentTyp { get; set; }
         [Property()]
         public virtual int DokumentId { get; set; }
