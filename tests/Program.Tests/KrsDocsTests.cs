@@ -97,6 +97,20 @@ namespace Program.Tests
             Assert.Contains("Przewodniczący: Jan Kowalski", tekst);
             Assert.Contains("Protokolant: Anna Nowak", tekst);
             Assert.Contains("Wynik finansowy: 310", tekst);
+
+            // The balance notes of the same company name its CRBR owners as shareholders.
+            var context = new ContextApp(null);
+            var controller = new SprawozdaniaKrsController(context);
+            controller.LoadFile(Path.Combine(dir, "5260001246.xml"));
+            var manager = new KrsDokumentManager();
+            manager.Init(new DateTime(2024, 6, 20), controller.DaneJednostki.NIP, context);
+            manager.GenerateDocumentsSpolki(dir, controller.SchemaHelper, ExportType.Docx, controller.TypJednostkiKrs, new SpolkaParams() { AktywaIPasywa = true });
+            using (var server = new RichEditDocumentServer())
+            {
+                server.LoadDocument(Assert.Single(manager.KrsFiles));
+                Assert.Contains("udzialowiec1: Jan Kowalski", server.Text);
+                Assert.Contains("udzialowiec2: Anna Nowak", server.Text);
+            }
         }
 
         [Fact]

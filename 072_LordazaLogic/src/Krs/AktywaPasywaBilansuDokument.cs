@@ -1,3 +1,4 @@
+using Common.ApiServices.CrbrItems;
 using Lordaza.Logic.CRBR_V4;
 using System;
 using System.Collections.Generic;
@@ -20,8 +21,9 @@ namespace Lordaza.Logic.Krs
         protected override void InitParams( Dictionary<string, object> vars, ref DateTime dataKrs)
         {
             base.InitParams( vars, ref dataKrs);
-            // This list is empty when the loop below runs, so all four slots stay empty.
-            var list = new List<SpolkaIBeneficjenciApiZapytaniaTyp>();
+            // The owners come from the CRBR data given to Init, as in the other company documents;
+            // CRBR data without a list leaves all four slots empty.
+            var list = crbrRoot.InformacjeOSpolkachIBeneficjentach ?? new List<InformacjeOSpolkachIBeneficjentach>();
             SchemaHelper.GenerateAktywaPasywaBilansu(this, vars,out dataKrs);
 
 
@@ -34,12 +36,12 @@ namespace Lordaza.Logic.Krs
             int pos = 0;
             foreach (var item in list)
             {
-                foreach (var k in item.ListaBeneficjentowRzeczywistych)
+                foreach (var k in item.ListaBeneficjentow)
                 {
                     // At most four owners are listed. Breaking here leaves only the inner loop.
                     if (pos >= 4)
                         break;
-                    vars[$"udzialowiec{pos + 1}"]= GetImieNazwisko(k);
+                    vars[$"udzialowiec{pos + 1}"]= $"{k.ImiePierwsze} {k.Nazwisko}";
 
                     pos++;
                 }
