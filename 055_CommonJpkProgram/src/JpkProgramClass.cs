@@ -93,7 +93,8 @@ namespace Common.JpkProgram
 
         public FirmaDane GetFirmaDane(bool dodatkowe)
         {
-            var k = ProgamFk.Klienci.FirstOrDefault(x => x.Akronim == NazwaFirmy);
+            // Read afresh, so that a client added to the office since the list was first read is found.
+            var k = ProgamFk.LoadKlienci().FirstOrDefault(x => x.Akronim == NazwaFirmy);
             return new FirmaDane()
             {
                 Nazwa1 = k?.Nazwa,

@@ -11,8 +11,9 @@ namespace Common.JpkProgram
     public class MasterJpkProgram
     {
         private readonly IContextApp contextApp;
+        private List<KontrahentItem> klienci;
 
-        public List<KontrahentItem> Klienci { get => LoadKlienci(); }
+        public List<KontrahentItem> Klienci { get => klienci ??= LoadKlienci(); }
 
         public MasterJpkProgram(IContextApp contextApp)
         {

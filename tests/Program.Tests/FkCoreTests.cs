@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using Common.Enums;
 using Common.FK.Core;
 using Common.Functions;
+using Common.JpkProgram;
 using Common.JpkProgram.Dialogs;
 using Common.JpkProgram.Items;
 using Common.Settings;
@@ -77,6 +78,13 @@ namespace Program.Tests
                 // A company that no active client has logs in too, without the client's data.
                 var bezKlienta = Unique("jpkbrak_");
                 Assert.Equal(bezKlienta, LoginFkCore.Login(ProgramFKTyp.JPK_PROGRAM, context, "", "", bezKlienta).Firma.NazwaProgramFK);
+                // A company added to the program's list stays on it, and a client made afterwards still logs in with its data.
+                var nowa = new KontrahentItem("Nowa firma") { Akronim = Unique("jpknowa_") };
+                JpkProgramClass.ProgamFk.AddKlient(nowa);
+                Assert.Contains(JpkProgramClass.ProgamFk.Klienci, k => k.Akronim == nowa.Akronim);
+                var pozniej = Unique("jpkpozn_");
+                NewClient(context, pozniej);
+                Assert.Equal("Biuro " + pozniej, LoginFkCore.Login(ProgramFKTyp.JPK_PROGRAM, context, "", "", pozniej).Firma.Nazwa1);
                 Assert.Contains(program.KodyJpkVat, k => k.Kod == "GTU_12" && k.Typ == JpkKodTyp.Sprzedaz);
                 Assert.Contains(program.KodyJpkVat, k => k.Kod == "MPP" && k.Typ == JpkKodTyp.Zakup);
                 Assert.Null(program.GetDeklaracjeLoader(context));
