@@ -207,11 +207,6 @@ namespace Common.Scan.View.Modules
                     // are left in place, but the count logged above still includes them.
                     foreach (ScanDataClass d in data.Where(x => !x.DaneFaktury.PrzetworzonoPlik.Value))
                     {
-                        // The PDF is removed before the transaction commits, so if the commit
-                        // fails the file is already gone while the record stays.
-                        if (File.Exists(d.DaneFaktury.PdfName))
-                            File.Delete(d.DaneFaktury.PdfName);
-
                         Context.DbSession.Delete(d.DaneFaktury);
                         // Removing from the binding source while enumerating 'data' is fine
                         // because 'data' is a separate copy of the selected rows.
@@ -221,6 +216,12 @@ namespace Common.Scan.View.Modules
 
                     trans.Commit();
                 }
+
+                // The PDFs are removed only after the commit, so a failed delete or commit leaves
+                // both the record and its file.
+                foreach (ScanDataClass d in data.Where(x => !x.DaneFaktury.PrzetworzonoPlik.Value))
+                    if (File.Exists(d.DaneFaktury.PdfName))
+                        File.Delete(d.DaneFaktury.PdfName);
 
                 mainView.RefreshData();
                 CommonDialogs.MessageBoxInfo(MainLang.rows_delete);
