@@ -1153,7 +1153,7 @@ namespace Meltalix.EVA.View.Modules
 
         /// <summary>
         /// Deletes selected documents with their files, but approved (Okay) documents are skipped
-        /// without a message. The file is deleted before the database commit.
+        /// without a message. The files are deleted after the database commit.
         /// </summary>
         private void DeleteRekords()
         {
@@ -1179,13 +1179,14 @@ namespace Meltalix.EVA.View.Modules
                 {
                     if (item.DaneFaktury.Status != DaneFakturyStatus.Okay)
                     {
-                        if (File.Exists(item.DaneFaktury.PdfName))
-                            File.Delete(item.DaneFaktury.PdfName);
                         base.Context.DbSession.Delete(item.DaneFaktury);
                         scanDataClassBindingSource.Remove(item);
                     }
                 }
                 trans.Commit();
+                foreach (var item in l.Where(x => x.DaneFaktury.Status != DaneFakturyStatus.Okay))
+                    if (File.Exists(item.DaneFaktury.PdfName))
+                        File.Delete(item.DaneFaktury.PdfName);
                 if (mainView.FocusedRowHandle > -1)
                     mainView.UnselectRow(mainView.FocusedRowHandle);
                 mainView.RefreshData();
