@@ -123,9 +123,9 @@ namespace Common.Analizer
 
         private bool CompareWords(ChangeCharItem c, string w1, string w2)
         {
-            if (w1.ToUpper().Replace(c.SourceWord.ToUpper(), c.SourceWord).ToUpper() == w2)
+            if (w1.ToUpper().Replace(c.SourceWord.ToUpper(), c.DestWord).ToUpper() == w2)
                 return true;
-            var s1 = w2.ToUpper().Replace(c.SourceWord.ToUpper(), c.SourceWord).ToUpper();
+            var s1 = w2.ToUpper().Replace(c.SourceWord.ToUpper(), c.DestWord).ToUpper();
             if (w1 == s1)
                 return true;
             return false;

@@ -803,13 +803,14 @@ namespace Program.Tests
                         var login = Unique("jpk_");
 
                         // The client's folder holds the filing of the module's period (the previous month) and the one
-                        // before it, both with an invoice of the same number from the same supplier.
+                        // before it, both with an invoice of the same number from the same supplier, and from another
+                        // supplier invoices whose numbers differ only by an 8 read as B.
                         var kat = FolderJpkKlienta(s, dir, "Klient JPK", login);
                         var okres = DateTime.Today.AddMonths(-1);
                         var wczesniej = okres.AddMonths(-1);
                         var plik = Path.Combine(kat, "biezacy.xml");
-                        File.WriteAllText(Path.Combine(kat, "poprzedni.xml"), Jpk(wczesniej, Zakup("FV/17/2023", "5260250274", wczesniej, "100.00") + Zakup("A-1", "9542751368", wczesniej, "55.00")));
-                        File.WriteAllText(plik, Jpk(okres, Zakup("fv/17/2023", "5260250274", okres, "100.00") + Zakup("B-2", "9542751368", okres, "70.00")));
+                        File.WriteAllText(Path.Combine(kat, "poprzedni.xml"), Jpk(wczesniej, Zakup("FV/17/2023", "5260250274", wczesniej, "100.00") + Zakup("A-1", "9542751368", wczesniej, "55.00") + Zakup("FZ/8/2023", "7010012345", wczesniej, "10.00")));
+                        File.WriteAllText(plik, Jpk(okres, Zakup("fv/17/2023", "5260250274", okres, "100.00") + Zakup("B-2", "9542751368", okres, "70.00") + Zakup("FZ/B/2023", "7010012345", okres, "20.00")));
 
                         var view = Open(main, ModulesName.JPK_ANALIZATOR);
                         using (var user = new User())
@@ -817,22 +818,25 @@ namespace Program.Tests
                             user.Answers[typeof(ChooseClientDirDialog)] = d => WybierzKlienta(d, login);
                             user.Answers[typeof(DuplikatyParamsDialog)] = Ok;
                             Click(view, "Wybierz klienta");
-                            Assert.Equal(3, ((GridView)Find<GridControl>(view, "jpkGrid").MainView).RowCount);
+                            Assert.Equal(4, ((GridView)Find<GridControl>(view, "jpkGrid").MainView).RowCount);
                             Click(view, "Analiza duplikatów");
                             Assert.Empty(user.Messages);
                         }
 
                         var tab = Find<XtraTabControl>(view, "mainTabs").TabPages.Cast<XtraTabPage>().Single(t => t.Text == AnalizeType.DUPLICATE.DescriptionAttr());
                         var wyniki = (List<JpkAnalizeResult>)First<GridControl>(First<AnalizResultControl>(tab)).DataSource;
-                        var wynik = Assert.Single(wyniki);
+                        Assert.Equal(2, wyniki.Count);
+                        var wynik = wyniki[0];
                         Assert.Equal("FV/17/2023", wynik.NrFaktury);
                         Assert.Equal("5260250274", wynik.KlientNip);
                         Assert.StartsWith($"Dokument o tym samym numerze w JPK za {wczesniej.Month}-{wczesniej.Year}", wynik.Message);
+                        Assert.Equal("FZ/8/2023", wyniki[1].NrFaktury);
+                        Assert.StartsWith($"Dokument o podobnym numerze FZ/8/2023  w JPK za {wczesniej.Month}-{wczesniej.Year}", wyniki[1].Message);
 
                         // The findings are saved against the analysed file, which the module recorded on loading it.
                         s.Clear();
                         var zapisane = new AnalizeModuleController(s).GetAnalizeResults(s.Query<JpkFile>().Single(f => f.FilePath == plik));
-                        Assert.Equal("FV/17/2023", Assert.Single(zapisane[AnalizeType.DUPLICATE]).NrFaktury);
+                        Assert.Equal(new[] { "FV/17/2023", "FZ/8/2023" }, zapisane[AnalizeType.DUPLICATE].Select(w => w.NrFaktury).OrderBy(n => n));
                         main.Close();
                     }
                 });
