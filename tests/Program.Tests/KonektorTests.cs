@@ -43,9 +43,10 @@ namespace Program.Tests
     /// <summary>
     /// Online invoices and migrations (068, 065, 015): FakturyOnlinePanel downloads the online panel's invoices from
     /// its stand-in (stubs/MeltalixServices) into FakturyOnline rows and posts one into the Optima stand-in, a JPK_FA
-    /// file is converted into register entries, and an EDI++ file is written from an invoice. From the main window,
-    /// the enova Konektor panel lists a document downloaded from the online panel and posts it into the enova stand-in
-    /// once; with InsERT GT, FakturyOnlinePanel adds an invoice's new buyer and the GT Konektor posts a document.
+    /// file and an Insignum register file are converted into register entries, and an EDI++ file is written from an
+    /// invoice. From the main window, the enova Konektor panel lists a document downloaded from the online panel and
+    /// posts it into the enova stand-in once; with InsERT GT, FakturyOnlinePanel adds an invoice's new buyer and the GT
+    /// Konektor posts a document.
     /// </summary>
     public class KonektorTests : IDisposable
     {
@@ -525,6 +526,51 @@ namespace Program.Tests
                 var p8 = r1.Pozycje.Single(p => p.IDStawkaVat.Equals(program.StawkaVatBySymbol(StawkaVatSymbol.S8).ID));
                 Assert.Equal(16m, p8.VAT);
                 Assert.Equal(123m, migracja.Rejestry[1].Pozycje.Single().Brutto);
+            }
+            finally
+            {
+                program.Wyloguj();
+                context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void InsignumFileBecomesPurchaseRegisterEntriesWithALineOfAnUnlistedRate()
+        {
+            var file = Path.Combine(store, "insignum.xml");
+            File.WriteAllText(file,
+                "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n<ROOT>" +
+                "<KONTRAHENCI><KONTRAHENT><NAZWA_PELNA_1>Hurtownia ABC</NAZWA_PELNA_1><NAZWA_SKROCONA>ABC</NAZWA_SKROCONA><NIP>5261040828</NIP>" +
+                "<ADRESY><ADRES><KOD_POCZTOWY>31-147</KOD_POCZTOWY><MIASTO>Kraków</MIASTO><ULICA>Długa</ULICA><NR_DOMU>5</NR_DOMU></ADRES></ADRESY></KONTRAHENT></KONTRAHENCI>" +
+                "<REJESTRY_ZAKUPU><REJESTR><TRANSAKCJA>FZ/3/2024</TRANSAKCJA><NIP>5261040828</NIP><WYROZNIK_KOREKTA>N</WYROZNIK_KOREKTA><KOREKTA></KOREKTA>" +
+                "<DATA_WYSTAWIENIA>2024-03-05T00:00:00</DATA_WYSTAWIENIA><JPK></JPK><POZYCJE>" +
+                "<POZYCJA><SYMBOL_ST_VAT>23%</SYMBOL_ST_VAT><KWOTA_NETTO>100.00</KWOTA_NETTO><KWOTA_VAT>23.00</KWOTA_VAT></POZYCJA>" +
+                // 7% is no rate of the company's list.
+                "<POZYCJA><SYMBOL_ST_VAT>7%</SYMBOL_ST_VAT><KWOTA_NETTO>50.00</KWOTA_NETTO><KWOTA_VAT>3.50</KWOTA_VAT></POZYCJA>" +
+                "</POZYCJE></REJESTR></REJESTRY_ZAKUPU></ROOT>",
+                new UTF8Encoding(false));
+
+            var context = NewContext();
+            var program = ZalogujOptima(context, out _);
+            try
+            {
+                var migracja = new Common.Migrations.RvatConverters.Kamsoft2Priteno.RvatInsignumMain(program, context);
+                migracja.Load(file);
+
+                var r = Assert.Single(migracja.Rejestry);
+                Assert.Equal("FZ/3/2024", r.NumerDokumentu);
+                Assert.Equal(TypRejestru.Zakup, r.TypRejestru);
+                Assert.Equal("5261040828", r.Kontrahent.NIP);
+                Assert.Equal(2, r.Pozycje.Count);
+                var p23 = r.Pozycje[0];
+                Assert.Equal(program.StawkaVatBySymbol(StawkaVatSymbol.S23).ID, p23.IDStawkaVat);
+                Assert.Equal(123m, p23.Brutto);
+                // The line of the unlisted rate keeps its amounts, with no rate id of the list.
+                var p7 = r.Pozycje[1];
+                Assert.Equal(0, p7.IDStawkaVat);
+                Assert.Equal(50m, p7.Netto);
+                Assert.Equal(3.5m, p7.VAT);
+                Assert.Equal(53.5m, p7.Brutto);
             }
             finally
             {

@@ -133,10 +133,9 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
                 decimal netto = Functions.Converters.StringToDecimal(pozycja.KWOTANETTO);
                 decimal vat = Functions.Converters.StringToDecimal(pozycja.KWOTAVAT);
                 var stawka = Common.Enums.StawkiVAT.Stawka23;
-                // stawka_vat is used here without a null check, so a rate missing from
-                // program.NazwyStawekVat throws. Rate names outside the listed cases keep
-                // Stawka23.
-                switch (stawka_vat.Nazwa)
+                // A rate missing from program.NazwyStawekVat, like rate names outside the
+                // listed cases, keeps Stawka23.
+                switch (stawka_vat?.Nazwa)
                 {
                     case "23.00 %":
                     case "8.00 %":
@@ -155,7 +154,7 @@ namespace Common.Migrations.RvatConverters.Kamsoft2Priteno
                 }
                 // Gross is computed as netto plus vat, and the gross amount in the file is not
                 // read.
-                rejestr.AddPozycja(netto, vat, (netto + vat), (int)stawka_vat.ID, stawka, program.NazwyStawekVat);
+                rejestr.AddPozycja(netto, vat, (netto + vat), stawka_vat == null ? 0 : (int)stawka_vat.ID, stawka, program.NazwyStawekVat);
             }
         }
 
