@@ -33,11 +33,13 @@ namespace ObjectConversions
             {
                 s = s.ReplaceBeforeLast(",", "");
                 s = s.Replace(",", ".");
+                s = s.ReplaceBeforeLast(".", "");
             }
             else if (numberDecimalSeparator.Equals(","))
             {
                 s = s.ReplaceBeforeLast(".", "");
                 s = s.Replace(".", ",");
+                s = s.ReplaceBeforeLast(",", "");
             }
 
             // Text with a fraction is parsed as a decimal and rounded with banker's rounding, so
