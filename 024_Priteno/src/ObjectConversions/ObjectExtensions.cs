@@ -115,11 +115,13 @@ namespace ObjectConversions
             {
                 s = s.ReplaceBeforeLast(",", "");
                 s = s.Replace(",", ".");
+                s = s.ReplaceBeforeLast(".", "");
             }
             else if (numberDecimalSeparator.Equals(","))
             {
                 s = s.ReplaceBeforeLast(".", "");
                 s = s.Replace(".", ",");
+                s = s.ReplaceBeforeLast(",", "");
             }
 
             double result = 0;
