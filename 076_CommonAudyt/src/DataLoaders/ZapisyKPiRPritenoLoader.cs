@@ -115,9 +115,8 @@ namespace Common.Audyt.DataLoaders
                     return;
                 }
                 Dictionary<string, WydrukVar> dic = new Dictionary<string, WydrukVar>();
-                // The message travels as the CDN_Tekst1 report variable, under the integer
-                // variable type.
-                dic.Add("CDN_Tekst1", new WydrukVar() { Name = "CDN_Tekst1", Value = msg, VarType = VarType.Integer });
+                // The message travels as the CDN_Tekst1 report variable, as text.
+                dic.Add("CDN_Tekst1", new WydrukVar() { Name = "CDN_Tekst1", Value = msg, VarType = VarType.String });
                 dic.Add("OkField", new WydrukVar() { Name = "OkField", Value = all_selected.ToString(), VarType = VarType.Integer });
                 DoPrint(report_file, "ZapisKPiR", name, filter, dic, notatki, okres, "Zapisy KPiR");
             }
