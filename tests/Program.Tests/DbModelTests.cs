@@ -171,6 +171,20 @@ namespace Program.Tests
                     }
                     using (var session = factory.OpenSession())
                         Assert.Equal(19, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(id).PdWspolnikPodatek.Single().PwrWartosc);
+
+                    // A register entry's VAT rows are read back through its eager bag.
+                    int entryId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var entry = new Fk.Insert.DB.Entities.VatEwidVat { EvNrDokumentu = "FV 1/2024", EvDataWpisu = new DateTime(2024, 5, 6), EvDataSz = new DateTime(2024, 5, 6) };
+                        session.Save(entry);
+                        session.Save(new Fk.Insert.DB.Entities.VatDaneVat { VatEwidVat = entry, DvNetto = 100 });
+                        tx.Commit();
+                        entryId = entry.EvId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal(100, session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId).VatDaneVat.Single().DvNetto);
                 }
             });
         }

@@ -108,7 +108,7 @@ namespace Fk.Insert.DB.Entities
         public virtual ICollection<VatEwidVat> VatEwidVat1 { get; set; }
 
         [Bag(Name = "VatDaneVat", Cascade = "all", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "ev_Id")]
+        [Key(Column = "dv_IdEwidVAT")]
         [OneToMany(ClassType = typeof(VatDaneVat))]
         public virtual ICollection<VatDaneVat> VatDaneVat { get; set; }
 
