@@ -172,7 +172,7 @@ namespace Program.Tests
                     using (var session = factory.OpenSession())
                         Assert.Equal(19, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(id).PdWspolnikPodatek.Single().PwrWartosc);
 
-                    // A register entry's VAT rows are read back through its eager bag.
+                    // A register entry's VAT rows and JPK markings are read back through its eager bags.
                     int entryId;
                     using (var session = factory.OpenSession())
                     using (var tx = session.BeginTransaction())
@@ -180,11 +180,18 @@ namespace Program.Tests
                         var entry = new Fk.Insert.DB.Entities.VatEwidVat { EvNrDokumentu = "FV 1/2024", EvDataWpisu = new DateTime(2024, 5, 6), EvDataSz = new DateTime(2024, 5, 6) };
                         session.Save(entry);
                         session.Save(new Fk.Insert.DB.Entities.VatDaneVat { VatEwidVat = entry, DvNetto = 100 });
+                        session.Save(new Fk.Insert.DB.Entities.VatOznaczeniaJpkSprzedaz { VjsIdEwidVat = entry.EvId, VjsMpp = true });
+                        session.Save(new Fk.Insert.DB.Entities.VatOznaczeniaJpkZakup { IdEwidVat = entry.EvId, Imp = true });
                         tx.Commit();
                         entryId = entry.EvId;
                     }
                     using (var session = factory.OpenSession())
-                        Assert.Equal(100, session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId).VatDaneVat.Single().DvNetto);
+                    {
+                        var entry = session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId);
+                        Assert.Equal(100, entry.VatDaneVat.Single().DvNetto);
+                        Assert.True(entry.VatOznaczeniaJpkSprzedaz.Single().VjsMpp);
+                        Assert.True(entry.VatOznaczeniaJpkZakup.Single().Imp);
+                    }
                 }
             });
         }

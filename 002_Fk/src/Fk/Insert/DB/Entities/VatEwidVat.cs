@@ -89,12 +89,12 @@ namespace Fk.Insert.DB.Entities
         /// VatEwidVat set. Cascade all saves and deletes children with the parent.
         /// </summary>
         [Bag(Name = "VatOznaczeniaJpkSprzedaz", Cascade = "all", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "ev_Id")]
+        [Key(Column = "vjs_IdEwidVAT")]
         [OneToMany(ClassType = typeof(VatOznaczeniaJpkSprzedaz))]
         public virtual ICollection<VatOznaczeniaJpkSprzedaz> VatOznaczeniaJpkSprzedaz { get; set; }
 
         [Bag(Name = "VatOznaczeniaJpkZakup", Cascade = "all", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "ev_Id")]
+        [Key(Column = "vjz_IdEwidVAT")]
         [OneToMany(ClassType = typeof(VatOznaczeniaJpkZakup))]
         public virtual ICollection<VatOznaczeniaJpkZakup> VatOznaczeniaJpkZakup { get; set; }
 
