@@ -192,6 +192,23 @@ namespace Program.Tests
                         Assert.True(entry.VatOznaczeniaJpkSprzedaz.Single().VjsMpp);
                         Assert.True(entry.VatOznaczeniaJpkZakup.Single().Imp);
                     }
+
+                    // An entry linked to the first one, as the GT adapter links a pair through ev_IdDokVAT, is found in
+                    // the first one's VatEwidVat1.
+                    int pairId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var pair = new Fk.Insert.DB.Entities.VatEwidVat { EvNrDokumentu = "WNT 1/2024", EvDataWpisu = new DateTime(2024, 5, 6), EvDataSz = new DateTime(2024, 5, 6) };
+                        session.Save(pair);
+                        session.Flush();
+                        session.CreateSQLQuery($"update {schema}.vat__EwidVAT set ev_IdDokVAT = :entry where ev_Id = :pair")
+                            .SetInt32("entry", entryId).SetInt32("pair", pair.EvId).ExecuteUpdate();
+                        tx.Commit();
+                        pairId = pair.EvId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal(pairId, session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId).VatEwidVat1.Single().EvId);
                 }
             });
         }

@@ -99,11 +99,11 @@ namespace Fk.Insert.DB.Entities
         public virtual ICollection<VatOznaczeniaJpkZakup> VatOznaczeniaJpkZakup { get; set; }
 
         /// <summary>
-        /// This bag lists VatEwidVat rows keyed by ev_Id, following the same inverse, cascade and
-        /// eager rules as the other collections.
+        /// This bag lists the VatEwidVat rows whose ev_IdDokVAT names this entry, following the same
+        /// inverse, cascade and eager rules as the other collections.
         /// </summary>
         [Bag(Name = "VatEwidVat1", Cascade = "all", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "ev_Id")]
+        [Key(Column = "ev_IdDokVAT")]
         [OneToMany(ClassType = typeof(VatEwidVat))]
         public virtual ICollection<VatEwidVat> VatEwidVat1 { get; set; }
 
