@@ -172,6 +172,20 @@ namespace Program.Tests
                     using (var session = factory.OpenSession())
                         Assert.Equal(19, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(id).PdWspolnikPodatek.Single().PwrWartosc);
 
+                    // A calculation run's declaration, which names its run, is read back through the run's bag.
+                    int runId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var run = new Valretra.Insert.DB.Entities.DekzNaliczenie { DznData = new DateTime(2024, 5, 6) };
+                        session.Save(run);
+                        session.Save(new Valretra.Insert.DB.Entities.DekzDeklaracja { DekzNaliczenie = run, DzdOpis = "VAT-7" });
+                        tx.Commit();
+                        runId = run.Id;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal("VAT-7", session.Get<Valretra.Insert.DB.Entities.DekzNaliczenie>(runId).DekzDeklaracja.Single().DzdOpis);
+
                     // A register entry's VAT rows and JPK markings are read back through its eager bags.
                     int entryId;
                     using (var session = factory.OpenSession())

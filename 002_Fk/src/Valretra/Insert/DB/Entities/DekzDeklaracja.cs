@@ -23,8 +23,8 @@ namespace Valretra.Insert.DB.Entities
         public virtual string DzdOpis { get; set; }
 
         /// <summary>
-        /// This reference fills dzd_IdNaliczenia, while the parent's collection uses the column
-        /// dzn_Id as its key. The two are different columns.
+        /// This reference fills dzd_IdNaliczenia, the same column the parent's collection uses as
+        /// its key.
         /// </summary>
         [ManyToOne(ClassType = typeof(DekzNaliczenie), Column = "dzd_IdNaliczenia")]
         public virtual DekzNaliczenie DekzNaliczenie { get; set; }

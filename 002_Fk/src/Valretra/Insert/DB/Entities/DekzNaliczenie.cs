@@ -47,7 +47,7 @@ namespace Valretra.Insert.DB.Entities
         /// Cascade "all" saves and deletes the child declarations together with this run.
         /// </summary>
         [Bag(Name = "DekzDeklaracja", Table = "dekz_Deklaracja", Cascade = "all")]
-        [Key(Column = "dzn_Id")]
+        [Key(Column = "dzd_IdNaliczenia")]
         [OneToMany(ClassType = typeof(DekzDeklaracja))]
         public virtual ICollection<DekzDeklaracja> DekzDeklaracja { get; set; }
     }
