@@ -223,6 +223,20 @@ namespace Program.Tests
                     }
                     using (var session = factory.OpenSession())
                         Assert.Equal(pairId, session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId).VatEwidVat1.Single().EvId);
+
+                    // A province's address is read back through its bag.
+                    int provinceId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var province = new Fk.Insert.DB.Entities.Voivodeship { WojNazwa = "mazowieckie" };
+                        session.Save(province);
+                        session.Save(new Valretra.Insert.DB.Entities.AdrEwid { Voivodeship = province, AdrMiejscowosc = "Warszawa" });
+                        tx.Commit();
+                        provinceId = province.WojId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal("Warszawa", session.Get<Fk.Insert.DB.Entities.Voivodeship>(provinceId).AdrEwid.Single().AdrMiejscowosc);
                 }
             });
         }

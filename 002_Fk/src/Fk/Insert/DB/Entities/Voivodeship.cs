@@ -30,7 +30,7 @@ namespace Fk.Insert.DB.Entities
         /// Cascade all: deleting a province also deletes its addresses and parameter rows.
         /// </summary>
         [Bag(Name = "AdrEwid", Inverse = true, Cascade = "all")]
-        [Key(Column = "woj_Id")]
+        [Key(Column = "adr_IdWojewodztwo")]
         [OneToMany(ClassType = typeof(AdrEwid))]
         public virtual ICollection<AdrEwid> AdrEwid { get; set; }
 
