@@ -224,7 +224,7 @@ namespace Program.Tests
                     using (var session = factory.OpenSession())
                         Assert.Equal(pairId, session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId).VatEwidVat1.Single().EvId);
 
-                    // A province's address is read back through its bag.
+                    // A province's address and client parameters are read back through its bags.
                     int provinceId;
                     using (var session = factory.OpenSession())
                     using (var tx = session.BeginTransaction())
@@ -232,11 +232,16 @@ namespace Program.Tests
                         var province = new Fk.Insert.DB.Entities.Voivodeship { WojNazwa = "mazowieckie" };
                         session.Save(province);
                         session.Save(new Valretra.Insert.DB.Entities.AdrEwid { Voivodeship = province, AdrMiejscowosc = "Warszawa" });
+                        session.Save(new Fk.Insert.DB.Entities.KhParametr { Province = province, KhpMiejscowosc = "Radom" });
                         tx.Commit();
                         provinceId = province.WojId;
                     }
                     using (var session = factory.OpenSession())
-                        Assert.Equal("Warszawa", session.Get<Fk.Insert.DB.Entities.Voivodeship>(provinceId).AdrEwid.Single().AdrMiejscowosc);
+                    {
+                        var province = session.Get<Fk.Insert.DB.Entities.Voivodeship>(provinceId);
+                        Assert.Equal("Warszawa", province.AdrEwid.Single().AdrMiejscowosc);
+                        Assert.Equal("Radom", province.KhParametr.Single().KhpMiejscowosc);
+                    }
                 }
             });
         }

@@ -35,7 +35,7 @@ namespace Fk.Insert.DB.Entities
         public virtual ICollection<AdrEwid> AdrEwid { get; set; }
 
         [Bag(Name = "KhParametr", Inverse = true, Cascade = "all")]
-        [Key(Column = "woj_Id")]
+        [Key(Column = "khp_IdWojewodztwo")]
         [OneToMany(ClassType = typeof(KhParametr))]
         public virtual ICollection<KhParametr> KhParametr { get; set; }
     }
