@@ -224,23 +224,30 @@ namespace Program.Tests
                     using (var session = factory.OpenSession())
                         Assert.Equal(pairId, session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId).VatEwidVat1.Single().EvId);
 
-                    // A province's address and client parameters are read back through its bags.
+                    // A province's address and client parameters, and the address's history and dues, are read back
+                    // through their bags.
                     int provinceId;
                     using (var session = factory.OpenSession())
                     using (var tx = session.BeginTransaction())
                     {
                         var province = new Fk.Insert.DB.Entities.Voivodeship { WojNazwa = "mazowieckie" };
                         session.Save(province);
-                        session.Save(new Valretra.Insert.DB.Entities.AdrEwid { Voivodeship = province, AdrMiejscowosc = "Warszawa" });
+                        var address = new Valretra.Insert.DB.Entities.AdrEwid { Voivodeship = province, AdrMiejscowosc = "Warszawa" };
+                        session.Save(address);
                         session.Save(new Fk.Insert.DB.Entities.KhParametr { Province = province, KhpMiejscowosc = "Radom" });
+                        session.Save(new Valretra.Insert.DB.Entities.AdrHistoria { Adrh_IdAdresu = address.Id, Name = "Stara nazwa" });
+                        session.Save(new Fk.Insert.DB.Entities.NzFinanse { AdrEwid = address, NzfData = new DateTime(2024, 5, 6), NzfTyp = 1 });
                         tx.Commit();
                         provinceId = province.WojId;
                     }
                     using (var session = factory.OpenSession())
                     {
                         var province = session.Get<Fk.Insert.DB.Entities.Voivodeship>(provinceId);
-                        Assert.Equal("Warszawa", province.AdrEwid.Single().AdrMiejscowosc);
+                        var address = province.AdrEwid.Single();
+                        Assert.Equal("Warszawa", address.AdrMiejscowosc);
                         Assert.Equal("Radom", province.KhParametr.Single().KhpMiejscowosc);
+                        Assert.Equal(1, address.NzFinanse.Single().NzfTyp);
+                        Assert.Equal("Stara nazwa", address.AdrHistoria.Single().Name);
                     }
                 }
             });

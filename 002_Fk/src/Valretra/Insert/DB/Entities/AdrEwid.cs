@@ -114,12 +114,12 @@ namespace Valretra.Insert.DB.Entities
         /// its NzFinanse rows. Deleting an address therefore also deletes those rows.
         /// </summary>
         [Bag(Name = "AdrHistoria", Table = "adr_Historia", Cascade = "all")]
-        [Key(Column = "adr_Id")]
+        [Key(Column = "adrh_IdAdresu")]
         [OneToMany(ClassType = typeof(AdrHistoria))]
         public virtual ICollection<AdrHistoria> AdrHistoria { get; set; } = new HashSet<AdrHistoria>();
 
         [Bag(Name = "NzFinanse", Table = "nz__Finanse", Cascade = "all")]
-        [Key(Column = "adr_Id")]
+        [Key(Column = "nzf_IdAdresu")]
         [OneToMany(ClassType = typeof(NzFinanse))]
         public virtual ICollection<NzFinanse> NzFinanse { get; set; } = new HashSet<NzFinanse>();
     }
