@@ -224,8 +224,8 @@ namespace Program.Tests
                     using (var session = factory.OpenSession())
                         Assert.Equal(pairId, session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId).VatEwidVat1.Single().EvId);
 
-                    // A province's address and client parameters, and the address's history and dues, are read back
-                    // through their bags.
+                    // A province's address and client parameters, an address's history and dues, and a history row's
+                    // dues are read back through their bags.
                     int provinceId;
                     using (var session = factory.OpenSession())
                     using (var tx = session.BeginTransaction())
@@ -235,8 +235,10 @@ namespace Program.Tests
                         var address = new Valretra.Insert.DB.Entities.AdrEwid { Voivodeship = province, AdrMiejscowosc = "Warszawa" };
                         session.Save(address);
                         session.Save(new Fk.Insert.DB.Entities.KhParametr { Province = province, KhpMiejscowosc = "Radom" });
-                        session.Save(new Valretra.Insert.DB.Entities.AdrHistoria { Adrh_IdAdresu = address.Id, Name = "Stara nazwa" });
+                        var history = new Valretra.Insert.DB.Entities.AdrHistoria { Adrh_IdAdresu = address.Id, Name = "Stara nazwa" };
+                        session.Save(history);
                         session.Save(new Fk.Insert.DB.Entities.NzFinanse { AdrEwid = address, NzfData = new DateTime(2024, 5, 6), NzfTyp = 1 });
+                        session.Save(new Fk.Insert.DB.Entities.NzFinanse { AdrHistoria = history, NzfData = new DateTime(2024, 5, 7), NzfTyp = 2 });
                         tx.Commit();
                         provinceId = province.WojId;
                     }
@@ -247,7 +249,9 @@ namespace Program.Tests
                         Assert.Equal("Warszawa", address.AdrMiejscowosc);
                         Assert.Equal("Radom", province.KhParametr.Single().KhpMiejscowosc);
                         Assert.Equal(1, address.NzFinanse.Single().NzfTyp);
-                        Assert.Equal("Stara nazwa", address.AdrHistoria.Single().Name);
+                        var history = address.AdrHistoria.Single();
+                        Assert.Equal("Stara nazwa", history.Name);
+                        Assert.Equal(2, history.NzFinanse.Single().NzfTyp);
                     }
                 }
             });

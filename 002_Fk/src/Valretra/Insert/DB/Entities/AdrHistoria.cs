@@ -34,7 +34,7 @@ namespace Valretra.Insert.DB.Entities
         /// row.
         /// </summary>
         [Bag(Name = "NzFinanse", Table = "nz__Finanse", Cascade = "none", Inverse = true, Lazy = CollectionLazy.False)]
-        [Key(Column = "adrh_Id")]
+        [Key(Column = "nzf_IdHistoriiAdresu")]
         [OneToMany(ClassType = typeof(NzFinanse))]
         public virtual ICollection<NzFinanse> NzFinanse { get; set; } = new HashSet<NzFinanse>();
     }
