@@ -253,6 +253,21 @@ namespace Program.Tests
                         Assert.Equal("Stara nazwa", history.Name);
                         Assert.Equal(2, history.NzFinanse.Single().NzfTyp);
                     }
+
+                    // A contribution whose cooperating person is a second partner is read back through that partner's
+                    // PdWspolnikSkladka1.
+                    int personId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var person = new Fk.Insert.DB.Entities.PdWspolnik { PwImie = "Anna", PwNazwisko = "Nowak" };
+                        session.Save(person);
+                        session.Save(new Fk.Insert.DB.Entities.PdWspolnikSkladka { PwsIdWspolnika = id, PdWspolnik1 = person, PwsRok = 2024, PwsMiesiac = 5 });
+                        tx.Commit();
+                        personId = person.PwId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal(2024, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(personId).PdWspolnikSkladka1.Single().PwsRok);
                 }
             });
         }

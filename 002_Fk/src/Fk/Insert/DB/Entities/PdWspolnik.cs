@@ -76,10 +76,11 @@ namespace Fk.Insert.DB.Entities
         public virtual ICollection<PdWspolnikSkladka> PdWspolnikSkladka { get; set; }
 
         /// <summary>
-        /// Same type, key and column as PdWspolnikSkladka, so both bags load the same rows.
+        /// Same type as PdWspolnikSkladka, keyed on the cooperating person's column, so it loads
+        /// the rows where this partner is the cooperating person.
         /// </summary>
         [Bag(Name = "PdWspolnikSkladka1", Inverse = true, Cascade = "all")]
-        [Key(Column = "pw_Id")]
+        [Key(Column = "pws_IdWspOsWspolpracujacej")]
         [OneToMany(ClassType = typeof(PdWspolnikSkladka))]
         public virtual ICollection<PdWspolnikSkladka> PdWspolnikSkladka1 { get; set; }
     }
