@@ -177,6 +177,103 @@ namespace Program.Tests
                     }
                     using (var session = factory.OpenSession())
                         Assert.Equal(19, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(id).PdWspolnikPodatek.Single().PwrWartosc);
+
+                    // A calculation run's declaration, which names its run, is read back through the run's bag.
+                    int runId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var run = new Valretra.Insert.DB.Entities.DekzNaliczenie { DznData = new DateTime(2024, 5, 6) };
+                        session.Save(run);
+                        session.Save(new Valretra.Insert.DB.Entities.DekzDeklaracja { DekzNaliczenie = run, DzdOpis = "VAT-7" });
+                        tx.Commit();
+                        runId = run.Id;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal("VAT-7", session.Get<Valretra.Insert.DB.Entities.DekzNaliczenie>(runId).DekzDeklaracja.Single().DzdOpis);
+
+                    // A register entry's VAT rows and JPK markings are read back through its eager bags.
+                    int entryId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var entry = new Fk.Insert.DB.Entities.VatEwidVat { EvNrDokumentu = "FV 1/2024", EvDataWpisu = new DateTime(2024, 5, 6), EvDataSz = new DateTime(2024, 5, 6) };
+                        session.Save(entry);
+                        session.Save(new Fk.Insert.DB.Entities.VatDaneVat { VatEwidVat = entry, DvNetto = 100 });
+                        session.Save(new Fk.Insert.DB.Entities.VatOznaczeniaJpkSprzedaz { VjsIdEwidVat = entry.EvId, VjsMpp = true });
+                        session.Save(new Fk.Insert.DB.Entities.VatOznaczeniaJpkZakup { IdEwidVat = entry.EvId, Imp = true });
+                        tx.Commit();
+                        entryId = entry.EvId;
+                    }
+                    using (var session = factory.OpenSession())
+                    {
+                        var entry = session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId);
+                        Assert.Equal(100, entry.VatDaneVat.Single().DvNetto);
+                        Assert.True(entry.VatOznaczeniaJpkSprzedaz.Single().VjsMpp);
+                        Assert.True(entry.VatOznaczeniaJpkZakup.Single().Imp);
+                    }
+
+                    // An entry linked to the first one, as the GT adapter links a pair through ev_IdDokVAT, is found in
+                    // the first one's VatEwidVat1.
+                    int pairId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var pair = new Fk.Insert.DB.Entities.VatEwidVat { EvNrDokumentu = "WNT 1/2024", EvDataWpisu = new DateTime(2024, 5, 6), EvDataSz = new DateTime(2024, 5, 6) };
+                        session.Save(pair);
+                        session.Flush();
+                        session.CreateSQLQuery($"update {schema}.vat__EwidVAT set ev_IdDokVAT = :entry where ev_Id = :pair")
+                            .SetInt32("entry", entryId).SetInt32("pair", pair.EvId).ExecuteUpdate();
+                        tx.Commit();
+                        pairId = pair.EvId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal(pairId, session.Get<Fk.Insert.DB.Entities.VatEwidVat>(entryId).VatEwidVat1.Single().EvId);
+
+                    // A province's address and client parameters, an address's history and dues, and a history row's
+                    // dues are read back through their bags.
+                    int provinceId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var province = new Fk.Insert.DB.Entities.Voivodeship { WojNazwa = "mazowieckie" };
+                        session.Save(province);
+                        var address = new Valretra.Insert.DB.Entities.AdrEwid { Voivodeship = province, AdrMiejscowosc = "Warszawa" };
+                        session.Save(address);
+                        session.Save(new Fk.Insert.DB.Entities.KhParametr { Province = province, KhpMiejscowosc = "Radom" });
+                        var history = new Valretra.Insert.DB.Entities.AdrHistoria { Adrh_IdAdresu = address.Id, Name = "Stara nazwa" };
+                        session.Save(history);
+                        session.Save(new Fk.Insert.DB.Entities.NzFinanse { AdrEwid = address, NzfData = new DateTime(2024, 5, 6), NzfTyp = 1 });
+                        session.Save(new Fk.Insert.DB.Entities.NzFinanse { AdrHistoria = history, NzfData = new DateTime(2024, 5, 7), NzfTyp = 2 });
+                        tx.Commit();
+                        provinceId = province.WojId;
+                    }
+                    using (var session = factory.OpenSession())
+                    {
+                        var province = session.Get<Fk.Insert.DB.Entities.Voivodeship>(provinceId);
+                        var address = province.AdrEwid.Single();
+                        Assert.Equal("Warszawa", address.AdrMiejscowosc);
+                        Assert.Equal("Radom", province.KhParametr.Single().KhpMiejscowosc);
+                        Assert.Equal(1, address.NzFinanse.Single().NzfTyp);
+                        var history = address.AdrHistoria.Single();
+                        Assert.Equal("Stara nazwa", history.Name);
+                        Assert.Equal(2, history.NzFinanse.Single().NzfTyp);
+                    }
+
+                    // A contribution whose cooperating person is a second partner is read back through that partner's
+                    // PdWspolnikSkladka1.
+                    int personId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var person = new Fk.Insert.DB.Entities.PdWspolnik { PwImie = "Anna", PwNazwisko = "Nowak" };
+                        session.Save(person);
+                        session.Save(new Fk.Insert.DB.Entities.PdWspolnikSkladka { PwsIdWspolnika = id, PdWspolnik1 = person, PwsRok = 2024, PwsMiesiac = 5 });
+                        tx.Commit();
+                        personId = person.PwId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal(2024, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(personId).PdWspolnikSkladka1.Single().PwsRok);
                 }
             });
         }

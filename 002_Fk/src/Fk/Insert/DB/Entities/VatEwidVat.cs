@@ -89,26 +89,26 @@ namespace Fk.Insert.DB.Entities
         /// VatEwidVat set. Cascade all saves and deletes children with the parent.
         /// </summary>
         [Bag(Name = "VatOznaczeniaJpkSprzedaz", Cascade = "all", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "ev_Id")]
+        [Key(Column = "vjs_IdEwidVAT")]
         [OneToMany(ClassType = typeof(VatOznaczeniaJpkSprzedaz))]
         public virtual ICollection<VatOznaczeniaJpkSprzedaz> VatOznaczeniaJpkSprzedaz { get; set; }
 
         [Bag(Name = "VatOznaczeniaJpkZakup", Cascade = "all", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "ev_Id")]
+        [Key(Column = "vjz_IdEwidVAT")]
         [OneToMany(ClassType = typeof(VatOznaczeniaJpkZakup))]
         public virtual ICollection<VatOznaczeniaJpkZakup> VatOznaczeniaJpkZakup { get; set; }
 
         /// <summary>
-        /// This bag lists VatEwidVat rows keyed by ev_Id, following the same inverse, cascade and
-        /// eager rules as the other collections.
+        /// This bag lists the VatEwidVat rows whose ev_IdDokVAT names this entry, following the same
+        /// inverse, cascade and eager rules as the other collections.
         /// </summary>
         [Bag(Name = "VatEwidVat1", Cascade = "all", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "ev_Id")]
+        [Key(Column = "ev_IdDokVAT")]
         [OneToMany(ClassType = typeof(VatEwidVat))]
         public virtual ICollection<VatEwidVat> VatEwidVat1 { get; set; }
 
         [Bag(Name = "VatDaneVat", Cascade = "all", Lazy = CollectionLazy.False, Inverse = true)]
-        [Key(Column = "ev_Id")]
+        [Key(Column = "dv_IdEwidVAT")]
         [OneToMany(ClassType = typeof(VatDaneVat))]
         public virtual ICollection<VatDaneVat> VatDaneVat { get; set; }
 
