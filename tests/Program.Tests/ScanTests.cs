@@ -220,6 +220,8 @@ namespace Program.Tests
                 df.PrzetworzonoPlik = null;
                 tx.Commit();
             }
+            string numer = null;
+            var zapis = false;
             Ui(() =>
             {
                 using (var modul = Otworz())
@@ -229,8 +231,21 @@ namespace Program.Tests
                         Assert.EndsWith("[Nowy wpis]", dlg.Text);
                         dlg.Close();
                     });
+                    // One downloaded from the online panel (status Tak, not processed yet) opens for entry too: filled
+                    // from the scan, with its save buttons on.
+                    var wiersz = (ScanDataClass)modul.Widok.GetRow(0);
+                    wiersz.DaneFaktury.Status = DaneFakturyStatus.Tak;
+                    wiersz.DaneFaktury.PrzetworzonoPlik = false;
+                    WFormularzu(modul, dlg =>
+                    {
+                        numer = Edit(dlg, "fvatNrEdit").Text;
+                        zapis = Edit(dlg, "daneokButton").Enabled && Edit(dlg, "okContinueButton").Enabled;
+                        dlg.Close();
+                    });
                 }
             });
+            Assert.Equal("FV/7/06/2024", numer);
+            Assert.True(zapis);
         }
 
         [Fact]
@@ -458,13 +473,20 @@ namespace Program.Tests
                 rvat.Pozycje.Add(new PozycjaVat(insert.NazwyStawekVat) { IDStawkaVat = insert.StawkaVatBySymbol(StawkaVatSymbol.S23).ID, Netto = 100m });
                 var rvatCreator = insert.GetRvatCreator();
                 Assert.True(rvatCreator.Create(rvat), rvatCreator.Error);
+                var faktura = new DalreFen.DaneFaktury.Faktura();
+                faktura.NrFaktury.NrFaktury = "FV/7/06/2024";
+                faktura.Data.Data = dzien.ToString("yyyy-MM-dd");
+                faktura.Kontrahent.NIP = "5260001246";
+                faktura.PozycjeFvat.PozycjaNr = new[] { new DalreFen.DaneFaktury.NrPozycjiClass { LpPozycji = 1, StawkaVat = "23", StawkaVatId = insert.StawkaVatBySymbol(StawkaVatSymbol.S23).ID.ToString(), KwotaNetto = 100m, KwotaVat = 23m } };
                 LoginFkCore.Logout(insert);
                 var pdf = Path.Combine(dir, "gt.pdf");
                 FakturaPdf(pdf);
-                var df = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, pdf, DalreFen.DaneFaktury.Faktura.SerializeObject(new DalreFen.DaneFaktury.Faktura()), 90, false, DaneFakturyType.Delegated, context.LoginUser);
+                var df = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, pdf, DalreFen.DaneFaktury.Faktura.SerializeObject(faktura), 90, false, DaneFakturyType.Delegated, context.LoginUser);
                 using (var tx = context.DbSession.BeginTransaction())
                 {
+                    // Posted: approved, processed and pointing at GT's entry.
                     df.Status = DaneFakturyStatus.Okay;
+                    df.PrzetworzonoPlik = true;
                     df.IdDokProgramFK = rvatCreator.IdFk;
                     tx.Commit();
                 }

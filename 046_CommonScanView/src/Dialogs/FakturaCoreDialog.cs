@@ -73,9 +73,10 @@ namespace Common.Scan.View.Dialogs
         public FakturaCoreDialog(ScanDataClass data, bool edit, IProgramFKClass program, DalreFen.OcrMainClass ocr, System.DateTime okres_roboczy, bool fast_input, string default_rejestr, BIRSearchService gus, bool odwzorowanie_kategorii, ScanViewerSettings scanSettings, bool correction_mode, Meltalix.Business.ContextApp context, bool zakupSprzedazZlozona, bool eodMode)
         {
             this.data = data;
-            // The edit mode comes only from the document status. It is true for a new document and for
-            // the four error or repeat statuses checked here.
-            this.edit = data.DaneFaktury.Status == DaneFakturyStatus.New || data.DaneFaktury.Status == DaneFakturyStatus.ISPerror || data.DaneFaktury.Status==DaneFakturyStatus.IgnoreRequest || data.DaneFaktury.Status == DaneFakturyStatus.FkServiceError || data.DaneFaktury.Status == DaneFakturyStatus.DuplicateOpertor;
+            // The edit mode comes from the document status and the processed flag. It is true for a new
+            // document, for the four error or repeat statuses checked here, and for any document not
+            // yet processed.
+            this.edit = data.DaneFaktury.Status == DaneFakturyStatus.New || data.DaneFaktury.Status == DaneFakturyStatus.ISPerror || data.DaneFaktury.Status==DaneFakturyStatus.IgnoreRequest || data.DaneFaktury.Status == DaneFakturyStatus.FkServiceError || data.DaneFaktury.Status == DaneFakturyStatus.DuplicateOpertor || !data.DaneFaktury.PrzetworzonoPlik.GetValueOrDefault();
             this.program = program;
             Ocr = ocr;
             this.okres_roboczy = okres_roboczy;
