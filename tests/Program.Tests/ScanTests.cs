@@ -298,6 +298,18 @@ namespace Program.Tests
                     Assert.Equal(123m, rvat.Pozycje.Sum(p => p.Brutto));
                     var wpis = modul.Program.GetRejestrVatByID(df.IdDokProgramFK, modul.Program.CreateAdoSession());
                     Assert.Equal(new[] { "MK" }, wpis.KodyJPKV7.Cast<CDNHeal.DokKodyJPKV7>().Select(k => k.Kod));
+
+                    // Opened again, the posted document is read back from Optima without a word; once its entry has
+                    // lost the payment form it cannot be read back whole, and the preview says so.
+                    using (StartTests.OnOpen<FakturaCoreDialog>(dlg => dlg.Close()))
+                    {
+                        Assert.Empty(KonektorTests.ClosingMessageBoxes(() => modul.Edytuj(0)));
+                    }
+                    wpis.FormaPlatnosci = null;
+                    using (StartTests.OnOpen<FakturaCoreDialog>(dlg => dlg.Close()))
+                    {
+                        Assert.Single(KonektorTests.ClosingMessageBoxes(() => modul.Edytuj(0)));
+                    }
                 }
             });
         }

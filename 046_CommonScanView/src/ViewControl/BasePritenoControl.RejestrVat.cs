@@ -607,8 +607,8 @@ namespace Common.Scan.View.ViewControl
 
         /// <summary>
         /// Fills the screen from an existing register entry found by df.IdDokProgramFK. If no entry
-        /// is found, the screen is left unchanged. Any exception ends loading silently, leaving the
-        /// fields filled so far.
+        /// is found, the screen is left unchanged. Any exception ends loading and is shown to the user,
+        /// leaving the fields filled so far.
         /// </summary>
         public void GetDataFromFK(Meltalix.DB.Model.DaneFaktury df)
         {
@@ -722,9 +722,9 @@ namespace Common.Scan.View.ViewControl
                     SetReadOnly();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                
+                CommonDialogs.MessageBoxError(ex);
             }
         }
 
