@@ -466,6 +466,13 @@ namespace Program.Tests
             }
             try
             {
+                // The company's posting template for purchases (register RZ): half of the net amount to account 402.
+                using (var baza = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(serwer) { Database = firma }.ConnectionString))
+                {
+                    baza.Open();
+                    new NpgsqlCommand("insert into im_SchematImportu (si_Id, si_Symbol, si_Nazwa, si_IdRejestruKs, si_TypDokZrodlowego) values (1, 'ZAK', 'Zakup', 2, 53);"
+                        + " insert into im_SchematImportuPozDekretu (sid_Id, sid_IdSchematImportu, sid_NrKonta, sid_Strona, sid_IdKwoty, sid_ProcentKwoty) values (1, 1, '402', 0, 1, 50)", baza).ExecuteNonQuery();
+                }
                 var ustawienia = new InsertSetting { Server = "127.0.0.1", UserID = "meltalix", Password = Converters.Encrypt("meltalix") };
                 ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.wynik_dane_logowania_insert, ustawienia.ToJson(), context.DbSession);
                 ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.zapamietaj_dane_logowania_insert, true, context.DbSession);
@@ -506,6 +513,7 @@ namespace Program.Tests
                 // From the main window, EVA logged into GT opens the document's entry form: GT's view filled from the entry.
                 Control widokGt = null;
                 string numer = null, nip = null;
+                decimal? poPierwszym = null, poDrugim = null;
                 OknoGlowne.Uruchom(ProgramFKTyp.INSERT_FK, main =>
                 {
                     main.Context.Licencja.ServiceEvaUrl = context.Licencja.ServiceUrl + "eva/";
@@ -519,10 +527,33 @@ namespace Program.Tests
                         nip = Znajdz<KontrahentInput>(dlg).SelectedKnt?.NIP;
                         dlg.Close();
                     }, () => OknoGlowne.Wywolaj(modul, "EditFaktura"));
+
+                    // Checked again and not posted yet, it opens for entry with the company's template: an amount the
+                    // user types on the template's row stays as it is however often the amounts are fetched again.
+                    var dokument = (Common.Scan.ScanDataClass)OknoGlowne.Pole<GridView>(modul, "mainView").GetRow(0);
+                    dokument.DaneFaktury.Status = DaneFakturyStatus.Poprawiony;
+                    dokument.DaneFaktury.PrzetworzonoPlik = false;
+                    dokument.DaneFaktury.IdDokProgramFK = null;
+                    Obsluz<FakturaCoreDialog>(dlg =>
+                    {
+                        var dekret = Znajdz<Common.Scan.View.ViewControl.Insert.BaseInsertDekretControl>(dlg);
+                        var wiersz = OknoGlowne.Pole<BindingSource>(dekret, "kontoItemBindingSource").Cast<KontoItem>().SingleOrDefault(k => k.Konto == "402");
+                        if (wiersz != null)
+                        {
+                            wiersz.Kwota = 100m;
+                            OknoGlowne.Wywolaj(dekret, "PobierzKwotyButton2_Click", null, EventArgs.Empty);
+                            poPierwszym = wiersz.Kwota;
+                            OknoGlowne.Wywolaj(dekret, "PobierzKwotyButton2_Click", null, EventArgs.Empty);
+                            poDrugim = wiersz.Kwota;
+                        }
+                        dlg.Close();
+                    }, () => OknoGlowne.Wywolaj(modul, "EditFaktura"));
                 });
                 Assert.IsType<Common.Scan.View.ViewControl.Insert.Dekret.InsertDekretZakupControl>(widokGt);
                 Assert.Equal("FV/7/06/2024", numer);
                 Assert.Equal("5260001246", nip);
+                Assert.NotNull(poPierwszym);
+                Assert.Equal(poPierwszym, poDrugim);
             }
             finally
             {

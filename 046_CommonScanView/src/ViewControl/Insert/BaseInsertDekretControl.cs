@@ -245,7 +245,7 @@ namespace Common.Scan.View.ViewControl.Insert
 
             // Podmiot takes the gross total and KontoRozrachunkowe the net total. Vat takes the
             // VAT total. StawkVat takes only the VAT of lines at its own rate. Rows of other types
-            // keep their amounts but are still scaled by ProcentKwoty below.
+            // keep their amounts and are not scaled by ProcentKwoty below.
             foreach (KontoItem konto in kontoItemBindingSource.List)
             {
                 switch (konto.Typ)
@@ -288,11 +288,13 @@ namespace Common.Scan.View.ViewControl.Insert
                             konto.KwotaWaluta = totalVatWal;
                         }
                         break;
+                    default:
+                        continue;
                 }
 
                 // ProcentKwoty is a percentage, so 50 halves the row. Example: Kwota 246 at 50
-                // becomes 123. This runs after every case, so each pass through this method scales
-                // the freshly set amounts only once.
+                // becomes 123. This runs after every case that sets the amounts, so each pass
+                // through this method scales the freshly set amounts only once.
                 konto.Kwota *= konto.ProcentKwoty / 100;
                 konto.KwotaWaluta *= konto.ProcentKwoty / 100;
             }
