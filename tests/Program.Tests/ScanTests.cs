@@ -220,6 +220,8 @@ namespace Program.Tests
                 df.PrzetworzonoPlik = null;
                 tx.Commit();
             }
+            string numer = null;
+            var zapis = false;
             Ui(() =>
             {
                 using (var modul = Otworz())
@@ -229,8 +231,21 @@ namespace Program.Tests
                         Assert.EndsWith("[Nowy wpis]", dlg.Text);
                         dlg.Close();
                     });
+                    // One downloaded from the online panel (status Tak, not processed yet) opens for entry too: filled
+                    // from the scan, with its save buttons on.
+                    var wiersz = (ScanDataClass)modul.Widok.GetRow(0);
+                    wiersz.DaneFaktury.Status = DaneFakturyStatus.Tak;
+                    wiersz.DaneFaktury.PrzetworzonoPlik = false;
+                    WFormularzu(modul, dlg =>
+                    {
+                        numer = Edit(dlg, "fvatNrEdit").Text;
+                        zapis = Edit(dlg, "daneokButton").Enabled && Edit(dlg, "okContinueButton").Enabled;
+                        dlg.Close();
+                    });
                 }
             });
+            Assert.Equal("FV/7/06/2024", numer);
+            Assert.True(zapis);
         }
 
         [Fact]
@@ -283,6 +298,18 @@ namespace Program.Tests
                     Assert.Equal(123m, rvat.Pozycje.Sum(p => p.Brutto));
                     var wpis = modul.Program.GetRejestrVatByID(df.IdDokProgramFK, modul.Program.CreateAdoSession());
                     Assert.Equal(new[] { "MK" }, wpis.KodyJPKV7.Cast<CDNHeal.DokKodyJPKV7>().Select(k => k.Kod));
+
+                    // Opened again, the posted document is read back from Optima without a word; once its entry has
+                    // lost the payment form it cannot be read back whole, and the preview says so.
+                    using (StartTests.OnOpen<FakturaCoreDialog>(dlg => dlg.Close()))
+                    {
+                        Assert.Empty(KonektorTests.ClosingMessageBoxes(() => modul.Edytuj(0)));
+                    }
+                    wpis.FormaPlatnosci = null;
+                    using (StartTests.OnOpen<FakturaCoreDialog>(dlg => dlg.Close()))
+                    {
+                        Assert.Single(KonektorTests.ClosingMessageBoxes(() => modul.Edytuj(0)));
+                    }
                 }
             });
         }
@@ -439,6 +466,13 @@ namespace Program.Tests
             }
             try
             {
+                // The company's posting template for purchases (register RZ): half of the net amount to account 402.
+                using (var baza = new NpgsqlConnection(new NpgsqlConnectionStringBuilder(serwer) { Database = firma }.ConnectionString))
+                {
+                    baza.Open();
+                    new NpgsqlCommand("insert into im_SchematImportu (si_Id, si_Symbol, si_Nazwa, si_IdRejestruKs, si_TypDokZrodlowego) values (1, 'ZAK', 'Zakup', 2, 53);"
+                        + " insert into im_SchematImportuPozDekretu (sid_Id, sid_IdSchematImportu, sid_NrKonta, sid_Strona, sid_IdKwoty, sid_ProcentKwoty) values (1, 1, '402', 0, 1, 50)", baza).ExecuteNonQuery();
+                }
                 var ustawienia = new InsertSetting { Server = "127.0.0.1", UserID = "meltalix", Password = Converters.Encrypt("meltalix") };
                 ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.wynik_dane_logowania_insert, ustawienia.ToJson(), context.DbSession);
                 ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.zapamietaj_dane_logowania_insert, true, context.DbSession);
@@ -458,13 +492,20 @@ namespace Program.Tests
                 rvat.Pozycje.Add(new PozycjaVat(insert.NazwyStawekVat) { IDStawkaVat = insert.StawkaVatBySymbol(StawkaVatSymbol.S23).ID, Netto = 100m });
                 var rvatCreator = insert.GetRvatCreator();
                 Assert.True(rvatCreator.Create(rvat), rvatCreator.Error);
+                var faktura = new DalreFen.DaneFaktury.Faktura();
+                faktura.NrFaktury.NrFaktury = "FV/7/06/2024";
+                faktura.Data.Data = dzien.ToString("yyyy-MM-dd");
+                faktura.Kontrahent.NIP = "5260001246";
+                faktura.PozycjeFvat.PozycjaNr = new[] { new DalreFen.DaneFaktury.NrPozycjiClass { LpPozycji = 1, StawkaVat = "23", StawkaVatId = insert.StawkaVatBySymbol(StawkaVatSymbol.S23).ID.ToString(), KwotaNetto = 100m, KwotaVat = 23m } };
                 LoginFkCore.Logout(insert);
                 var pdf = Path.Combine(dir, "gt.pdf");
                 FakturaPdf(pdf);
-                var df = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, pdf, DalreFen.DaneFaktury.Faktura.SerializeObject(new DalreFen.DaneFaktury.Faktura()), 90, false, DaneFakturyType.Delegated, context.LoginUser);
+                var df = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, pdf, DalreFen.DaneFaktury.Faktura.SerializeObject(faktura), 90, false, DaneFakturyType.Delegated, context.LoginUser);
                 using (var tx = context.DbSession.BeginTransaction())
                 {
+                    // Posted: approved, processed and pointing at GT's entry.
                     df.Status = DaneFakturyStatus.Okay;
+                    df.PrzetworzonoPlik = true;
                     df.IdDokProgramFK = rvatCreator.IdFk;
                     tx.Commit();
                 }
@@ -472,6 +513,7 @@ namespace Program.Tests
                 // From the main window, EVA logged into GT opens the document's entry form: GT's view filled from the entry.
                 Control widokGt = null;
                 string numer = null, nip = null;
+                decimal? poPierwszym = null, poDrugim = null;
                 OknoGlowne.Uruchom(ProgramFKTyp.INSERT_FK, main =>
                 {
                     main.Context.Licencja.ServiceEvaUrl = context.Licencja.ServiceUrl + "eva/";
@@ -485,10 +527,33 @@ namespace Program.Tests
                         nip = Znajdz<KontrahentInput>(dlg).SelectedKnt?.NIP;
                         dlg.Close();
                     }, () => OknoGlowne.Wywolaj(modul, "EditFaktura"));
+
+                    // Checked again and not posted yet, it opens for entry with the company's template: an amount the
+                    // user types on the template's row stays as it is however often the amounts are fetched again.
+                    var dokument = (Common.Scan.ScanDataClass)OknoGlowne.Pole<GridView>(modul, "mainView").GetRow(0);
+                    dokument.DaneFaktury.Status = DaneFakturyStatus.Poprawiony;
+                    dokument.DaneFaktury.PrzetworzonoPlik = false;
+                    dokument.DaneFaktury.IdDokProgramFK = null;
+                    Obsluz<FakturaCoreDialog>(dlg =>
+                    {
+                        var dekret = Znajdz<Common.Scan.View.ViewControl.Insert.BaseInsertDekretControl>(dlg);
+                        var wiersz = OknoGlowne.Pole<BindingSource>(dekret, "kontoItemBindingSource").Cast<KontoItem>().SingleOrDefault(k => k.Konto == "402");
+                        if (wiersz != null)
+                        {
+                            wiersz.Kwota = 100m;
+                            OknoGlowne.Wywolaj(dekret, "PobierzKwotyButton2_Click", null, EventArgs.Empty);
+                            poPierwszym = wiersz.Kwota;
+                            OknoGlowne.Wywolaj(dekret, "PobierzKwotyButton2_Click", null, EventArgs.Empty);
+                            poDrugim = wiersz.Kwota;
+                        }
+                        dlg.Close();
+                    }, () => OknoGlowne.Wywolaj(modul, "EditFaktura"));
                 });
                 Assert.IsType<Common.Scan.View.ViewControl.Insert.Dekret.InsertDekretZakupControl>(widokGt);
                 Assert.Equal("FV/7/06/2024", numer);
                 Assert.Equal("5260001246", nip);
+                Assert.NotNull(poPierwszym);
+                Assert.Equal(poPierwszym, poDrugim);
             }
             finally
             {
