@@ -31,13 +31,11 @@ namespace ObjectConversions
             string numberDecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             if (numberDecimalSeparator.Equals("."))
             {
-                s = s.ReplaceBeforeLast(",", "");
                 s = s.Replace(",", ".");
                 s = s.ReplaceBeforeLast(".", "");
             }
             else if (numberDecimalSeparator.Equals(","))
             {
-                s = s.ReplaceBeforeLast(".", "");
                 s = s.Replace(".", ",");
                 s = s.ReplaceBeforeLast(",", "");
             }
@@ -80,13 +78,11 @@ namespace ObjectConversions
             string numberDecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             if (numberDecimalSeparator.Equals("."))
             {
-                s = s.ReplaceBeforeLast(",", "");
                 s = s.Replace(",", ".");
                 s = s.ReplaceBeforeLast(".", "");
             }
             else if (numberDecimalSeparator.Equals(","))
             {
-                s = s.ReplaceBeforeLast(".", "");
                 s = s.Replace(".", ",");
                 s = s.ReplaceBeforeLast(",", "");
             }
@@ -113,13 +109,11 @@ namespace ObjectConversions
             string numberDecimalSeparator = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
             if (numberDecimalSeparator.Equals("."))
             {
-                s = s.ReplaceBeforeLast(",", "");
                 s = s.Replace(",", ".");
                 s = s.ReplaceBeforeLast(".", "");
             }
             else if (numberDecimalSeparator.Equals(","))
             {
-                s = s.ReplaceBeforeLast(".", "");
                 s = s.Replace(".", ",");
                 s = s.ReplaceBeforeLast(",", "");
             }
