@@ -1,5 +1,4 @@
 using Common.ApiServices.CrbrItems;
-using Lordaza.Logic.CRBR_V4;
 using System;
 using System.Collections.Generic;
 
@@ -46,29 +45,6 @@ namespace Lordaza.Logic.Krs
                     pos++;
                 }
             }
-        }
-
-        /// <summary>
-        /// Joins the first name and the surname with a space. A missing part leaves only the space.
-        /// </summary>
-        private string GetImieNazwisko(BeneficjentRzeczywistyTyp b)
-        {
-            string imie = string.Empty;
-            string nazw = string.Empty;
-
-            for (int i = 0; i < b.Items.Length; i++)
-            {
-                if (b.ItemsElementName[i]== ItemsChoiceType1.PierwszeImie)
-                {
-                    imie = b.Items[i].ToString();
-                }
-                else if (b.ItemsElementName[i] == ItemsChoiceType1.Nazwisko)
-                {
-                    nazw = b.Items[i].ToString();
-                }
-            }
-
-            return $"{imie} {nazw}";
         }
     }
 }
