@@ -274,6 +274,20 @@ namespace Program.Tests
                     }
                     using (var session = factory.OpenSession())
                         Assert.Equal(2024, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(personId).PdWspolnikSkladka1.Single().PwsRok);
+
+                    // A JPK type's version, which names its type, is read back through the type's bag.
+                    int typeId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var type = new Fk.Insert.DB.Entities.JpkTyp { JpktNazwa = "JPK_V7M" };
+                        session.Save(type);
+                        session.Save(new Fk.Insert.DB.Entities.JpkWersja { JpkTyp = type, JpkwNazwa = "JPK_V7M (2)", JpkwNrWersjiOryg = "1-2E", JpkwNrWersji = 2 });
+                        tx.Commit();
+                        typeId = type.JpktId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal("JPK_V7M (2)", session.Get<Fk.Insert.DB.Entities.JpkTyp>(typeId).JpkWersja.Single().JpkwNazwa);
                 }
             });
         }

@@ -49,7 +49,7 @@ namespace Fk.Insert.DB.Entities
 		public virtual ICollection<JpkPlik> JpkPlik { get; set; }
 
 		[Bag(Name = nameof(JpkWersja), Inverse = true, Cascade = "all")]
-		[Key(Column = "jpk_Typ")]
+		[Key(Column = "jpkw_Typ")]
 		[OneToMany(ClassType = typeof(JpkWersja))]
 		public virtual ICollection<JpkWersja> JpkWersja { get; set; }
 	}
