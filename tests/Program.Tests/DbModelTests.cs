@@ -288,6 +288,20 @@ namespace Program.Tests
                     }
                     using (var session = factory.OpenSession())
                         Assert.Equal("JPK_V7M (2)", session.Get<Fk.Insert.DB.Entities.JpkTyp>(typeId).JpkWersja.Single().JpkwNazwa);
+
+                    // A product whose basic supplier is a contractor is read back through the contractor's TwTowar.
+                    int supplierId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var supplier = new Fk.Insert.DB.Entities.KhKontrahent { KhSymbol = "HURT" };
+                        session.Save(supplier);
+                        session.Save(new Fk.Insert.DB.Entities.TwTowar { Id = 1, Symbol = "SR-5", Nazwa = "Śruba", IdPodstDostawca = supplier.KhId });
+                        tx.Commit();
+                        supplierId = supplier.KhId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal("SR-5", session.Get<Fk.Insert.DB.Entities.KhKontrahent>(supplierId).TwTowar.Single().Symbol);
                 }
             });
         }

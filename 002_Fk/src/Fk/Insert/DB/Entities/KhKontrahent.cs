@@ -101,10 +101,11 @@ namespace Fk.Insert.DB.Entities
 		public virtual RbRachBankowy RbRachBankowy { get; set; }
 
 		/// <summary>
-		/// TwTowar and TwTowar1 both use the key column kh_Id, so they load the same rows.
+		/// TwTowar holds the products whose tw_IdPodstDostawca names this contractor. TwTowar1 keys on
+		/// kh_Id, a column that TwTowar does not map, so nothing fills it.
 		/// </summary>
 		[Bag(Name = nameof(TwTowar), Inverse = true, Cascade = "all")]
-		[Key(Column = "kh_Id")]
+		[Key(Column = "tw_IdPodstDostawca")]
 		[OneToMany(ClassType = typeof(TwTowar))]
 		public virtual ICollection<TwTowar> TwTowar { get; set; }
 
