@@ -274,6 +274,34 @@ namespace Program.Tests
                     }
                     using (var session = factory.OpenSession())
                         Assert.Equal(2024, session.Get<Fk.Insert.DB.Entities.PdWspolnik>(personId).PdWspolnikSkladka1.Single().PwsRok);
+
+                    // A JPK type's version, which names its type, is read back through the type's bag.
+                    int typeId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var type = new Fk.Insert.DB.Entities.JpkTyp { JpktNazwa = "JPK_V7M" };
+                        session.Save(type);
+                        session.Save(new Fk.Insert.DB.Entities.JpkWersja { JpkTyp = type, JpkwNazwa = "JPK_V7M (2)", JpkwNrWersjiOryg = "1-2E", JpkwNrWersji = 2 });
+                        tx.Commit();
+                        typeId = type.JpktId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal("JPK_V7M (2)", session.Get<Fk.Insert.DB.Entities.JpkTyp>(typeId).JpkWersja.Single().JpkwNazwa);
+
+                    // A product whose basic supplier is a contractor is read back through the contractor's TwTowar.
+                    int supplierId;
+                    using (var session = factory.OpenSession())
+                    using (var tx = session.BeginTransaction())
+                    {
+                        var supplier = new Fk.Insert.DB.Entities.KhKontrahent { KhSymbol = "HURT" };
+                        session.Save(supplier);
+                        session.Save(new Fk.Insert.DB.Entities.TwTowar { Id = 1, Symbol = "SR-5", Nazwa = "Śruba", IdPodstDostawca = supplier.KhId });
+                        tx.Commit();
+                        supplierId = supplier.KhId;
+                    }
+                    using (var session = factory.OpenSession())
+                        Assert.Equal("SR-5", session.Get<Fk.Insert.DB.Entities.KhKontrahent>(supplierId).TwTowar.Single().Symbol);
                 }
             });
         }
