@@ -55,7 +55,8 @@ namespace Program.Tests
     /// client's folder read by the module's OCR into the entry form, and the entry posted through FakturaCoreDialog.
     /// From the main window with enova: EVA (010) sends a scanned sheet to the services stand-in and takes it back
     /// checked, and the scan module posts an OCR'd purchase into the enova stand-in with a new contractor. With Optima,
-    /// EVA's "Księguj" posts an approved document; with InsERT GT, EVA shows a posted document in GT's entry form.
+    /// EVA's "Księguj" posts an approved document, and the scan module's "Pobierz z EVA" leaves a document that EVA
+    /// cannot give back as it was; with InsERT GT, EVA shows a posted document in GT's entry form.
     /// </summary>
     public class ScanTests : IDisposable
     {
@@ -450,6 +451,113 @@ namespace Program.Tests
             {
                 Common.FK.Core.LoginFkCore.Logout(program);
             }
+        }
+
+        [Fact]
+        public void ADocumentEvaCannotGiveBackStaysAsItWasInTheScanModule()
+        {
+            // A sheet sent to EVA for checking, waiting there under an id the service does not hold.
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                klient.EvaApiId = FkLogin.Unique("eva");
+                context.DbSession.Update(klient);
+                tx.Commit();
+            }
+            var ocr = new DalreFen.DaneFaktury.Faktura();
+            ocr.NrFaktury.NrFaktury = "FV/9/03/24";
+            var xml = DalreFen.DaneFaktury.Faktura.SerializeObject(ocr);
+            var pdf = Path.Combine(dir, "eva.pdf");
+            FakturaPdf(pdf);
+            var df = Meltalix.DB.Savers.AddDaneFaktury(context.DbSession, klient, pdf, xml, 90, false, DaneFakturyType.Web_Scan, context.LoginUser);
+            using (var tx = context.DbSession.BeginTransaction())
+            {
+                df.Status = DaneFakturyStatus.WebWaiting;
+                df.WebIndeks = FkLogin.Unique("brak");
+                tx.Commit();
+            }
+            context.Licencja.ServiceEvaUrl = context.Licencja.ServiceUrl + "eva/";
+            var eva = new Meltalix.Business.ExternalApi.EvaAPI(context.Licencja.ServiceEvaUrl);
+            eva.Login(MobConstants.EvaApiUser, MobConstants.EvaApiPassword);
+
+            // The row as stored, after the module's download and a later commit of the same session.
+            void Zapisany(DaneFakturyType typ, DaneFakturyStatus status, string zapisanyXml)
+            {
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    tx.Commit();
+                }
+                context.DbSession.Refresh(df);
+                Assert.Equal(typ, df.DaneFakturyType);
+                Assert.Equal(status, df.Status);
+                Assert.Equal(zapisanyXml, df.Xml);
+            }
+
+            Ui(() =>
+            {
+                using (var modul = Otworz())
+                {
+                    // The download fails: the document stays a scan waiting for EVA.
+                    Assert.Single(PobierzZEva(modul));
+                    Zapisany(DaneFakturyType.Web_Scan, DaneFakturyStatus.WebWaiting, xml);
+
+                    // Held by the service but not checked yet, its answer is no invoice: the document stays too.
+                    using (var tx = context.DbSession.BeginTransaction())
+                    {
+                        df.WebIndeks = eva.AddInvoice(klient, df.ID, null, TypRejestruView.Zakup, pdf, false, df.DataSkanowania);
+                        tx.Commit();
+                    }
+                    Assert.Single(PobierzZEva(modul));
+                    Zapisany(DaneFakturyType.Web_Scan, DaneFakturyStatus.WebWaiting, xml);
+
+                    // Checked, it is taken back with the checkers' invoice.
+                    var poprawiona = new DalreFen.DaneFaktury.Faktura();
+                    poprawiona.NrFaktury.NrFaktury = "FV/9/03/2024";
+                    var poprawionaXml = DalreFen.DaneFaktury.Faktura.SerializeObject(poprawiona);
+                    eva.CommitInvoice(df.WebIndeks, poprawionaXml, DaneFakturyStatus.Poprawiony);
+                    Assert.Empty(PobierzZEva(modul));
+                    Zapisany(DaneFakturyType.Web_Invoice, DaneFakturyStatus.Poprawiony, poprawionaXml);
+                    Assert.Contains(Enumerable.Range(0, modul.Widok.RowCount).Select(i => (ScanDataClass)modul.Widok.GetRow(i)),
+                        s => s.DaneFaktury.ID == df.ID && s.Faktura.NrFaktury.NrFaktury == "FV/9/03/2024");
+                }
+            });
+        }
+
+        /// <summary>
+        /// "Pobierz z EVA" clicked and its question answered yes; the other message boxes are closed, their texts
+        /// returned.
+        /// </summary>
+        private static List<string> PobierzZEva(ModulSkanow modul)
+        {
+            var teksty = new List<string>();
+            var zamkniete = new HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox") && zamkniete.Add(f)).ToList())
+                {
+                    var tekst = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) as string ?? f.Text;
+                    if (tekst == Common.Scan.Langs.Scan.CzyNaPEwnoPobracDocZEva)
+                    {
+                        f.DialogResult = DialogResult.Yes;
+                    }
+                    else
+                    {
+                        teksty.Add(tekst);
+                    }
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try
+            {
+                OknoGlowne.Pole<DevExpress.XtraBars.BarButtonItem>(modul, "barButtonItem8").PerformClick();
+                Application.DoEvents();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return teksty;
         }
 
         [Fact]

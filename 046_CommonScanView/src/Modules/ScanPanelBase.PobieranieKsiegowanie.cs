@@ -84,17 +84,19 @@ namespace Common.Scan.View.Modules
 
         /// <summary>
         /// Each document gets its own transaction. If the download or deserialisation fails,
-        /// nothing for this document is committed, while documents handled earlier in the loop stay
-        /// committed.
+        /// nothing for this document is changed or committed, while documents handled earlier in
+        /// the loop stay committed.
         /// </summary>
         private void AddInvoiceFromEva(DaneFaktury df, EvaAPI api, decimal kosz_sek)
         {            
             using (ITransaction iTransaction = Context.DbSession.BeginTransaction())
             {
-                // The type changes before the download, so the document drops out of the Web_Scan
-                // query in DoWorkFromEva only once this transaction commits.
-                df.DaneFakturyType = Common.Enums.DaneFakturyType.Web_Invoice;
+                // The document changes only once the download has given a readable invoice, so a
+                // failure leaves it unchanged in the shared session and in the Web_Scan query of
+                // DoWorkFromEva for a later run.
                 CorrectXmlModel corrXml = api.DownloadInvoiceImmediately(df.WebIndeks);
+                Faktura faktura = Faktura.DeserializeXml(corrXml.CorrectXml);
+                df.DaneFakturyType = Common.Enums.DaneFakturyType.Web_Invoice;
                 df.Xml = corrXml.CorrectXml;
                 // The service's numeric status is cast directly onto DaneFakturyStatus, so the two
                 // enumerations must keep identical values.
@@ -104,7 +106,6 @@ namespace Common.Scan.View.Modules
                 // The cost is added rather than assigned, so a document that is downloaded again
                 // accumulates the cost of every correction pass.
                 df.KosztPracowniczy += Common.Core.Calculators.PoliczKosztPracy(kosz_sek, corrXml.WorkingTime);
-                Faktura faktura = Faktura.DeserializeXml(df.Xml);
 
                 // The row goes into the grid before Update and Commit, so if the commit throws,
                 // the grid still shows this document.
