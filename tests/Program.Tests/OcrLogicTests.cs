@@ -118,6 +118,36 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void PagesBetweenStartAndStopMarkersMakeOneDocument()
+        {
+            var id = Klient(out var folder);
+            var qr = new ZXing.BarcodeWriter { Format = ZXing.BarcodeFormat.QR_CODE, Options = { Width = 400, Height = 400 } };
+            qr.Write("SKANSTART").Save(Path.Combine(folder, "a0.png"), System.Drawing.Imaging.ImageFormat.Png);
+            for (int i = 1; i <= 3; i++)
+                FakturaPdf(Path.Combine(folder, $"a{i}.pdf"));
+            qr.Write("SKANSTOP").Save(Path.Combine(folder, "a4.png"), System.Drawing.Imaging.ImageFormat.Png);
+            using (var session = DbCore.GetCurrentSession())
+            {
+                try
+                {
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.OcrPageSeparator, true, session);
+                    var maker = new InvoiceFileMaker();
+                    maker.Init(session.Get<Kontrahenci>(id), session);
+                    maker.ReadCurrentClient();
+                    maker.ClearTmp();
+                }
+                finally
+                {
+                    ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.OcrPageSeparator, false, session);
+                }
+                // The three pages with both markers make one document; faktura.pdf, after the stop, is another.
+                var strony = session.Query<DaneFaktury>().Where(d => d.Kontrahent.ID == id).OrderBy(d => d.ID).ToList()
+                    .Select(d => { using (var pdf = UglyToad.PdfPig.PdfDocument.Open(d.PdfName)) return pdf.NumberOfPages; });
+                Assert.Equal(new[] { 5, 1 }, strony);
+            }
+        }
+
+        [Fact]
         public void ServiceWorkReadsTheClientsScanIntoOcrResults()
         {
             var id = Klient(out var folder);

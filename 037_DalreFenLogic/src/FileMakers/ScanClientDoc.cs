@@ -87,6 +87,12 @@ namespace DalreFen.Logic.FileMakers
         private readonly Dictionary<string, bool> fileToMerge = new Dictionary<string, bool>();
 
         /// <summary>
+        /// The marker that opened the current group: SKANSTART waits for SKANSTOP, SKANSTART_2 closes
+        /// after two pages.
+        /// </summary>
+        private DalreFen.Core.TypStrony startTyp;
+
+        /// <summary>
         /// When false, every file counts as Zwykla and becomes a document of its own.
         /// </summary>
         bool pageSeparator;
@@ -222,20 +228,22 @@ namespace DalreFen.Logic.FileMakers
                 if (typ == DalreFen.Core.TypStrony.SKANSTART || typ == DalreFen.Core.TypStrony.SKANSTART_2)
                 {
                     is_multi = true;
+                    startTyp = typ;
                     fileToMerge.Add(file.FullName, false);
                     return null;
                 }
                 else
                 {
                     // Example: Start, A, B, Stop gives {Start:false, A:true, B:true, Stop:false}.
-                    // Without a Stop, the group also closes once two true pages are collected.
+                    // Start-2, A, B gives {Start-2:false, A:true, B:true}: a group opened by SKANSTART_2
+                    // closes once two true pages are collected, without a Stop.
                     fileToMerge.Add(file.FullName, typ != DalreFen.Core.TypStrony.SKANSTOP);
                 }
                 if (is_multi)
                 {
                     if (typ == DalreFen.Core.TypStrony.SKANSTOP)
                         is_multi = false;
-                    else if (fileToMerge.Count(x => x.Value) == 2) is_multi = false;
+                    else if (startTyp == DalreFen.Core.TypStrony.SKANSTART_2 && fileToMerge.Count(x => x.Value) == 2) is_multi = false;
                 }
                 if (is_multi) return null;
 
