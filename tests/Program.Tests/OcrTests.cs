@@ -62,6 +62,19 @@ namespace Program.Tests
         }
 
         [Fact]
+        public void AnAmountStandingOnceInALineMakesNoExemptOrZeroRateLine()
+        {
+            // "nd" and "0,00" mark an exempt or 0% line only where an amount repeats (net equal to gross);
+            // 1230,00 stands once in each line, read with fewer and with four amounts.
+            var faktura = Rozpoznaj(FakturaPdf("faktura.pdf",
+                (40, 595, "Rabat: nd   Pozostało do zapłaty: 1230,00 PLN"),
+                (40, 535, "Zapłacono: 0,00 PLN, pozostało: 1230,00 PLN")));
+
+            Assert.Equal(new[] { "23" }, faktura.PozycjeFvat.PozycjaNr.Select(p => p.StawkaVat));
+            Assert.Equal(1230.00M, faktura.PozycjeFvat.PozycjaNr.Sum(p => p.KwotaBrutto));
+        }
+
+        [Fact]
         public void ScannedInvoiceIsReadByTesseract()
         {
             var tekst = FakturaPdf("tekst.pdf");
@@ -150,10 +163,10 @@ namespace Program.Tests
             }
         }
 
-        private string FakturaPdf(string name)
+        private string FakturaPdf(string name, params (double X, double Y, string Text)[] dodatkowe)
         {
             var data = DateTime.Today.AddDays(-20);
-            return Pdf(name,
+            return Pdf(name, new (double X, double Y, string Text)[] {
                 (40, 800, "FAKTURA VAT NR " + NumerFaktury),
                 (40, 780, $"Data wystawienia: {data:dd.MM.yyyy}"),
                 (40, 765, $"Data sprzedaży: {data:dd.MM.yyyy}"),
@@ -167,7 +180,7 @@ namespace Program.Tests
                 (70, 610, "Razem:"), (260, 610, "1000,00"), (400, 610, "230,00"), (470, 610, "1230,00"),
                 (40, 580, "Do zapłaty: 1230,00 PLN"),
                 (40, 565, $"Forma płatności: przelew, termin płatności: {data.AddDays(14):dd.MM.yyyy}"),
-                (40, 550, "Nr konta: 78 1090 1014 0000 3002 0000 0001"));
+                (40, 550, "Nr konta: 78 1090 1014 0000 3002 0000 0001") }.Concat(dodatkowe).ToArray());
         }
 
         private string Pdf(string name, params (double X, double Y, string Text)[] teksty)

@@ -654,13 +654,18 @@ namespace DalreFen.Analizers.Items
             finder.SearchAmounts(line);
 
             // When the raw line gives fewer than four amounts, a second pass over the normalised
-            // text adds more. In distinct mode, an amount found by both passes is kept once.
+            // text adds more. The line, its words and the second pass each find the same amount
+            // again, so every amount is taken once; in non-distinct mode it is then repeated as
+            // often as the normalised text holds it.
             if (finder.Kwoty.Count < 4)
             {
                 finder.SearchAmounts(Functions.GetClearText(e));
             }
 
-            foreach (var kwota in distinct ? finder.KwotyDistinct : finder.Kwoty)
+            var wTekscie = new CurrencyFinder();
+            wTekscie.SearchAmounts(Functions.GetClearText(e));
+
+            foreach (var kwota in finder.KwotyDistinct.SelectMany(k => Enumerable.Repeat(k, distinct ? 1 : Math.Max(1, wTekscie.Kwoty.Count(w => w == k)))))
             {
                 if (!items.ContainsKey(line.LineId))
                 {
