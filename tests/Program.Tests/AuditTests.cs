@@ -1,10 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Common.Audyt;
+using Common.Audyt.DataLoaders;
 using Common.Enums;
+using Common.FK.Core;
+using Common.FK.Items.AudytItems;
 using Common.Functions;
 using Common.Settings;
 using DalreFen.DaneFaktury;
@@ -12,9 +16,11 @@ using DalreFen.ExtApi;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
+using Fk.Insert.Classes;
 using Fk.Priteno;
 using Fk.Priteno.Classes;
 using Fk.Priteno.Creators;
+using InsERT.GT;
 using Meltalix.App;
 using Meltalix.Business;
 using Meltalix.Data.Items;
@@ -33,7 +39,8 @@ namespace Program.Tests
 {
     /// <summary>
     /// The VAT audit (076): AudytWorker compares a client's Optima VAT entries (the Optima stand-in) with its
-    /// stored PDFs read by Tesseract and logs the run; the audit log module (014) lists the logs of chosen dates.
+    /// stored PDFs read by Tesseract and logs the run; the audit log module (014) lists the logs of chosen dates;
+    /// the Insert register loader lists a GT company's VAT entries (the GT stand-in).
     /// </summary>
     public class AuditTests
     {
@@ -186,6 +193,79 @@ namespace Program.Tests
                 if (Directory.Exists(store))
                     Directory.Delete(store, true);
                 context.CloseDb();
+            }
+        }
+
+        [Fact]
+        public void InsertRegisterEntryWithoutADeductionMonthIsListedBesideANormalOne()
+        {
+            var firma = "Gt" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var programTyp = ContextApp.PROGRAM_TYP;
+            try
+            {
+                SerwerGT.UtworzPodmiot(InsertGtTests.Serwer, firma, "Biuro Testowe Sp. z o.o.", "5213000001", 2);
+                var context = FkLogin.NewContext();
+                var ustawienia = new InsertSetting { Server = "127.0.0.1", UserID = "meltalix", Password = Converters.Encrypt("meltalix") };
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.wynik_dane_logowania_insert, ustawienia.ToJson(), context.DbSession);
+                ConfiguractionWrapper.SaveConfigValue(KonfiguracjaField.zapamietaj_dane_logowania_insert, true, context.DbSession);
+                var insert = InsertGtTests.Login(context, firma);
+                var knt = new KontrahentInsertItem { Akronim = "HURTEX", NIP = "5261040828", IsoCode = "PL", Ulica = "Prosta", NrDomu = "12", KodPocztowy = "00-850", Miejscowosc = "Warszawa", Grupa = insert.GetGrupyKh().First() };
+                knt.UstawNazwe("Hurtex Spółka z o.o.");
+                var podmiotCreator = insert.GetPodmiotCreator();
+                Assert.True(podmiotCreator.Create(knt), podmiotCreator.Error);
+
+                // Two purchases of today: one in this month's VAT period, one cash-basis entry, which GT saves
+                // without a deduction month.
+                var dzien = DateTime.Today;
+                foreach (var kasowa in new[] { false, true })
+                {
+                    var rvat = new RejestrVatInsertItem
+                    {
+                        TypRejestru = TypRejestru.Zakup,
+                        NumerDokumentu = kasowa ? "FZ 2/2025" : "FZ 1/2025",
+                        Opis = "Zakup materiałów",
+                        Uwagi = string.Empty,
+                        Podmiot = new KontrahentItem { ID = knt.ID, NIP = knt.NIP, Akronim = knt.Akronim },
+                        DataWystawienia = dzien,
+                        DataOtrzymania = dzien,
+                        DataZakDostawy = dzien,
+                        Termin = dzien.AddDays(14),
+                        RokVat = kasowa ? 0 : dzien.Year,
+                        MiesiacVat = kasowa ? 0 : dzien.Month,
+                        OdliczajVatPoZaplaceniu = kasowa,
+                        EwidencjaID = insert.EwidencjeZakup.First(e => e.Nazwa == "Zakup krajowy").ID,
+                        Rodzaj = insert.Rodzaj.First(r => r.Nazwa == "Kosztowe"),
+                        SposobOdliczenia = SposobOdliczenia.Opodatkowane,
+                        Kategoria = insert.KategorieList.First(k => k.Kod == "Zakup towarów"),
+                        Waluta = "PLN",
+                        KodyJpkVat = new List<KodJPKVatItem>()
+                    };
+                    rvat.Pozycje.Add(new PozycjaVat(insert.NazwyStawekVat) { IDStawkaVat = insert.StawkaVatBySymbol(StawkaVatSymbol.S23).ID, Netto = 100m });
+                    var rvatCreator = insert.GetRvatCreator();
+                    Assert.True(rvatCreator.Create(rvat), rvatCreator.Error);
+                }
+
+                var klient = new Kontrahenci { Nazwa = firma, PritenoLogin = firma, Aktywny = true };
+                using (var tx = context.DbSession.BeginTransaction())
+                {
+                    context.DbSession.Save(klient);
+                    tx.Commit();
+                }
+                var source = new BindingSource();
+                var loader = new RejestryInsertLoader(source, insert, context);
+                loader.SetLoginKnt(klient);
+                loader.LoadData(dzien, dzien, false, false, string.Empty);
+
+                var wiersze = source.List.Cast<RejestryVat>().OrderBy(r => r.NrDokumentu).ToList();
+                Assert.Equal(new[] { "FZ 1/2025", "FZ 2/2025" }, wiersze.Select(r => r.NrDokumentu));
+                Assert.Equal(new[] { dzien.Year * 100 + dzien.Month, 0 }, wiersze.Select(r => r.DeklRokMies));
+                LoginFkCore.Logout(insert);
+                context.CloseDb();
+            }
+            finally
+            {
+                ContextApp.PROGRAM_TYP = programTyp;
+                SerwerGT.UsunPodmiot(InsertGtTests.Serwer, firma);
             }
         }
 

@@ -33,9 +33,9 @@ namespace Program.Tests
     /// </summary>
     public class InsertGtTests
     {
-        private const string Serwer = "Host=127.0.0.1;Port=5432;Username=meltalix;Password=meltalix";
+        internal const string Serwer = "Host=127.0.0.1;Port=5432;Username=meltalix;Password=meltalix";
 
-        private static InsertClass Login(Meltalix.Business.ContextApp context, string firma) =>
+        internal static InsertClass Login(Meltalix.Business.ContextApp context, string firma) =>
             (InsertClass)FkLogin.LoginFirm<LoginInsertBaseDialog>(ProgramFKTyp.INSERT_FK, context, firma, dlg =>
             {
                 FkLogin.Edit<ComboBoxEdit>(dlg, "operatorEdit").Text = "Szef";

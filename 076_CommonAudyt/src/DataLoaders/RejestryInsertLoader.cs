@@ -31,8 +31,8 @@ namespace Common.Audyt.DataLoaders
         }
 
         /// <summary>
-        /// An empty p loads both kinds; "Zakup" maps to 1 and any other text to 0. Every entry must
-        /// carry a deduction month, as it is read without a null check.
+        /// An empty p loads both kinds; "Zakup" maps to 1 and any other text to 0. An entry without
+        /// a deduction month (cash-basis VAT) is listed with period 0.
         /// </summary>
         public void LoadData(DateTime start, DateTime stop, bool is_error, bool niesprawdzone, object p)
         {
@@ -52,12 +52,12 @@ namespace Common.Audyt.DataLoaders
                 foreach (Fk.Insert.DB.V180.vat__EwidVAT doc in l_doc)
                 {
                     // The declaration period packs year and month as yyyyMM, e.g. March 2024 gives
-                    // 2024*100+3 = 202403.
+                    // 2024*100+3 = 202403; an entry without a deduction month gets 0.
                     RejestryVat r = new RejestryVat
                     {
                         IDProgramFK = doc.ev_Id,
                         DataOpe = doc.ev_DataWpisu,
-                        DeklRokMies = doc.ev_MiesiacOdliczVAT.Value.Year * 100 + doc.ev_MiesiacOdliczVAT.Value.Month,
+                        DeklRokMies = doc.ev_MiesiacOdliczVAT.HasValue ? doc.ev_MiesiacOdliczVAT.Value.Year * 100 + doc.ev_MiesiacOdliczVAT.Value.Month : 0,
                         NazwaKnt = doc.ev_NazwaPelnaKh,
                         NipKnt = doc.ev_NIPKh,
                         NrDokumentu = doc.ev_NrDokumentu,
