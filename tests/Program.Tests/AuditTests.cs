@@ -259,6 +259,13 @@ namespace Program.Tests
                 var wiersze = source.List.Cast<RejestryVat>().OrderBy(r => r.NrDokumentu).ToList();
                 Assert.Equal(new[] { "FZ 1/2025", "FZ 2/2025" }, wiersze.Select(r => r.NrDokumentu));
                 Assert.Equal(new[] { dzien.Year * 100 + dzien.Month, 0 }, wiersze.Select(r => r.DeklRokMies));
+                // A note saved with the check is read back, so saving the list again keeps it.
+                wiersze[0].Opis = "Brak podpisu";
+                loader.Save();
+                loader.LoadData(dzien, dzien, false, false, string.Empty);
+                loader.Save();
+                loader.LoadData(dzien, dzien, false, false, string.Empty);
+                Assert.Equal("Brak podpisu", source.List.Cast<RejestryVat>().Single(r => r.NrDokumentu == "FZ 1/2025").Opis);
                 LoginFkCore.Logout(insert);
                 context.CloseDb();
             }

@@ -84,6 +84,7 @@ namespace Common.Audyt.DataLoaders
                         // it back unchanged.
                         if (tmp_check != null)
                         {
+                            r.Opis = tmp_check.Note;
                             r.Poprawny = tmp_check.Checked;
                             r.IsError = tmp_check.IsError;
                             context.DbSession.Update(tmp_check);

@@ -93,7 +93,7 @@ namespace Common.Audyt.DataLoaders
                     r.RecognizeQuality = tmp_df.RecognizeQuality;
                     r.MakeByAudyt = true;
                 }
-                // Unlike the Insert loader, the saved note is loaded back as well.
+                // The saved note is loaded back as well.
                 if (tmp != null)
                 {
                     r.Opis = tmp.Note;
