@@ -82,6 +82,8 @@ namespace Common.Audyt.DataLoaders
                 if (tmp_zap != null && tmp_check != null)
                 {
                     z.Poprawny = tmp_check.Checked;
+                    z.Opis = tmp_check.Note;
+                    z.IsError = tmp_check.IsError;
                 }
                 else
                 {
