@@ -727,8 +727,8 @@ namespace Program.Tests
                 var zadanie = context.DbSession.Query<Appointments>().Where(a => a.ClientId == klient.ID).ToList().Single();
                 Assert.Equal(10, zadanie.Label);
                 Assert.Equal(start, zadanie.StartDate);
-                // A new task ends when it starts.
-                Assert.Equal(start, zadanie.EndDate);
+                // A new task ends on its start's day, at the time given.
+                Assert.Equal(start.AddHours(1), zadanie.EndDate);
                 Assert.Equal("Telefon\r\n" + klient.Nazwa, zadanie.Subject);
                 Assert.Equal(Path.Combine(dokumenty, StartTests.Db.Username, "crm.pdf"), zadanie.FilePath);
                 Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes(zadanie.FilePath));

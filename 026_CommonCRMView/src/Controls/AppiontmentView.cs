@@ -258,7 +258,7 @@ namespace Common.CRM.View.Controls
         }
 
         /// <summary>
-        /// For a new task, any change to the end date resets it to the start date.
+        /// For a new task, any change to the end puts its day back to the start's day; its time of day stays.
         /// </summary>
         private void EdtEndDate_DateTimeChangeHandler(Types.Events.DateTimeChangeEvent e)
         {

@@ -6,19 +6,22 @@ using DevExpress.XtraEditors;
 namespace Common.Types
 {
     /// <summary>
-    /// A date with its time (e.g. the start of an appointment); every change of it raises DateTimeChangeHandler.
+    /// A date with its time (e.g. the start of an appointment), edited apart in dateEdit (the day) and timeEdit
+    /// (the time of day); every change of either raises DateTimeChangeHandler.
     /// </summary>
     public class DateTimeControl : XtraUserControl
     {
         public DateEdit dateEdit;
+        private TimeEdit timeEdit;
 
         public DateTimeControl()
         {
             dateEdit = new DateEdit { Dock = DockStyle.Fill, Name = "dateEdit" };
-            dateEdit.Properties.Mask.EditMask = "g";
-            dateEdit.Properties.Mask.UseMaskAsDisplayFormat = true;
+            timeEdit = new TimeEdit { Dock = DockStyle.Right, Width = 90, Name = "timeEdit" };
             dateEdit.EditValueChanged += (s, e) => DateTimeChangeHandler?.Invoke(new DateTimeChangeEvent(DateTime));
+            timeEdit.EditValueChanged += (s, e) => DateTimeChangeHandler?.Invoke(new DateTimeChangeEvent(DateTime));
             Controls.Add(dateEdit);
+            Controls.Add(timeEdit);
         }
 
         public event DateTimeChangeDelegate DateTimeChangeHandler;
@@ -28,8 +31,12 @@ namespace Common.Types
         /// </summary>
         public DateTime DateTime
         {
-            get { return dateEdit.DateTime; }
-            set { dateEdit.EditValue = value == DateTime.MinValue ? null : (object)value; }
+            get { return dateEdit.EditValue == null ? DateTime.MinValue : dateEdit.DateTime.Date + timeEdit.Time.TimeOfDay; }
+            set
+            {
+                timeEdit.EditValue = value == DateTime.MinValue ? null : (object)value;
+                dateEdit.EditValue = value == DateTime.MinValue ? null : (object)value.Date;
+            }
         }
 
         /// <summary>
@@ -38,13 +45,13 @@ namespace Common.Types
         public bool Active
         {
             get { return dateEdit.Enabled; }
-            set { dateEdit.Enabled = value; }
+            set { dateEdit.Enabled = timeEdit.Enabled = value; }
         }
 
         public bool ReadOnly
         {
             get { return dateEdit.ReadOnly; }
-            set { dateEdit.ReadOnly = value; }
+            set { dateEdit.ReadOnly = timeEdit.ReadOnly = value; }
         }
     }
 }
