@@ -657,13 +657,17 @@ namespace DalreFen.Analizers.Items
             // text adds more. The line, its words and the second pass each find the same amount
             // again, so every amount is taken once; in non-distinct mode it is then repeated as
             // often as the normalised text holds it.
+            var tekst = Functions.GetClearText(e);
             if (finder.Kwoty.Count < 4)
             {
-                finder.SearchAmounts(Functions.GetClearText(e));
+                finder.SearchAmounts(tekst);
             }
 
             var wTekscie = new CurrencyFinder();
-            wTekscie.SearchAmounts(Functions.GetClearText(e));
+            if (!distinct)
+            {
+                wTekscie.SearchAmounts(tekst);
+            }
 
             foreach (var kwota in finder.KwotyDistinct.SelectMany(k => Enumerable.Repeat(k, distinct ? 1 : Math.Max(1, wTekscie.Kwoty.Count(w => w == k)))))
             {
