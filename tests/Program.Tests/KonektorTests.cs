@@ -145,9 +145,10 @@ namespace Program.Tests
         }
 
         /// <summary>
-        /// Runs action and closes any message box it shows (the program's errors), returning their texts.
+        /// Runs action and closes any message box it shows (the program's errors), returning their texts; a box whose
+        /// text is yes is answered Yes instead and not returned.
         /// </summary>
-        internal static List<string> ClosingMessageBoxes(Action action)
+        internal static List<string> ClosingMessageBoxes(Action action, string yes = null)
         {
             var texts = new List<string>();
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
@@ -156,7 +157,11 @@ namespace Program.Tests
                 foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox")).ToList())
                 {
                     var field = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    texts.Add(field?.GetValue(f) as string ?? f.Text);
+                    var text = field?.GetValue(f) as string ?? f.Text;
+                    if (text == yes)
+                        f.DialogResult = DialogResult.Yes;
+                    else
+                        texts.Add(text);
                     f.Close();
                 }
             };

@@ -526,39 +526,12 @@ namespace Program.Tests
         /// "Pobierz z EVA" clicked and its question answered yes; the other message boxes are closed, their texts
         /// returned.
         /// </summary>
-        private static List<string> PobierzZEva(ModulSkanow modul)
-        {
-            var teksty = new List<string>();
-            var zamkniete = new HashSet<Form>();
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name.Contains("MessageBox") && zamkniete.Add(f)).ToList())
-                {
-                    var tekst = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)?.GetValue(f) as string ?? f.Text;
-                    if (tekst == Common.Scan.Langs.Scan.CzyNaPEwnoPobracDocZEva)
-                    {
-                        f.DialogResult = DialogResult.Yes;
-                    }
-                    else
-                    {
-                        teksty.Add(tekst);
-                    }
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try
+        private static List<string> PobierzZEva(ModulSkanow modul) =>
+            KonektorTests.ClosingMessageBoxes(() =>
             {
                 OknoGlowne.Pole<DevExpress.XtraBars.BarButtonItem>(modul, "barButtonItem8").PerformClick();
                 Application.DoEvents();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return teksty;
-        }
+            }, Common.Scan.Langs.Scan.CzyNaPEwnoPobracDocZEva);
 
         [Fact]
         public void EvaShowsADocumentPostedIntoGtInGtsPurchaseView()
